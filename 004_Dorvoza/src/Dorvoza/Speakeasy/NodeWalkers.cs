@@ -1,0 +1,7 @@
+namespace Dorvoza.Speakeasy
+{
+    /// <summary>
+    /// Called for each node visited; the WalkerSignal returned controls how the walk continues.
+    /// </summary>
+    public delegate WalkerSignal NodeWalker(GrammarNode node);
+}

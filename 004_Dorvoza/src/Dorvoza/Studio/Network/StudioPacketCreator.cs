@@ -1,0 +1,94 @@
+using ClientLibrary.Logging;
+using Dorvoza.Studio.Common;
+using Dorvoza.TE.Constants;
+
+namespace Dorvoza.Studio.Network;
+
+public class StudioPacketCreator
+{
+    private StudioPacket workingPacket;
+
+    public StudioPacketCreator()
+    {
+        Init();
+    }
+
+    private void Init()
+    {
+        workingPacket = new StudioPacket();
+    }
+
+    public void clear()
+    {
+        Init();
+    }
+
+    public StudioPacket Packet
+    {
+        get { return workingPacket; }
+    }
+
+    public void AddInt(int n)
+    {
+        AddString(string.Format("{0}", n));
+    }
+
+    public void AddString(string s)
+    {
+        AddBinary(Utils.GetUTF8(s));
+    }
+
+    public void AddText(
+        StudioProtocol protocolVersion,
+        string text)
+    {
+        if (protocolVersion == StudioProtocol.AnsiVersion)
+        {
+            AddBinary(Utils.GetASCII(text));            
+        }
+        else
+        {
+            AddBinary(Utils.GetUTF8(text));
+        }
+    }
+
+    public void AddLong(long n)
+    {
+        AddString(string.Format("{0}", n));
+    }
+
+    public void AddBinary(byte[] bytes)
+    {
+        workingPacket.Put(bytes);
+    }
+
+    public void AddByte(byte _byte)
+    {
+        workingPacket.Put(_byte);
+    }
+
+    public void AddDelimiter()
+    {
+        AddByte(TurboIA.Delimiter);
+    }
+
+    public void AddFieldMark()
+    {
+        AddByte(TurboIA.FieldMark);
+    }
+
+    public void AddValueMark()
+    {
+        AddByte(TurboIA.ValueMark);
+    }
+
+    public void AddSubValueMark()
+    {
+        AddByte(TurboIA.SubValueMark);
+    }
+
+    public void AddTextMark()
+    {
+        AddByte(TurboIA.TextMark);
+    }
+}

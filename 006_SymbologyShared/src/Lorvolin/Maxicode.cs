@@ -1,0 +1,30 @@
+using System;
+using System.Collections.Generic;
+
+namespace Symbology_Shared.Lorvolin
+{
+    /// <summary>
+    /// MaxiCode has only an on/off switch.
+    /// </summary>
+    [Serializable]
+    public class Maxicode : BasicCode
+    {
+        public Maxicode() : base()
+        {
+            Enabled = false;
+        }
+
+        /// <summary>
+        /// A single key that carries the enabled state as "True"/"False".
+        /// </summary>
+        public override Dictionary<string, string> GetScannerSettingsMap()
+        {
+            var dictionary = new Dictionary<string, string>
+            {
+                { "pref_key_maxicode", Enabled.ToString() },
+            };
+
+            return dictionary;
+        }
+    }
+}

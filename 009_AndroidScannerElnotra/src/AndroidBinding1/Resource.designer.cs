@@ -1,0 +1,4 @@
+namespace AndroidBinding1 {
+	public class Resource : global::_Microsoft.Android.Resource.Designer.Resource {
+	}
+}

@@ -1,0 +1,10 @@
+#pragma warning disable 1591
+
+namespace RFID
+{
+	public partial class Resource: _Microsoft.Android.Resource.Designer.Resource
+	{
+		
+	}
+}
+#pragma warning restore 1591
