@@ -1,4 +1,3 @@
-using HostProfiles.Virtuosos;
 using System;
 using System.Xml.Serialization;
 using Symbology_Shared.Zebra;

@@ -5,8 +5,6 @@ using System.Xml.Serialization;
 using Symbology_Shared;
 using Symbology_Shared.EMDK;
 using Symbology_Shared.GalteTec;
-using Symbology_Shared.Raw;
-using Symbology_Shared.Socket;
 using static Dorvoza.Template.IO.MigrationHelper;
 
 namespace HostProfiles_Shared
@@ -1256,7 +1254,7 @@ namespace HostProfiles_Shared
 		{
 			// Returns null for a negative or out-of-range index, and for an entry whose Type is
 			// None. Callers never get an entry of type None.
-			if (index >= 0 && index < ConnectProlist.Count && ConnectProlist[index].Type != ConnectProEnterprise.ConnectProTypes.None)
+			if (index >= 0 && index < ConnectProlist.Count && ConnectProlist[index].Type != ConnectProType.None)
 			{
 				return ConnectProlist[index];
 			}

@@ -1,4 +1,3 @@
-using ScreenCompiler;
 using System;
 using System.Collections.Generic;
 using System.Linq;

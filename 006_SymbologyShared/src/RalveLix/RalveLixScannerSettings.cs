@@ -4,28 +4,6 @@ using System.Xml.Serialization;
 namespace Symbology_Shared.RalveLix
 {
     /// <summary>
-    /// Attribute carrying a Type. The settings classes below tag themselves with their own type
-    /// through it.
-    /// </summary>
-    public class ExtendXmlType : Attribute
-    {
-        public Type ExtType { get; }
-
-
-        public ExtendXmlType(Type extType)
-        {
-            ExtType = extType;
-        }
-
-        /// <summary>
-        /// The parameterless form leaves ExtType null.
-        /// </summary>
-        public ExtendXmlType()
-        { }
-
-    }
-
-    /// <summary>
     /// Australia Post format option; equality depends on PostFormat alone.
     /// </summary>
     [Serializable]

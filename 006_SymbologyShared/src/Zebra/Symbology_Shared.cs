@@ -1,0 +1,3 @@
+namespace Symbology_Shared.Zebra
+{
+}
