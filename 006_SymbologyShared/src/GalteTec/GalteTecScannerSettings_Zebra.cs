@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using Symbology_Shared.Zebra;
 
 namespace Symbology_Shared.GalteTec
 {

@@ -54,5 +54,9 @@ namespace HostProfiles_Shared
     /// </summary>
     public enum TerminateConnectProSession
     {
+        AskOnConnect,
+        Always,
+        Never,
+        Macro
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using Symbology_Shared.Zebra;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 

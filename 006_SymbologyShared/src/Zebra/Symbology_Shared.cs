@@ -1,3 +1,0 @@
-namespace Symbology_Shared.Zebra
-{
-}
