@@ -5,7 +5,6 @@ using Android.Runtime;
 using Android.Views;
 using Android.Widget;
 using System;
-using Com.Google.Zxing.Client.Android;
 using Android.Graphics;
 using Android.Views.InputMethods;
 using HostProfiles_Shared;

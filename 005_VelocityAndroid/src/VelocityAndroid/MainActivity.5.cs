@@ -38,7 +38,6 @@ using Dorvoza.Velocity;
 using Dorvoza.Velocity.Adapters;
 using Dorvoza.Velocity.Session;
 using Dorvoza.Velocity.TabsPopup;
-using Xamarin.Hwsecurity.Fido;
 
 using SQ = Android.Database.Sqlite;
 

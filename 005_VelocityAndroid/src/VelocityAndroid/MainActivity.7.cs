@@ -20,7 +20,6 @@ using IOCClientInterfaces;
 using ClientLibrary.Scripting.Interfaces;
 using EmbedIO;
 using RalveLix.Wave.Velocity.Android.Shared;
-using Net.Zetetic.Database.Sqlcipher;
 using Newtonsoft.Json;
 using ClientLibrary;
 using Android.Security;

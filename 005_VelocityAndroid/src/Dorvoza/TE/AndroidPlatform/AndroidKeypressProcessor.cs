@@ -5,7 +5,6 @@ using Android.OS;
 using Android.Views;
 using Android.Views.InputMethods;
 using Android.Widget;
-using Com.Docs.Honeywell.Dolphin.Keyboard;
 using Dorvoza.TE.Keyboard;
 using Dorvoza.TE.Platform;
 using Dorvoza.TE.Session;
