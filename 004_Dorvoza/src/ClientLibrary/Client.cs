@@ -1,5 +1,4 @@
 using ClientLibrary.Forms;
-using ClientLibrary.HostProfile;
 using ClientLibrary.Interface;
 using ClientLibrary.Logging;
 using ClientLibrary.ManagedConfigurations;

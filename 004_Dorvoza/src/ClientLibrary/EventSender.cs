@@ -6,7 +6,6 @@ using System.Threading.Tasks;
 using ClientLibrary.Forms.Connections;
 using ClientLibrary.Logging;
 using MQTTnet;
-using MQTTnet.Client;
 using MQTTnet.Implementations;
 using Newtonsoft.Json;
 

@@ -229,17 +229,17 @@ namespace ClientLibrary.Logging
                 // one, both log files are always created.
                 if (_enhancedLoggingUploader != null)
                 {
-                    if (EnhancedLoggingConfig.Flags.HasFlag(EnhancedLoggingFlags.LogVelocity))
+                    if (EnhancedLoggingConfig.Flags.HasFlag(EnhancedLoggingFlags.IncludeDebug))
                     {
                         LoggingWriter = CreateLogFile(EnhancedLoggingLogName, time);
                         if (LoggingWriter == null) return false;
                     }
-                    if (EnhancedLoggingConfig.Flags.HasFlag(EnhancedLoggingFlags.LogNetworkData))
+                    if (EnhancedLoggingConfig.Flags.HasFlag(EnhancedLoggingFlags.IncludeNetwork))
                     {
                         NetworkLogWriter = CreateLogFile(EnhancedLoggingNetworkLogName, time);
                         if (NetworkLogWriter == null) return false;
                     }
-                    if (EnhancedLoggingConfig.Flags.HasFlag(EnhancedLoggingFlags.LogScreenCaptures))
+                    if (EnhancedLoggingConfig.Flags.HasFlag(EnhancedLoggingFlags.IncludeScreens))
                     {
                         LogScreenCaptures = true;
                     }

@@ -9,7 +9,6 @@ using HostProfiles_Shared;
 using Newtonsoft.Json;
 using Dorvoza.TE.Util;
 using Dorvoza.TE;
-using ClientLibrary.Util;
 
 namespace ClientLibrary.ManagedConfigurations
 {

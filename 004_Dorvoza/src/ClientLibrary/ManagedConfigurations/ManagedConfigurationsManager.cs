@@ -1,10 +1,10 @@
 using System.IO;
 using System.Linq;
+using ClientLibrary.Config;
 using ClientLibrary.Logging;
 using ClientLibrary.ManagedConfigurations.Interfaces;
 using IOCRegistry.Client.Handlers;
 using IOCRegistry.Client.Interfaces;
-using IOCRegistry.Interfaces;
 using Dorvoza.TE.Util;
 
 namespace ClientLibrary.ManagedConfigurations

@@ -413,7 +413,7 @@ namespace Dorvoza.License
                 license = new License(licensee, platform, userLimit, serialNumber, expirationDate, null, authorizationCode,
                     License.LicenseSource.ManuallyEntered, userNumber);
                 ret = license.CheckLicense(true);
-                if (ret == License.LicenseError.WLAUTH_SUCCESS)
+                if (ret == License.LicenseError.WLAUTH_ERROR_SUCCESS)
                 {
                     UpdateLicense(license);
                     return ret;

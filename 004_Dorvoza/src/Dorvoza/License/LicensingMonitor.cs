@@ -10,8 +10,6 @@ using System.Threading.Tasks;
 
 using Newtonsoft.Json;
 
-using ClientLibrary.Data;
-using ClientLibrary.Data.Options;
 using ClientLibrary.Logging;
 using ClientLibrary.Session;
 
@@ -212,7 +210,7 @@ namespace Dorvoza.License
             LicenseMessage message = LicenseMessage.FromPacket(datagram, endPoint.ToString());
             if (message == null) { return; }
 
-            if (message.Function == LicenseMessage.ProtoFunctionType.LIC_P2P_MSG
+            if (message.Function == LicenseMessageFunction.Broadcast
                 && message.Id != _p2pID
                 && message.Strings.Count > 0)
             {

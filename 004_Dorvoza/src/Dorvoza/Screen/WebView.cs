@@ -80,7 +80,7 @@ namespace Dorvoza.Screen
         void Reload();
 
         // Executes JavaScript on the current page - Windows only
-        void EvaluateJavascript(String script, Action<String> result);
+        void EvaluateJavascript(String script, Action<String> result = null);
 
         // Toggles WebView zoom.
         // JavaScript plugin will reuse the zoom value if zoom is enabled

@@ -457,7 +457,7 @@ namespace Dorvoza.Speakeasy
 				throw new GrammarParsingException(CreateParsingFileError.RuleLeftParenExpected, lineNumber, GetPosition(str), StringFunctions.strncpy(pszSourceCurrent, 80));
 			}
 			pszSourceCurrent++;
-			GrammarItem_Repeat grammarItem_Repeat = new GrammarItem_Repeat(GetLineNumber(), GetPosition(pszSourceCurrent), repeatExpression: true, flatten: false);
+			GrammarItem_Repeat grammarItem_Repeat = new GrammarItem_Repeat(GetLineNumber(), GetPosition(pszSourceCurrent), bStartedWithParenthesis: true, bStartedWithBracket: false);
 			grammarItem_Repeat.Expr = ParseExpression(ref pszSourceCurrent);
 			if (*pszSourceCurrent == '*')
 			{
@@ -592,7 +592,7 @@ namespace Dorvoza.Speakeasy
 		/// </summary>
 		private unsafe GrammarNode ParseOrList(ref char* pszSourceCurrent)
 		{
-			GrammarItem_OrList grammarItem_OrList = new GrammarItem_OrList(GetLineNumber(), GetPosition(pszSourceCurrent), orList: true);
+			GrammarItem_OrList grammarItem_OrList = new GrammarItem_OrList(GetLineNumber(), GetPosition(pszSourceCurrent), bStartedWithParenthesis: true);
 			while (true)
 			{
 				GrammarNode grammarNode = ParseExpression(ref pszSourceCurrent);

@@ -51,7 +51,7 @@ namespace Dorvoza.Speakeasy
             {
                 // Returning Kill stops every later visit, including the remaining siblings further
                 // up the walk.
-                if (nodeWalker(startNode) == NodeWalkerResult.Kill)
+                if (nodeWalker(startNode) == WalkerSignal.Kill)
                     _abort = true;
             }
         }

@@ -111,5 +111,7 @@ namespace Dorvoza.Speakeasy
         ST_OK = 0,              ///< No error.	
         ST_E_RESOURCE = 1,      ///< Some resource couldn't be acquired or released during the call.
         ST_E_ARG = 2,           ///< The arguments are wrong in some way or incompatible with the version or type of module.
+        ST_E_INVALID = 3,       ///< The object or stream is not in a valid state for the call.
+        ST_E_BAD_MODE = 4,      ///< The call is not allowed in the current mode.
     };
 }

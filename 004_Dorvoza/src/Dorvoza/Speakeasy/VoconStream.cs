@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using Dorvoza.Hostscript;
 using System;
 using System.IO;
 

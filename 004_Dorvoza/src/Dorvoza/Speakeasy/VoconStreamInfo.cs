@@ -1,4 +1,3 @@
-using Dorvoza.Hostscript;
 using System.Runtime.InteropServices;
 
 namespace Dorvoza.Speakeasy

@@ -1,4 +1,3 @@
-using AsrAudio;
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -8,11 +7,8 @@ using System.Runtime.InteropServices;
 using System.Security.Cryptography;
 using System.Text;
 using System.Threading;
-using Dorvoza.Speakeasy.AudioStreams;
 using Dorvoza.Speakeasy.Windows;
-using Dorvoza.SpeakeasyInterface;
 using Dorvoza.Velocity.Session;
-using Dorvoza.Speakeasy.Audio;
 
 namespace Dorvoza.Speakeasy
 {

@@ -12,9 +12,6 @@ using IOCRegistry;
 using IOCRegistry.Client.Interfaces;
 using Dorvoza.Screen;
 using Dorvoza.Keyboard;
-using Dorvoza.Screen.StatusScreens;
-using Dorvoza.Velocity.Communication;
-using Dorvoza.Velocity.Communication.CommandData;
 using EmulationType = Dorvoza.TE.Session.EmulationType;
 using ClientLibrary.Forms;
 using ClientLibrary;
@@ -638,7 +635,7 @@ namespace Session_Shared.session
                     Data = data
                 };
 
-                var handle = SessionContext.ScriptCore.CreateScriptableObject(ScriptableObjectTypes.HOST_PROFILE, parameters);
+                var handle = SessionContext.ScriptCore.CreateScriptableObject(ScriptableObjectTypes.HostProfile, parameters);
                 SessionContext.ScriptCore.TriggerEvent("Preconnect", handle);
                 return true;
             }

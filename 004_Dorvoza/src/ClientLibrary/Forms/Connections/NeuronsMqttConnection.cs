@@ -1,7 +1,6 @@
 using HostProfiles_Shared;
 using IOCRegistry.Client.Interfaces;
 using MQTTnet;
-using MQTTnet.Client;
 using MQTTnet.Packets;
 using MQTTnet.Protocol;
 using Newtonsoft.Json;
@@ -117,7 +116,7 @@ namespace ClientLibrary.Forms.Connections
                 return null;
             }
 
-            var mqttFactory = new MqttFactory();
+            var mqttFactory = new MqttClientFactory();
             var mqttClient = mqttFactory.CreateMqttClient();
             try
             {

@@ -9,6 +9,14 @@ namespace Dorvoza.Speakeasy.Windows
     public unsafe class VocalizerTtsApi : IDisposable
     {
         /// <summary>
+        /// Result codes of the platform audio calls; only success is reported.
+        /// </summary>
+        public enum MMRESULT : uint
+        {
+            MMSYSERR_NOERROR = 0
+        }
+
+        /// <summary>
         /// Sizes of the fixed string buffers in the structs below; changing them shifts the native
         /// layout.
         /// </summary>

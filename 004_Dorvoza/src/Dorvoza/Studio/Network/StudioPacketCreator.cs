@@ -1,6 +1,5 @@
 using ClientLibrary.Logging;
 using Dorvoza.Studio.Common;
-using Dorvoza.TE.Constants;
 
 namespace Dorvoza.Studio.Network;
 

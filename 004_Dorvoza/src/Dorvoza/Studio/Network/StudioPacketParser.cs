@@ -1,5 +1,4 @@
 using Dorvoza.Studio.Common;
-using Dorvoza.TE.Constants;
 using Dorvoza.Velocity.Session;
 using ClientLibrary.Logging;
 

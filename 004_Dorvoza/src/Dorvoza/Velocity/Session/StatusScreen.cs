@@ -84,7 +84,7 @@ namespace Dorvoza.Velocity.Session
         /// <summary>
         /// The new screen goes on top of the stack unless clearAll empties the stack first.
         /// </summary>
-        public void ChangeStatusScreen(int statusScreen, string[] parameters, bool clearAll)
+        public void ChangeStatusScreen(int statusScreen, string[] parameters = null, bool clearAll = false)
         {
             // A pending trust question is answered with an empty string before the screen changes,
             // so a thread waiting on ActionEvent is released rather than left blocked on a screen

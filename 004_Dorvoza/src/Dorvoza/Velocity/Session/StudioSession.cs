@@ -1,8 +1,6 @@
-using Crc32;
 using HostProfiles_Shared;
 using IOCRegistry;
 using IOCRegistry.Client.Interfaces;
-using IOCRegistry.Core;
 using Session_Shared;
 using Session_Shared.session;
 using System;
@@ -21,7 +19,6 @@ using Dorvoza.TE.Network;
 using Dorvoza.TE.Session;
 using Dorvoza.TE.Sound;
 using Dorvoza.Velocity.Session;
-using ClientLibrary.Utilities;
 using ClientLibrary.Logging;
 
 namespace Dorvoza.Velocity.Session

@@ -14,12 +14,10 @@ using Dorvoza.TE.Session;
 using ClientLibrary.Scripting.Interfaces;
 using IOCRegistry;
 using IOCRegistry.Client.Interfaces;
-using Dorvoza.Screen.ScreenView;
+using static Dorvoza.Screen.ScreenView;
 using ClientLibrary.Forms;
 using Dorvoza.Velocity.Screen;
-using ClientLibrary.Scripting.Exceptions;
 using Dorvoza.TE.Util;
-using ClientLibrary.Scripting.Helpers;
 
 namespace Dorvoza.Velocity.Session
 {
@@ -203,12 +201,12 @@ function(insertFunction, matchContent){
 
                 if(httpequiv.Equals("onloaded"))
                 {
-                    scriptOperator = sessionContext.ScriptCore.CreateScriptOperator(ScriptOperatorTypes.ONLOAD, "screen", content, null);
+                    scriptOperator = sessionContext.ScriptCore.CreateScriptOperator(ScriptOperatorTypes.OnLoaded, "screen", content, null);
                     metaTagScriptOperators.Add(scriptOperator);
                 }
                 else if(httpequiv.Equals("onstartup"))
                 {
-                    scriptOperator = sessionContext.ScriptCore.CreateScriptOperator(ScriptOperatorTypes.ONSTARTUP, "screen", content, null);
+                    scriptOperator = sessionContext.ScriptCore.CreateScriptOperator(ScriptOperatorTypes.OnStartup, "screen", content, null);
                     metaTagScriptOperators.Add(scriptOperator);
                 }
                 else if(httpequiv.Equals("scanner"))
@@ -253,12 +251,12 @@ function(insertFunction, matchContent){
                 }
                 else if(httpequiv.Equals("scannernavigate"))
                 {
-                    scriptOperator = sessionContext.ScriptCore.CreateScriptOperator(ScriptOperatorTypes.SCANNERONNAVIGATE, "screen", content, null);
+                    scriptOperator = sessionContext.ScriptCore.CreateScriptOperator(ScriptOperatorTypes.ScannerNavigate, "screen", content, null);
                     metaTagScriptOperators.Add(scriptOperator);
                 }
                 else if(httpequiv.Equals("scannerprocessed"))
                 {
-                    scriptOperator = sessionContext.ScriptCore.CreateScriptOperator(ScriptOperatorTypes.SCANNERONINPUTPROCESSED, "screen", content, null);
+                    scriptOperator = sessionContext.ScriptCore.CreateScriptOperator(ScriptOperatorTypes.ScannerProcessed, "screen", content, null);
                     metaTagScriptOperators.Add(scriptOperator);
                 }
                 else if(httpequiv.StartsWith("onkey"))
@@ -272,7 +270,7 @@ function(insertFunction, matchContent){
                         string keyCode = null;
                         keyCode = KeyboardMigrationHelper.UpdateKeycode(converted, true);
 
-                        scriptOperator = sessionContext.ScriptCore.CreateScriptOperator(ScriptOperatorTypes.ONKEY, "screen", content, keyCode);
+                        scriptOperator = sessionContext.ScriptCore.CreateScriptOperator(ScriptOperatorTypes.OnKey, "screen", content, keyCode);
                         metaTagScriptOperators.Add(scriptOperator);
                     }
                     catch(Exception e)
@@ -283,7 +281,7 @@ function(insertFunction, matchContent){
                 }
                 else if(httpequiv.StartsWith("onallkeys"))
                 {
-                    scriptOperator = sessionContext.ScriptCore.CreateScriptOperator(ScriptOperatorTypes.ONALLKEY, "screen", content, null);
+                    scriptOperator = sessionContext.ScriptCore.CreateScriptOperator(ScriptOperatorTypes.OnAllKeys, "screen", content, null);
                     metaTagScriptOperators.Add(scriptOperator);
                 }
                 else if(httpequiv.Equals("print_setup_bp")
