@@ -340,6 +340,9 @@ namespace Java.Interop
 			return null;
 		}
 
+		/// <summary>True when a Java-side stand-in implements the method for the class (or a superclass).</summary>
+		public static bool HasJavaMethod (string className, string name, string signature) => FindBody (className, name, signature) != null;
+
 		/// <summary>
 		/// A call as Java makes it: a managed peer that implements the method (listener, subclass)
 		/// is called directly; otherwise the Java-side body runs. Arguments are managed values

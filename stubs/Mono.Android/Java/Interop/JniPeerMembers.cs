@@ -393,6 +393,25 @@ namespace Java.Interop
 			return null;
 		}
 
+		static readonly HashSet<System.Reflection.Assembly> registeredAssemblies = new HashSet<System.Reflection.Assembly> ();
+
+		// As the Android runtime does, each binding assembly's generated package tables
+		// (Java.Interop.__TypeRegistrations.RegisterPackages) are registered once.
+		static void RegisterLoadedPackages ()
+		{
+			foreach (var asm in AppDomain.CurrentDomain.GetAssemblies ()) {
+				lock (types)
+					if (asm.IsDynamic || !registeredAssemblies.Add (asm))
+						continue;
+				var reg = asm.GetType ("Java.Interop.__TypeRegistrations", false);
+				var m = reg?.GetMethod ("RegisterPackages", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, Type.EmptyTypes, null);
+				try {
+					m?.Invoke (null, null);
+				} catch (System.Reflection.TargetInvocationException) {
+				}
+			}
+		}
+
 		public static void RegisterType (string javaClass, Type managed)
 		{
 			if (javaClass == null || managed == null)
@@ -407,6 +426,7 @@ namespace Java.Interop
 			if (javaClass == null)
 				return null;
 			javaClass = javaClass.Replace ('.', '/');
+			RegisterLoadedPackages ();
 			(string, Converter<string, Type>)[] pk;
 			lock (types) {
 				if (types.TryGetValue (javaClass, out var t))
