@@ -1,0 +1,10 @@
+internal delegate void _JniMarshal_PPIIIII_V (nint jnienv, nint klass, int p0, int p1, int p2, int p3, int p4);
+internal delegate int _JniMarshal_PPILI_I (nint jnienv, nint klass, int p0, nint p1, int p2);
+internal delegate void _JniMarshal_PPILI_V (nint jnienv, nint klass, int p0, nint p1, int p2);
+internal delegate bool _JniMarshal_PPILLI_Z (nint jnienv, nint klass, int p0, nint p1, nint p2, int p3);
+internal delegate void _JniMarshal_PPIZ_V (nint jnienv, nint klass, int p0, bool p1);
+internal delegate void _JniMarshal_PPI_V (nint jnienv, nint klass, int p0);
+internal delegate bool _JniMarshal_PPI_Z (nint jnienv, nint klass, int p0);
+internal delegate int _JniMarshal_PPL_I (nint jnienv, nint klass, nint p0);
+internal delegate nint _JniMarshal_PP_L (nint jnienv, nint klass);
+internal delegate bool _JniMarshal_PP_Z (nint jnienv, nint klass);
