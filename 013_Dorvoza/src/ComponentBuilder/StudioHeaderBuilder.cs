@@ -1,6 +1,7 @@
 using Dorvoza.ComponentModel;
 using Dorvoza.Parser;
 using Dorvoza.Screen;
+using Dorvoza.Text;
 using System.Text;
 
 namespace Dorvoza.ComponentBuilder
@@ -43,7 +44,7 @@ namespace Dorvoza.ComponentBuilder
                         int rowsIN = token.StartRow;
                         int colsIN = token.StartCol;
                                                
-                        ScreenAttribute att = screenDataIN.AttributeAt(rowsIN, colsIN);
+                        TextAttribute att = screenDataIN.AttributeAt(rowsIN, colsIN);
                         // The screen attribute, not the token symbol, decides header text. Plain
                         // text on these rows is left for later builders.
                         if (att.Inverted)
@@ -67,7 +68,7 @@ namespace Dorvoza.ComponentBuilder
 						int rowsIN = token.StartRow;
                         int colsIN = token.StartCol;
 
-                        ScreenAttribute att = _screenData.AttributeAt(rowsIN, colsIN);
+                        TextAttribute att = _screenData.AttributeAt(rowsIN, colsIN);
                         if (att.Inverted)
                         {
                             if (firstHdr2 == null)

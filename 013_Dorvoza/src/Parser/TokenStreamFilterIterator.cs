@@ -25,9 +25,9 @@ namespace Dorvoza.Parser
         /// <summary>
         /// Maps the current pointer to its recorded stream position by rank.
         /// </summary>
-        protected virtual int GetIndex()
+        protected override int GetIndex(int pointer)
         {
-            return _validIndex.ElementAt(_pointer);
+            return 0 <= pointer && pointer < _validIndex.Count ? _validIndex.ElementAt(pointer) : -1;
         }
     }
 }

@@ -47,7 +47,7 @@ namespace Dorvoza.Render
         /// </summary>
         private void RenderMenu(Dorvoza.ComponentModel.IComponent component, System.Xml.XmlWriter xmlWriter)
         {
-            if (HtmlScreenRenderer.Mode != HtmlScreenRenderer.RenderMode.Normal)
+            if (HtmlScreenRenderer.Mode != RenderMode.Normal)
                 return;
 
             Dorvoza.ComponentModel.TextComponent textComponent = component as Dorvoza.ComponentModel.TextComponent;

@@ -67,6 +67,20 @@ namespace Dorvoza.Screen
 		}
 
 		/// <summary>
+		/// The first character of a cell.
+		/// </summary>
+		public static char CharAt(this IScreenData screen, int row, int col)
+		{
+			return screen.CharAt(row, col, 0);
+		}
+
+		public static StringBuilder Append(this IScreenData screen, StringBuilder sb, int row, int col,
+			bool xmlSafe = false)
+		{
+			return sb.Append(screen, row, col, xmlSafe);
+		}
+
+		/// <summary>
 		/// Yields the row from the column onward without wrapping. A hidden cell yields one space,
 		/// and the trailing parts of double-wide characters are left out by default.
 		/// </summary>

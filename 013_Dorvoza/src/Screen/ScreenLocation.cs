@@ -46,6 +46,14 @@ namespace Dorvoza.Screen
     }
 
     /// <summary>
+    /// Without a screen width, a location running to end of line covers every column from its own.
+    /// </summary>
+    public int Length()
+    {
+      return Length(int.MaxValue);
+    }
+
+    /// <summary>
     /// Accepts "[row]", "[row,col]" or "[row,col:len]"; returns null when null, when a bracket is
     /// absent, or when a number cannot be parsed.
     /// </summary>
