@@ -163,7 +163,7 @@ namespace VelocityAndroid.Scanner
 
             // The ZXing format is converted to the name the rest of the client expects, so camera
             // and handheld scans report types the same way.
-            string scanType = CameraScannerSymbologiesHelper.GetVelocityStringRepresentation(result.BarcodeFormat);
+            string scanType = CameraScannerSymbologiesHelper.GetVelocityStringRepresentation((CameraScannerSymbologies)result.BarcodeFormat);
 
             if (_enable)
             {
