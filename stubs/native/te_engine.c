@@ -29,8 +29,8 @@ typedef void (*SaveSessionIdCallback)(const char *sessionId);
  * ScreenMatrix.FLAG_INPUT_FIELD tests. */
 #define ATTR_BOLD       0x00010000
 #define ATTR_UNDERLINE  0x00020000
-#define ATTR_REVERSE    0x00040000
-#define ATTR_BLINK      0x00080000
+#define ATTR_BLINK      0x00040000
+#define ATTR_REVERSE    0x00080000
 #define ATTR_HIDDEN     0x00100000
 #define ATTR_INPUT      0x10000000
 

@@ -35,7 +35,7 @@ typedef struct { int energy; int SNR; int timeMs; } LH_FX_SIGNAL_LEVELS;
 typedef struct { LH_BOOL added; int termIdx; int transIdx; } LH_TERMSEQ_STATUS;
 typedef struct { int type; void *pData; size_t size; } LH_TRANSCRIPTION;
 typedef struct { const char *szCategoryName; uint32_t categoryID; } LH_DDG2P_INPUTCATEGORY;
-typedef struct { uint32_t first; uint32_t last; } LH_USERID_RANGE;
+typedef int LH_USERID_RANGE; /* an enum of id ranges */
 
 enum { AUDIOCHAIN_NOT_FINISHED = 0, AUDIOCHAIN_FINISHED_TIMEOUT = 3, AUDIOCHAIN_FINISHED_BREAK = 4 };
 #define EVENT_NO_SPEECH 0x1000u
