@@ -101,6 +101,22 @@ namespace Client.Tests
         }
 
         [Fact]
+        public void MenuScreen_MoreMarkerCountsOnlyBeforeTheSelectionPrompt()
+        {
+            var before = new TextScreen(7, 12, "           MAIN MENU", "", "  1. Receiving", "  2. Picking",
+                "  3. Inventory", "  +", "", "  Select => __", "");
+            var after = new TextScreen(7, 12, "           MAIN MENU", "", "  1. Receiving", "  2. Picking",
+                "  3. Inventory", "", "", "  Select => __", "  +");
+
+            RenderPredicted(before, out Root withMore);
+            RenderPredicted(after, out Root withoutMore);
+
+            var next = Assert.Single(withMore.FindComponents<NextPage>());
+            Assert.Equal(5, next.ScreenRow);
+            Assert.Empty(withoutMore.FindComponents<NextPage>());
+        }
+
+        [Fact]
         public void SignOnScreen_IsRecognisedAndRenderedWithTwoInputFields()
         {
             Assert.Equal(ScreenType.SignOn, Recognize(SignOnScreen));
