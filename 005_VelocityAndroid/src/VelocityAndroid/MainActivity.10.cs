@@ -41,7 +41,6 @@ using Dorvoza.TE.Security.PasswordPrompt;
 using Dorvoza.TE.Security.Ssh;
 using Dorvoza.TE.Security.SshKeys;
 using Dorvoza.TE.Session;
-using WebApp;
 using static Android.Provider.Settings;
 using Activity = Android.App.Activity;
 using AlertDialog = Android.App.AlertDialog;
