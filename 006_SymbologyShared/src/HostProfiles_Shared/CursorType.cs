@@ -8,13 +8,15 @@ namespace HostProfiles_Shared
     {
         None,
         V3x,
-        V4x
+        V4x,
+        ConnectPro4 = V4x
     }
 
     public enum CursorType
     {
         Block,
-        Underline
+        Underline,
+        Circle
     }
 
     public enum HostProfileColorMode
@@ -29,7 +31,11 @@ namespace HostProfiles_Shared
         TopRight = 0,
         BottomRight = 1,
         BottomLeft = 2,
-        TopLeft = 4
+        TopLeft = 4,
+        TOP_RIGHT = TopRight,
+        BOTTOM_RIGHT = BottomRight,
+        BOTTOM_LEFT = BottomLeft,
+        TOP_LEFT = TopLeft
     }
 
     public enum KeyboardDockPositions
@@ -37,12 +43,18 @@ namespace HostProfiles_Shared
         Bottom,
         Top,
         Left,
-        Right
+        Right,
+        bottom = Bottom,
+        top = Top,
+        left = Left,
+        right = Right
     }
     public enum KeyboardVisibility
     {
         Show,
         Hide,
-        Disable
+        Disable,
+        Default = Show,
+        NeverShow = Disable
     }
 }

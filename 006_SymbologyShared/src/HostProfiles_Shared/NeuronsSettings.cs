@@ -11,7 +11,7 @@ namespace HostProfiles_Shared
         public const int DefaultWSS_Port = 443;
         public const int DefaultTCP_Port = 1883;
 
-        public enum MQTT_Protocols { mqtt, mqtts, ws, wss, tcp };
+        public enum MQTT_Protocols { mqtt, mqtts, ws, wss, tcp, None = mqtt, SSL = mqtts, WS = ws, WSS = wss, TCP = tcp };
         public Guid? CredentialRef { get; set; }
         public Guid? ProxyServerRef { get; set; }
         [XmlIgnore]
