@@ -285,7 +285,7 @@ namespace CaptureReader_Shared
                     int row = fieldItem.GetRow();
                     int col = fieldItem.GetColumn();
                     int len = fieldItem.GetLength();
-                    _screenFields[i] = ScreenField.GetInstance(row, col, len, ScreenField.FieldTypes.SCREEN_FIELD_TYPE_UNKNOWN);
+                    _screenFields[i] = ScreenField.GetInstance(row, col, len, ScreenField.FieldTypes.Any);
                 }
             }
         }

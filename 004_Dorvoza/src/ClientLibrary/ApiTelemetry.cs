@@ -10,7 +10,7 @@ namespace ClientLibrary
     /// Counts calls of the scripting API by name, kept in a file under the given folder until the
     /// counts are consumed.
     /// </summary>
-    public class ApiTelemetry
+    public class ApiTelemetry : IDisposable
     {
         private const string Tag = "ApiTelemetry";
         private const string FileName = "apiTelemetry.json";
@@ -57,6 +57,17 @@ namespace ClientLibrary
                 _counts = new Dictionary<string, double>();
                 Save();
                 return gathered;
+            }
+        }
+
+        /// <summary>
+        /// Keeps the counts gathered so far for the next start.
+        /// </summary>
+        public void Dispose()
+        {
+            lock (_lock)
+            {
+                Save();
             }
         }
 

@@ -12,7 +12,6 @@ namespace HostProfiles_Shared
     /// </summary>
     public class GlobalPreferences
     {
-        private string _configPassword;
 
         public int DebugLoggingLevel { get; set; }
         public bool RemoveDemoProfile { get; set; }
@@ -25,10 +24,11 @@ namespace HostProfiles_Shared
         public string KeyToSwitchToNextSession { get; set; }
         public string KeyToSwitchToPreviousSession { get; set; }
         public Dictionary<string, byte[]> ResourceDictionary { get; } = new Dictionary<string, byte[]>();
+        public ConfigPassword ConfigPassword { get; } = new ConfigPassword();
 
         public bool ConfigPasswordMatches(string password)
         {
-            return !string.IsNullOrEmpty(_configPassword) && _configPassword == password;
+            return ConfigPassword.Matches(password);
         }
 
         public static GlobalPreferences Read(Stream stream)
@@ -49,7 +49,7 @@ namespace HostProfiles_Shared
             prefs.TerminateOnExit = Flag(nameof(TerminateOnExit), prefs.TerminateOnExit);
             prefs.KeyToSwitchToNextSession = Text(nameof(KeyToSwitchToNextSession));
             prefs.KeyToSwitchToPreviousSession = Text(nameof(KeyToSwitchToPreviousSession));
-            prefs._configPassword = Text("ConfigPassword");
+            prefs.ConfigPassword.Update(Text("ConfigPassword"));
             foreach (XElement resource in root.Elements("Resource"))
             {
                 string name = (string)resource.Attribute("name");
@@ -59,6 +59,40 @@ namespace HostProfiles_Shared
                 }
             }
             return prefs;
+        }
+    }
+
+    /// <summary>
+    /// The password that guards the configuration screens, kept only as a salted SHA-256 hash.
+    /// </summary>
+    public class ConfigPassword
+    {
+        private byte[] _salt;
+        private byte[] _hash;
+
+        public void Update(string password)
+        {
+            if (string.IsNullOrEmpty(password))
+            {
+                _salt = _hash = null;
+                return;
+            }
+            _salt = System.Security.Cryptography.RandomNumberGenerator.GetBytes(16);
+            _hash = Hash(password);
+        }
+
+        public bool Matches(string password)
+        {
+            return _hash != null && password != null && System.Security.Cryptography.CryptographicOperations.FixedTimeEquals(_hash, Hash(password));
+        }
+
+        private byte[] Hash(string password)
+        {
+            byte[] text = System.Text.Encoding.UTF8.GetBytes(password);
+            byte[] salted = new byte[_salt.Length + text.Length];
+            _salt.CopyTo(salted, 0);
+            text.CopyTo(salted, _salt.Length);
+            return System.Security.Cryptography.SHA256.HashData(salted);
         }
     }
 }

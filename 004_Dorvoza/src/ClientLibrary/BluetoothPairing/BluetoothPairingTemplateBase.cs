@@ -4,13 +4,13 @@ using System.Net;
 namespace ClientLibrary.BluetoothPairing
 {
     /// <summary>
-    /// Base for generated pairing templates: a subclass's Execute writes through the helpers below
+    /// Base for generated pairing templates: a subclass's ExecuteAsync writes through the helpers below
     /// into whichever writer Generate has set.
     /// </summary>
     public abstract class BluetoothPairingTemplateBase
     {
         private TextWriter __razor_writer;
-        public abstract void Execute();
+        public abstract System.Threading.Tasks.Task ExecuteAsync();
         public string GenerateString()
         {
             using (var writer = new StringWriter())
@@ -21,10 +21,10 @@ namespace ClientLibrary.BluetoothPairing
         }
         public void Generate(TextWriter writer)
         {
-            // The writer lives only for one Execute call, so helpers called outside Generate have
+            // The writer lives only for one ExecuteAsync call, so helpers called outside Generate have
             // no writer to use.
             __razor_writer = writer;
-            Execute();
+            ExecuteAsync().GetAwaiter().GetResult();
             __razor_writer = null;
         }
         protected void WriteLiteral(string value)

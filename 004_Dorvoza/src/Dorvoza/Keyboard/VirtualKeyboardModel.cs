@@ -278,7 +278,7 @@ namespace Dorvoza.Keyboard
 		private static KeyboardMode GetKeyboardMode(EmulationType emulationType)
 		{
 			// Any emulation not listed falls back to Universal.
-			KeyboardMode keyMode = Universal;
+			KeyboardMode keyMode = KeyboardMode.Universal;
 			if (emulationType.Is52)
 			{
 				keyMode = Ibm5250;

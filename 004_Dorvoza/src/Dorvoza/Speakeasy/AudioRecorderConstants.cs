@@ -16,9 +16,9 @@ namespace Dorvoza.Speakeasy
         public int u32ErrorCode;
         public string szExplanation;
 
-        public AUDIOIN_ERRORINFO(int errorcode, string explanation)
+        public AUDIOIN_ERRORINFO(AUDIOIN_ERROR errorcode, string explanation)
         {
-            u32ErrorCode = errorcode;
+            u32ErrorCode = (int)errorcode;
             szExplanation = explanation;
         }
     }

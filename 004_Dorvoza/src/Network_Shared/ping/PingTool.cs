@@ -132,7 +132,7 @@ namespace Network_Shared.ping
 
 				if (innerException != null)
 				{
-					status = innerException.SocketErrorCode == SocketError.HostNotFound ? PackageSendingStatuses.UnknownHostName : PackageSendingStatuses.OtherError;
+					status = innerException.SocketErrorCode == SocketError.HostNotFound ? PackageSendingStatuses.HostNotFound : PackageSendingStatuses.OtherError;
 
 					logger?.Invoke("PingTool - Error while trying to ping host: " + address + ". Error msg: " + innerException.Message);
 				}
@@ -145,7 +145,7 @@ namespace Network_Shared.ping
 			}
 			catch (SocketException e)
 			{
-				status = e.SocketErrorCode == SocketError.HostNotFound ? PackageSendingStatuses.UnknownHostName : PackageSendingStatuses.OtherError;
+				status = e.SocketErrorCode == SocketError.HostNotFound ? PackageSendingStatuses.HostNotFound : PackageSendingStatuses.OtherError;
 
 				logger?.Invoke("PingTool - Error while trying to ping host: " + address + ". Error msg: " + e.Message);
 			}

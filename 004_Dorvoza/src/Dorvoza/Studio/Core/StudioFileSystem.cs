@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using ClientLibrary.Logging;
+using Dorvoza.Studio.Common;
 
 namespace Dorvoza.Studio.Core
 {
@@ -11,6 +12,14 @@ namespace Dorvoza.Studio.Core
 	/// </summary>
 	public class StudioFileSystem
 	{
+		/// <summary>
+		/// File types for GetDirectoryForFileType: barcode settings, pushed or pulled, live with the
+		/// barcodes; a search over all folders starts at the shared base.
+		/// </summary>
+		public const int BAR_EXT_INDEX = StudioConstants.FILE_TYPE_BARCODE;
+		public const int TEMP_BAR_EXT_INDEX = StudioConstants.FILE_TYPE_BARCODE;
+		public const int ZIP_EXT_INDEX = StudioConstants.FILE_TYPE_BASE;
+
 		/// <summary>
 		/// A missing base directory leaves the base empty, so every folder is then resolved against
 		/// the process's current directory.

@@ -68,26 +68,26 @@ public class StudioPacketCreator
 
     public void AddDelimiter()
     {
-        AddByte(TurboIA.Delimiter);
+        AddByte(StudioConstants.DELIMIT_PACKET);
     }
 
     public void AddFieldMark()
     {
-        AddByte(TurboIA.FieldMark);
+        AddByte(StudioConstants.DELIMIT_FIELD);
     }
 
     public void AddValueMark()
     {
-        AddByte(TurboIA.ValueMark);
+        AddByte(StudioConstants.DELIMIT_VALUE);
     }
 
     public void AddSubValueMark()
     {
-        AddByte(TurboIA.SubValueMark);
+        AddByte(StudioConstants.DELIMIT_SUBVALUE);
     }
 
     public void AddTextMark()
     {
-        AddByte(TurboIA.TextMark);
+        AddByte(StudioConstants.DELIMIT_TEXT);
     }
 }

@@ -67,7 +67,7 @@ public class StudioPacketParser
                 break;
             }
 
-            if ((elem > delimiter) || (elem == TurboIA.Delimiter))
+            if ((elem > delimiter) || (elem == StudioConstants.DELIMIT_PACKET))
             {
                 position--;
                 break;
@@ -84,7 +84,7 @@ public class StudioPacketParser
         while (index < length)
         {
             byte elem = WorkingPacket.Get(index);
-            if ((elem > TurboIA.TextMark) && (elem <= TurboIA.Delimiter))
+            if ((elem > StudioConstants.DELIMIT_TEXT) && (elem <= StudioConstants.DELIMIT_PACKET))
             {
                 break;
             }
@@ -99,7 +99,7 @@ public class StudioPacketParser
         int index = position;
         while (index < length)
         {
-            if (WorkingPacket.Get(index) == TurboIA.Delimiter)
+            if (WorkingPacket.Get(index) == StudioConstants.DELIMIT_PACKET)
             {
                 break;
             }
@@ -111,27 +111,27 @@ public class StudioPacketParser
 
     public void NextPacket()
     {
-        NextHelper(TurboIA.Delimiter);
+        NextHelper(StudioConstants.DELIMIT_PACKET);
     }
 
     public void NextField()
     {
-        NextHelper(TurboIA.FieldMark);
+        NextHelper(StudioConstants.DELIMIT_FIELD);
     }
 
     public void NextValue()
     {
-        NextHelper(TurboIA.ValueMark);
+        NextHelper(StudioConstants.DELIMIT_VALUE);
     }
 
     public void NextSubValue()
     {
-        NextHelper(TurboIA.SubValueMark);
+        NextHelper(StudioConstants.DELIMIT_SUBVALUE);
     }
 
     public void NextText()
     {
-        NextHelper(TurboIA.TextMark);
+        NextHelper(StudioConstants.DELIMIT_TEXT);
     }
 
     public void Forward(
@@ -251,7 +251,7 @@ public class StudioPacketParser
         while (length > index)
         {
             byte elem = WorkingPacket.Get(index);
-            if ((elem == TurboIA.ValueMark) || (elem > TurboIA.ValueMark) || (elem == TurboIA.Delimiter))
+            if ((elem == StudioConstants.DELIMIT_VALUE) || (elem > StudioConstants.DELIMIT_VALUE) || (elem == StudioConstants.DELIMIT_PACKET))
             {
                 break;
             }

@@ -199,7 +199,7 @@ public class StudioScreen : Dorvoza.Velocity.Session.IScreenInfo
         }
 
         row = 0; column = 0; length = 0;
-        fieldType = ScreenField.FieldTypes.Unknown;
+        fieldType = ScreenField.FieldTypes.Any;
         return false;
     }
 

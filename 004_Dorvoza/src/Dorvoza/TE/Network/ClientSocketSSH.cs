@@ -306,7 +306,7 @@ namespace Dorvoza.TE.Network
 
             // The keys match if both the key type name and the key bytes are equal.
             return e.HostKeyName == components[0] &&
-                   e.HostKey.IsEqualTo(bytes);
+                   e.HostKey.SequenceEqual(bytes);
         }
 
         /// <summary>

@@ -47,7 +47,7 @@ namespace Dorvoza.TE.Network
         public int Send(byte[] buffer, int offset, int length)
         {
             // Reports zero bytes sent, rather than throwing, once the SSH session has closed.
-            if (_shellStream.IsSessionClosed)
+            if (!_ssh.IsConnected)
                 return 0;
 
             _shellStream.Write(buffer, offset, length);
@@ -58,7 +58,7 @@ namespace Dorvoza.TE.Network
         public int Receive(byte[] buffer)
         {
             // Returns -1 once the session is closed, which is separate from a zero-length read.
-            if (_shellStream.IsSessionClosed)
+            if (!_ssh.IsConnected)
                 return -1;
 
             return _shellStream.Read(buffer, 0, buffer.Length);

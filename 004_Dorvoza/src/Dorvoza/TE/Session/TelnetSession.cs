@@ -222,7 +222,7 @@ namespace Dorvoza.TE.Session
         {
             // While a scan is required before connecting, only a forced call connects; other calls
             // return without changing state.
-            if (ConnectSessionAfterFlags != ScanFlags.None && !force)
+            if (ConnectSessionAfterFlags != ConnectSessionAfter.None && !force)
             {
                 // Connect after scan
                 return;
@@ -723,26 +723,26 @@ namespace Dorvoza.TE.Session
             int attrib;
             bool result = nativeInterface.GetFieldInfo(SessionID, fieldIndex, out row, out column, out length, out attrib);
 
-            fieldType = ScreenField.FieldTypes.UNKNOWN;
+            fieldType = ScreenField.FieldTypes.Any;
 
             // 3270 checks bit flags in order: both bits (0x0030) mean autoskip, which takes
             // precedence over the single protected (0x0020) or numeric (0x0010) bit. 5250 compares
-            // the whole attribute value, so any extra bits give UNKNOWN.
+            // the whole attribute value, so any extra bits give Any.
             if (EmulationType.Is32)
             {
                 if ((attrib & IsAutoskip) == IsAutoskip)
                 {
-                    fieldType = ScreenField.FieldTypes.AUTOSKIP;
+                    fieldType = ScreenField.FieldTypes.Autoskip;
                     return result;
                 }
                 if ((attrib & IsProtected) != 0)
                 {
-                    fieldType = ScreenField.FieldTypes.PROTECTED;
+                    fieldType = ScreenField.FieldTypes.Protected;
                     return result;
                 }
                 if ((attrib & IsNumeric) != 0)
                 {
-                    fieldType = ScreenField.FieldTypes.NUMERIC_SHIFT;
+                    fieldType = ScreenField.FieldTypes.NumericShift;
                     return result;
                 }
             }
@@ -750,42 +750,42 @@ namespace Dorvoza.TE.Session
             {
                 if (attrib == FieldEditAlphabeticShift)
                 {
-                    fieldType = ScreenField.FieldTypes.ALPHABETIC_SHIFT;
+                    fieldType = ScreenField.FieldTypes.AlphabeticShift;
                     return result;
                 }
                 if (attrib == FieldEditAlphabeticOnly)
                 {
-                    fieldType = ScreenField.FieldTypes.ALPHABETIC_ONLY;
+                    fieldType = ScreenField.FieldTypes.AlphabeticOnly;
                     return result;
                 }
                 if (attrib == FieldEditNumericShift)
                 {
-                    fieldType = ScreenField.FieldTypes.NUMERIC_SHIFT;
+                    fieldType = ScreenField.FieldTypes.NumericShift;
                     return result;
                 }
                 if (attrib == FieldEditNumericOnly)
                 {
-                    fieldType = ScreenField.FieldTypes.NUMERIC_ONLY;
+                    fieldType = ScreenField.FieldTypes.NumericOnly;
                     return result;
                 }
                 if (attrib == FieldEditKatakanaShift)
                 {
-                    fieldType = ScreenField.FieldTypes.KATAKANA_SHIFT;
+                    fieldType = ScreenField.FieldTypes.KatakanaShift;
                     return result;
                 }
                 if (attrib == FieldEditDigitsOnly)
                 {
-                    fieldType = ScreenField.FieldTypes.DIGITS_ONLY;
+                    fieldType = ScreenField.FieldTypes.DigitsOnly;
                     return result;
                 }
                 if (attrib == FieldEditIoReader)
                 {
-                    fieldType = ScreenField.FieldTypes.IO_READER;
+                    fieldType = ScreenField.FieldTypes.IoReader;
                     return result;
                 }
                 if (attrib == FieldEditSignedNumeric)
                 {
-                    fieldType = ScreenField.FieldTypes.SIGNED_NUMERIC;
+                    fieldType = ScreenField.FieldTypes.SignedNumeric;
                     return result;
                 }
             }

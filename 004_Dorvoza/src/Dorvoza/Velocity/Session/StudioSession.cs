@@ -19,6 +19,7 @@ using Dorvoza.TE.Network;
 using Dorvoza.TE.Session;
 using Dorvoza.TE.Sound;
 using Dorvoza.Velocity.Session;
+using ClientLibrary.Utilities;
 using ClientLibrary.Logging;
 
 namespace Dorvoza.Velocity.Session
@@ -67,7 +68,7 @@ namespace Dorvoza.Velocity.Session
 		 */
 		public override void ConnectToHost(bool force, bool reconnect = false)
 		{
-			if (ConnectSessionAfterFlags != ConnectionDataDisplayType.NONE && !force) return;
+			if (ConnectSessionAfterFlags != ConnectSessionAfter.None && !force) return;
 			BeginSessionScope();
 
             connectionStatus = ConnectionStatus.CONNECT_PENDING;
@@ -171,7 +172,7 @@ namespace Dorvoza.Velocity.Session
             {
                 Logger.Debug(LogTag, "StudioSession.ProcessScannerInput()");
                 Logger.Debug("MonitorForUpdates", "Action_BeepScan requested");
-                if (!OnBeep((int)ScreenEvent.Action_BeepScan))
+                if (!OnBeep(SessionBase.Action_BeepScan))
                 {
                     BeepSupport.ScanBeep();
                 }
@@ -407,7 +408,7 @@ namespace Dorvoza.Velocity.Session
 
 			creator.AddByte((byte)Command.COMMAND_INPUT_SUBMIT);
 			creator.AddValueMark();
-			creator.AddText(protocolVersion, char.ToString((char)KeyCode.KEYCODE_ESCAPE));
+			creator.AddText(protocolVersion, char.ToString((char)StudioConstants.ESC));
 			SendData(creator.Packet);
 			AddToTraceLogger("Perform Esc", null);
 		}
@@ -425,7 +426,7 @@ namespace Dorvoza.Velocity.Session
 				return false;
 			}
 
-			if (keyCode == KeyCode.KEYCODE_ESCAPE)
+			if (keyCode == StudioConstants.ESC)
 			{
 				PerformEsc();
 				return false;
@@ -450,7 +451,7 @@ namespace Dorvoza.Velocity.Session
 				return false;
 			}
 
-			if (keyCode == KeyCode.KEYCODE_ENTER)
+			if (keyCode == StudioConstants.ENTER)
 			{
 			    SendData(input.Value, (int) Command.ACTION_RECEIVE);
 				StudioScreen.CurrentStudioInput = null;
@@ -1059,7 +1060,7 @@ namespace Dorvoza.Velocity.Session
                     fieldLen = StudioScreen.ScreenCols - screenCol;
                 }
 
-                StudioScreen.CurrentScreenField = ScreenField.GetInstance(screenRow, screenCol, fieldLen, ScreenField.FieldTypes.ProtectedField);
+                StudioScreen.CurrentScreenField = ScreenField.GetInstance(screenRow, screenCol, fieldLen, ScreenField.FieldTypes.Protected);
 
                 if ((InputType & 262144L) == 0)
                 {

@@ -17,7 +17,9 @@ using IOCRegistry.Client.Interfaces;
 using static Dorvoza.Screen.ScreenView;
 using ClientLibrary.Forms;
 using Dorvoza.Velocity.Screen;
+using ClientLibrary.Scripting.Exceptions;
 using Dorvoza.TE.Util;
+using ClientLibrary.Scripting.Helpers;
 
 namespace Dorvoza.Velocity.Session
 {
