@@ -105,6 +105,30 @@ namespace Devices.Dordario
 		[JavaMethod ("getInternalParameter", "(I)I")]
 		int GetInternalParameter (int id) { lock (gate) return internalParameters.TryGetValue (id, out var v) ? v : 0; }
 
+		/// <summary>Sets number parameters: tags[i] takes values[i].</summary>
+		[JavaMethod ("setInternalParameter", "(I[I[I)I")]
+		int SetInternalParameters (int number, int[] tags, int[] values)
+		{
+			if (tags == null || values == null || number < 0 || number > tags.Length || number > values.Length)
+				return ErrorParameter;
+			lock (gate)
+				for (int i = 0; i < number; i++)
+					internalParameters [tags [i]] = values [i];
+			return Success;
+		}
+
+		/// <summary>Fills the caller's values array (a Java int[]) with the parameters named by tags.</summary>
+		[JavaMethod ("getInternalParameter", "([I[I)I")]
+		int GetInternalParameters (int[] tags, JavaInstance values)
+		{
+			if (tags == null || !(values?.Value is int[] output) || output.Length < tags.Length)
+				return ErrorParameter;
+			lock (gate)
+				for (int i = 0; i < tags.Length; i++)
+					output [i] = internalParameters.TryGetValue (tags [i], out var v) ? v : 0;
+			return Success;
+		}
+
 		[JavaMethod ("setDefaultAll", "()I")]
 		int SetDefaultAll ()
 		{
