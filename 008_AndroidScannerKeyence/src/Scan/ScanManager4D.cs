@@ -4,9 +4,6 @@ using System.Runtime.Versioning;
 using Android.Runtime;
 using Java.Interop;
 using Java.Lang;
-using Java.Util.Functions;
-using Org.Json;
-using Org.W3C.Dom;
 
 namespace Android.Scanner.Keyence.Scan {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.keyence.autoid.sdk.scan']/class[@name='ScanManager4D']"
