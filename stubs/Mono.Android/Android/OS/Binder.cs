@@ -217,9 +217,6 @@ namespace Android.OS
 		public Java.Lang.Object ReadParcelable (Java.Lang.ClassLoader loader) => Read<Java.Lang.Object> ();
 		public T ReadParcelable<T> (Java.Lang.ClassLoader loader) where T : class => Read<object> () as T;
 		public void WriteTypedObject (IParcelable val, ParcelableWriteFlags flags) => Write (val);
-		public void WriteBundle (Bundle val) => Write (val);
-		public Bundle ReadBundle () => Read<Bundle> ();
-		public Bundle ReadBundle (Java.Lang.ClassLoader loader) => Read<Bundle> ();
 	}
 }
 
