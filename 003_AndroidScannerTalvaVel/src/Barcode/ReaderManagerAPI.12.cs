@@ -12,18 +12,6 @@ public partial class ReaderManagerAPI : global::Android.App.Application, global:
 	/// because native code keeps calling through the delegate after the handler returns it, and a
 	/// collected delegate would leave the Java side calling into freed memory.
 	/// </summary>
-	static Delegate? cb_GetUpcE1_Lcom_talvavel_barcode_decoderparams_UpcE1_;
-	static Delegate? cb_GetUpcE1_Lcom_talvavel_barcode_decoderparams_UpcE1_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
-	static Delegate? cb_GetUserPreferences_Lcom_talvavel_barcode_decoderparams_UserPreference_;
-	static Delegate? cb_GetUserPreferences_Lcom_talvavel_barcode_decoderparams_UserPreference_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
-	static Delegate? cb_Intent_ReaderService_Connected;
-	static Delegate? cb_RemoveProfile_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
-	static Delegate? cb_Reset_Reader_To_Default;
-	static Delegate? cb_Reset_Reader_To_Default_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
-	static Delegate? cb_SetActive_Z;
-	static Delegate? cb_SetActive_ZLcom_talvavel_barcode_decoderparams_ReaderProfile_;
-	static Delegate? cb_SetAustralianPostal_Lcom_talvavel_barcode_decoderparams_AustralianPostal_;
-	static Delegate? cb_SetAustralianPostal_Lcom_talvavel_barcode_decoderparams_AustralianPostal_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.talvavel.barcode']/class[@name='ReaderManagerAPI']/method[@name='GetUpcE1' and count(parameter)=1 and parameter[1][@type='com.talvavel.barcode.decoderparams.UpcE1']]"
 	[Register ("GetUpcE1", "(Lcom/talvavel/barcode/decoderparams/UpcE1;)Lcom/talvavel/barcode/decoder/ClResult;", "GetGetUpcE1_Lcom_talvavel_barcode_decoderparams_UpcE1_Handler")]
 	public virtual unsafe global::Android.Scanner.TalvaVel.Barcode.Decoder.ClResult? GetUpcE1 (global::Android.Scanner.TalvaVel.Barcode.DecoderParams.UpcE1? settings)

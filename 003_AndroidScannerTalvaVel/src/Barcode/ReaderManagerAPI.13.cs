@@ -8,44 +8,10 @@ using Android.Util;
 
 using Java.Interop;
 using Java.Lang;
-using Java.Util.Concurrent;
 
 namespace Android.Scanner.TalvaVel.Barcode;
 
 public partial class ReaderManagerAPI: Android.App.Application, Java.IO.ISerializable, Android.Runtime.IJavaObject, System.IDisposable, Java.Interop.IJavaPeerable {
-	/// <summary>
-	/// Binds the Java SetAustralianPostal overload that takes a reader profile; the Register
-	/// signature, the handler name and the string passed to InvokeVirtualObjectMethod must all name
-	/// the same Java method.
-	/// </summary>
-	[Register ("SetAustralianPostal", "(Lcom/talvavel/barcode/decoderparams/AustralianPostal;Lcom/talvavel/barcode/decoderparams/ReaderProfile;)Lcom/talvavel/barcode/decoder/ClResult;", "GetSetAustralianPostal_Lcom_talvavel_barcode_decoderparams_AustralianPostal_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler")]
-	public virtual unsafe global::Android.Scanner.TalvaVel.Barcode.Decoder.ClResult? SetAustralianPostal (global::Android.Scanner.TalvaVel.Barcode.DecoderParams.AustralianPostal? settings, global::Android.Scanner.TalvaVel.Barcode.DecoderParams.ReaderProfile? readerProfile)
-	{
-		try {
-			// The argument block lives on the stack, and its slot order must match the parameter
-			// order in the JNI signature string below; swapping the slots would send the profile
-			// where the settings are expected.
-			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-			// A null argument is passed to Java as a null reference (IntPtr.Zero), so the Java
-			// method decides what an absent settings object or profile means.
-			__args [0] = new JniArgumentValue ((settings == null) ? IntPtr.Zero : ((global::Java.Lang.Object) settings).Handle);
-			__args [1] = new JniArgumentValue ((readerProfile == null) ? IntPtr.Zero : ((global::Java.Lang.Object) readerProfile).Handle);
-			// The name and signature string must match the Java method exactly, or the method
-			// lookup fails at run time; InvokeVirtualObjectMethod dispatches virtually, so a Java
-			// override is honored.
-			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("SetAustralianPostal.(Lcom/talvavel/barcode/decoderparams/AustralianPostal;Lcom/talvavel/barcode/decoderparams/ReaderProfile;)Lcom/talvavel/barcode/decoder/ClResult;", this, __args);
-			// TransferLocalRef hands the local reference returned by the Java call to the managed
-			// wrapper, which then releases it; a null Java result yields a null ClResult.
-			return global::Java.Lang.Object.GetObject<global::Android.Scanner.TalvaVel.Barcode.Decoder.ClResult> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-		} finally {
-			// The Java peers must stay reachable until the Java call has returned; without this
-			// the GC could collect them and invalidate the handles passed in __args while the
-			// device call still uses them.
-			GC.KeepAlive (settings);
-			GC.KeepAlive (readerProfile);
-		}
-	}
-
 #pragma warning disable 0169
 	static Delegate GetSetAztec_Lcom_talvavel_barcode_decoderparams_Aztec_Handler ()
 	{

@@ -2,15 +2,12 @@ using System;
 using System.Text;
 using Android.App;
 using Android.Content;
-using Android.Database;
 using Android.Runtime;
 using Android.Scanner.TalvaVel.Barcode.Decoder;
 using Android.Scanner.TalvaVel.Barcode.DecoderParams;
-using Android.Scanner.TalvaVel.Barcode.Models;
 using Java.IO;
 using Java.Lang;
 using Java.Util;
-using Java.Util.Concurrent;
 
 namespace Android.Scanner.TalvaVel.Barcode {
 	public partial class ReaderManagerAPI {

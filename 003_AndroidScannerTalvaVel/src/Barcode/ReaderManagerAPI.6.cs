@@ -49,7 +49,6 @@ namespace Android.Scanner.TalvaVel.Barcode
         /// field so the delegate handed to native code is never collected while Java can still call
         /// it.
         /// </summary>
-        static Delegate? cb_GetFrenchPharmacode_Lcom_talvavel_barcode_decoderparams_FrenchPharmacode_;
 #pragma warning disable 0169
         /// <summary>
         /// Named in the Register attribute's connector string, so the runtime finds it by name;
@@ -86,7 +85,6 @@ namespace Android.Scanner.TalvaVel.Barcode
         }
 #pragma warning restore 0169
 
-        static Delegate? cb_GetFrenchPharmacode_Lcom_talvavel_barcode_decoderparams_FrenchPharmacode_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
         /// <summary>
         /// Same lazy cache as above, for the two-argument overload; the _JniMarshal_PPLL_L shape
@@ -166,7 +164,6 @@ namespace Android.Scanner.TalvaVel.Barcode
         /// Cached delegate for the GS1-128 one-argument callback, with the same lifetime rule: it
         /// must outlive any native caller.
         /// </summary>
-        static Delegate? cb_GetGS1128_Lcom_talvavel_barcode_decoderparams_GS1128_;
 #pragma warning disable 0169
         /// <summary>
         /// Looked up by name from the GetGS1128 Register attribute.
@@ -194,7 +191,6 @@ namespace Android.Scanner.TalvaVel.Barcode
         /// <summary>
         /// Delegate cache for the GS1-128 overload that also takes a ReaderProfile.
         /// </summary>
-        static Delegate? cb_GetGS1128_Lcom_talvavel_barcode_decoderparams_GS1128_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
         static Delegate GetGetGS1128_Lcom_talvavel_barcode_decoderparams_GS1128_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler()
         {
@@ -264,7 +260,6 @@ namespace Android.Scanner.TalvaVel.Barcode
         /// <summary>
         /// Delegate cache for the GS1 DataBar-14 one-argument callback.
         /// </summary>
-        static Delegate? cb_GetGS1DataBar14_Lcom_talvavel_barcode_decoderparams_GS1DataBar14_;
 #pragma warning disable 0169
         static Delegate GetGetGS1DataBar14_Lcom_talvavel_barcode_decoderparams_GS1DataBar14_Handler()
         {
@@ -289,7 +284,6 @@ namespace Android.Scanner.TalvaVel.Barcode
         /// <summary>
         /// Delegate cache for the DataBar-14 overload with a ReaderProfile.
         /// </summary>
-        static Delegate? cb_GetGS1DataBar14_Lcom_talvavel_barcode_decoderparams_GS1DataBar14_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
         static Delegate GetGetGS1DataBar14_Lcom_talvavel_barcode_decoderparams_GS1DataBar14_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler()
         {
@@ -357,7 +351,6 @@ namespace Android.Scanner.TalvaVel.Barcode
         /// <summary>
         /// Delegate cache for the GS1 DataBar Expanded one-argument callback.
         /// </summary>
-        static Delegate? cb_GetGS1DataBarExpanded_Lcom_talvavel_barcode_decoderparams_GS1DataBarExpanded_;
 #pragma warning disable 0169
         static Delegate GetGetGS1DataBarExpanded_Lcom_talvavel_barcode_decoderparams_GS1DataBarExpanded_Handler()
         {
@@ -381,7 +374,6 @@ namespace Android.Scanner.TalvaVel.Barcode
         /// <summary>
         /// Delegate cache for the Expanded overload that takes a ReaderProfile.
         /// </summary>
-        static Delegate? cb_GetGS1DataBarExpanded_Lcom_talvavel_barcode_decoderparams_GS1DataBarExpanded_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
         static Delegate GetGetGS1DataBarExpanded_Lcom_talvavel_barcode_decoderparams_GS1DataBarExpanded_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler()
         {
@@ -449,7 +441,6 @@ namespace Android.Scanner.TalvaVel.Barcode
         /// <summary>
         /// Delegate cache for the GS1 DataBar Limited one-argument callback.
         /// </summary>
-        static Delegate? cb_GetGS1DataBarLimited_Lcom_talvavel_barcode_decoderparams_GS1DataBarLimited_;
 #pragma warning disable 0169
         /// <summary>
         /// Resolved by name through the Register attribute of the managed GetGS1DataBarLimited.

@@ -8,13 +8,11 @@ using Java.Interop;
 using Java.IO;
 using Java.Lang;
 using Java.Util;
-using Java.Lang.Reflect;
 
 using Android.Scanner.TalvaVel.Barcode.Decoder;
 using Android.Scanner.TalvaVel.Barcode.DecoderParams;
 namespace Android.Scanner.TalvaVel.Barcode
 {
-    [Register ("com/talvavel/barcode/ReaderManagerAPI", DoNotGenerateAcw=true)]
     public partial class ReaderManagerAPI : global::Android.App.Application, global::Java.IO.ISerializable {
     	/// <summary>
     	/// The three strings must match the Java method's name and JNI signature exactly, and the

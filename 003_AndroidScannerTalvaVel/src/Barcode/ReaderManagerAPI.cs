@@ -8,7 +8,6 @@ namespace Android.Scanner.TalvaVel.Barcode
     /// <summary>
     /// An Android <see cref="Android.App.Application"/> that provides the <see cref="ReaderManagerAPI"/> interface.
     /// </summary>
-    [Register("com/talvavel/barcode/ReaderManagerAPI", DoNotGenerateAcw = true)]
     public partial class ReaderManagerAPI : global::Android.App.Application, global::Java.IO.ISerializable
     {
         /// <summary>

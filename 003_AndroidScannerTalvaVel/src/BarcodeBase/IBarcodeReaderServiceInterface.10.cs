@@ -6,9 +6,7 @@ using Android.OS;
 
 namespace Android.Scanner.TalvaVel.BarcodeBase
 {
-	[Register ("com/talvavel/barcodebase/IBarcodeReaderServiceInterface", "", "Android.Scanner.TalvaVel.BarcodeBase.IBarcodeReaderServiceInterfaceInvoker")]
 	public partial interface IBarcodeReaderServiceInterface : global::Android.OS.IInterface, IJavaObject, global::Java.Interop.IJavaPeerable {
-		[Android.Runtime.Register ("com/talvavel/barcodebase/IBarcodeReaderServiceInterface$Stub", DoNotGenerateAcw=true)]
 		public abstract partial class Stub : global::Android.OS.Binder, global::Android.Scanner.TalvaVel.BarcodeBase.IBarcodeReaderServiceInterface {
 			/// <summary>
 			/// Caches the JNI callback for the one-argument MaxiCode read. Once set, the static

@@ -3,11 +3,9 @@ using System;
 
 namespace Android.Scanner.TalvaVel.BarcodeBase
 {
-	[Register("com/talvavel/barcodebase/IBarcodeReaderServiceInterface", "", "Android.Scanner.TalvaVel.BarcodeBase.IBarcodeReaderServiceInterfaceInvoker")]
 	public partial interface IBarcodeReaderServiceInterface : global::Android.OS.IInterface
 	{
 
-		[Register("com/talvavel/barcodebase/IBarcodeReaderServiceInterface$Stub", DoNotGenerateAcw = true)]
 		public abstract partial class Stub : global::Android.OS.Binder, global::Android.Scanner.TalvaVel.BarcodeBase.IBarcodeReaderServiceInterface
 		{
 			/// <summary>

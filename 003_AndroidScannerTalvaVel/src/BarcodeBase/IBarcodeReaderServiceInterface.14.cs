@@ -4,11 +4,9 @@ using Android.Runtime;
 namespace Android.Scanner.TalvaVel.BarcodeBase {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.talvavel.barcodebase']/interface[@name='IBarcodeReaderServiceInterface']"
-	[Register ("com/talvavel/barcodebase/IBarcodeReaderServiceInterface", "", "Android.Scanner.TalvaVel.BarcodeBase.IBarcodeReaderServiceInterfaceInvoker")]
 	public partial interface IBarcodeReaderServiceInterface : global::Android.OS.IInterface {
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.talvavel.barcodebase']/interface[@name='IBarcodeReaderServiceInterface']/class[@name='Stub']"
-		[global::Android.Runtime.Register ("com/talvavel/barcodebase/IBarcodeReaderServiceInterface$Stub", DoNotGenerateAcw=true)]
 		public abstract partial class Stub : global::Android.OS.Binder, global::Android.Scanner.TalvaVel.BarcodeBase.IBarcodeReaderServiceInterface {
 			/// <summary>
 			/// Holds the cached JNI callback for UpdateProfile. It stays null until the first

@@ -9,9 +9,7 @@ using Android.OS;
 
 namespace Android.Scanner.TalvaVel.BarcodeBase {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.talvavel.barcodebase']/interface[@name='IBarcodeReaderServiceInterface']"
-	[Register ("com/talvavel/barcodebase/IBarcodeReaderServiceInterface", "", "Android.Scanner.TalvaVel.BarcodeBase.IBarcodeReaderServiceInterfaceInvoker")]
 	public partial interface IBarcodeReaderServiceInterface : IJavaObject, IDisposable, IJavaPeerable, global::Android.OS.IInterface {
-		[Register ("com/talvavel/barcodebase/IBarcodeReaderServiceInterface$Stub", DoNotGenerateAcw=true)]
 		public new abstract partial class Stub : global::Android.OS.Binder, IBarcodeReaderServiceInterface {
 
 			/// <summary>

@@ -6,11 +6,9 @@ using System;
 
 namespace Android.Scanner.TalvaVel.BarcodeBase;
 
-[global::Android.Runtime.Register ("com/talvavel/barcodebase/IBarcodeReaderServiceInterface", "", "Android.Scanner.TalvaVel.BarcodeBase.IBarcodeReaderServiceInterfaceInvoker")]
 public partial interface IBarcodeReaderServiceInterface : global::Android.OS.IInterface {
 
 
-	[global::Android.Runtime.Register ("com/talvavel/barcodebase/IBarcodeReaderServiceInterface$Stub", DoNotGenerateAcw=true)]
 	public abstract partial class Stub : global::Android.OS.Binder, global::Android.Scanner.TalvaVel.BarcodeBase.IBarcodeReaderServiceInterface {
 		/// <summary>
 		/// Each cached delegate is kept in a static field so it stays alive for as long as Java

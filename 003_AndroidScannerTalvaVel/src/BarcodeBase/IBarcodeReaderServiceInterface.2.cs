@@ -11,13 +11,10 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
         /// Method IDs start as IntPtr.Zero and are looked up by name and JNI signature on the first
         /// call, then reused by every later call on any instance.
         /// </summary>
-        static IntPtr id_ReadCode39_Profile_Lcom_talvavel_barcode_decoderparams_Code39_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
-        static IntPtr id_ReadCode39_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Code39_;
         /// <summary>
         /// Registration delegates are cached once built, so each native entry point is wrapped a
         /// single time and the delegate stays referenced for as long as Java may call it.
         /// </summary>
-        static Delegate cb_ReadCode39_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Code39_;
 
 		/// <summary>
 		/// Entry point Java calls when it dispatches ReadCode39_Profile to a managed
@@ -110,11 +107,9 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 		/// <summary>
 		/// Cached method ID for the single-argument Code93 call, used without any reader profile.
 		/// </summary>
-		static IntPtr id_ReadCode93_Lcom_talvavel_barcode_decoderparams_Code93_;
         /// <summary>
         /// Cached delegate for the Code93 callback, created on the first request.
         /// </summary>
-        static Delegate cb_ReadCode93_Lcom_talvavel_barcode_decoderparams_Code93_;
 
 		/// <summary>
 		/// _JniMarshal_PPL_I fits one object argument plus env and this, returning int. It must
@@ -159,11 +154,9 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 		/// <summary>
 		/// Cached ID for ReadCode93_Profile. The Code93 settings come first and the profile second.
 		/// </summary>
-		static IntPtr id_ReadCode93_Profile_Lcom_talvavel_barcode_decoderparams_Code93_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
         /// <summary>
         /// Cached delegate for the Code93-with-profile callback.
         /// </summary>
-        static Delegate cb_ReadCode93_Profile_Lcom_talvavel_barcode_decoderparams_Code93_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.talvavel.barcodebase']/interface[@name='IBarcodeReaderServiceInterface']/method[@name='ReadCode93_Profile' and count(parameter)=2 and parameter[1][@type='com.talvavel.barcode.decoderparams.Code93'] and parameter[2][@type='com.talvavel.barcode.decoderparams.ReaderProfile']]"
 		public unsafe int ReadCode93_Profile (Android.Scanner.TalvaVel.Barcode.DecoderParams.Code93? p0, Android.Scanner.TalvaVel.Barcode.DecoderParams.ReaderProfile? p1)
 		{
@@ -207,11 +200,9 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 		/// <summary>
 		/// The V2 ID targets the reversed signature: profile first, then Code93.
 		/// </summary>
-		static IntPtr id_ReadCode93_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Code93_;
         /// <summary>
         /// Delegate cache for the V2 Code93 callback.
         /// </summary>
-        static Delegate cb_ReadCode93_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Code93_;
 
 		/// <summary>
 		/// Uses the same marshal shape as the non-V2 form. Only the argument types' order differs.
@@ -256,11 +247,9 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 		/// <summary>
 		/// Cached ID for the profile-free Composite call.
 		/// </summary>
-		static IntPtr id_ReadComposite_Lcom_talvavel_barcode_decoderparams_Composite_;
         /// <summary>
         /// Delegate cache for the Composite callback.
         /// </summary>
-        static Delegate cb_ReadComposite_Lcom_talvavel_barcode_decoderparams_Composite_;
 
 		/// <summary>
 		/// One-reference marshal shape, matching n_ReadComposite.
@@ -302,11 +291,9 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 		/// <summary>
 		/// Cached ID for Composite with a profile. The Composite settings come first.
 		/// </summary>
-		static IntPtr id_ReadComposite_Profile_Lcom_talvavel_barcode_decoderparams_Composite_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
         /// <summary>
         /// Delegate cache for the Composite-with-profile callback.
         /// </summary>
-        static Delegate cb_ReadComposite_Profile_Lcom_talvavel_barcode_decoderparams_Composite_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.talvavel.barcodebase']/interface[@name='IBarcodeReaderServiceInterface']/method[@name='ReadComposite_Profile' and count(parameter)=2 and parameter[1][@type='com.talvavel.barcode.decoderparams.Composite'] and parameter[2][@type='com.talvavel.barcode.decoderparams.ReaderProfile']]"
 		public unsafe int ReadComposite_Profile (Android.Scanner.TalvaVel.Barcode.DecoderParams.Composite? p0, Android.Scanner.TalvaVel.Barcode.DecoderParams.ReaderProfile? p1)
 		{
@@ -348,11 +335,9 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 		/// <summary>
 		/// V2 ID with the reversed order: profile first, then Composite.
 		/// </summary>
-		static IntPtr id_ReadComposite_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Composite_;
         /// <summary>
         /// Delegate cache for the V2 Composite callback.
         /// </summary>
-        static Delegate cb_ReadComposite_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Composite_;
 
 		/// <summary>
 		/// Same marshal shape as the non-V2 Composite handler.
@@ -396,11 +381,9 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 		/// <summary>
 		/// Cached ID for the profile-free DataMatrix call.
 		/// </summary>
-		static IntPtr id_ReadDataMatrix_Lcom_talvavel_barcode_decoderparams_DataMatrix_;
         /// <summary>
         /// Delegate cache for the DataMatrix callback.
         /// </summary>
-        static Delegate cb_ReadDataMatrix_Lcom_talvavel_barcode_decoderparams_DataMatrix_;
 
 		/// <summary>
 		/// One-reference marshal shape, matching n_ReadDataMatrix.
@@ -441,11 +424,9 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 		/// <summary>
 		/// Cached ID for DataMatrix with a profile. DataMatrix comes first.
 		/// </summary>
-		static IntPtr id_ReadDataMatrix_Profile_Lcom_talvavel_barcode_decoderparams_DataMatrix_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
         /// <summary>
         /// Delegate cache for the DataMatrix-with-profile callback.
         /// </summary>
-        static Delegate cb_ReadDataMatrix_Profile_Lcom_talvavel_barcode_decoderparams_DataMatrix_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.talvavel.barcodebase']/interface[@name='IBarcodeReaderServiceInterface']/method[@name='ReadDataMatrix_Profile' and count(parameter)=2 and parameter[1][@type='com.talvavel.barcode.decoderparams.DataMatrix'] and parameter[2][@type='com.talvavel.barcode.decoderparams.ReaderProfile']]"
 		public unsafe int ReadDataMatrix_Profile (Android.Scanner.TalvaVel.Barcode.DecoderParams.DataMatrix? p0, Android.Scanner.TalvaVel.Barcode.DecoderParams.ReaderProfile? p1)
 		{
@@ -487,11 +468,9 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 		/// <summary>
 		/// V2 ID with the profile first and DataMatrix second.
 		/// </summary>
-		static IntPtr id_ReadDataMatrix_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_DataMatrix_;
         /// <summary>
         /// Delegate cache for the V2 DataMatrix callback.
         /// </summary>
-        static Delegate cb_ReadDataMatrix_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_DataMatrix_;
 
 		/// <summary>
 		/// Same marshal shape as the other two-argument handlers. The delegate is built once and

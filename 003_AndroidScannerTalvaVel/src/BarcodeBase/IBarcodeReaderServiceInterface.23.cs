@@ -262,7 +262,7 @@ namespace Android.Scanner.TalvaVel.BarcodeBase
 			/// The class name string must match the Java class exactly. Every _members lookup
 			/// resolves methods against this class, and any mismatch surfaces only at call time.
 			/// </summary>
-			private static readonly JniPeerMembers _members = new XAPeerMembers ("com/talvavel/barcodebase/IBarcodeReaderServiceInterface$Stub", typeof (global::Android.Scanner.TalvaVel.BarcodeBase.IBarcodeReaderServiceInterface.Stub));
+			internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/talvavel/barcodebase/IBarcodeReaderServiceInterface$Stub", typeof (global::Android.Scanner.TalvaVel.BarcodeBase.IBarcodeReaderServiceInterface.Stub));
 		}
 		
 		[global::Android.Runtime.Register ("com/talvavel/barcodebase/IBarcodeReaderServiceInterface$Stub", DoNotGenerateAcw=true)]

@@ -8,7 +8,6 @@ using Android.Scanner.TalvaVel.Barcode.DecoderParams;
 
 namespace Android.Scanner.TalvaVel.BarcodeBase
 {
-	[Register("com/talvavel/barcodebase/IBarcodeReaderServiceInterface", "", "Android.Scanner.TalvaVel.BarcodeBase.IBarcodeReaderServiceInterfaceInvoker")]
 	public partial interface IBarcodeReaderServiceInterface : IJavaObject, IDisposable,IJavaPeerable, IInterface
 	{
 		/// <summary>

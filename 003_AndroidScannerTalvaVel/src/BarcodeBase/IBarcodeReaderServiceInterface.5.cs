@@ -4,10 +4,8 @@ using Java.Interop;
 
 namespace Android.Scanner.TalvaVel.BarcodeBase {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.talvavel.BarcodeBase']/interface[@name='IBarcodeReaderServiceInterface']"
-	[Register ("com/talvavel/barcodebase/IBarcodeReaderServiceInterface", "", "Android.Scanner.TalvaVel.BarcodeBase.IBarcodeReaderServiceInterfaceInvoker")]
 	public partial interface IBarcodeReaderServiceInterface : global::Android.OS.IInterface {
 
-		[global::Android.Runtime.Register ("com/talvavel/barcodebase/IBarcodeReaderServiceInterface$Stub", DoNotGenerateAcw=true)]
 		public abstract partial class Stub : global::Android.OS.Binder, global::Android.Scanner.TalvaVel.BarcodeBase.IBarcodeReaderServiceInterface {
 
 #pragma warning disable 0169

@@ -6,7 +6,6 @@ using Android.OS;
 using Android.Runtime;
 using Android.Views;
 using Android.Widget;
-using Java.Text;
 using Java.Util;
 
 namespace Android.Scanner.TalvaVel.BarcodeBase
@@ -14,13 +13,11 @@ namespace Android.Scanner.TalvaVel.BarcodeBase
     /// <java-name>
     /// com/talvavel/barcodebase/IBarcodeReaderServiceInterface
     /// </java-name>
-    [Register("com/talvavel/barcodebase/IBarcodeReaderServiceInterface", "", "Android.Scanner.TalvaVel.BarcodeBase.IBarcodeReaderServiceInterfaceInvoker")]
     public partial interface IBarcodeReaderServiceInterface : global::Android.OS.IInterface
     {
         /// <java-name>
         /// com/talvavel/barcodebase/IBarcodeReaderServiceInterface$Stub
         /// </java-name>
-        [Register("com/talvavel/barcodebase/IBarcodeReaderServiceInterface$Stub", DoNotGenerateAcw=true)]
         public abstract partial class Stub : global::Android.OS.Binder, global::Android.Scanner.TalvaVel.BarcodeBase.IBarcodeReaderServiceInterface
         {
             #region IJniMarshal implementations

@@ -9,10 +9,8 @@ using Android.Scanner.TalvaVel.Barcode.DecoderParams;
 
 namespace Android.Scanner.TalvaVel.BarcodeBase
 {
-    [Register("com/talvavel/barcodebase/IBarcodeReaderServiceInterface", "", "Android.Scanner.TalvaVel.BarcodeBase.IBarcodeReaderServiceInterfaceInvoker")]
     public partial interface IBarcodeReaderServiceInterface : Android.OS.IInterface {
 
-        [Register ("com/talvavel/barcodebase/IBarcodeReaderServiceInterface$Stub", DoNotGenerateAcw=true)]
         public abstract partial class Stub : Android.OS.Binder, Android.Scanner.TalvaVel.BarcodeBase.IBarcodeReaderServiceInterface {
             static Delegate? cb_ReadEan13_Profile_Lcom_talvavel_barcode_decoderparams_Ean13_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
             /// <summary>

@@ -3,7 +3,6 @@ using Android.Runtime;
 
 namespace Android.Scanner.TalvaVel.BarcodeBase {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.talvavel.barcodebase']/interface[@name='IBarcodeReaderServiceInterface']"
-	[Register ("com/talvavel/barcodebase/IBarcodeReaderServiceInterface", DoNotGenerateAcw=true)]
 	internal partial class IBarcodeReaderServiceInterfaceInvoker : Java.Lang.Object, IBarcodeReaderServiceInterface {
 #pragma warning disable 0169
 		/// <summary>
@@ -27,7 +26,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 		/// means it has not been looked up yet. A concurrent first call may resolve it twice, but
 		/// both lookups yield the same ID.
 		/// </summary>
-		IntPtr id_ReadAustralianPostal_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_AustralianPostal_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.talvavel.barcodebase']/interface[@name='IBarcodeReaderServiceInterface']/method[@name='ReadAustralianPostal_Profile_V2' and count(parameter)=2 and parameter[1][@type='com.talvavel.barcode.decoderparams.ReaderProfile'] and parameter[2][@type='com.talvavel.barcode.decoderparams.AustralianPostal']]"
 		public unsafe int ReadAustralianPostal_Profile_V2 (global::Android.Scanner.TalvaVel.Barcode.DecoderParams.ReaderProfile? p0, global::Android.Scanner.TalvaVel.Barcode.DecoderParams.AustralianPostal? p1)
 		{
@@ -54,7 +52,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 		/// field. Keeping this reference prevents the delegate from being collected while native
 		/// code still points at it.
 		/// </summary>
-		static Delegate? cb_ReadAztec_Lcom_talvavel_barcode_decoderparams_Aztec_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Returns the delegate used when registering the native callback for ReadAztec. It is
@@ -85,7 +82,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 		/// Lazily resolved method ID for ReadAztec, in the same pattern as the others. It is a
 		/// per-instance field, so each invoker instance performs its own lookup once.
 		/// </summary>
-		IntPtr id_ReadAztec_Lcom_talvavel_barcode_decoderparams_Aztec_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.talvavel.barcodebase']/interface[@name='IBarcodeReaderServiceInterface']/method[@name='ReadAztec' and count(parameter)=1 and parameter[1][@type='com.talvavel.barcode.decoderparams.Aztec']]"
 		public unsafe int ReadAztec (global::Android.Scanner.TalvaVel.Barcode.DecoderParams.Aztec? p0)
 		{
@@ -97,7 +93,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 			__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			return JNIEnv.CallIntMethod (base.Handle, id_ReadAztec_Lcom_talvavel_barcode_decoderparams_Aztec_, __args);
 		}
-		static Delegate? cb_ReadAztec_Profile_Lcom_talvavel_barcode_decoderparams_Aztec_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		/// <summary>
 		/// The cast to _JniMarshal_PPLL_I matches a callback that takes two object arguments and
@@ -124,7 +119,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_ReadAztec_Profile_Lcom_talvavel_barcode_decoderparams_Aztec_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.talvavel.barcodebase']/interface[@name='IBarcodeReaderServiceInterface']/method[@name='ReadAztec_Profile' and count(parameter)=2 and parameter[1][@type='com.talvavel.barcode.decoderparams.Aztec'] and parameter[2][@type='com.talvavel.barcode.decoderparams.ReaderProfile']]"
 		public unsafe int ReadAztec_Profile (global::Android.Scanner.TalvaVel.Barcode.DecoderParams.Aztec? p0, global::Android.Scanner.TalvaVel.Barcode.DecoderParams.ReaderProfile? p1)
 		{
@@ -137,7 +131,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 			__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 			return JNIEnv.CallIntMethod (base.Handle, id_ReadAztec_Profile_Lcom_talvavel_barcode_decoderparams_Aztec_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args);
 		}
-		static Delegate? cb_ReadAztec_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Aztec_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Creates the callback delegate for the V2 variant on first use. It uses the same
@@ -165,7 +158,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_ReadAztec_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Aztec_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.talvavel.barcodebase']/interface[@name='IBarcodeReaderServiceInterface']/method[@name='ReadAztec_Profile_V2' and count(parameter)=2 and parameter[1][@type='com.talvavel.barcode.decoderparams.ReaderProfile'] and parameter[2][@type='com.talvavel.barcode.decoderparams.Aztec']]"
 		public unsafe int ReadAztec_Profile_V2 (global::Android.Scanner.TalvaVel.Barcode.DecoderParams.ReaderProfile? p0, global::Android.Scanner.TalvaVel.Barcode.DecoderParams.Aztec? p1)
 		{
@@ -178,7 +170,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 			__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 			return JNIEnv.CallIntMethod (base.Handle, id_ReadAztec_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Aztec_, __args);
 		}
-		static Delegate? cb_ReadChinese2Of5_Lcom_talvavel_barcode_decoderparams_Chinese2Of5_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Delegate for the one-argument Chinese2Of5 callback, built once and cached in the static
@@ -204,7 +195,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_ReadChinese2Of5_Lcom_talvavel_barcode_decoderparams_Chinese2Of5_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.talvavel.barcodebase']/interface[@name='IBarcodeReaderServiceInterface']/method[@name='ReadChinese2Of5' and count(parameter)=1 and parameter[1][@type='com.talvavel.barcode.decoderparams.Chinese2Of5']]"
 		public unsafe int ReadChinese2Of5 (global::Android.Scanner.TalvaVel.Barcode.DecoderParams.Chinese2Of5? p0)
 		{
@@ -216,7 +206,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 			__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			return JNIEnv.CallIntMethod (base.Handle, id_ReadChinese2Of5_Lcom_talvavel_barcode_decoderparams_Chinese2Of5_, __args);
 		}
-		static Delegate? cb_ReadChinese2Of5_Profile_Lcom_talvavel_barcode_decoderparams_Chinese2Of5_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Uses the two-object-argument marshaller, because this variant also takes a
@@ -242,7 +231,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_ReadChinese2Of5_Profile_Lcom_talvavel_barcode_decoderparams_Chinese2Of5_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.talvavel.barcodebase']/interface[@name='IBarcodeReaderServiceInterface']/method[@name='ReadChinese2Of5_Profile' and count(parameter)=2 and parameter[1][@type='com.talvavel.barcode.decoderparams.Chinese2Of5'] and parameter[2][@type='com.talvavel.barcode.decoderparams.ReaderProfile']]"
 		public unsafe int ReadChinese2Of5_Profile (global::Android.Scanner.TalvaVel.Barcode.DecoderParams.Chinese2Of5? p0, global::Android.Scanner.TalvaVel.Barcode.DecoderParams.ReaderProfile? p1)
 		{
@@ -255,7 +243,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 			__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 			return JNIEnv.CallIntMethod (base.Handle, id_ReadChinese2Of5_Profile_Lcom_talvavel_barcode_decoderparams_Chinese2Of5_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args);
 		}
-		static Delegate? cb_ReadChinese2Of5_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Chinese2Of5_;
 #pragma warning disable 0169
 		/// <summary>
 		/// The V2 callback delegate is cached separately from the non-V2 one, so the two methods
@@ -282,7 +269,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_ReadChinese2Of5_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Chinese2Of5_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.talvavel.barcodebase']/interface[@name='IBarcodeReaderServiceInterface']/method[@name='ReadChinese2Of5_Profile_V2' and count(parameter)=2 and parameter[1][@type='com.talvavel.barcode.decoderparams.ReaderProfile'] and parameter[2][@type='com.talvavel.barcode.decoderparams.Chinese2Of5']]"
 		public unsafe int ReadChinese2Of5_Profile_V2 (global::Android.Scanner.TalvaVel.Barcode.DecoderParams.ReaderProfile? p0, global::Android.Scanner.TalvaVel.Barcode.DecoderParams.Chinese2Of5? p1)
 		{
@@ -294,7 +280,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 			__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 			return JNIEnv.CallIntMethod (base.Handle, id_ReadChinese2Of5_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Chinese2Of5_, __args);
 		}
-		static Delegate? cb_ReadCip39_Lcom_talvavel_barcode_decoderparams_Cip39_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Builds the one-argument delegate for the Cip39 callback once and keeps it alive in the
@@ -320,7 +305,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_ReadCip39_Lcom_talvavel_barcode_decoderparams_Cip39_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.talvavel.barcodebase']/interface[@name='IBarcodeReaderServiceInterface']/method[@name='ReadCip39' and count(parameter)=1 and parameter[1][@type='com.talvavel.barcode.decoderparams.Cip39']]"
 		public unsafe int ReadCip39 (global::Android.Scanner.TalvaVel.Barcode.DecoderParams.Cip39? p0)
 		{
@@ -331,7 +315,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 			__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			return JNIEnv.CallIntMethod (base.Handle, id_ReadCip39_Lcom_talvavel_barcode_decoderparams_Cip39_, __args);
 		}
-		static Delegate? cb_ReadCip39_Profile_Lcom_talvavel_barcode_decoderparams_Cip39_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Uses the two-object marshaller because a ReaderProfile follows the Cip39 argument.
@@ -356,7 +339,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_ReadCip39_Profile_Lcom_talvavel_barcode_decoderparams_Cip39_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.talvavel.barcodebase']/interface[@name='IBarcodeReaderServiceInterface']/method[@name='ReadCip39_Profile' and count(parameter)=2 and parameter[1][@type='com.talvavel.barcode.decoderparams.Cip39'] and parameter[2][@type='com.talvavel.barcode.decoderparams.ReaderProfile']]"
 		public unsafe int ReadCip39_Profile (global::Android.Scanner.TalvaVel.Barcode.DecoderParams.Cip39? p0, global::Android.Scanner.TalvaVel.Barcode.DecoderParams.ReaderProfile? p1)
 		{
@@ -369,7 +351,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 			__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 			return JNIEnv.CallIntMethod (base.Handle, id_ReadCip39_Profile_Lcom_talvavel_barcode_decoderparams_Cip39_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args);
 		}
-		static Delegate? cb_ReadCip39_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Cip39_;
 #pragma warning disable 0169
 		/// <summary>
 		/// The V2 Cip39 callback delegate is created on first request and held for the lifetime of
@@ -396,7 +377,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_ReadCip39_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Cip39_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.talvavel.barcodebase']/interface[@name='IBarcodeReaderServiceInterface']/method[@name='ReadCip39_Profile_V2' and count(parameter)=2 and parameter[1][@type='com.talvavel.barcode.decoderparams.ReaderProfile'] and parameter[2][@type='com.talvavel.barcode.decoderparams.Cip39']]"
 		public unsafe int ReadCip39_Profile_V2 (global::Android.Scanner.TalvaVel.Barcode.DecoderParams.ReaderProfile? p0, global::Android.Scanner.TalvaVel.Barcode.DecoderParams.Cip39? p1)
 		{

@@ -35,7 +35,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 		/// The delegate is kept in a static field so the garbage collector cannot reclaim it while
 		/// native code still holds a pointer to it. It is created once, on first request.
 		/// </summary>
-		static Delegate cb_ReadMsi_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Msi_;
 		static Delegate GetReadMsi_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Msi_Handler ()
 		{
 			// _JniMarshal_PPLL_I matches the native shape: the environment pointer, this, two
@@ -87,7 +86,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 		/// Registration callback for the one-argument ReadNotificationSettings. It uses the PPL_I
 		/// shape because Java passes only the receiver and a single NotificationParams reference.
 		/// </summary>
-		static Delegate cb_ReadNotificationSettings_Lcom_talvavel_barcode_decoderparams_NotificationParams_;
 		static Delegate GetReadNotificationSettings_Lcom_talvavel_barcode_decoderparams_NotificationParams_Handler ()
 		{
 			if (cb_ReadNotificationSettings_Lcom_talvavel_barcode_decoderparams_NotificationParams_ == null)
@@ -118,7 +116,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 			return __rm;
 		}
 
-		static Delegate cb_ReadNotificationSettings_Profile_Lcom_talvavel_barcode_decoderparams_NotificationParams_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		static Delegate GetReadNotificationSettings_Profile_Lcom_talvavel_barcode_decoderparams_NotificationParams_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
 			if (cb_ReadNotificationSettings_Profile_Lcom_talvavel_barcode_decoderparams_NotificationParams_Lcom_talvavel_barcode_decoderparams_ReaderProfile_ == null)
@@ -150,7 +147,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 			return __rm;
 		}
 
-		static Delegate cb_ReadNotificationSettings_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_NotificationParams_;
 		static Delegate GetReadNotificationSettings_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_NotificationParams_Handler ()
 		{
 			if (cb_ReadNotificationSettings_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_NotificationParams_ == null)
@@ -186,7 +182,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 			return __rm;
 		}
 
-		static Delegate cb_ReadOutputSettings_Lcom_talvavel_barcode_decoderparams_ReaderOutputConfiguration_;
 		static Delegate GetReadOutputSettings_Lcom_talvavel_barcode_decoderparams_ReaderOutputConfiguration_Handler ()
 		{
 			if (cb_ReadOutputSettings_Lcom_talvavel_barcode_decoderparams_ReaderOutputConfiguration_ == null)
@@ -220,7 +215,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 			return __rm;
 		}
 
-		static Delegate cb_ReadOutputSettings_Profile_Lcom_talvavel_barcode_decoderparams_ReaderOutputConfiguration_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		static Delegate GetReadOutputSettings_Profile_Lcom_talvavel_barcode_decoderparams_ReaderOutputConfiguration_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
 			if (cb_ReadOutputSettings_Profile_Lcom_talvavel_barcode_decoderparams_ReaderOutputConfiguration_Lcom_talvavel_barcode_decoderparams_ReaderProfile_ == null)
@@ -252,7 +246,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 			return __rm;
 		}
 
-		static Delegate cb_ReadOutputSettings_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_ReaderOutputConfiguration_;
 		static Delegate GetReadOutputSettings_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_ReaderOutputConfiguration_Handler ()
 		{
 			if (cb_ReadOutputSettings_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_ReaderOutputConfiguration_ == null)
@@ -288,7 +281,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 			return __rm;
 		}
 
-		static Delegate cb_ReadPDF417_Lcom_talvavel_barcode_decoderparams_PDF417_;
 		static Delegate GetReadPDF417_Lcom_talvavel_barcode_decoderparams_PDF417_Handler ()
 		{
 			if (cb_ReadPDF417_Lcom_talvavel_barcode_decoderparams_PDF417_ == null)
@@ -321,7 +313,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 			return __rm;
 		}
 
-		static Delegate cb_ReadPDF417_Profile_Lcom_talvavel_barcode_decoderparams_PDF417_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		static Delegate GetReadPDF417_Profile_Lcom_talvavel_barcode_decoderparams_PDF417_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
 			if (cb_ReadPDF417_Profile_Lcom_talvavel_barcode_decoderparams_PDF417_Lcom_talvavel_barcode_decoderparams_ReaderProfile_ == null)

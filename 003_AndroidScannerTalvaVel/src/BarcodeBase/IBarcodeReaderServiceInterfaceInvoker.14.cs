@@ -3,7 +3,6 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Android.Scanner.TalvaVel.BarcodeBase {
-	[Register ("com/talvavel/barcodebase/IBarcodeReaderServiceInterface", DoNotGenerateAcw=true)]
 	internal partial class IBarcodeReaderServiceInterfaceInvoker : Java.Lang.Object, IBarcodeReaderServiceInterface {
 		/// <summary>
 		/// Entry point for calls coming from Java. The receiver and both arguments are wrapped with
@@ -28,7 +27,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 		/// then reused. The lookup is not locked; two threads racing here both fetch the same ID,
 		/// so the second write is harmless.
 		/// </summary>
-		static IntPtr id_ReadUpcA_Profile_Lcom_talvavel_barcode_decoderparams_UpcA_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		public unsafe int ReadUpcA_Profile (Android.Scanner.TalvaVel.Barcode.DecoderParams.UpcA? p0, Android.Scanner.TalvaVel.Barcode.DecoderParams.ReaderProfile? p1)
 		{
 			if (id_ReadUpcA_Profile_Lcom_talvavel_barcode_decoderparams_UpcA_Lcom_talvavel_barcode_decoderparams_ReaderProfile_ == IntPtr.Zero)
@@ -51,7 +49,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 		/// The delegate is cached in a static field so it stays reachable for as long as native
 		/// code may call through it. A collected delegate would leave Java calling freed memory.
 		/// </summary>
-		static Delegate? cb_ReadUpcA_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_UpcA_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Handler factory for the V2 overload. It builds the marshalling delegate lazily and
@@ -78,7 +75,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_ReadUpcA_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_UpcA_;
 		/// <summary>
 		/// Same request as ReadUpcA_Profile, but it calls a separate Java method whose arguments
 		/// are profile first. Both entry points are kept because they resolve to different method
@@ -95,7 +91,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 			return __ret;
 		}
 
-		static Delegate? cb_ReadUpcE_Lcom_talvavel_barcode_decoderparams_UpcE_;
 #pragma warning disable 0169
 		/// <summary>
 		/// The single-argument handlers use _JniMarshal_PPL_I, with one object reference instead of
@@ -120,7 +115,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_ReadUpcE_Lcom_talvavel_barcode_decoderparams_UpcE_;
 		/// <summary>
 		/// Reads the UPC-E settings without a profile. The Java side fills in the passed UpcE
 		/// object, and the int result is returned unchanged.
@@ -136,7 +130,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 			return __ret;
 		}
 
-		static Delegate? cb_ReadUpcE1_Lcom_talvavel_barcode_decoderparams_UpcE1_;
 #pragma warning disable 0169
 		static Delegate GetReadUpcE1_Lcom_talvavel_barcode_decoderparams_UpcE1_Handler ()
 		{
@@ -154,7 +147,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_ReadUpcE1_Lcom_talvavel_barcode_decoderparams_UpcE1_;
 		/// <summary>
 		/// Reads the UPC-E1 settings without a profile. This follows the same pattern as ReadUpcE,
 		/// but uses its own cached method ID.
@@ -169,7 +161,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 			return __ret;
 		}
 
-		static Delegate? cb_ReadUpcE1_Profile_Lcom_talvavel_barcode_decoderparams_UpcE1_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		static Delegate GetReadUpcE1_Profile_Lcom_talvavel_barcode_decoderparams_UpcE1_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
@@ -192,7 +183,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_ReadUpcE1_Profile_Lcom_talvavel_barcode_decoderparams_UpcE1_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		public unsafe int ReadUpcE1_Profile (Android.Scanner.TalvaVel.Barcode.DecoderParams.UpcE1? p0, Android.Scanner.TalvaVel.Barcode.DecoderParams.ReaderProfile? p1)
 		{
 			if (id_ReadUpcE1_Profile_Lcom_talvavel_barcode_decoderparams_UpcE1_Lcom_talvavel_barcode_decoderparams_ReaderProfile_ == IntPtr.Zero)
@@ -204,7 +194,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 			return __ret;
 		}
 
-		static Delegate? cb_ReadUpcE1_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_UpcE1_;
 #pragma warning disable 0169
 		static Delegate GetReadUpcE1_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_UpcE1_Handler ()
 		{
@@ -226,7 +215,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_ReadUpcE1_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_UpcE1_;
 		/// <summary>
 		/// Profile-first overload for UPC-E1. Its argument order must mirror the V2 signature
 		/// string.
@@ -242,7 +230,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 			return __ret;
 		}
 
-		static Delegate? cb_ReadUpcE_Profile_Lcom_talvavel_barcode_decoderparams_UpcE_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		static Delegate GetReadUpcE_Profile_Lcom_talvavel_barcode_decoderparams_UpcE_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
@@ -264,7 +251,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_ReadUpcE_Profile_Lcom_talvavel_barcode_decoderparams_UpcE_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		public unsafe int ReadUpcE_Profile (Android.Scanner.TalvaVel.Barcode.DecoderParams.UpcE? p0, Android.Scanner.TalvaVel.Barcode.DecoderParams.ReaderProfile? p1)
 		{
 			if (id_ReadUpcE_Profile_Lcom_talvavel_barcode_decoderparams_UpcE_Lcom_talvavel_barcode_decoderparams_ReaderProfile_ == IntPtr.Zero)
@@ -276,7 +262,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 			return __ret;
 		}
 
-		static Delegate? cb_ReadUpcE_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_UpcE_;
 #pragma warning disable 0169
 		static Delegate GetReadUpcE_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_UpcE_Handler ()
 		{
@@ -298,7 +283,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_ReadUpcE_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_UpcE_;
 		/// <summary>
 		/// The outbound V2 call for UPC-E. Here __args[0] carries the profile and __args[1] carries
 		/// the UpcE object.
@@ -314,7 +298,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 			return __ret;
 		}
 
-		static Delegate? cb_ReadUserPreferenceSettings_Lcom_talvavel_barcode_decoderparams_UserPreference_;
 #pragma warning disable 0169
 		static Delegate GetReadUserPreferenceSettings_Lcom_talvavel_barcode_decoderparams_UserPreference_Handler ()
 		{
@@ -336,7 +319,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_ReadUserPreferenceSettings_Lcom_talvavel_barcode_decoderparams_UserPreference_;
 		/// <summary>
 		/// Asks the Java service for the user preference settings and returns its int result
 		/// unchanged.
@@ -351,7 +333,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 			return __ret;
 		}
 
-		static Delegate? cb_ReadUserPreferenceSettings_Profile_Lcom_talvavel_barcode_decoderparams_UserPreference_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		static Delegate GetReadUserPreferenceSettings_Profile_Lcom_talvavel_barcode_decoderparams_UserPreference_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
@@ -374,7 +355,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_ReadUserPreferenceSettings_Profile_Lcom_talvavel_barcode_decoderparams_UserPreference_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		/// <summary>
 		/// Reads user preferences for a given reader profile. No V2 reversed-order form exists for
 		/// this call.

@@ -33,7 +33,7 @@ namespace Android.Scanner.TalvaVel.BarcodeBase
             {
                 // The name and signature must match the Java method exactly, including parameter
                 // order. A mismatch makes GetMethodID fail at the first call, not at build time.
-                id_WriteDecodersSettings_Profile_Lcom_talvavel_barcode_decoder_Decoders_Lcom_talvavel_barcode_decoderparams_ReaderProfile_ = JNIEnv.GetMethodID(Android.Scanner.TalvaVel.BarcodeBase.IBarcodeReaderServiceInterfaceInvoker.class_ref, "WriteDecodersSettings_Profile", "(Lcom/talvavel/barcode/decoder/Decoders;Lcom/talvavel/barcode/decoderparams/ReaderProfile;)I");
+                id_WriteDecodersSettings_Profile_Lcom_talvavel_barcode_decoder_Decoders_Lcom_talvavel_barcode_decoderparams_ReaderProfile_ = JNIEnv.GetMethodID(class_ref, "WriteDecodersSettings_Profile", "(Lcom/talvavel/barcode/decoder/Decoders;Lcom/talvavel/barcode/decoderparams/ReaderProfile;)I");
             }
             // The array length must equal the number of parameters in the signature. Because the
             // array lives on the stack, nothing is left to free after the call.
@@ -94,7 +94,7 @@ namespace Android.Scanner.TalvaVel.BarcodeBase
             {
                 // This signature lists ReaderProfile first. Swapping the two __args slots below
                 // would send each object to the wrong Java parameter.
-                id_WriteDecodersSettings_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoder_Decoders_ = JNIEnv.GetMethodID(Android.Scanner.TalvaVel.BarcodeBase.IBarcodeReaderServiceInterfaceInvoker.class_ref, "WriteDecodersSettings_Profile_V2", "(Lcom/talvavel/barcode/decoderparams/ReaderProfile;Lcom/talvavel/barcode/decoder/Decoders;)I");
+                id_WriteDecodersSettings_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoder_Decoders_ = JNIEnv.GetMethodID(class_ref, "WriteDecodersSettings_Profile_V2", "(Lcom/talvavel/barcode/decoderparams/ReaderProfile;Lcom/talvavel/barcode/decoder/Decoders;)I");
             }
             JValue* __args = stackalloc JValue[2];
             __args[0] = new JValue(p0 == null ? (IntPtr)0 : ((Java.Lang.Object)p0).Handle);
@@ -132,7 +132,7 @@ namespace Android.Scanner.TalvaVel.BarcodeBase
         {
             if (id_WriteDotCode_Lcom_talvavel_barcode_decoderparams_DotCode_ == IntPtr.Zero)
             {
-                id_WriteDotCode_Lcom_talvavel_barcode_decoderparams_DotCode_ = JNIEnv.GetMethodID(Android.Scanner.TalvaVel.BarcodeBase.IBarcodeReaderServiceInterfaceInvoker.class_ref, "WriteDotCode", "(Lcom/talvavel/barcode/decoderparams/DotCode;)I");
+                id_WriteDotCode_Lcom_talvavel_barcode_decoderparams_DotCode_ = JNIEnv.GetMethodID(class_ref, "WriteDotCode", "(Lcom/talvavel/barcode/decoderparams/DotCode;)I");
             }
             // One slot, matching the one-argument signature.
             JValue* __args = stackalloc JValue[1];
@@ -172,7 +172,7 @@ namespace Android.Scanner.TalvaVel.BarcodeBase
         {
             if (id_WriteDotCode_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_DotCode_ == IntPtr.Zero)
             {
-                id_WriteDotCode_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_DotCode_ = JNIEnv.GetMethodID(Android.Scanner.TalvaVel.BarcodeBase.IBarcodeReaderServiceInterfaceInvoker.class_ref, "WriteDotCode_Profile_V2", "(Lcom/talvavel/barcode/decoderparams/ReaderProfile;Lcom/talvavel/barcode/decoderparams/DotCode;)I");
+                id_WriteDotCode_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_DotCode_ = JNIEnv.GetMethodID(class_ref, "WriteDotCode_Profile_V2", "(Lcom/talvavel/barcode/decoderparams/ReaderProfile;Lcom/talvavel/barcode/decoderparams/DotCode;)I");
             }
             JValue* __args = stackalloc JValue[2];
             __args[0] = new JValue(p0 == null ? (IntPtr)0 : ((Java.Lang.Object)p0).Handle);
@@ -209,7 +209,7 @@ namespace Android.Scanner.TalvaVel.BarcodeBase
         {
             if (id_WriteDutchPostal_Lcom_talvavel_barcode_decoderparams_DutchPostal_ == IntPtr.Zero)
             {
-                id_WriteDutchPostal_Lcom_talvavel_barcode_decoderparams_DutchPostal_ = JNIEnv.GetMethodID(Android.Scanner.TalvaVel.BarcodeBase.IBarcodeReaderServiceInterfaceInvoker.class_ref, "WriteDutchPostal", "(Lcom/talvavel/barcode/decoderparams/DutchPostal;)I");
+                id_WriteDutchPostal_Lcom_talvavel_barcode_decoderparams_DutchPostal_ = JNIEnv.GetMethodID(class_ref, "WriteDutchPostal", "(Lcom/talvavel/barcode/decoderparams/DutchPostal;)I");
             }
             JValue* __args = stackalloc JValue[1];
             __args[0] = new JValue(p0 == null ? (IntPtr)0 : ((Java.Lang.Object)p0).Handle);
@@ -248,7 +248,7 @@ namespace Android.Scanner.TalvaVel.BarcodeBase
             if (id_WriteDutchPostal_Profile_Lcom_talvavel_barcode_decoderparams_DutchPostal_Lcom_talvavel_barcode_decoderparams_ReaderProfile_ == IntPtr.Zero)
             {
                 // DutchPostal comes before ReaderProfile here, the reverse of the V2 signature.
-                id_WriteDutchPostal_Profile_Lcom_talvavel_barcode_decoderparams_DutchPostal_Lcom_talvavel_barcode_decoderparams_ReaderProfile_ = JNIEnv.GetMethodID(Android.Scanner.TalvaVel.BarcodeBase.IBarcodeReaderServiceInterfaceInvoker.class_ref, "WriteDutchPostal_Profile", "(Lcom/talvavel/barcode/decoderparams/DutchPostal;Lcom/talvavel/barcode/decoderparams/ReaderProfile;)I");
+                id_WriteDutchPostal_Profile_Lcom_talvavel_barcode_decoderparams_DutchPostal_Lcom_talvavel_barcode_decoderparams_ReaderProfile_ = JNIEnv.GetMethodID(class_ref, "WriteDutchPostal_Profile", "(Lcom/talvavel/barcode/decoderparams/DutchPostal;Lcom/talvavel/barcode/decoderparams/ReaderProfile;)I");
             }
             JValue* __args = stackalloc JValue[2];
             __args[0] = new JValue(p0 == null ? (IntPtr)0 : ((Java.Lang.Object)p0).Handle);
@@ -286,7 +286,7 @@ namespace Android.Scanner.TalvaVel.BarcodeBase
         {
             if (id_WriteDutchPostal_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_DutchPostal_ == IntPtr.Zero)
             {
-                id_WriteDutchPostal_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_DutchPostal_ = JNIEnv.GetMethodID(Android.Scanner.TalvaVel.BarcodeBase.IBarcodeReaderServiceInterfaceInvoker.class_ref, "WriteDutchPostal_Profile_V2", "(Lcom/talvavel/barcode/decoderparams/ReaderProfile;Lcom/talvavel/barcode/decoderparams/DutchPostal;)I");
+                id_WriteDutchPostal_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_DutchPostal_ = JNIEnv.GetMethodID(class_ref, "WriteDutchPostal_Profile_V2", "(Lcom/talvavel/barcode/decoderparams/ReaderProfile;Lcom/talvavel/barcode/decoderparams/DutchPostal;)I");
             }
             JValue* __args = stackalloc JValue[2];
             __args[0] = new JValue(p0 == null ? (IntPtr)0 : ((Java.Lang.Object)p0).Handle);
@@ -323,7 +323,7 @@ namespace Android.Scanner.TalvaVel.BarcodeBase
         {
             if (id_WriteEan13_Lcom_talvavel_barcode_decoderparams_Ean13_ == IntPtr.Zero)
             {
-                id_WriteEan13_Lcom_talvavel_barcode_decoderparams_Ean13_ = JNIEnv.GetMethodID(Android.Scanner.TalvaVel.BarcodeBase.IBarcodeReaderServiceInterfaceInvoker.class_ref, "WriteEan13", "(Lcom/talvavel/barcode/decoderparams/Ean13;)I");
+                id_WriteEan13_Lcom_talvavel_barcode_decoderparams_Ean13_ = JNIEnv.GetMethodID(class_ref, "WriteEan13", "(Lcom/talvavel/barcode/decoderparams/Ean13;)I");
             }
             JValue* __args = stackalloc JValue[1];
             __args[0] = new JValue(p0 == null ? (IntPtr)0 : ((Java.Lang.Object)p0).Handle);
@@ -360,7 +360,7 @@ namespace Android.Scanner.TalvaVel.BarcodeBase
         {
             if (id_WriteEan13_Profile_Lcom_talvavel_barcode_decoderparams_Ean13_Lcom_talvavel_barcode_decoderparams_ReaderProfile_ == IntPtr.Zero)
             {
-                id_WriteEan13_Profile_Lcom_talvavel_barcode_decoderparams_Ean13_Lcom_talvavel_barcode_decoderparams_ReaderProfile_ = JNIEnv.GetMethodID(Android.Scanner.TalvaVel.BarcodeBase.IBarcodeReaderServiceInterfaceInvoker.class_ref, "WriteEan13_Profile", "(Lcom/talvavel/barcode/decoderparams/Ean13;Lcom/talvavel/barcode/decoderparams/ReaderProfile;)I");
+                id_WriteEan13_Profile_Lcom_talvavel_barcode_decoderparams_Ean13_Lcom_talvavel_barcode_decoderparams_ReaderProfile_ = JNIEnv.GetMethodID(class_ref, "WriteEan13_Profile", "(Lcom/talvavel/barcode/decoderparams/Ean13;Lcom/talvavel/barcode/decoderparams/ReaderProfile;)I");
             }
             JValue* __args = stackalloc JValue[2];
             __args[0] = new JValue(p0 == null ? (IntPtr)0 : ((Java.Lang.Object)p0).Handle);
@@ -398,7 +398,7 @@ namespace Android.Scanner.TalvaVel.BarcodeBase
         {
             if (id_WriteEan13_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Ean13_ == IntPtr.Zero)
             {
-                id_WriteEan13_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Ean13_ = JNIEnv.GetMethodID(Android.Scanner.TalvaVel.BarcodeBase.IBarcodeReaderServiceInterfaceInvoker.class_ref, "WriteEan13_Profile_V2", "(Lcom/talvavel/barcode/decoderparams/ReaderProfile;Lcom/talvavel/barcode/decoderparams/Ean13;)I");
+                id_WriteEan13_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Ean13_ = JNIEnv.GetMethodID(class_ref, "WriteEan13_Profile_V2", "(Lcom/talvavel/barcode/decoderparams/ReaderProfile;Lcom/talvavel/barcode/decoderparams/Ean13;)I");
             }
             JValue* __args = stackalloc JValue[2];
             __args[0] = new JValue(p0 == null ? (IntPtr)0 : ((Java.Lang.Object)p0).Handle);

@@ -9,14 +9,12 @@ using Android.Util;
 
 namespace Android.Scanner.TalvaVel.BarcodeBase
 {
-[Register("com/talvavel/barcodebase/IBarcodeReaderServiceInterface", DoNotGenerateAcw = true)]
 internal partial class IBarcodeReaderServiceInterfaceInvoker : Java.Lang.Object, global::Android.Scanner.TalvaVel.BarcodeBase.IBarcodeReaderServiceInterface {
 	/// <summary>
 	/// The delegate is built once and kept in this static field so the garbage collector cannot
 	/// collect it while the Java side still holds its native entry point. Clearing or replacing it
 	/// after registration would leave Java calling into a freed thunk.
 	/// </summary>
-	private static Delegate? cb_WriteGS1DataBar14_Profile_Lcom_talvavel_barcode_decoderparams_GS1DataBar14_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 	private static Delegate GetWriteGS1DataBar14_Profile_Lcom_talvavel_barcode_decoderparams_GS1DataBar14_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 	{
 		if (cb_WriteGS1DataBar14_Profile_Lcom_talvavel_barcode_decoderparams_GS1DataBar14_Lcom_talvavel_barcode_decoderparams_ReaderProfile_ == null)
@@ -65,7 +63,6 @@ internal partial class IBarcodeReaderServiceInterfaceInvoker : Java.Lang.Object,
 	/// This is the same caching rule as for the non-V2 callback, kept in a separate field because
 	/// it is a distinct Java method.
 	/// </summary>
-	private static Delegate? cb_WriteGS1DataBar14_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_GS1DataBar14_;
 	private static Delegate GetWriteGS1DataBar14_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_GS1DataBar14_Handler ()
 	{
 		if (cb_WriteGS1DataBar14_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_GS1DataBar14_ == null)
@@ -104,7 +101,6 @@ internal partial class IBarcodeReaderServiceInterfaceInvoker : Java.Lang.Object,
 	/// <summary>
 	/// The single-argument variant uses the one-object marshal shape below, with no reader profile.
 	/// </summary>
-	private static Delegate? cb_WriteGS1DataBarExpanded_Lcom_talvavel_barcode_decoderparams_GS1DataBarExpanded_;
 	private static Delegate GetWriteGS1DataBarExpanded_Lcom_talvavel_barcode_decoderparams_GS1DataBarExpanded_Handler ()
 	{
 		if (cb_WriteGS1DataBarExpanded_Lcom_talvavel_barcode_decoderparams_GS1DataBarExpanded_ == null)
@@ -132,7 +128,6 @@ internal partial class IBarcodeReaderServiceInterfaceInvoker : Java.Lang.Object,
 		return __ret;
 	}
 
-	private static Delegate? cb_WriteGS1DataBarExpanded_Profile_Lcom_talvavel_barcode_decoderparams_GS1DataBarExpanded_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 	private static Delegate GetWriteGS1DataBarExpanded_Profile_Lcom_talvavel_barcode_decoderparams_GS1DataBarExpanded_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 	{
 		if (cb_WriteGS1DataBarExpanded_Profile_Lcom_talvavel_barcode_decoderparams_GS1DataBarExpanded_Lcom_talvavel_barcode_decoderparams_ReaderProfile_ == null)
@@ -164,7 +159,6 @@ internal partial class IBarcodeReaderServiceInterfaceInvoker : Java.Lang.Object,
 		return __ret;
 	}
 
-	private static Delegate? cb_WriteGS1DataBarExpanded_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_GS1DataBarExpanded_;
 	private static Delegate GetWriteGS1DataBarExpanded_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_GS1DataBarExpanded_Handler ()
 	{
 		if (cb_WriteGS1DataBarExpanded_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_GS1DataBarExpanded_ == null)
@@ -195,7 +189,6 @@ internal partial class IBarcodeReaderServiceInterfaceInvoker : Java.Lang.Object,
 		return __ret;
 	}
 
-	private static Delegate? cb_WriteGS1DataBarLimited_Lcom_talvavel_barcode_decoderparams_GS1DataBarLimited_;
 	private static Delegate GetWriteGS1DataBarLimited_Lcom_talvavel_barcode_decoderparams_GS1DataBarLimited_Handler ()
 	{
 		if (cb_WriteGS1DataBarLimited_Lcom_talvavel_barcode_decoderparams_GS1DataBarLimited_ == null)
@@ -225,7 +218,6 @@ internal partial class IBarcodeReaderServiceInterfaceInvoker : Java.Lang.Object,
 		return __ret;
 	}
 
-	private static Delegate? cb_WriteGS1DataBarLimited_Profile_Lcom_talvavel_barcode_decoderparams_GS1DataBarLimited_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 	private static Delegate GetWriteGS1DataBarLimited_Profile_Lcom_talvavel_barcode_decoderparams_GS1DataBarLimited_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 	{
 		if (cb_WriteGS1DataBarLimited_Profile_Lcom_talvavel_barcode_decoderparams_GS1DataBarLimited_Lcom_talvavel_barcode_decoderparams_ReaderProfile_ == null)
@@ -257,7 +249,6 @@ internal partial class IBarcodeReaderServiceInterfaceInvoker : Java.Lang.Object,
 		return __ret;
 	}
 
-	private static Delegate? cb_WriteGS1DataBarLimited_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_GS1DataBarLimited_;
 	private static Delegate GetWriteGS1DataBarLimited_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_GS1DataBarLimited_Handler ()
 	{
 		if (cb_WriteGS1DataBarLimited_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_GS1DataBarLimited_ == null)
@@ -288,7 +279,6 @@ internal partial class IBarcodeReaderServiceInterfaceInvoker : Java.Lang.Object,
 		return __ret;
 	}
 
-	private static Delegate? cb_WriteHanxin_Lcom_talvavel_barcode_decoderparams_Hanxin_;
 	private static Delegate GetWriteHanxin_Lcom_talvavel_barcode_decoderparams_Hanxin_Handler ()
 	{
 		if (cb_WriteHanxin_Lcom_talvavel_barcode_decoderparams_Hanxin_ == null)

@@ -70,7 +70,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 		/// Each cb_ field caches one marshalling delegate for a single Java method. Its name
 		/// follows the Java method and signature so that it can be told apart from overloads.
 		/// </summary>
-		static Delegate? cb_GetLastError;
 #pragma warning disable 0169
 		/// <summary>
 		/// The delegate is built once and kept in a static field. The native side holds a pointer
@@ -102,7 +101,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 		/// Method IDs start as zero and are looked up on first use, then reused. They are per
 		/// instance because class_ref is per instance.
 		/// </summary>
-		IntPtr id_GetLastError;
 		public unsafe string? LastError {
 			get {
 				if (id_GetLastError == IntPtr.Zero)
@@ -113,7 +111,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 			}
 		}
 
-		static Delegate? cb_GetProfileList;
 #pragma warning disable 0169
 		static Delegate GetGetProfileListHandler ()
 		{
@@ -131,7 +128,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_GetProfileList;
 		public unsafe global::System.Collections.Generic.IList<global::Android.Scanner.TalvaVel.Barcode.DecoderParams.ReaderProfile>? ProfileList {
 			get {
 				if (id_GetProfileList == IntPtr.Zero)
@@ -142,7 +138,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 			}
 		}
 
-		static Delegate? cb_GetReaderActive;
 #pragma warning disable 0169
 		static Delegate GetGetReaderActiveHandler ()
 		{
@@ -158,7 +153,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_SetReaderActive_Z;
 #pragma warning disable 0169
 		static Delegate GetSetReaderActive_ZHandler ()
 		{
@@ -174,8 +168,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_GetReaderActive;
-		IntPtr id_SetReaderActive_Z;
 		/// <summary>
 		/// Each get and set is a separate call into the Java service. Reading this property right
 		/// after setting it returns whatever the service reports, not a cached value.
@@ -199,7 +191,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 			}
 		}
 
-		static Delegate? cb_GetReaderCallbackState;
 #pragma warning disable 0169
 		static Delegate GetGetReaderCallbackStateHandler ()
 		{
@@ -215,7 +206,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_GetReaderCallbackState;
 		public unsafe bool ReaderCallbackState {
 			get {
 				if (id_GetReaderCallbackState == IntPtr.Zero)
@@ -224,7 +214,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 			}
 		}
 
-		static Delegate? cb_GetScannerType;
 #pragma warning disable 0169
 		static Delegate GetGetScannerTypeHandler ()
 		{
@@ -240,7 +229,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_GetScannerType;
 		public unsafe int ScannerType {
 			get {
 				if (id_GetScannerType == IntPtr.Zero)
@@ -249,7 +237,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 			}
 		}
 
-		static Delegate? cb_GetScannerVersion;
 #pragma warning disable 0169
 		static Delegate GetGetScannerVersionHandler ()
 		{
@@ -265,7 +252,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_GetScannerVersion;
 		public unsafe string? ScannerVersion {
 			get {
 				if (id_GetScannerVersion == IntPtr.Zero)
@@ -274,7 +260,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 			}
 		}
 
-		static Delegate? cb_GetServiceVersion;
 #pragma warning disable 0169
 		static Delegate GetGetServiceVersionHandler ()
 		{
@@ -290,7 +275,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_GetServiceVersion;
 		public unsafe string? ServiceVersion {
 			get {
 				if (id_GetServiceVersion == IntPtr.Zero)
@@ -299,7 +283,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 			}
 		}
 
-		static Delegate? cb_ApplyProfile;
 #pragma warning disable 0169
 		static Delegate GetApplyProfileHandler ()
 		{
@@ -315,7 +298,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_ApplyProfile;
 		public unsafe void ApplyProfile ()
 		{
 			if (id_ApplyProfile == IntPtr.Zero)
@@ -323,7 +305,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 			JNIEnv.CallVoidMethod  (Handle, id_ApplyProfile);
 		}
 
-		static Delegate? cb_CopyProfile_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		static Delegate GetCopyProfile_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
@@ -344,7 +325,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_CopyProfile_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		public unsafe int CopyProfile (global::Android.Scanner.TalvaVel.Barcode.DecoderParams.ReaderProfile? p0, global::Android.Scanner.TalvaVel.Barcode.DecoderParams.ReaderProfile? p1)
 		{
 			if (id_CopyProfile_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_ReaderProfile_ == IntPtr.Zero)
@@ -359,7 +339,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 			return JNIEnv.CallIntMethod (Handle, id_CopyProfile_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args);
 		}
 
-		static Delegate? cb_CreateProfile_Ljava_lang_String_Ljava_lang_String_Z;
 #pragma warning disable 0169
 		static Delegate GetCreateProfile_Ljava_lang_String_Ljava_lang_String_ZHandler ()
 		{
@@ -380,7 +359,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_CreateProfile_Ljava_lang_String_Ljava_lang_String_Z;
 		public unsafe bool CreateProfile (string? p0, string? p1, bool p2)
 		{
 			if (id_CreateProfile_Ljava_lang_String_Ljava_lang_String_Z == IntPtr.Zero)
@@ -403,7 +381,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 			return __ret;
 		}
 
-		static Delegate? cb_CreateProfileEx_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		static Delegate GetCreateProfileEx_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
@@ -421,7 +398,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_CreateProfileEx_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		public unsafe int CreateProfileEx (global::Android.Scanner.TalvaVel.Barcode.DecoderParams.ReaderProfile? p0)
 		{
 			if (id_CreateProfileEx_Lcom_talvavel_barcode_decoderparams_ReaderProfile_ == IntPtr.Zero)
@@ -433,7 +409,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 			return JNIEnv.CallIntMethod (Handle, id_CreateProfileEx_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args);
 		}
 
-		static Delegate? cb_DetectReaderReady;
 #pragma warning disable 0169
 		static Delegate GetDetectReaderReadyHandler ()
 		{
@@ -450,7 +425,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_DetectReaderReady;
 		public unsafe bool DetectReaderReady ()
 		{
 			if (id_DetectReaderReady == IntPtr.Zero)
@@ -460,7 +434,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 			return JNIEnv.CallBooleanMethod (Handle, id_DetectReaderReady);
 		}
 
-		static Delegate? cb_GetReaderActive_Profile_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		static Delegate GetGetReaderActive_Profile_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
@@ -478,7 +451,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_GetReaderActive_Profile_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		/// <summary>
 		/// This sends a specific profile, or null as a zero handle, and returns the Java boolean
 		/// unchanged.
@@ -492,7 +464,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 			return JNIEnv.CallBooleanMethod (Handle, id_GetReaderActive_Profile_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args);
 		}
 
-		static Delegate? cb_ReadAustralianPostal_Lcom_talvavel_barcode_decoderparams_AustralianPostal_;
 #pragma warning disable 0169
 		static Delegate GetReadAustralianPostal_Lcom_talvavel_barcode_decoderparams_AustralianPostal_Handler ()
 		{
@@ -510,7 +481,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_ReadAustralianPostal_Lcom_talvavel_barcode_decoderparams_AustralianPostal_;
 		public unsafe int ReadAustralianPostal (global::Android.Scanner.TalvaVel.Barcode.DecoderParams.AustralianPostal? p0)
 		{
 			if (id_ReadAustralianPostal_Lcom_talvavel_barcode_decoderparams_AustralianPostal_ == IntPtr.Zero)
@@ -522,7 +492,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 			return JNIEnv.CallIntMethod (Handle, id_ReadAustralianPostal_Lcom_talvavel_barcode_decoderparams_AustralianPostal_, __args);
 		}
 
-		static Delegate? cb_ReadAustralianPostal_Profile_Lcom_talvavel_barcode_decoderparams_AustralianPostal_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		static Delegate GetReadAustralianPostal_Profile_Lcom_talvavel_barcode_decoderparams_AustralianPostal_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
@@ -541,7 +510,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_ReadAustralianPostal_Profile_Lcom_talvavel_barcode_decoderparams_AustralianPostal_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		public unsafe int ReadAustralianPostal_Profile (global::Android.Scanner.TalvaVel.Barcode.DecoderParams.AustralianPostal? p0, global::Android.Scanner.TalvaVel.Barcode.DecoderParams.ReaderProfile? p1)
 		{
 			if (id_ReadAustralianPostal_Profile_Lcom_talvavel_barcode_decoderparams_AustralianPostal_Lcom_talvavel_barcode_decoderparams_ReaderProfile_ == IntPtr.Zero)
@@ -554,7 +522,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 			return JNIEnv.CallIntMethod (Handle, id_ReadAustralianPostal_Profile_Lcom_talvavel_barcode_decoderparams_AustralianPostal_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args);
 		}
 
-		static Delegate? cb_ReadAustralianPostal_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_AustralianPostal_;
 #pragma warning disable 0169
 		/// <summary>
 		/// The V2 variant takes its arguments in the reverse order, profile first and then the

@@ -4,7 +4,6 @@ using Java.Interop;
 
 namespace Android.Scanner.TalvaVel.BarcodeBase
 {
-	[global::Android.Runtime.RegisterAttribute("com/talvavel/barcodebase/IBarcodeReaderServiceInterface", DoNotGenerateAcw=true)]
 	partial class IBarcodeReaderServiceInterfaceInvoker {
 
 		/// <summary>
@@ -12,7 +11,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase
 		/// WriteTriopticCode39_Profile_V2. It is static so one delegate serves every instance, and
 		/// the static field keeps it reachable for as long as the Java side may call through it.
 		/// </summary>
-		static Delegate? cb_WriteTriopticCode39_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_TriopticCode39_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Handler getter for WriteTriopticCode39_Profile_V2. Nothing in this class calls it
@@ -54,7 +52,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase
 		/// The JNI method ID is cached per instance and resolved on first use. A zero value means
 		/// it has not been looked up yet.
 		/// </summary>
-		IntPtr id_WriteTriopticCode39_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_TriopticCode39_;
 		/// <summary>
 		/// Managed-to-Java call. Either argument may be null, and a null is forwarded as a Java
 		/// null rather than rejected here.
@@ -83,7 +80,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase
 		/// Cached callback delegate for the single-argument WriteUKPostal. The same lifetime and
 		/// lazy rules apply as for the Trioptic delegate.
 		/// </summary>
-		static Delegate? cb_WriteUKPostal_Lcom_talvavel_barcode_decoderparams_UKPostal_;
 #pragma warning disable 0169
 		static Delegate GetWriteUKPostal_Lcom_talvavel_barcode_decoderparams_UKPostal_Handler ()
 		{
@@ -105,7 +101,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase
 		}
 #pragma warning restore 0169
 
-		IntPtr id_WriteUKPostal_Lcom_talvavel_barcode_decoderparams_UKPostal_;
 		/// <summary>
 		/// Forwards UKPostal settings with no profile. The result is the service's int code.
 		/// </summary>
@@ -124,7 +119,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase
 		/// Cached callback for WriteUKPostal_Profile, where the settings come first and the profile
 		/// second.
 		/// </summary>
-		static Delegate? cb_WriteUKPostal_Profile_Lcom_talvavel_barcode_decoderparams_UKPostal_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		static Delegate GetWriteUKPostal_Profile_Lcom_talvavel_barcode_decoderparams_UKPostal_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
@@ -146,7 +140,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase
 		}
 #pragma warning restore 0169
 
-		IntPtr id_WriteUKPostal_Profile_Lcom_talvavel_barcode_decoderparams_UKPostal_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		/// <summary>
 		/// Profile-scoped UKPostal write, with the settings as the first argument. Either argument
 		/// may be null and is forwarded as a Java null.
@@ -165,7 +158,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase
 		/// <summary>
 		/// Cached callback for the V2 form, where the profile comes first.
 		/// </summary>
-		static Delegate? cb_WriteUKPostal_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_UKPostal_;
 #pragma warning disable 0169
 		static Delegate GetWriteUKPostal_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_UKPostal_Handler ()
 		{
@@ -185,7 +177,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase
 		}
 #pragma warning restore 0169
 
-		IntPtr id_WriteUKPostal_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_UKPostal_;
 		/// <summary>
 		/// V2 profile-scoped UKPostal write. It reaches a different Java method than
 		/// WriteUKPostal_Profile, even though it carries the same data in the opposite order.
@@ -204,7 +195,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase
 		/// <summary>
 		/// Cached callback for the single-argument WriteUPUFICSPostal.
 		/// </summary>
-		static Delegate? cb_WriteUPUFICSPostal_Lcom_talvavel_barcode_decoderparams_UPUFICSPostal_;
 #pragma warning disable 0169
 		static Delegate GetWriteUPUFICSPostal_Lcom_talvavel_barcode_decoderparams_UPUFICSPostal_Handler ()
 		{
@@ -226,7 +216,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase
 		}
 #pragma warning restore 0169
 
-		IntPtr id_WriteUPUFICSPostal_Lcom_talvavel_barcode_decoderparams_UPUFICSPostal_;
 		/// <summary>
 		/// Forwards UPUFICSPostal settings with no profile attached.
 		/// </summary>
@@ -244,7 +233,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase
 		/// Cached callback for WriteUPUFICSPostal_Profile, with the settings first and the profile
 		/// second.
 		/// </summary>
-		static Delegate? cb_WriteUPUFICSPostal_Profile_Lcom_talvavel_barcode_decoderparams_UPUFICSPostal_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		static Delegate GetWriteUPUFICSPostal_Profile_Lcom_talvavel_barcode_decoderparams_UPUFICSPostal_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
@@ -263,7 +251,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase
 		}
 #pragma warning restore 0169
 
-		IntPtr id_WriteUPUFICSPostal_Profile_Lcom_talvavel_barcode_decoderparams_UPUFICSPostal_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		/// <summary>
 		/// Profile-scoped UPUFICSPostal write in settings-first order. Either argument may be null.
 		/// </summary>
@@ -281,7 +268,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase
 		/// <summary>
 		/// Cached callback for the profile-first V2 form of the UPUFICSPostal write.
 		/// </summary>
-		static Delegate? cb_WriteUPUFICSPostal_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_UPUFICSPostal_;
 #pragma warning disable 0169
 		static Delegate GetWriteUPUFICSPostal_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_UPUFICSPostal_Handler ()
 		{
@@ -300,7 +286,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase
 		}
 #pragma warning restore 0169
 
-		IntPtr id_WriteUPUFICSPostal_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_UPUFICSPostal_;
 		/// <summary>
 		/// V2 UPUFICSPostal write. The profile comes first, as the descriptor requires.
 		/// </summary>
@@ -318,7 +303,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase
 		/// <summary>
 		/// Cached callback for the single-argument WriteUSPSPostal.
 		/// </summary>
-		static Delegate? cb_WriteUSPSPostal_Lcom_talvavel_barcode_decoderparams_USPSPostal_;
 #pragma warning disable 0169
 		static Delegate GetWriteUSPSPostal_Lcom_talvavel_barcode_decoderparams_USPSPostal_Handler ()
 		{
@@ -340,7 +324,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase
 		}
 #pragma warning restore 0169
 
-		IntPtr id_WriteUSPSPostal_Lcom_talvavel_barcode_decoderparams_USPSPostal_;
 		/// <summary>
 		/// Forwards USPSPostal settings with no profile. The result is the service's int code.
 		/// </summary>
@@ -358,7 +341,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase
 		/// Cached callback for WriteUSPSPostal_Profile, with the settings first and the profile
 		/// second.
 		/// </summary>
-		static Delegate? cb_WriteUSPSPostal_Profile_Lcom_talvavel_barcode_decoderparams_USPSPostal_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		static Delegate GetWriteUSPSPostal_Profile_Lcom_talvavel_barcode_decoderparams_USPSPostal_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
@@ -377,7 +359,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase
 		}
 #pragma warning restore 0169
 
-		IntPtr id_WriteUSPSPostal_Profile_Lcom_talvavel_barcode_decoderparams_USPSPostal_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		/// <summary>
 		/// Profile-scoped USPSPostal write in settings-first order. A null is forwarded as a Java
 		/// null.
@@ -397,7 +378,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase
 		/// Cached callback for the profile-first V2 form of the USPSPostal write. It is created
 		/// lazily by the getter below.
 		/// </summary>
-		static Delegate? cb_WriteUSPSPostal_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_USPSPostal_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Handler getter located by name at binding time. The cast must stay _JniMarshal_PPLL_I to

@@ -4,7 +4,6 @@ using Android.Runtime;
 using JniIdentityHashCode = System.Int32;
 namespace Android.Scanner.TalvaVel.BarcodeBase {
 	//Metadata.xml XPath interface reference: path="/api/package[@name='com.talvavel.barcodebase']/interface[@name='IBarcodeReaderServiceInterface']"
-	[global::Android.Runtime.Register ("com/talvavel/barcodebase/IBarcodeReaderServiceInterface", DoNotGenerateAcw=true)]
 	internal partial class IBarcodeReaderServiceInterfaceInvoker : global::Java.Lang.Object, global::Android.Scanner.TalvaVel.BarcodeBase.IBarcodeReaderServiceInterface
 	{
 		/// <summary>

@@ -10,7 +10,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase
 		/// Cached delegate for the Industrial2Of5 V2 callback, created lazily so it is built at
 		/// most once per process and stays referenced while Java may call it.
 		/// </summary>
-		static Delegate? cb_ReadIndustrial2Of5_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Industrial2Of5_;
 		static int n_ReadGS1DataBarLimited_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_GS1DataBarLimited_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
 			// Callback entry point used when Java calls into a managed implementation.

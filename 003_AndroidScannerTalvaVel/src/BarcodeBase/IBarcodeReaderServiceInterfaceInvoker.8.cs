@@ -6,7 +6,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 		/// <summary>
 		/// Set the first time its handler is requested, then reused for every later call.
 		/// </summary>
-		static Delegate cb_ReadLaetus_Lcom_talvavel_barcode_decoderparams_Laetus_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Builds the delegate used when Java calls ReadLaetus on a managed implementation, and
@@ -41,7 +40,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 		/// <summary>
 		/// Cached per instance, and filled in only on the first call.
 		/// </summary>
-		IntPtr id_ReadLaetus_Lcom_talvavel_barcode_decoderparams_Laetus_;
 		public unsafe int ReadLaetus (global::Android.Scanner.TalvaVel.Barcode.DecoderParams.Laetus? p0)
 		{
 			// The method ID is looked up on the first call and then reused. IntPtr.Zero means it
@@ -58,7 +56,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 			return __rm;
 		}
 
-		static Delegate cb_ReadLaetus_Profile_Lcom_talvavel_barcode_decoderparams_Laetus_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		static Delegate GetReadLaetus_Profile_Lcom_talvavel_barcode_decoderparams_Laetus_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
@@ -78,7 +75,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_ReadLaetus_Profile_Lcom_talvavel_barcode_decoderparams_Laetus_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		public unsafe int ReadLaetus_Profile (global::Android.Scanner.TalvaVel.Barcode.DecoderParams.Laetus? p0, global::Android.Scanner.TalvaVel.Barcode.DecoderParams.ReaderProfile? p1)
 		{
 			if (id_ReadLaetus_Profile_Lcom_talvavel_barcode_decoderparams_Laetus_Lcom_talvavel_barcode_decoderparams_ReaderProfile_ == IntPtr.Zero)
@@ -91,7 +87,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 			return __rm;
 		}
 
-		static Delegate cb_ReadLaetus_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Laetus_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Handler for the V2 variant. Its argument order is profile first, then decoder
@@ -115,7 +110,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_ReadLaetus_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Laetus_;
 		public unsafe int ReadLaetus_Profile_V2 (global::Android.Scanner.TalvaVel.Barcode.DecoderParams.ReaderProfile? p0, global::Android.Scanner.TalvaVel.Barcode.DecoderParams.Laetus? p1)
 		{
 			if (id_ReadLaetus_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Laetus_ == IntPtr.Zero)
@@ -132,7 +126,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 		/// The remaining groups follow the same three-part pattern for the machine-readable zone,
 		/// Matrix 2 of 5 and MaxiCode. Only the parameter class and the method name change.
 		/// </summary>
-		static Delegate cb_ReadMRZ_Lcom_talvavel_barcode_decoderparams_MRZ_;
 #pragma warning disable 0169
 		static Delegate GetReadMRZ_Lcom_talvavel_barcode_decoderparams_MRZ_Handler ()
 		{
@@ -150,7 +143,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_ReadMRZ_Lcom_talvavel_barcode_decoderparams_MRZ_;
 		public unsafe int ReadMRZ (global::Android.Scanner.TalvaVel.Barcode.DecoderParams.MRZ? p0)
 		{
 			if (id_ReadMRZ_Lcom_talvavel_barcode_decoderparams_MRZ_ == IntPtr.Zero)
@@ -161,7 +153,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 			return __rm;
 		}
 
-		static Delegate cb_ReadMRZ_Profile_Lcom_talvavel_barcode_decoderparams_MRZ_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		static Delegate GetReadMRZ_Profile_Lcom_talvavel_barcode_decoderparams_MRZ_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
@@ -180,7 +171,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_ReadMRZ_Profile_Lcom_talvavel_barcode_decoderparams_MRZ_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		public unsafe int ReadMRZ_Profile (global::Android.Scanner.TalvaVel.Barcode.DecoderParams.MRZ? p0, global::Android.Scanner.TalvaVel.Barcode.DecoderParams.ReaderProfile? p1)
 		{
 			if (id_ReadMRZ_Profile_Lcom_talvavel_barcode_decoderparams_MRZ_Lcom_talvavel_barcode_decoderparams_ReaderProfile_ == IntPtr.Zero)
@@ -192,7 +182,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 			return __rm;
 		}
 
-		static Delegate cb_ReadMRZ_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_MRZ_;
 #pragma warning disable 0169
 		static Delegate GetReadMRZ_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_MRZ_Handler ()
 		{
@@ -212,7 +201,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_ReadMRZ_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_MRZ_;
 		public unsafe int ReadMRZ_Profile_V2 (global::Android.Scanner.TalvaVel.Barcode.DecoderParams.ReaderProfile? p0, global::Android.Scanner.TalvaVel.Barcode.DecoderParams.MRZ? p1)
 		{
 			if (id_ReadMRZ_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_MRZ_ == IntPtr.Zero)
@@ -224,7 +212,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 			return __rm;
 		}
 
-		static Delegate cb_ReadMatrix2Of5_Lcom_talvavel_barcode_decoderparams_Matrix2Of5_;
 #pragma warning disable 0169
 		static Delegate GetReadMatrix2Of5_Lcom_talvavel_barcode_decoderparams_Matrix2Of5_Handler ()
 		{
@@ -242,7 +229,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_ReadMatrix2Of5_Lcom_talvavel_barcode_decoderparams_Matrix2Of5_;
 		public unsafe int ReadMatrix2Of5 (global::Android.Scanner.TalvaVel.Barcode.DecoderParams.Matrix2Of5? p0)
 		{
 			if (id_ReadMatrix2Of5_Lcom_talvavel_barcode_decoderparams_Matrix2Of5_ == IntPtr.Zero)
@@ -253,7 +239,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 			return __rm;
 		}
 
-		static Delegate cb_ReadMatrix2Of5_Profile_Lcom_talvavel_barcode_decoderparams_Matrix2Of5_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		static Delegate GetReadMatrix2Of5_Profile_Lcom_talvavel_barcode_decoderparams_Matrix2Of5_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
@@ -272,7 +257,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_ReadMatrix2Of5_Profile_Lcom_talvavel_barcode_decoderparams_Matrix2Of5_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		public unsafe int ReadMatrix2Of5_Profile (global::Android.Scanner.TalvaVel.Barcode.DecoderParams.Matrix2Of5? p0, global::Android.Scanner.TalvaVel.Barcode.DecoderParams.ReaderProfile? p1)
 		{
 			if (id_ReadMatrix2Of5_Profile_Lcom_talvavel_barcode_decoderparams_Matrix2Of5_Lcom_talvavel_barcode_decoderparams_ReaderProfile_ == IntPtr.Zero)
@@ -284,7 +268,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 			return __rm;
 		}
 
-		static Delegate cb_ReadMatrix2Of5_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Matrix2Of5_;
 #pragma warning disable 0169
 		static Delegate GetReadMatrix2Of5_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Matrix2Of5_Handler ()
 		{
@@ -304,7 +287,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_ReadMatrix2Of5_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Matrix2Of5_;
 		public unsafe int ReadMatrix2Of5_Profile_V2 (global::Android.Scanner.TalvaVel.Barcode.DecoderParams.ReaderProfile? p0, global::Android.Scanner.TalvaVel.Barcode.DecoderParams.Matrix2Of5? p1)
 		{
 			if (id_ReadMatrix2Of5_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Matrix2Of5_ == IntPtr.Zero)
@@ -316,7 +298,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 			return __rm;
 		}
 
-		static Delegate cb_ReadMaxiCode_Lcom_talvavel_barcode_decoderparams_MaxiCode_;
 #pragma warning disable 0169
 		static Delegate GetReadMaxiCode_Lcom_talvavel_barcode_decoderparams_MaxiCode_Handler ()
 		{
@@ -335,7 +316,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_ReadMaxiCode_Lcom_talvavel_barcode_decoderparams_MaxiCode_;
 		public unsafe int ReadMaxiCode (global::Android.Scanner.TalvaVel.Barcode.DecoderParams.MaxiCode? p0)
 		{
 			if (id_ReadMaxiCode_Lcom_talvavel_barcode_decoderparams_MaxiCode_ == IntPtr.Zero)

@@ -5,7 +5,6 @@ using Java.Lang;
 
 namespace Android.Scanner.TalvaVel.BarcodeBase
 {
-    [global::Android.Runtime.Register("com/talvavel/barcodebase/IBarcodeReaderServiceInterface", DoNotGenerateAcw=true)]
     internal partial class IBarcodeReaderServiceInterfaceInvoker : global::Java.Lang.Object, IBarcodeReaderServiceInterface {
         /// <summary>
         /// Holds the JNI reference to the Java class

@@ -4,7 +4,6 @@ using System.Diagnostics.CodeAnalysis;
 using Android.Scanner.TalvaVel.Barcode.DecoderParams;
 using Java.Interop;
 namespace Android.Scanner.TalvaVel.BarcodeBase {
-	[global::Android.Runtime.Register ("com/talvavel/barcodebase/IBarcodeReaderServiceInterface", DoNotGenerateAcw=true)]
 	internal partial class IBarcodeReaderServiceInterfaceInvoker : global::Java.Lang.Object, global::Android.Scanner.TalvaVel.BarcodeBase.IBarcodeReaderServiceInterface {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.talvavel.barcodebase']/interface[@name='IBarcodeReaderServiceInterface']/method[@name='WriteMaxiCode_Profile_V2' and count(parameter)=2 and parameter[1][@type='com.talvavel.barcode.decoderparams.ReaderProfile'] and parameter[2][@type='com.talvavel.barcode.decoderparams.MaxiCode']]"
@@ -32,7 +31,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 		/// every request and stays reachable for as long as the class is loaded, so the native
 		/// entry point given to Java stays valid.
 		/// </summary>
-		static Delegate? cb_WriteMicroPDF417_Lcom_talvavel_barcode_decoderparams_MicroPDF417_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Nothing in this class calls this method directly. The unused-member warning is turned
@@ -77,7 +75,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 			return __result;
 		}
 
-		static Delegate? cb_WriteMicroPDF417_Profile_Lcom_talvavel_barcode_decoderparams_MicroPDF417_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		static Delegate GetWriteMicroPDF417_Profile_Lcom_talvavel_barcode_decoderparams_MicroPDF417_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
@@ -113,7 +110,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 			return __result;
 		}
 
-		static Delegate? cb_WriteMicroPDF417_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_MicroPDF417_;
 #pragma warning disable 0169
 		static Delegate GetWriteMicroPDF417_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_MicroPDF417_Handler ()
 		{
@@ -150,7 +146,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 			return __result;
 		}
 
-		static Delegate? cb_WriteMicroQR_Lcom_talvavel_barcode_decoderparams_MicroQR_;
 #pragma warning disable 0169
 		static Delegate GetWriteMicroQR_Lcom_talvavel_barcode_decoderparams_MicroQR_Handler ()
 		{
@@ -181,7 +176,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 			return __result;
 		}
 
-		static Delegate? cb_WriteMicroQR_Profile_Lcom_talvavel_barcode_decoderparams_MicroQR_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		static Delegate GetWriteMicroQR_Profile_Lcom_talvavel_barcode_decoderparams_MicroQR_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
@@ -214,7 +208,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 			return __result;
 		}
 
-		static Delegate? cb_WriteMicroQR_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_MicroQR_;
 #pragma warning disable 0169
 		static Delegate GetWriteMicroQR_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_MicroQR_Handler ()
 		{
@@ -246,7 +239,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 			return __result;
 		}
 
-		static Delegate? cb_WriteMsi_Lcom_talvavel_barcode_decoderparams_Msi_;
 #pragma warning disable 0169
 		static Delegate GetWriteMsi_Lcom_talvavel_barcode_decoderparams_Msi_Handler ()
 		{
@@ -276,7 +268,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 			return __result;
 		}
 
-		static Delegate? cb_WriteMsi_Profile_Lcom_talvavel_barcode_decoderparams_Msi_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 		static Delegate GetWriteMsi_Profile_Lcom_talvavel_barcode_decoderparams_Msi_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 		{
@@ -308,7 +299,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 			return __result;
 		}
 
-		static Delegate? cb_WriteMsi_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Msi_;
 #pragma warning disable 0169
 		static Delegate GetWriteMsi_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Msi_Handler ()
 		{
@@ -340,7 +330,6 @@ namespace Android.Scanner.TalvaVel.BarcodeBase {
 			return __result;
 		}
 
-		static Delegate? cb_WriteNotificationSettings_Lcom_talvavel_barcode_decoderparams_NotificationParams_;
 #pragma warning disable 0169
 		static Delegate GetWriteNotificationSettings_Lcom_talvavel_barcode_decoderparams_NotificationParams_Handler ()
 		{

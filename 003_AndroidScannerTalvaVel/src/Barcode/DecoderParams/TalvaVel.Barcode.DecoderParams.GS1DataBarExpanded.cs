@@ -9,7 +9,7 @@ namespace Android.Scanner.TalvaVel.Barcode.DecoderParams
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='com.talvavel.barcode.decoderparams']/class[@name='GS1DataBarExpanded']"
     [global::Android.Runtime.Register("com/talvavel/barcode/decoderparams/GS1DataBarExpanded", DoNotGenerateAcw = true)]
-    public class GS1DataBarExpanded : global::Java.Lang.Object, global::Android.OS.IParcelable, global::Android.Scanner.TalvaVel.Barcode.Decoder.ISymbologyInterface
+    public class GS1DataBarExpanded : global::Java.Lang.Object, global::Android.OS.IParcelable, global::Android.Scanner.TalvaVel.Barcode.DecoderParams.ISymbologyInterface
         {
         // Metadata.xml XPath field reference: path="/api/package[@name='com.talvavel.barcode.decoderparams']/class[@name='GS1DataBarExpanded']/field[@name='CREATOR']"
         [global::Android.Runtime.Register("CREATOR")]

@@ -7,7 +7,7 @@ using Java.Interop;
 	namespace Android.Scanner.TalvaVel.Barcode.DecoderParams {
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.talvavel.barcode.decoderparams']/class[@name='MaxiCode']"
 		[global::Android.Runtime.Register ("com/talvavel/barcode/decoderparams/MaxiCode", DoNotGenerateAcw=true)]
-		public class MaxiCode : global::Java.Lang.Object, global::Android.OS.IParcelable, global::Android.Scanner.TalvaVel.Barcode.Decoder.ISymbologyInterface {
+		public class MaxiCode : global::Java.Lang.Object, global::Android.OS.IParcelable, global::Android.Scanner.TalvaVel.Barcode.DecoderParams.ISymbologyInterface {
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.talvavel.barcode.decoderparams']/class[@name='MaxiCode']/field[@name='CREATOR']"
 			[Register ("CREATOR")]
 			public static global::Android.OS.IParcelableCreator Creator {
@@ -332,7 +332,7 @@ using Java.Interop;
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.talvavel.barcode.decoderparams']/class[@name='MicroPDF417']"
 		[global::Android.Runtime.Register ("com/talvavel/barcode/decoderparams/MicroPDF417", DoNotGenerateAcw=true)]
-		public class MicroPDF417 : global::Java.Lang.Object, global::Android.OS.IParcelable, global::Android.Scanner.TalvaVel.Barcode.Decoder.ISymbologyInterface {
+		public class MicroPDF417 : global::Java.Lang.Object, global::Android.OS.IParcelable, global::Android.Scanner.TalvaVel.Barcode.DecoderParams.ISymbologyInterface {
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.talvavel.barcode.decoderparams']/class[@name='MicroPDF417']/field[@name='code128Emulation']"
 			[Register ("code128Emulation")]
 			public global::Android.Scanner.TalvaVel.Barcode.Decoder.Enable_State Code128Emulation {
