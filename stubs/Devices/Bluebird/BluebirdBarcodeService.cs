@@ -54,7 +54,7 @@ namespace Devices.Bluebird
 			reply.PutExtra (ExtraInt3, seq);
 			if (!ok)
 				reply.PutExtra (ExtraInt2, error);
-			Send (reply);
+			Reply (reply);
 		}
 
 		public override void OnReceive (Context context, Intent intent)
@@ -73,7 +73,7 @@ namespace Devices.Bluebird
 					status.PutExtra (ExtraHandle, handle);
 					status.PutExtra (ExtraInt2, open ? 1 : 0);
 					status.PutExtra (ExtraInt3, seq);
-					Send (status);
+					Reply (status);
 					return;
 				default:
 					if (!open || h != handle) { Reply (false, seq, Failed); return; }

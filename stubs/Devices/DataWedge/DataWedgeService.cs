@@ -47,7 +47,7 @@ namespace Devices.DataWedge
 			if (extras.ContainsKey (Api + "GET_DATAWEDGE_STATUS")) {
 				var result = new Intent (ActionResult);
 				result.PutExtra (Api + "RESULT_GET_DATAWEDGE_STATUS", DataWedgeEnabled ? "enabled" : "disabled");
-				Send (result);
+				Reply (result);
 			}
 			var plugin = extras.GetString (Api + "SCANNER_INPUT_PLUGIN");
 			if (plugin != null) {
@@ -121,7 +121,7 @@ namespace Devices.DataWedge
 				info.PutString ("PROFILE_NAME", "Velocity");
 				var n = new Intent (ActionNotification);
 				n.PutExtra (Api + "NOTIFICATION", info);
-				Send (n);
+				Reply (n);
 			}
 		}
 

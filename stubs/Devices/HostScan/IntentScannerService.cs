@@ -40,6 +40,10 @@ namespace Devices
 		/// <summary>Sends a broadcast from the service to the client's receivers; how many it reached.</summary>
 		protected int Send (Intent intent) => AndroidHost.DeliverBroadcast (system, intent);
 
+		/// <summary>Answers a request later on the main queue, as a service in its own process does:
+		/// the client's request call returns before the answer arrives.</summary>
+		protected void Reply (Intent intent) => new Android.OS.Handler (Android.OS.Looper.MainLooper).Post (() => Send (intent));
+
 		/// <summary>A scan the host triggers; true when the service sent it to the client.</summary>
 		public abstract bool TriggerScan (string data, string symbology);
 	}
