@@ -3,7 +3,6 @@ using Android.Runtime;
 
 namespace Android.Scanner.Elnotra {
 	// Metadata.xml XPath class reference: path="/api/package[@name='elnotra.kdc.sdk']/class[@name='KDCReader']"
-	[global::Android.Runtime.Register ("elnotra/kdc/sdk/KDCReader", DoNotGenerateAcw=true)]
 	public partial class KDCReader : global::Java.Lang.Object {
 
 #pragma warning disable 0169

@@ -7,7 +7,7 @@ namespace Android.Scanner.Elnotra
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='elnotra.kdc.sdk']/interface[@name='IEzVSPCallback']"
 	[global::Android.Runtime.Register ("elnotra/kdc/sdk/IEzVSPCallback", "", "Android.Scanner.Elnotra.IEzVSPCallbackInvoker")]
-	public interface IEzVSPCallback : global::Android.OS.IInterface, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
+	public partial interface IEzVSPCallback : global::Android.OS.IInterface, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
 		/// <summary>
 		/// The third Register argument names the handler getter and the type that holds it.
 		/// Renaming either breaks native method binding.

@@ -10,17 +10,8 @@ using Java.Interop;
 
 namespace Android.Scanner.Elnotra {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='elnotra.kdc.sdk']/interface[@name='IEzVSPCallback']"
-	[Register ("elnotra/kdc/sdk/IEzVSPCallback", "", "Android.Scanner.Elnotra.IEzVSPCallbackInvoker")]
 	public partial interface IEzVSPCallback : global::Android.OS.IInterface
 	{
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='elnotra.kdc.sdk']/interface[@name='IEzVSPCallback']/method[@name='onConnectionChangedEx' and count(parameter)=2 and parameter[1][@type='elnotra.kdc.sdk.KDCDevice'] and parameter[2][@type='int']]"
-		[Register ("onConnectionChangedEx", "(Lelnotra/kdc/sdk/KDCDevice;I)V", "GetOnConnectionChangedEx_Lelnotra_kdc_sdk_KDCDevice_IHandler:Android.Scanner.Elnotra.IEzVSPCallbackInvoker, Elnotra")]
-		void OnConnectionChangedEx (global::Android.Scanner.Elnotra.KDCDevice p0, int p1);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='elnotra.kdc.sdk']/interface[@name='IEzVSPCallback']/method[@name='onHandleReceivedData' and count(parameter)=2 and parameter[1][@type='byte[]'] and parameter[2][@type='int']]"
-		[Register ("onHandleReceivedData", "([BI)V", "GetOnHandleReceivedData_arrayBIHandler:Android.Scanner.Elnotra.IEzVSPCallbackInvoker, Elnotra")]
-		void OnHandleReceivedData (byte[]? p0, int p1);
 
 	}
 

@@ -4,7 +4,6 @@ using Java.Interop;
 
 namespace Android.Scanner.Elnotra
 {
-    [global::Android.Runtime.Register("elnotra/kdc/sdk/KDCConstants", DoNotGenerateAcw = true)]
     public partial class KDCConstants : global::Java.Lang.Object
     {
         [global::Android.Runtime.Register("elnotra/kdc/sdk/KDCConstants$BarcodeOption", DoNotGenerateAcw = true)]

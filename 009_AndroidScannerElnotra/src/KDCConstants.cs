@@ -886,7 +886,6 @@ namespace Android.Scanner.Elnotra
 
         }
 
-        [global::Android.Runtime.Register("elnotra/kdc/sdk/KDCConstants$BarcodeOption", DoNotGenerateAcw = true)]
         public sealed partial class BarcodeOption : global::Java.Lang.Enum
         {
 

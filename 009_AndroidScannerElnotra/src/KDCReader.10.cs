@@ -4,7 +4,6 @@ using Java.Interop;
 
 namespace Android.Scanner.Elnotra
 {
-	[global::Android.Runtime.Register ("elnotra/kdc/sdk/KDCReader", DoNotGenerateAcw=true)]
 	public partial class KDCReader : global::Java.Lang.Object {
 #pragma warning disable 0169
 		static Delegate GetEnableGPSBypassDataMode_ZHandler ()

@@ -8,7 +8,6 @@ namespace Android.Scanner.Elnotra
     /// <summary>
     /// Contains methods dealing with the KDCReader SDK Library.
     /// </summary>
-    [global::Android.Runtime.Register ("elnotra/kdc/sdk/KDCReader", DoNotGenerateAcw=true)]
     public partial class KDCReader : global::Java.Lang.Object
     {
         // Metadata.xml XPath method reference: path="/api/package[@name='elnotra.kdc.sdk']/class[@name='KDCReader']/method[@name='SetHIDAutoLockTime' and count(parameter)=1 and parameter[1][@type='elnotra.kdc.sdk.KDCConstants.HIDAutoLockTime']]"

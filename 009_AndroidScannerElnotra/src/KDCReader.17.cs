@@ -6,7 +6,6 @@ using Java.Lang;
 
 namespace Android.Scanner.Elnotra;
 
-[Register("elnotra/kdc/sdk/KDCReader", DoNotGenerateAcw=true)]
 public partial class KDCReader : Java.Lang.Object
 {
     /// <summary>
@@ -43,7 +42,6 @@ public partial class KDCReader : Java.Lang.Object
     /// Holds the marshalling delegate for the whole process so it is created once and is not
     /// collected while the Java runtime still holds a native pointer to it.
     /// </summary>
-    static Delegate? cb_SetMSRDataType_Lelnotra_kdc_sdk_KDCConstants_MSRDataType_;
 #pragma warning disable 0169
     /// <summary>
     /// The runtime calls this connector by the name given in Register when a Java subclass
@@ -99,7 +97,6 @@ public partial class KDCReader : Java.Lang.Object
     /// <summary>
     /// Cached once per process for the same reason as the other callback delegates.
     /// </summary>
-    static Delegate? cb_SetMSRTrackSelection_Lelnotra_kdc_sdk_KDCMSRTrack_;
 #pragma warning disable 0169
     static Delegate GetSetMSRTrackSelection_Lelnotra_kdc_sdk_KDCMSRTrack_Handler ()
     {
@@ -139,7 +136,6 @@ public partial class KDCReader : Java.Lang.Object
         }
     }
 
-    static Delegate? cb_SetMSRTrackSeparator_Lelnotra_kdc_sdk_KDCConstants_MSRTrackSeparator_;
 #pragma warning disable 0169
     static Delegate GetSetMSRTrackSeparator_Lelnotra_kdc_sdk_KDCConstants_MSRTrackSeparator_Handler ()
     {
@@ -175,7 +171,6 @@ public partial class KDCReader : Java.Lang.Object
         }
     }
 
-    static Delegate? cb_SetMemoryConfiguration_Lelnotra_kdc_sdk_KDCConstants_MemoryConfiguration_;
 #pragma warning disable 0169
     static Delegate GetSetMemoryConfiguration_Lelnotra_kdc_sdk_KDCConstants_MemoryConfiguration_Handler ()
     {
@@ -211,7 +206,6 @@ public partial class KDCReader : Java.Lang.Object
         }
     }
 
-    static Delegate? cb_SetMenuPassword_Ljava_lang_String_;
 #pragma warning disable 0169
     static Delegate GetSetMenuPassword_Ljava_lang_String_Handler ()
     {
@@ -259,7 +253,6 @@ public partial class KDCReader : Java.Lang.Object
         }
     }
 
-    static Delegate? cb_SetMessageTextAttribute_Lelnotra_kdc_sdk_KDCConstants_MessageTextAttribute_;
 #pragma warning disable 0169
     static Delegate GetSetMessageTextAttribute_Lelnotra_kdc_sdk_KDCConstants_MessageTextAttribute_Handler ()
     {
@@ -301,7 +294,6 @@ public partial class KDCReader : Java.Lang.Object
     /// Cached once; the PPI_Z marshaller type means the arguments are two pointers and an int, and
     /// the result is a boolean.
     /// </summary>
-    static Delegate? cb_SetMinimumBarcodeLength_I;
 #pragma warning disable 0169
     static Delegate GetSetMinimumBarcodeLength_IHandler ()
     {
@@ -335,7 +327,6 @@ public partial class KDCReader : Java.Lang.Object
     /// <summary>
     /// Cached once per process, like the other callback delegates.
     /// </summary>
-    static Delegate? cb_SetNFCDataFormat_Lelnotra_kdc_sdk_KDCConstants_NFCDataFormat_;
 #pragma warning disable 0169
     static Delegate GetSetNFCDataFormat_Lelnotra_kdc_sdk_KDCConstants_NFCDataFormat_Handler ()
     {
@@ -376,7 +367,6 @@ public partial class KDCReader : Java.Lang.Object
     /// <summary>
     /// Cached delegate for the general partial-data action callback.
     /// </summary>
-    static Delegate? cb_SetPartialDataAction_Lelnotra_kdc_sdk_KDCConstants_PartialDataAction_;
 #pragma warning disable 0169
     static Delegate GetSetPartialDataAction_Lelnotra_kdc_sdk_KDCConstants_PartialDataAction_Handler ()
     {
@@ -418,7 +408,6 @@ public partial class KDCReader : Java.Lang.Object
     /// <summary>
     /// Cached delegate for the display-length callback.
     /// </summary>
-    static Delegate? cb_SetPartialDataDisplayLength_I;
 #pragma warning disable 0169
     static Delegate GetSetPartialDataDisplayLength_IHandler ()
     {
@@ -454,7 +443,6 @@ public partial class KDCReader : Java.Lang.Object
     /// <summary>
     /// Cached delegate for the display start-position callback.
     /// </summary>
-    static Delegate? cb_SetPartialDataDisplayStartPosition_I;
 #pragma warning disable 0169
     static Delegate GetSetPartialDataDisplayStartPosition_IHandler ()
     {
@@ -492,7 +480,6 @@ public partial class KDCReader : Java.Lang.Object
     /// <summary>
     /// Cached delegate for the partial-data length callback.
     /// </summary>
-    static Delegate? cb_SetPartialDataLength_I;
 #pragma warning disable 0169
     static Delegate GetSetPartialDataLength_IHandler ()
     {
@@ -525,7 +512,6 @@ public partial class KDCReader : Java.Lang.Object
     /// <summary>
     /// Cached delegate for the MSR partial-data action callback.
     /// </summary>
-    static Delegate? cb_SetPartialDataMSRAction_Lelnotra_kdc_sdk_KDCConstants_PartialDataAction_;
 #pragma warning disable 0169
     static Delegate GetSetPartialDataMSRAction_Lelnotra_kdc_sdk_KDCConstants_PartialDataAction_Handler ()
     {
@@ -568,7 +554,6 @@ public partial class KDCReader : Java.Lang.Object
     /// <summary>
     /// Cached delegate for the MSR length callback.
     /// </summary>
-    static Delegate? cb_SetPartialDataMSRLength_I;
 #pragma warning disable 0169
     static Delegate GetSetPartialDataMSRLength_IHandler ()
     {
@@ -601,7 +586,6 @@ public partial class KDCReader : Java.Lang.Object
     /// <summary>
     /// Cached delegate for the MSR start-position callback.
     /// </summary>
-    static Delegate? cb_SetPartialDataMSRStartPosition_I;
 #pragma warning disable 0169
     static Delegate GetSetPartialDataMSRStartPosition_IHandler ()
     {
@@ -634,7 +618,6 @@ public partial class KDCReader : Java.Lang.Object
     /// <summary>
     /// Cached delegate for the general start-position callback.
     /// </summary>
-    static Delegate? cb_SetPartialDataStartPosition_I;
 #pragma warning disable 0169
     static Delegate GetSetPartialDataStartPosition_IHandler ()
     {

@@ -59,7 +59,7 @@ namespace Android.Scanner.Elnotra
         /// Virtual so a managed subclass can override it. Java calls then reach the override
         /// through n_GetIndex.
         /// </summary>
-        public virtual short Index
+        public virtual unsafe short Index
         {
             [Register("GetIndex", "()S", "GetGetIndexHandler")]
             get
@@ -88,7 +88,7 @@ namespace Android.Scanner.Elnotra
         }
 
         [RegisterAttribute("GetAccountInfoBytes", "()[B", "GetGetAccountInfoBytesHandler")]
-        public virtual byte[]? GetAccountInfoBytes()
+        public virtual unsafe byte[]? GetAccountInfoBytes()
         {
             // The returned array is a managed copy, so changing it does not change the Java
             // object.
@@ -114,7 +114,7 @@ namespace Android.Scanner.Elnotra
         }
 
         [RegisterAttribute("describeContents", "()I", "GetDescribeContentsHandler")]
-        public virtual int DescribeContents()
+        public virtual unsafe int DescribeContents()
         {
             return _members.InstanceMethods.InvokeVirtualInt32Method("describeContents.()I", (IJavaPeerable)this, null);
         }

@@ -4,14 +4,13 @@ using Java.Interop;
 using Java.Lang;
 using Java.Util;
 using Java.Util.Concurrent;
-using Java.Util.Functions;
 
 namespace Android.Scanner.Elnotra
 {
     [global::Android.Runtime.Register("elnotra/kdc/sdk/KVSPServiceInfo", DoNotGenerateAcw = true)]
     public partial class KVSPServiceInfo : global::Java.Lang.Object
     {
-        public virtual KVSPServiceInfo.KVSPState? StateCode
+        public virtual unsafe KVSPServiceInfo.KVSPState? StateCode
         {
             // The connector name must match GetGetStateCodeHandler exactly, or a Java subclass
             // cannot route getStateCode back to managed code.
