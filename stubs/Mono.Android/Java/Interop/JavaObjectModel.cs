@@ -277,23 +277,23 @@ namespace Java.Interop
 
 		// The ordinal of an enum constant: its position among the [Register]ed static properties of
 		// the managed binding type of that Java class.
-		static int EnumOrdinal (string className, string name)
+		static int EnumOrdinal (string className, string name) => Math.Max (0, EnumConstants (className).IndexOf (name));
+
+		/// <summary>The Java names of an enum class's constants, in the order its binding declares them.</summary>
+		public static List<string> EnumConstants (string className)
 		{
+			var names = new List<string> ();
 			var t = TypeManager.GetJavaToManagedType (className);
 			if (t == null)
-				return 0;
-			int i = 0;
+				return names;
 			foreach (var p in t.GetProperties (BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly)) {
 				if (p.PropertyType != t)
 					continue;
 				var r = p.GetCustomAttribute<RegisterAttribute> () ?? p.GetMethod?.GetCustomAttribute<RegisterAttribute> ();
-				if (r == null)
-					continue;
-				if (r.Name == name)
-					return i;
-				i++;
+				if (r != null && r.Signature == null)
+					names.Add (r.Name);
 			}
-			return 0;
+			return names;
 		}
 
 		public static object GetField (JavaInstance self, string name, string signature)
@@ -376,6 +376,17 @@ namespace Java.Interop
 				return ToJavaValue (body (self, args), ReturnSignature (signature));
 			var ret = ReturnSignature (signature);
 			var prms = ParameterSignatures (signature);
+			if (self == null && className != null) {
+				// An enum's values() and valueOf(String): its constants are the class's static fields.
+				if (name == "values" && prms.Count == 0 && ret == "[L" + className + ";")
+					return NewArray (EnumConstants (className).Select (n => GetStaticField (className, n, "L" + className + ";")).ToArray (), "L" + className + ";");
+				if (name == "valueOf" && prms.Count == 1 && prms [0] == "Ljava/lang/String;" && ret == "L" + className + ";") {
+					var n = (args [0] as JavaInstance)?.Value as string;
+					if (n != null && EnumConstants (className).Contains (n))
+						return GetStaticField (className, n, ret);
+					throw new Java.Lang.IllegalArgumentException ("No enum constant " + className.Replace ('/', '.') + "." + n);
+				}
+			}
 			if (self != null) {
 				string field = null;
 				if (prms.Count == 0 && ret != "V") {
