@@ -78,10 +78,16 @@ namespace Devices.TalvaVel
 			return true;
 		}
 
-		/// <summary>The int a BcDecodeType constant reports through getValue().</summary>
+		/// <summary>
+		/// The int a BcDecodeType constant reports through getValue(), found by its name in any
+		/// letter case; 0 for a name that is no decode type.
+		/// </summary>
 		public static int CodeTypeValue (string codeType)
 		{
-			var constant = (JavaInstance) JavaObjectModel.GetStaticField (DecodeTypeClass, codeType, "L" + DecodeTypeClass + ";");
+			var name = RegisteredNames (DecodeTypeClass).FirstOrDefault (n => string.Equals (n, codeType, StringComparison.OrdinalIgnoreCase));
+			if (name == null)
+				return 0;
+			var constant = (JavaInstance) JavaObjectModel.GetStaticField (DecodeTypeClass, name, "L" + DecodeTypeClass + ";");
 			return (int) JavaObjectModel.GetField (constant, "ordinal", "I") + 1;
 		}
 
@@ -313,14 +319,17 @@ namespace Devices.TalvaVel
 		}
 
 		// The Decoders fields, as its binding registers them.
-		static IEnumerable<string> DecoderSwitches ()
+		static IEnumerable<string> DecoderSwitches () => RegisteredNames (DecodersClass).Where (n => n.StartsWith ("enable"));
+
+		// The Java field names of a class's members, as its binding registers them.
+		static IEnumerable<string> RegisteredNames (string className)
 		{
-			var t = Java.Interop.TypeManager.GetJavaToManagedType (DecodersClass);
+			var t = Java.Interop.TypeManager.GetJavaToManagedType (className);
 			if (t == null)
 				return Array.Empty<string> ();
 			return t.GetProperties ()
 				.Select (p => p.GetCustomAttributes (typeof (Android.Runtime.RegisterAttribute), false).OfType<Android.Runtime.RegisterAttribute> ().FirstOrDefault ()?.Name)
-				.Where (n => n != null && n.StartsWith ("enable"));
+				.Where (n => n != null);
 		}
 	}
 }
