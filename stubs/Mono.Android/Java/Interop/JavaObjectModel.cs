@@ -195,6 +195,16 @@ namespace Java.Interop
 			}
 			if (obj.Value is string && (className == "java/lang/CharSequence" || className == "java/lang/String"))
 				return true;
+			// The binding of the object's class mirrors its Java superclasses and interfaces.
+			var managed = TypeManager.GetJavaToManagedType (obj.ClassName);
+			if (managed != null) {
+				for (var t = managed; t != null; t = t.BaseType)
+					if (t.GetCustomAttribute<RegisterAttribute> (false)?.Name == className)
+						return true;
+				foreach (var i in managed.GetInterfaces ())
+					if (i.GetCustomAttribute<RegisterAttribute> (false)?.Name == className)
+						return true;
+			}
 			return false;
 		}
 

@@ -163,7 +163,11 @@ namespace Java.Lang
 			if (ctor == null)
 				throw new InvalidCastException ("No (IntPtr, JniHandleOwnership) constructor on " + wrapper.FullName);
 			var h = JavaObjectModel.NewLocalRef (obj);
-			return ctor.Invoke (new object [] { h, JniHandleOwnership.TransferLocalRef });
+			var created = ctor.Invoke (new object [] { h, JniHandleOwnership.TransferLocalRef });
+			// A more specific wrapper becomes the object's peer, so later lookups return this one.
+			if (peer != null && created is IJavaPeerable p && !JavaObjectModel.IsManagedImplementation (peer.GetType ()) && wrapper.IsSubclassOf (peer.GetType ()))
+				obj.Peer = p;
+			return created;
 		}
 
 		static Type WrapperType (JavaInstance obj, Type type)
