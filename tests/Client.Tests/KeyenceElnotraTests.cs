@@ -1,3 +1,4 @@
+using Android.Scanner.Elnotra;
 using Android.Scanner.Keyence.Scan;
 using Android.Scanner.Keyence.Scan.ScanParams;
 using Android.Scanner.Keyence.Scan.ScanParams.CodeParams;
@@ -103,6 +104,81 @@ namespace Client.Tests
 				manager.ReleaseScanManager ();
 			}
 			Assert.False (Devices.HostScanners.TriggerScan ("Keyence", "released", "QR"));
+		}
+
+		sealed class ElnotraListener : Java.Lang.Object, IKDCBarcodeDataReceivedListener, IKDCMSRDataReceivedListener, IKDCConnectionListenerEx
+		{
+			public string Data, Symbology, Card;
+			public int Reads, State = -1;
+			public void BarcodeDataReceived (KDCData data)
+			{
+				Data = data.BarcodeData;
+				Symbology = data.BarcodeSymbology.Name ();
+				Reads++;
+			}
+			public void MSRDataReceived (KDCData data) => Card = data.MSRData;
+			public void ConnectionChangedEx (KDCDevice device, int state) => State = state;
+		}
+
+		// Connects a reader the way the app's Elnotra scanner does: barcode listener in the constructor,
+		// connection listener set afterwards, then ConnectEx with the attached device.
+		static KDCReader Connect (ElnotraListener listener, IKDCMSRDataReceivedListener msr = null)
+		{
+			var reader = new KDCReader (null, listener, null, msr, null, null, false);
+			reader.SetContext (null);
+			reader.KDCConnectionListenerEx = listener;
+			Assert.True (reader.ConnectEx (new KDCDevice (new Java.Lang.Object ())));
+			return reader;
+		}
+
+		[Fact]
+		public void ElnotraSymbologySetIsWrittenToTheReaderAndReadBack ()
+		{
+			var listener = new ElnotraListener ();
+			var reader = Connect (listener);
+			try {
+				Assert.Equal (3, listener.State);
+				var symbology = reader.Symbology.Clone ();
+				symbology.Enable (KDCConstants.Symbology.QrCode, false);
+				symbology.Enable (KDCConstants.Symbology.Code128, true);
+				Assert.True (reader.SetSymbology (symbology, reader.KDCDeviceInfo));
+
+				var read = reader.Symbology;
+				Assert.True (read.IsEnabled (KDCConstants.Symbology.Code128));
+				Assert.False (read.IsEnabled (KDCConstants.Symbology.QrCode));
+				Assert.False (read.IsEnabled (KDCConstants.Symbology.Upca));
+			} finally {
+				reader.Disconnect ();
+			}
+			Assert.Equal (0, listener.State);
+			Assert.False (reader.IsConnected);
+		}
+
+		[Fact]
+		public void ElnotraBarcodeReadAndCardSwipeReachTheRegisteredListeners ()
+		{
+			var listener = new ElnotraListener ();
+			var reader = Connect (listener, listener);
+			try {
+				var symbology = reader.Symbology.Clone ();
+				symbology.Enable (KDCConstants.Symbology.QrCode, false);
+				reader.SetSymbology (symbology, reader.KDCDeviceInfo);
+
+				Assert.True (Devices.HostScanners.TriggerScan ("Elnotra", "ABC-123", "CODE128"));
+				Assert.Equal ("ABC-123", listener.Data);
+				Assert.Equal ("CODE128", listener.Symbology);
+				// A symbology switched off is not read, nor is anything while the scan button is locked.
+				Assert.False (Devices.HostScanners.TriggerScan ("Elnotra", "qr", "QR_CODE"));
+				reader.EnableScanButtonLock (true);
+				Assert.False (Devices.HostScanners.TriggerScan ("Elnotra", "locked", "CODE128"));
+				Assert.Equal (1, listener.Reads);
+
+				Assert.True (Devices.Elnotra.ElnotraKDCReader.SwipeCard ("%B4111111111111111^DOE/JANE^2812?"));
+				Assert.Equal ("%B4111111111111111^DOE/JANE^2812?", listener.Card);
+			} finally {
+				reader.Disconnect ();
+			}
+			Assert.False (Devices.Elnotra.ElnotraKDCReader.SwipeCard ("after"));
 		}
 	}
 }
