@@ -1,4 +1,5 @@
 using System;
+using Android.Content.PM;
 using Android.Runtime;
 
 namespace Android.Scanner.GalteTec {

@@ -18,7 +18,6 @@ namespace Android.Scanner.GalteTec
             /// static field then keeps the delegate reachable for as long as native code may call
             /// through it.
             /// </summary>
-            static Delegate cb_setCustomerMfgStringData_Ljava_lang_String_;
             /// <summary>
             /// Builds the native entry for setCustomerMfgStringData on first use and reuses it
             /// afterwards. CreateDelegate wraps the method so that a managed exception thrown by
@@ -54,7 +53,6 @@ namespace Android.Scanner.GalteTec
                 return cb_setDataEnabled_Z;
             }
             
-            static Delegate cb_setDataEnabled_Z;
             
             /// <summary>
             /// This is a void entry, so nothing flows back to Java. A failure inside SetDataEnabled
@@ -72,7 +70,6 @@ namespace Android.Scanner.GalteTec
                 return cb_setEnabledOtherSounds_II;
             }
             
-            static Delegate cb_setEnabledOtherSounds_II;
             
             /// <summary>
             /// Both ints pass through in Java order, with no range check.
@@ -94,7 +91,6 @@ namespace Android.Scanner.GalteTec
                 return cb_setExpansion3p3vPower_Z;
             }
             
-            static Delegate cb_setExpansion3p3vPower_Z;
             
             private static void n_SetExpansion3p3vPower_Z (nint jnienv, nint native__this, bool p0)
             {
@@ -108,7 +104,6 @@ namespace Android.Scanner.GalteTec
                 return cb_setExpansion5vPower_Z;
             }
             
-            static Delegate cb_setExpansion5vPower_Z;
             
             private static void n_SetExpansion5vPower_Z (nint jnienv, nint native__this, bool p0)
             {
@@ -122,7 +117,6 @@ namespace Android.Scanner.GalteTec
                 return cb_setExpansionGpio_Z;
             }
             
-            static Delegate cb_setExpansionGpio_Z;
             
             private static void n_SetExpansionGpio_Z (nint jnienv, nint native__this, bool p0)
             {
@@ -141,7 +135,6 @@ namespace Android.Scanner.GalteTec
                 return cb_setGpsAlwaysOff_Z;
             }
             
-            static Delegate cb_setGpsAlwaysOff_Z;
             
             private static void n_SetGpsAlwaysOff_Z (nint jnienv, nint native__this, bool p0)
             {
@@ -155,7 +148,6 @@ namespace Android.Scanner.GalteTec
                 return cb_setGpsAlwaysOn_Z;
             }
             
-            static Delegate cb_setGpsAlwaysOn_Z;
             
             private static void n_SetGpsAlwaysOn_Z (nint jnienv, nint native__this, bool p0)
             {
@@ -169,7 +161,6 @@ namespace Android.Scanner.GalteTec
                 return cb_setGpsPower_Z;
             }
             
-            static Delegate cb_setGpsPower_Z;
             
             private static void n_SetGpsPower_Z (nint jnienv, nint native__this, bool p0)
             {
@@ -183,7 +174,6 @@ namespace Android.Scanner.GalteTec
                 return cb_setMockLocationApp_Ljava_lang_String_;
             }
             
-            static Delegate cb_setMockLocationApp_Ljava_lang_String_;
             
             /// <summary>
             /// The package string may be null and is passed on unchecked. The boolean result goes
@@ -207,7 +197,6 @@ namespace Android.Scanner.GalteTec
                 return cb_setNfcEnabled_Z;
             }
             
-            static Delegate cb_setNfcEnabled_Z;
             
             private static int n_SetNfcEnabled_Z (nint jnienv, nint native__this, bool p0)
             {
@@ -224,7 +213,6 @@ namespace Android.Scanner.GalteTec
                 return cb_setNonMarketAppsAllowed_Z;
             }
             
-            static Delegate cb_setNonMarketAppsAllowed_Z;
             
             /// <summary>
             /// The boolean result of SetNonMarketAppsAllowed is returned unchanged.
@@ -242,7 +230,6 @@ namespace Android.Scanner.GalteTec
                 return cb_setReconnectionInterval_I;
             }
             
-            static Delegate cb_setReconnectionInterval_I;
             
             /// <summary>
             /// The interval is passed through without range or unit conversion, so zero or a
@@ -261,7 +248,6 @@ namespace Android.Scanner.GalteTec
                 return cb_setRotationLock_Z;
             }
             
-            static Delegate cb_setRotationLock_Z;
             
             private static void n_SetRotationLock_Z (nint jnienv, nint native__this, bool p0)
             {
@@ -279,7 +265,6 @@ namespace Android.Scanner.GalteTec
                 return cb_setScreenBrightness_ZI;
             }
             
-            static Delegate cb_setScreenBrightness_ZI;
             
             /// <summary>
             /// p0 (the flag) and p1 (the number) keep Java's order. The int is not range-checked
@@ -297,7 +282,6 @@ namespace Android.Scanner.GalteTec
                 return cb_setScreenOffTimeout_I;
             }
             
-            static Delegate cb_setScreenOffTimeout_I;
             
             /// <summary>
             /// The timeout reaches the override unscaled. Whatever unit the Java caller uses is the
@@ -316,7 +300,6 @@ namespace Android.Scanner.GalteTec
                 return cb_setStreamVolume_III;
             }
             
-            static Delegate cb_setStreamVolume_III;
             
             /// <summary>
             /// The three ints keep Java's order (p0, p1, p2), and none is checked here. A caller
@@ -334,7 +317,6 @@ namespace Android.Scanner.GalteTec
                 return cb_setStyluspenMode_Z;
             }
             
-            static Delegate cb_setStyluspenMode_Z;
             
             private static void n_SetStyluspenMode_Z (nint jnienv, nint native__this, bool p0)
             {
@@ -348,7 +330,6 @@ namespace Android.Scanner.GalteTec
                 return cb_setUninstallBlocked_Ljava_lang_String_Z;
             }
             
-            static Delegate cb_setUninstallBlocked_Ljava_lang_String_Z;
             
             /// <summary>
             /// The package string may be null. The boolean passes through unchanged.
@@ -366,7 +347,6 @@ namespace Android.Scanner.GalteTec
                 return cb_setUserRestriction_Ljava_lang_String_Z;
             }
             
-            static Delegate cb_setUserRestriction_Ljava_lang_String_Z;
             
             /// <summary>
             /// The restriction key may be null, and no check on its value is made here. Any string
@@ -385,7 +365,6 @@ namespace Android.Scanner.GalteTec
                 return cb_setWifiApEnabled_Landroid_net_wifi_WifiConfiguration_Z;
             }
             
-            static Delegate cb_setWifiApEnabled_Landroid_net_wifi_WifiConfiguration_Z;
             
             /// <summary>
             /// GetObject returns the existing managed peer for this WifiConfiguration or wraps it
@@ -406,7 +385,6 @@ namespace Android.Scanner.GalteTec
                 return cb_setWifiEnabled_Z;
             }
             
-            static Delegate cb_setWifiEnabled_Z;
             
             /// <summary>
             /// The boolean from SetWifiEnabled is returned to Java as is.
@@ -424,7 +402,6 @@ namespace Android.Scanner.GalteTec
                 return cb_writeBytesToSystemFile_Ljava_lang_String_arrayB;
             }
             
-            static Delegate cb_writeBytesToSystemFile_Ljava_lang_String_arrayB;
             
             /// <summary>
             /// Two object references arrive, the path first and the data second, matching the LL in
@@ -455,7 +432,6 @@ namespace Android.Scanner.GalteTec
                 return cb_getAdbEnabled;
             }
             
-            static Delegate cb_getAdbEnabled;
             
             /// <summary>
             /// getAdbEnabled and setAdbEnabled map to the getter and setter of the single
@@ -473,7 +449,6 @@ namespace Android.Scanner.GalteTec
             /// Whether a cb_ field is declared above or below its handler makes no difference.
             /// Static fields start as null before any handler runs.
             /// </summary>
-            static Delegate cb_setAdbEnabled_Z;
             static Delegate GetSetAdbEnabled_ZHandler ()
             {
                 if (cb_setAdbEnabled_Z == null)
@@ -496,7 +471,6 @@ namespace Android.Scanner.GalteTec
                 return cb_isAirplaneModeOn;
             }
             
-            static Delegate cb_isAirplaneModeOn;
             
             /// <summary>
             /// isAirplaneModeOn maps onto the AirplaneModeOn getter. The Java "is" prefix is not
@@ -509,7 +483,6 @@ namespace Android.Scanner.GalteTec
                 return __ret;
             }
             
-            static Delegate cb_setAirplaneModeOn_Z;
             static Delegate GetSetAirplaneModeOn_ZHandler ()
             {
                 if (cb_setAirplaneModeOn_Z == null)
@@ -533,7 +506,6 @@ namespace Android.Scanner.GalteTec
                 return cb_getAndroidImageVersion;
             }
             
-            static Delegate cb_getAndroidImageVersion;
             
             /// <summary>
             /// NewString creates a new local reference that the native caller receives as the
@@ -546,7 +518,6 @@ namespace Android.Scanner.GalteTec
                 return Android.Runtime.JNIEnv.NewString (__ret);
             }
             
-            static Delegate cb_getAndroidVersion;
             static Delegate GetGetAndroidVersionHandler ()
             {
                 if (cb_getAndroidVersion == null)
@@ -567,7 +538,6 @@ namespace Android.Scanner.GalteTec
                 return cb_isAutoJoin;
             }
             
-            static Delegate cb_isAutoJoin;
             
             private static bool n_IsAutoJoin (nint jnienv, nint native__this)
             {
@@ -576,7 +546,6 @@ namespace Android.Scanner.GalteTec
                 return __ret;
             }
             
-            static Delegate cb_setAutoJoin_Z;
             static Delegate GetSetAutoJoin_ZHandler ()
             {
                 if (cb_setAutoJoin_Z == null)
@@ -600,7 +569,6 @@ namespace Android.Scanner.GalteTec
                 return cb_getBackgroundScanTrigger;
             }
             
-            static Delegate cb_getBackgroundScanTrigger;
             
             /// <summary>
             /// The trigger value is an int returned unchanged. This layer adds no range or mapping.
@@ -612,7 +580,6 @@ namespace Android.Scanner.GalteTec
                 return __ret;
             }
             
-            static Delegate cb_setBackgroundScanTrigger_I;
             static Delegate GetSetBackgroundScanTrigger_IHandler ()
             {
                 if (cb_setBackgroundScanTrigger_I == null)
@@ -635,7 +602,6 @@ namespace Android.Scanner.GalteTec
                 return cb_getBackupBatteryStatus;
             }
             
-            static Delegate cb_getBackupBatteryStatus;
             
             /// <summary>
             /// A null status string is sent to Java as a null reference.
@@ -647,7 +613,6 @@ namespace Android.Scanner.GalteTec
                 return Android.Runtime.JNIEnv.NewString (__ret);
             }
             
-            static Delegate cb_getBatterySerialNumber;
             static Delegate GetGetBatterySerialNumberHandler ()
             {
                 if (cb_getBatterySerialNumber == null)
@@ -671,7 +636,6 @@ namespace Android.Scanner.GalteTec
                 return cb_getBluetoothDriverVersion;
             }
             
-            static Delegate cb_getBluetoothDriverVersion;
             
             private static IntPtr n_GetBluetoothDriverVersion (nint jnienv, nint native__this)
             {
@@ -680,7 +644,6 @@ namespace Android.Scanner.GalteTec
                 return Android.Runtime.JNIEnv.NewString (__ret);
             }
             
-            static Delegate cb_getBluetoothMacAddress;
             static Delegate GetGetBluetoothMacAddressHandler ()
             {
                 if (cb_getBluetoothMacAddress == null)
@@ -705,7 +668,6 @@ namespace Android.Scanner.GalteTec
                 return cb_getBluetoothStatus;
             }
             
-            static Delegate cb_getBluetoothStatus;
             
             /// <summary>
             /// The status int is returned without mapping. Its values are defined by the override.
@@ -723,7 +685,6 @@ namespace Android.Scanner.GalteTec
                 return cb_getBluetoothType;
             }
             
-            static Delegate cb_getBluetoothType;
             
             /// <summary>
             /// The type int is returned without mapping.
@@ -741,7 +702,6 @@ namespace Android.Scanner.GalteTec
                 return cb_getBootloaderImageVersion;
             }
             
-            static Delegate cb_getBootloaderImageVersion;
             
             private static IntPtr n_GetBootloaderImageVersion (nint jnienv, nint native__this)
             {
@@ -750,7 +710,6 @@ namespace Android.Scanner.GalteTec
                 return Android.Runtime.JNIEnv.NewString (__ret);
             }
             
-            static Delegate cb_getBuildNumber;
             static Delegate GetGetBuildNumberHandler ()
             {
                 if (cb_getBuildNumber == null)
@@ -774,7 +733,6 @@ namespace Android.Scanner.GalteTec
                 return cb_getCCXSupporting;
             }
             
-            static Delegate cb_getCCXSupporting;
             
             /// <summary>
             /// getCCXSupporting and setCCXSupporting share the CCXSupporting property, so a change
@@ -787,7 +745,6 @@ namespace Android.Scanner.GalteTec
                 return __ret;
             }
             
-            static Delegate cb_setCCXSupporting_Z;
             static Delegate GetSetCCXSupporting_ZHandler ()
             {
                 if (cb_setCCXSupporting_Z == null)
@@ -807,7 +764,6 @@ namespace Android.Scanner.GalteTec
                 return cb_getCameraSecondType;
             }
             
-            static Delegate cb_getCameraSecondType;
             
             /// <summary>
             /// The camera type int is returned unchanged.

@@ -1,5 +1,6 @@
 #nullable enable
 using System;
+using Android.Content.PM;
 using Android.Runtime;
 using Java.Interop;
 

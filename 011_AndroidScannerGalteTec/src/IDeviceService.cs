@@ -1,5 +1,6 @@
 using System;
 using Android.OS;
+using Android.Content.PM;
 using Android.Runtime;
 
 namespace Android.Scanner.GalteTec

@@ -1,8 +1,8 @@
+using System;
 using Android.Runtime;
 
 namespace Android.Scanner.GalteTec;
 
-[Android.Runtime.Register ("device/common/IScannerService", "", "Android.Scanner.GalteTec.IScannerServiceInvoker")]
 public partial interface IScannerService : IJavaObject, IDisposable, global::Android.OS.IInterface
 {
 	/// <summary>

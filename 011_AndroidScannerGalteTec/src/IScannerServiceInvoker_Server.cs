@@ -9,12 +9,8 @@ public partial interface IScannerService : global::Android.OS.IInterface {
 	/// <summary>
 	/// No Java callable wrapper is generated; this type only wraps existing Java Stub instances.
 	/// </summary>
-	[global::Android.Runtime.Register ("device/common/IScannerService$Stub", DoNotGenerateAcw=true)]
-	internal class StubInvoker : global::Android.Scanner.GalteTec.IScannerService.Stub {
+	internal partial class StubInvoker : global::Android.Scanner.GalteTec.IScannerService.Stub {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("device/common/IScannerService$Stub", typeof (StubInvoker));
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
 
 
 		[global::Android.Runtime.Register ("aDecodeSymSetRedundancy", "(II)V", "GetADecodeSymSetRedundancy_IIHandler")]

@@ -10,8 +10,8 @@ using Android.OS;
 using Android.Util;
 using Java.Interop;
 
-using Com.Symbol.Emdk.Serialcomm;
-using Com.Symbol.Emdk;
+using Android.Scanner.Zebra.EMDK.Serial;
+using Android.Scanner.Zebra.EMDK;
 
 namespace Android.Scanner.Zebra.EMDK
 {
@@ -19,7 +19,7 @@ namespace Android.Scanner.Zebra.EMDK
 	/// Contains methods to indicate which device software is in use.
 	/// </summary>
 	[global::Android.Runtime.Register("com/symbol/emdk/VersionManager", DoNotGenerateAcw=true)]
-	public class VersionManager : global::Com.Symbol.Emdk.EMDKBase {
+	public class VersionManager : global::Android.Scanner.Zebra.EMDK.EMDKBase {
 		/// <summary>
 		/// Cached marshaling delegate for Java callbacks into a managed override of getVersion; it
 		/// is filled by the handler below.
@@ -214,7 +214,7 @@ namespace Android.Scanner.Zebra.EMDK
 	/// Serial port interface.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/symbol/emdk/serialcomm/SerialComm", DoNotGenerateAcw=true)]
-	public class SerialComm : global::Com.Symbol.Emdk.EMDKBase {
+	public class SerialComm : global::Android.Scanner.Zebra.EMDK.EMDKBase {
 			/// <summary>
 			/// Constant holding the port name for the serial port interface.
 			/// </summary>
@@ -250,7 +250,7 @@ namespace Android.Scanner.Zebra.EMDK
 		static void n_SetConfig_Lcom_symbol_emdk_serialcomm_SerialCommConfig_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Android.Scanner.Zebra.EMDK.Serial.SerialComm __this = global::Java.Lang.Object.GetObject<global::Android.Scanner.Zebra.EMDK.Serial.SerialComm> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Symbol.Emdk.Serialcomm.SerialCommConfig p0 = global::Java.Lang.Object.GetObject<global::Com.Symbol.Emdk.Serialcomm.SerialCommConfig> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Android.Scanner.Zebra.EMDK.Serial.SerialCommConfig p0 = global::Java.Lang.Object.GetObject<global::Android.Scanner.Zebra.EMDK.Serial.SerialCommConfig> (native_p0, JniHandleOwnership.DoNotTransfer);
 			// Callback path for a Java-side call to setConfig; it routes the argument to the
 			// managed setter, including a managed override.
 			__this.Config = p0;
@@ -266,14 +266,14 @@ namespace Android.Scanner.Zebra.EMDK
 		///   <remarks>
 		///   <para tool="javadoc-to-mdoc">Gets and sets the configuration for the serial port interface.</para>
 		///   </remarks>
-		public virtual unsafe global::Com.Symbol.Emdk.Serialcomm.SerialCommConfig Config {
+		public virtual unsafe global::Android.Scanner.Zebra.EMDK.Serial.SerialCommConfig Config {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.symbol.emdk.serialcomm']/class[@name='SerialComm']/method[@name='getConfig' and count(parameter)=0]"
 			[Register ("getConfig", "()Lcom/symbol/emdk/serialcomm/SerialCommConfig;", "GetGetConfigHandler")]
 			get {
 				// The returned SerialCommConfig is a wrapper over the Java object, so changes made
 				// to it are not applied to the port until the object is written back through the
 				// setter.
-				return global::Java.Lang.Object.GetObject<global::Com.Symbol.Emdk.Serialcomm.SerialCommConfig> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getConfig.()Lcom/symbol/emdk/serialcomm/SerialCommConfig;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Android.Scanner.Zebra.EMDK.Serial.SerialCommConfig> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getConfig.()Lcom/symbol/emdk/serialcomm/SerialCommConfig;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.symbol.emdk.serialcomm']/class[@name='SerialComm']/method[@name='setConfig' and count(parameter)=1 and parameter[1][@type='com.symbol.emdk.serialcomm.SerialCommConfig']]"
 			[Register ("setConfig", "(Lcom/symbol/emdk/serialcomm/SerialCommConfig;)V", "GetSetConfig_Lcom_symbol_emdk_serialcomm_SerialCommConfig_Handler")]
@@ -352,13 +352,13 @@ namespace Android.Scanner.Zebra.EMDK
 		///   <remarks>
 		///   <para tool="javadoc-to-mdoc">Retrieves information about the serial port.</para>
 		///   </remarks>
-		public virtual unsafe global::Com.Symbol.Emdk.Serialcomm.SerialPortInfo PortInfo {
+		public virtual unsafe global::Android.Scanner.Zebra.EMDK.Serial.SerialPortInfo PortInfo {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.symbol.emdk.serialcomm']/class[@name='SerialComm']/method[@name='getPortInfo' and count(parameter)=0]"
 			[Register ("getPortInfo", "()Lcom/symbol/emdk/serialcomm/SerialPortInfo;", "GetGetPortInfoHandler")]
 			get {
 				// Each get calls Java again and wraps the object it returns; nothing is cached on
 				// the managed side.
-				return global::Java.Lang.Object.GetObject<global::Com.Symbol.Emdk.Serialcomm.SerialPortInfo> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getPortInfo.()Lcom/symbol/emdk/serialcomm/SerialPortInfo;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Android.Scanner.Zebra.EMDK.Serial.SerialPortInfo> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getPortInfo.()Lcom/symbol/emdk/serialcomm/SerialPortInfo;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 

@@ -5,17 +5,14 @@ using Java.Interop;
 
 namespace Android.Scanner.Zebra.EMDK.Barcode {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.symbol.emdk.barcode']/class[@name='ScannerConfig']"
-	[global::Android.Runtime.Register ("com/symbol/emdk/barcode/ScannerConfig", DoNotGenerateAcw=true)]
 	public partial class ScannerConfig : global::Java.Lang.Object {
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.symbol.emdk.barcode']/class[@name='ScannerConfig']/interface[@name='ReaderParams']"
-		[Register ("com/symbol/emdk/barcode/ScannerConfig$ReaderParams", DoNotGenerateAcw=true)]
 		public partial class ReaderParamsClass
 			: global::Java.Lang.Object
 		{
 
 			// Metadata.xml XPath interface reference: path="/api/package[@name='com.symbol.emdk.barcode']/class[@name='ScannerConfig']/interface[@name='ReaderParams']/interface[@name='ReaderSpecific']"
-			[Register ("com/symbol/emdk/barcode/ScannerConfig$ReaderParams$ReaderSpecific", DoNotGenerateAcw=true)]
 			public partial class ReaderSpecificClass
 				: global::Java.Lang.Object
 			{

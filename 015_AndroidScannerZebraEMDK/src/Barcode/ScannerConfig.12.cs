@@ -7,13 +7,9 @@ namespace Android.Scanner.Zebra.EMDK.Barcode
 {
 
     // Metadata.xml XPath class reference: path="/api/package[@name='android.scanner.zebra.emdk.barcode']/class[@name='ScannerConfig']"
-    [global::Android.Runtime.Register("com/symbol/emdk/barcode/ScannerConfig",
-        DoNotGenerateAcw = true)]
     public partial class ScannerConfig : global::Java.Lang.Object
     {
         // Metadata.xml XPath class reference: path="/api/package[@name='android.scanner.zebra.emdk.barcode']/class[@name='ScannerConfig.VerifyCheckDigit']"
-        [global::Android.Runtime.Register("com/symbol/emdk/barcode/ScannerConfig$VerifyCheckDigit",
-            DoNotGenerateAcw = true)]
         public sealed partial class VerifyCheckDigit : global::Java.Lang.Enum
         {
             /// <summary>

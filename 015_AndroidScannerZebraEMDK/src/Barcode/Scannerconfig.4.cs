@@ -31,7 +31,7 @@ namespace Android.Scanner.Zebra.EMDK.Barcode
 				/// </summary>
 				[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "_members.JniPeerType.PeerReference.Handle is effectively preserved by the constructor marked as [Register].")]
 				[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("AOT", "IL3050:RequiresDynamicCode", Justification = "_members.JniPeerType.PeerReference.Handle is effectively preserved by the constructor marked as [Register].")]
-				static readonly global::Java.Interop.JniPeerMembers _members =  new XAPeerMembers ("com/symbol/emdk/barcode/ScannerConfig$DecoderParams$Us4State", typeof (@global::Android.Scanner.Zebra.EMDK.Barcode.ScannerConfig.DecoderParamsClass.@Us4StateClass));
+				static readonly global::Java.Interop.JniPeerMembers _members =  new XAPeerMembers ("com/symbol/emdk/barcode/ScannerConfig$DecoderParams$Us4State", typeof (global::Android.Scanner.Zebra.EMDK.Barcode.ScannerConfig.DecoderParamsClass.@Us4StateClass));
 				[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 				[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 				public override global::Java.Interop.JniPeerMembers JniPeerMembers {
@@ -83,7 +83,7 @@ namespace Android.Scanner.Zebra.EMDK.Barcode
 				/// </summary>
 				[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "_members.JniPeerType.PeerReference.Handle is effectively preserved by the constructor marked as [Register].")]
 				[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("AOT", "IL3050:RequiresDynamicCode", Justification = "_members.JniPeerType.PeerReference.Handle is effectively preserved by the constructor marked as [Register].")]
-				static readonly global::Java.Interop.JniPeerMembers _members =  new XAPeerMembers ("com/symbol/emdk/barcode/ScannerConfig$DecoderParams$Us4StateFics", typeof (@global::Android.Scanner.Zebra.EMDK.Barcode.ScannerConfig.DecoderParamsClass.@Us4StateFicsClass));
+				static readonly global::Java.Interop.JniPeerMembers _members =  new XAPeerMembers ("com/symbol/emdk/barcode/ScannerConfig$DecoderParams$Us4StateFics", typeof (global::Android.Scanner.Zebra.EMDK.Barcode.ScannerConfig.DecoderParamsClass.@Us4StateFicsClass));
 				[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 				[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 				public override global::Java.Interop.JniPeerMembers JniPeerMembers {
@@ -133,7 +133,7 @@ namespace Android.Scanner.Zebra.EMDK.Barcode
 				/// </summary>
 				[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "_members.JniPeerType.PeerReference.Handle is effectively preserved by the constructor marked as [Register].")]
 				[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("AOT", "IL3050:RequiresDynamicCode", Justification = "_members.JniPeerType.PeerReference.Handle is effectively preserved by the constructor marked as [Register].")]
-				static readonly global::Java.Interop.JniPeerMembers _members =  new XAPeerMembers ("com/symbol/emdk/barcode/ScannerConfig$DecoderParams$USCurrency", typeof (@global::Android.Scanner.Zebra.EMDK.Barcode.ScannerConfig.DecoderParamsClass.@USCurrency));
+				static readonly global::Java.Interop.JniPeerMembers _members =  new XAPeerMembers ("com/symbol/emdk/barcode/ScannerConfig$DecoderParams$USCurrency", typeof (global::Android.Scanner.Zebra.EMDK.Barcode.ScannerConfig.DecoderParamsClass.@USCurrency));
 				[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 				[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 				public override global::Java.Interop.JniPeerMembers JniPeerMembers {
@@ -194,7 +194,7 @@ namespace Android.Scanner.Zebra.EMDK.Barcode
 				/// </summary>
 				[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "_members.JniPeerType.PeerReference.Handle is effectively preserved by the constructor marked as [Register].")]
 				[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("AOT", "IL3050:RequiresDynamicCode", Justification = "_members.JniPeerType.PeerReference.Handle is effectively preserved by the constructor marked as [Register].")]
-				static readonly global::Java.Interop.JniPeerMembers _members =  new XAPeerMembers ("com/symbol/emdk/barcode/ScannerConfig$DecoderParams$UsPlanet", typeof (@global::Android.Scanner.Zebra.EMDK.Barcode.ScannerConfig.DecoderParamsClass.@UsPlanetClass));
+				static readonly global::Java.Interop.JniPeerMembers _members =  new XAPeerMembers ("com/symbol/emdk/barcode/ScannerConfig$DecoderParams$UsPlanet", typeof (global::Android.Scanner.Zebra.EMDK.Barcode.ScannerConfig.DecoderParamsClass.@UsPlanetClass));
 				[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 				[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 				public override global::Java.Interop.JniPeerMembers JniPeerMembers {
@@ -253,7 +253,7 @@ namespace Android.Scanner.Zebra.EMDK.Barcode
 				/// </summary>
 				[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "_members.JniPeerType.PeerReference.Handle is effectively preserved by the constructor marked as [Register].")]
 				[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("AOT", "IL3050:RequiresDynamicCode", Justification = "_members.JniPeerType.PeerReference.Handle is effectively preserved by the constructor marked as [Register].")]
-				static readonly global::Java.Interop.JniPeerMembers _members =  new XAPeerMembers ("com/symbol/emdk/barcode/ScannerConfig$DecoderParams$UsPostNet", typeof (@global::Android.Scanner.Zebra.EMDK.Barcode.ScannerConfig.DecoderParamsClass.@UsPostNetClass));
+				static readonly global::Java.Interop.JniPeerMembers _members =  new XAPeerMembers ("com/symbol/emdk/barcode/ScannerConfig$DecoderParams$UsPostNet", typeof (global::Android.Scanner.Zebra.EMDK.Barcode.ScannerConfig.DecoderParamsClass.@UsPostNetClass));
 				[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 				[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 				public override global::Java.Interop.JniPeerMembers JniPeerMembers {
@@ -311,7 +311,7 @@ namespace Android.Scanner.Zebra.EMDK.Barcode
 				/// </summary>
 				[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "_members.JniPeerType.PeerReference.Handle is effectively preserved by the constructor marked as [Register].")]
 				[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("AOT", "IL3050:RequiresDynamicCode", Justification = "_members.JniPeerType.PeerReference.Handle is effectively preserved by the constructor marked as [Register].")]
-				static readonly global::Java.Interop.JniPeerMembers _members =  new XAPeerMembers ("com/symbol/emdk/barcode/ScannerConfig$DecoderParams$WebCode", typeof (@global::Android.Scanner.Zebra.EMDK.Barcode.ScannerConfig.DecoderParamsClass.@WebCodeClass));
+				static readonly global::Java.Interop.JniPeerMembers _members =  new XAPeerMembers ("com/symbol/emdk/barcode/ScannerConfig$DecoderParams$WebCode", typeof (global::Android.Scanner.Zebra.EMDK.Barcode.ScannerConfig.DecoderParamsClass.@WebCodeClass));
 				[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 				[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 				public override global::Java.Interop.JniPeerMembers JniPeerMembers {
@@ -390,7 +390,7 @@ namespace Android.Scanner.Zebra.EMDK.Barcode
 			/// </summary>
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "_members.JniPeerType.PeerReference.Handle is effectively preserved by the constructor marked as [Register].")]
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("AOT", "IL3050:RequiresDynamicCode", Justification = "_members.JniPeerType.PeerReference.Handle is effectively preserved by the constructor marked as [Register].")]
-			static readonly global::Java.Interop.JniPeerMembers _members =  new XAPeerMembers ("com/symbol/emdk/barcode/ScannerConfig$DotCodeInverse", typeof (@global::Android.Scanner.Zebra.EMDK.Barcode.ScannerConfig.@DotCodeInverse));
+			static readonly global::Java.Interop.JniPeerMembers _members =  new XAPeerMembers ("com/symbol/emdk/barcode/ScannerConfig$DotCodeInverse", typeof (global::Android.Scanner.Zebra.EMDK.Barcode.ScannerConfig.@DotCodeInverse));
 			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
@@ -498,7 +498,7 @@ namespace Android.Scanner.Zebra.EMDK.Barcode
 			/// </summary>
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "_members.JniPeerType.PeerReference.Handle is effectively preserved by the constructor marked as [Register].")]
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("AOT", "IL3050:RequiresDynamicCode", Justification = "_members.JniPeerType.PeerReference.Handle is effectively preserved by the constructor marked as [Register].")]
-			static readonly global::Java.Interop.JniPeerMembers _members =  new XAPeerMembers ("com/symbol/emdk/barcode/ScannerConfig$DotCodeMirror", typeof (@global::Android.Scanner.Zebra.EMDK.Barcode.ScannerConfig.@DotCodeMirror));
+			static readonly global::Java.Interop.JniPeerMembers _members =  new XAPeerMembers ("com/symbol/emdk/barcode/ScannerConfig$DotCodeMirror", typeof (global::Android.Scanner.Zebra.EMDK.Barcode.ScannerConfig.@DotCodeMirror));
 			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
@@ -594,7 +594,7 @@ namespace Android.Scanner.Zebra.EMDK.Barcode
 			/// </summary>
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "_members.JniPeerType.PeerReference.Handle is effectively preserved by the constructor marked as [Register].")]
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("AOT", "IL3050:RequiresDynamicCode", Justification = "_members.JniPeerType.PeerReference.Handle is effectively preserved by the constructor marked as [Register].")]
-			static readonly global::Java.Interop.JniPeerMembers _members =  new XAPeerMembers ("com/symbol/emdk/barcode/ScannerConfig$DpmIlluminationControl", typeof (@global::Android.Scanner.Zebra.EMDK.Barcode.ScannerConfig.@DpmIlluminationControl));
+			static readonly global::Java.Interop.JniPeerMembers _members =  new XAPeerMembers ("com/symbol/emdk/barcode/ScannerConfig$DpmIlluminationControl", typeof (global::Android.Scanner.Zebra.EMDK.Barcode.ScannerConfig.@DpmIlluminationControl));
 			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
@@ -691,7 +691,7 @@ namespace Android.Scanner.Zebra.EMDK.Barcode
 			/// </summary>
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "_members.JniPeerType.PeerReference.Handle is effectively preserved by the constructor marked as [Register].")]
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("AOT", "IL3050:RequiresDynamicCode", Justification = "_members.JniPeerType.PeerReference.Handle is effectively preserved by the constructor marked as [Register].")]
-			static readonly global::Java.Interop.JniPeerMembers _members =  new XAPeerMembers ("com/symbol/emdk/barcode/ScannerConfig$DpmModes", typeof (@global::Android.Scanner.Zebra.EMDK.Barcode.ScannerConfig.@DpmModes));
+			static readonly global::Java.Interop.JniPeerMembers _members =  new XAPeerMembers ("com/symbol/emdk/barcode/ScannerConfig$DpmModes", typeof (global::Android.Scanner.Zebra.EMDK.Barcode.ScannerConfig.@DpmModes));
 			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 			public override global::Java.Interop.JniPeerMembers JniPeerMembers {

@@ -189,7 +189,7 @@ namespace Android.Scanner.Ixvenor {
 				__args [0] = new JniArgumentValue (native_msg);
 				// A null Throwable is sent as a null reference to the two-argument Java method. It
 				// does not fall back to the one-argument overload.
-				__args [1] = new JniArgumentValue (tr == null ? IntPtr.Zero : ((global::Java.Lang.Object) tr).Handle);
+				__args [1] = new JniArgumentValue (tr == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) tr).Handle);
 				_members.StaticMethods.InvokeVoidMethod ("d.(Ljava/lang/String;Ljava/lang/Throwable;)V", __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_msg);
@@ -221,7 +221,7 @@ namespace Android.Scanner.Ixvenor {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_msg);
-				__args [1] = new JniArgumentValue (tr == null ? IntPtr.Zero : ((global::Java.Lang.Object) tr).Handle);
+				__args [1] = new JniArgumentValue (tr == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) tr).Handle);
 				_members.StaticMethods.InvokeVoidMethod ("e.(Ljava/lang/String;Ljava/lang/Throwable;)V", __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_msg);
@@ -251,7 +251,7 @@ namespace Android.Scanner.Ixvenor {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_msg);
-				__args [1] = new JniArgumentValue (tr == null ? IntPtr.Zero : ((global::Java.Lang.Object) tr).Handle);
+				__args [1] = new JniArgumentValue (tr == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) tr).Handle);
 				_members.StaticMethods.InvokeVoidMethod ("i.(Ljava/lang/String;Ljava/lang/Throwable;)V", __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_msg);
@@ -281,7 +281,7 @@ namespace Android.Scanner.Ixvenor {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_msg);
-				__args [1] = new JniArgumentValue (tr == null ? IntPtr.Zero : ((global::Java.Lang.Object) tr).Handle);
+				__args [1] = new JniArgumentValue (tr == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) tr).Handle);
 				_members.StaticMethods.InvokeVoidMethod ("v.(Ljava/lang/String;Ljava/lang/Throwable;)V", __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_msg);
@@ -311,7 +311,7 @@ namespace Android.Scanner.Ixvenor {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_msg);
-				__args [1] = new JniArgumentValue (tr == null ? IntPtr.Zero : ((global::Java.Lang.Object) tr).Handle);
+				__args [1] = new JniArgumentValue (tr == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) tr).Handle);
 				_members.StaticMethods.InvokeVoidMethod ("w.(Ljava/lang/String;Ljava/lang/Throwable;)V", __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_msg);
@@ -341,7 +341,7 @@ namespace Android.Scanner.Ixvenor {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_msg);
-				__args [1] = new JniArgumentValue (tr == null ? IntPtr.Zero : ((global::Java.Lang.Object) tr).Handle);
+				__args [1] = new JniArgumentValue (tr == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) tr).Handle);
 				_members.StaticMethods.InvokeVoidMethod ("wtf.(Ljava/lang/String;Ljava/lang/Throwable;)V", __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_msg);

@@ -10,8 +10,7 @@ using System.Collections.Concurrent;
 namespace Android.Scanner.Ixvenor.Constant
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='android.device.constant']/interface[@name='AppOpsPermission']"
-	[Register("android/device/constant/AppOpsPermission", DoNotGenerateAcw=true)]
-	interface IAppOpsPermission : IJavaObject {
+	partial interface IAppOpsPermission : IJavaObject {
 	}
 
 	[global::Android.Runtime.Register ("android/device/constant/AppOpsPermission", DoNotGenerateAcw=true)]

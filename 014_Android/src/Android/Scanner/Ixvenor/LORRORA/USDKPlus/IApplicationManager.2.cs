@@ -10,7 +10,7 @@ namespace Android.Scanner.Ixvenor.LORRORA.USDKPlus;
 /// so renaming that type means changing the string too.
 /// </summary>
 [Register ("com/lorrora/usdkplus/IApplicationManager", "", "Android.Scanner.Ixvenor.LORRORA.USDKPlus.IApplicationManagerInvoker")]
-public interface IApplicationManager : IJavaObject, IDisposable, Android.OS.IInterface
+public partial interface IApplicationManager : IJavaObject, IDisposable, Android.OS.IInterface
 {
     /// <summary>
     /// Each Register gives the Java method name, its JNI signature and the handler that connects a

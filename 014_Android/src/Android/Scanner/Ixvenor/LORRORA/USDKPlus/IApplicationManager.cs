@@ -6,76 +6,7 @@ using Java.Interop;
 namespace Android.Scanner.Ixvenor.LORRORA.USDKPlus
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.lorrora.usdkplus']/interface[@name='IApplicationManager']"
-	[global::Android.Runtime.Register ("com/lorrora/usdkplus/IApplicationManager", DoNotGenerateAcw=true)]
 	public partial interface IApplicationManager : global::Android.OS.IInterface {
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lorrora.usdkplus']/interface[@name='IApplicationManager']/method[@name='allowAppNotifications' and count(parameter)=2 and parameter[1][@type='java.lang.String[]'] and parameter[2][@type='boolean']]"
-		[global::Android.Runtime.Register ("allowAppNotifications", "([Ljava/lang/String;Z)Z", "GetAllowAppNotifications_arrayLjava_lang_String_ZHandler:Android.Scanner.Ixvenor.LORRORA.USDKPlus.IApplicationManagerInvoker, Ixvenor")]
-		bool AllowAppNotifications (string[] packageName, bool enabled);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lorrora.usdkplus']/interface[@name='IApplicationManager']/method[@name='clearRecentTask' and count(parameter)=0]"
-		[global::Android.Runtime.Register ("clearRecentTask", "()V", "GetClearRecentTaskHandler:Android.Scanner.Ixvenor.LORRORA.USDKPlus.IApplicationManagerInvoker, Ixvenor")]
-		void ClearRecentTask ();
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lorrora.usdkplus']/interface[@name='IApplicationManager']/method[@name='disableGMS' and count(parameter)=2 and parameter[1][@type='java.lang.String[]'] and parameter[2][@type='int']]"
-		[global::Android.Runtime.Register ("disableGMS", "([Ljava/lang/String;I)Z", "GetDisableGMS_arrayLjava_lang_String_IHandler:Android.Scanner.Ixvenor.LORRORA.USDKPlus.IApplicationManagerInvoker, Ixvenor")]
-		bool DisableGMS (string[] packageName, int action);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lorrora.usdkplus']/interface[@name='IApplicationManager']/method[@name='disableUninstall' and count(parameter)=2 and parameter[1][@type='java.lang.String[]'] and parameter[2][@type='boolean']]"
-		[global::Android.Runtime.Register ("disableUninstall", "([Ljava/lang/String;Z)Z", "GetDisableUninstall_arrayLjava_lang_String_ZHandler:Android.Scanner.Ixvenor.LORRORA.USDKPlus.IApplicationManagerInvoker, Ixvenor")]
-		bool DisableUninstall (string[] packageName, bool enabled);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lorrora.usdkplus']/interface[@name='IApplicationManager']/method[@name='keepAliveApp' and count(parameter)=2 and parameter[1][@type='java.lang.String[]'] and parameter[2][@type='int']]"
-		[global::Android.Runtime.Register ("keepAliveApp", "([Ljava/lang/String;I)Z", "GetKeepAliveApp_arrayLjava_lang_String_IHandler:Android.Scanner.Ixvenor.LORRORA.USDKPlus.IApplicationManagerInvoker, Ixvenor")]
-		bool KeepAliveApp (string[] packageName, int action);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lorrora.usdkplus']/interface[@name='IApplicationManager']/method[@name='removeApp' and count(parameter)=2 and parameter[1][@type='java.lang.String[]'] and parameter[2][@type='int']]"
-		[global::Android.Runtime.Register ("removeApp", "([Ljava/lang/String;I)Z", "GetRemoveApp_arrayLjava_lang_String_IHandler:Android.Scanner.Ixvenor.LORRORA.USDKPlus.IApplicationManagerInvoker, Ixvenor")]
-		bool RemoveApp (string[] packageName, int action);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lorrora.usdkplus']/interface[@name='IApplicationManager']/method[@name='setAllowInstall' and count(parameter)=3 and parameter[1][@type='java.lang.String[]'] and parameter[2][@type='int'] and parameter[3][@type='int']]"
-		[global::Android.Runtime.Register ("setAllowInstall", "([Ljava/lang/String;II)V", "GetSetAllowInstall_arrayLjava_lang_String_IIHandler:Android.Scanner.Ixvenor.LORRORA.USDKPlus.IApplicationManagerInvoker, Ixvenor")]
-		void SetAllowInstall (string[] packageName, int mode, int action);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lorrora.usdkplus']/interface[@name='IApplicationManager']/method[@name='setAppCache' and count(parameter)=2 and parameter[1][@type='java.lang.String[]'] and parameter[2][@type='boolean']]"
-		[global::Android.Runtime.Register ("setAppCache", "([Ljava/lang/String;Z)Z", "GetSetAppCache_arrayLjava_lang_String_ZHandler:Android.Scanner.Ixvenor.LORRORA.USDKPlus.IApplicationManagerInvoker, Ixvenor")]
-		bool SetAppCache (string[] packageName, bool enabled);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lorrora.usdkplus']/interface[@name='IApplicationManager']/method[@name='setAppPermissionPolicy' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String[]'] and parameter[3][@type='boolean']]"
-		[global::Android.Runtime.Register ("setAppPermissionPolicy", "(Ljava/lang/String;[Ljava/lang/String;Z)Z", "GetSetAppPermissionPolicy_Ljava_lang_String_arrayLjava_lang_String_ZHandler:Android.Scanner.Ixvenor.LORRORA.USDKPlus.IApplicationManagerInvoker, Ixvenor")]
-		bool SetAppPermissionPolicy (string packageName, string[] permissions, bool enabled);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lorrora.usdkplus']/interface[@name='IApplicationManager']/method[@name='setDefaultLauncher' and count(parameter)=1 and parameter[1][@type='android.content.ComponentName']]"
-		[global::Android.Runtime.Register ("setDefaultLauncher", "(Landroid/content/ComponentName;)Z", "GetSetDefaultLauncher_Landroid_content_ComponentName_Handler:Android.Scanner.Ixvenor.LORRORA.USDKPlus.IApplicationManagerInvoker, Ixvenor")]
-		bool SetDefaultLauncher (global::Android.Content.ComponentName componentName);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lorrora.usdkplus']/interface[@name='IApplicationManager']/method[@name='setDisableAppInfo' and count(parameter)=1 and parameter[1][@type='java.lang.String[]']]"
-		[global::Android.Runtime.Register ("setDisableAppInfo", "([Ljava/lang/String;)Z", "GetSetDisableAppInfo_arrayLjava_lang_String_Handler:Android.Scanner.Ixvenor.LORRORA.USDKPlus.IApplicationManagerInvoker, Ixvenor")]
-		bool SetDisableAppInfo (string[] packageName);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lorrora.usdkplus']/interface[@name='IApplicationManager']/method[@name='setGMS' and count(parameter)=2 and parameter[1][@type='java.lang.String[]'] and parameter[2][@type='int']]"
-		[global::Android.Runtime.Register ("setGMS", "([Ljava/lang/String;I)Z", "GetSetGMS_arrayLjava_lang_String_IHandler:Android.Scanner.Ixvenor.LORRORA.USDKPlus.IApplicationManagerInvoker, Ixvenor")]
-		bool SetGMS (string[] packageName, int action);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lorrora.usdkplus']/interface[@name='IApplicationManager']/method[@name='setKioskMode' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='boolean']]"
-		[global::Android.Runtime.Register ("setKioskMode", "(Ljava/lang/String;Z)V", "GetSetKioskMode_Ljava_lang_String_ZHandler:Android.Scanner.Ixvenor.LORRORA.USDKPlus.IApplicationManagerInvoker, Ixvenor")]
-		void SetKioskMode (string packageName, bool enabled);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lorrora.usdkplus']/interface[@name='IApplicationManager']/method[@name='setPreinstalledAppLayout' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[global::Android.Runtime.Register ("setPreinstalledAppLayout", "(Ljava/lang/String;)Z", "GetSetPreinstalledAppLayout_Ljava_lang_String_Handler:Android.Scanner.Ixvenor.LORRORA.USDKPlus.IApplicationManagerInvoker, Ixvenor")]
-		bool SetPreinstalledAppLayout (string packageName);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lorrora.usdkplus']/interface[@name='IApplicationManager']/method[@name='setPreinstalledApps' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='int']]"
-		[global::Android.Runtime.Register ("setPreinstalledApps", "(Ljava/lang/String;I)Z", "GetSetPreinstalledApps_Ljava_lang_String_IHandler:Android.Scanner.Ixvenor.LORRORA.USDKPlus.IApplicationManagerInvoker, Ixvenor")]
-		bool SetPreinstalledApps (string apkFilePath, int type);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lorrora.usdkplus']/interface[@name='IApplicationManager']/method[@name='setSettingProperties' and count(parameter)=1 and parameter[1][@type='int']]"
-		[global::Android.Runtime.Register ("setSettingProperties", "(I)V", "GetSetSettingProperties_IHandler:Android.Scanner.Ixvenor.LORRORA.USDKPlus.IApplicationManagerInvoker, Ixvenor")]
-		void SetSettingProperties (int method);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lorrora.usdkplus']/interface[@name='IApplicationManager']/method[@name='startTheAppByDefault' and count(parameter)=1 and parameter[1][@type='android.content.ComponentName']]"
-		[global::Android.Runtime.Register ("startTheAppByDefault", "(Landroid/content/ComponentName;)Z", "GetStartTheAppByDefault_Landroid_content_ComponentName_Handler:Android.Scanner.Ixvenor.LORRORA.USDKPlus.IApplicationManagerInvoker, Ixvenor")]
-		bool StartTheAppByDefault (global::Android.Content.ComponentName componentName);
-
 	}
 
 	/// <summary>
