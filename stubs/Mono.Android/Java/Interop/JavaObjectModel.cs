@@ -265,7 +265,7 @@ namespace Java.Interop
 			var d = StaticsOf (className);
 			lock (d) {
 				if (d.TryGetValue (name, out var v))
-					return v;
+					return v != null && signature != null && signature.Length == 1 && v.GetType ().IsPrimitive ? ConvertPrimitive (v, signature) : v;
 				// Each static field of a reference type is one object (so enum constants compare by identity).
 				if (signature != null && signature.StartsWith ("L") && signature != "Ljava/lang/String;") {
 					var type = signature.Substring (1, signature.Length - 2);
@@ -312,7 +312,7 @@ namespace Java.Interop
 				throw new Java.Lang.NullPointerException ("field " + name + " of null");
 			lock (self.Fields) {
 				if (self.Fields.TryGetValue (name, out var v))
-					return v;
+					return v != null && signature != null && signature.Length == 1 && v.GetType ().IsPrimitive ? ConvertPrimitive (v, signature) : v;
 			}
 			return DefaultFor (signature);
 		}

@@ -64,18 +64,30 @@ namespace Java.Lang
 				obj.Peer = this;
 		}
 
+		static readonly System.Collections.Generic.Dictionary<Type, string[]> superTypes = new System.Collections.Generic.Dictionary<Type, string[]> ();
+
 		internal static void AddManagedSuperTypes (JavaInstance obj, Type type)
 		{
-			for (var t = type; t != null; t = t.BaseType) {
-				var r = (RegisterAttribute) Attribute.GetCustomAttribute (t, typeof (RegisterAttribute), false);
-				if (r != null && r.Name != obj.ClassName)
-					obj.SuperTypes.Add (r.Name);
+			string[] names;
+			lock (superTypes) superTypes.TryGetValue (type, out names);
+			if (names == null) {
+				var list = new System.Collections.Generic.List<string> ();
+				for (var t = type; t != null; t = t.BaseType) {
+					var r = (RegisterAttribute) Attribute.GetCustomAttribute (t, typeof (RegisterAttribute), false);
+					if (r != null)
+						list.Add (r.Name);
+				}
+				foreach (var i in type.GetInterfaces ()) {
+					var r = (RegisterAttribute) Attribute.GetCustomAttribute (i, typeof (RegisterAttribute), false);
+					if (r != null)
+						list.Add (r.Name);
+				}
+				names = list.ToArray ();
+				lock (superTypes) superTypes [type] = names;
 			}
-			foreach (var i in type.GetInterfaces ()) {
-				var r = (RegisterAttribute) Attribute.GetCustomAttribute (i, typeof (RegisterAttribute), false);
-				if (r != null)
-					obj.SuperTypes.Add (r.Name);
-			}
+			foreach (var n in names)
+				if (n != obj.ClassName)
+					obj.SuperTypes.Add (n);
 		}
 
 		public Class Class => GetObject<Class> (JNIEnv.GetObjectClass (handle), JniHandleOwnership.TransferLocalRef);
