@@ -8,15 +8,15 @@ namespace Java.Interop {
 			// identical.
 			if (package_com_bluebird_system_mappings == null) {
 				package_com_bluebird_system_mappings = new string[] {
-					"com/bluebird/system/BluebirdPrescribe:Android.Scanner.Bluebird.System.BluebirdPrescribe",
-					"com/bluebird/system/BluebirdPrescribe$DISALLOW:Android.Scanner.Bluebird.System.BluebirdPrescribe/DISALLOW",
-					"com/bluebird/system/BluebirdPrescribe$ExtendedBattery:Android.Scanner.Bluebird.System.BluebirdPrescribe/ExtendedBattery",
-					"com/bluebird/system/BluebirdPrescribe$Intents:Android.Scanner.Bluebird.System.BluebirdPrescribe/Intents",
-					"com/bluebird/system/BluebirdPrescribe$KeyEvents:Android.Scanner.Bluebird.System.BluebirdPrescribe/KeyEvents",
-					"com/bluebird/system/BluebirdPrescribe$NfcSettings:Android.Scanner.Bluebird.System.BluebirdPrescribe/NfcSettings",
-					"com/bluebird/system/BluebirdPrescribe$NfcSettings$EFFECT:Android.Scanner.Bluebird.System.BluebirdPrescribe/NfcSettings/EFFECT",
-					"com/bluebird/system/BluebirdPrescribe$Service:Android.Scanner.Bluebird.System.BluebirdPrescribe/Service",
-					"com/bluebird/system/SettingManager:Android.Scanner.Bluebird.System.SettingManager",
+					"com/bluebird/system/BluebirdPrescribe:Android.Scanner.Cydevik.System.BluebirdPrescribe",
+					"com/bluebird/system/BluebirdPrescribe$DISALLOW:Android.Scanner.Cydevik.System.BluebirdPrescribe/DISALLOW",
+					"com/bluebird/system/BluebirdPrescribe$ExtendedBattery:Android.Scanner.Cydevik.System.BluebirdPrescribe/ExtendedBattery",
+					"com/bluebird/system/BluebirdPrescribe$Intents:Android.Scanner.Cydevik.System.BluebirdPrescribe/Intents",
+					"com/bluebird/system/BluebirdPrescribe$KeyEvents:Android.Scanner.Cydevik.System.BluebirdPrescribe/KeyEvents",
+					"com/bluebird/system/BluebirdPrescribe$NfcSettings:Android.Scanner.Cydevik.System.BluebirdPrescribe/NfcSettings",
+					"com/bluebird/system/BluebirdPrescribe$NfcSettings$EFFECT:Android.Scanner.Cydevik.System.BluebirdPrescribe/NfcSettings/EFFECT",
+					"com/bluebird/system/BluebirdPrescribe$Service:Android.Scanner.Cydevik.System.BluebirdPrescribe/Service",
+					"com/bluebird/system/SettingManager:Android.Scanner.Cydevik.System.SettingManager",
 				};
 			}
 			// Each entry is "java/Name:Clr.Name" with nested types joined by '$' on the Java side
