@@ -60,8 +60,12 @@ namespace Java.Lang
 				if ((transfer & JniHandleOwnership.TransferLocalRef) != 0)
 					JavaObjectModel.DeleteRef (value);
 			}
-			if (obj.Peer == null || obj.Peer is Object o && o.disposed)
+			if (obj.Peer == null || obj.Peer is Object o && o.disposed) {
 				obj.Peer = this;
+				// A C# implementation is an instance of the Java types it registers for.
+				if (JavaObjectModel.IsManagedImplementation (GetType ()))
+					AddManagedSuperTypes (obj, GetType ());
+			}
 		}
 
 		static readonly System.Collections.Generic.Dictionary<Type, string[]> superTypes = new System.Collections.Generic.Dictionary<Type, string[]> ();
