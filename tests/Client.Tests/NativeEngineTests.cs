@@ -1,0 +1,116 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using System.Text;
+using Dorvoza.Screen;
+using Dorvoza.Text;
+using Dorvoza.XamarinNative;
+using Xunit;
+
+namespace Client.Tests
+{
+    /// <summary>
+    /// The terminal engine as the client reaches it: XamarinNative over the native library built
+    /// into the output folder, with the screen read back into the client's ScreenMatrix.
+    /// </summary>
+    public class NativeEngineTests
+    {
+        readonly XamarinNative native = new XamarinNative();
+        readonly List<byte> sent = new List<byte>();
+
+        void Respond(IntPtr data, int size)
+        {
+            var b = new byte[size];
+            Marshal.Copy(data, b, 0, size);
+            sent.AddRange(b);
+        }
+
+        int Open(int id)
+        {
+            Assert.True(native.CreateNewSession(id, n => n == "EmulationTypeAsString" ? "VT220" : null,
+                n => n == "VTScreenRows" ? 24 : n == "VTScreenColumns" ? 80 : 0, (d, s, r) => { }));
+            return id;
+        }
+
+        void Feed(int id, string text)
+        {
+            var bytes = Encoding.UTF8.GetBytes(text);
+            native.ProcessByteStream(id, bytes, bytes.Length, n => null, Respond);
+        }
+
+        ScreenMatrix Screen(int id)
+        {
+            char[] chars = null, script = null;
+            int[] attrs = null;
+            int rows = 0, cols = 0;
+            native.GetScreenBuffer(id, (b, r, c) => { rows = r; cols = c; chars = new char[r * c]; Marshal.Copy(b, chars, 0, r * c); });
+            native.GetAttrBuffer(id, (b, r, c) => { attrs = new int[r * c]; Marshal.Copy(b, attrs, 0, r * c); });
+            native.GetScreenScriptBuffer(id, (b, r, c) => { script = new char[r * c * 2]; Marshal.Copy(b, script, 0, r * c * 2); });
+            return new ScreenMatrix(rows, cols, chars, attrs, script);
+        }
+
+        static string Row(ScreenMatrix m, int row) => new string(m.Characters, row * m.Columns, m.Columns).TrimEnd();
+
+        [Fact]
+        public void DemoServerScreenReachesTheScreenMatrix()
+        {
+            int id = Open(7101);
+            // What the demo server sends: home, clear, colours, cursor addressing, reverse video and
+            // a talking-terminal string.
+            Feed(id, "\x1b[H\x1b[2J\x1b[0;36;40mShip status\r\n\x1b[3;5H\x1b[7mWarp\x1b[0m \x1b[4m    \x1b[24m\x1b[3;11H\x1bX%TTS:Engage\x1b\\");
+
+            Assert.True(native.DetectScreenUpdate(id));
+            var m = Screen(id);
+            Assert.Equal(24, m.Rows);
+            Assert.Equal("Ship status", Row(m, 0));
+            Assert.Equal("    Warp", Row(m, 2));
+            var warp = new TextAttribute((uint)m.AttributeAt(2, 4));
+            Assert.True(warp.Inverted);
+            Assert.Equal(6u, warp.ForegoundIndex);
+            Assert.False(new TextAttribute((uint)m.AttributeAt(0, 0)).Inverted);
+            Assert.True(m.IsFieldAt(2, 10));
+            Assert.Equal(1, native.GetFieldCount(id));
+            Assert.True(native.GetFieldInfo(id, 0, out var row, out var col, out var len, out _));
+            Assert.Equal((2, 9, 4), (row, col, len));
+            Assert.Equal((2, 10), (native.GetCursorPositionRow(id), native.GetCursorPositionCol(id)));
+            Assert.True(native.CursorIsOnEntryField(id));
+            Assert.Equal("%TTS:Engage", native.GetMessageFromHost(id));
+            Assert.Null(native.GetMessageFromHost(id));
+        }
+
+        [Fact]
+        public void KeysScansAndStatusRequestsGoBackToTheHost()
+        {
+            int id = Open(7102);
+            native.SetEmulationParameter(id, "scanTerminator", "\r");
+            native.ProcessKeyboardInput(id, 'y', Respond);
+            native.ProcessKeyboardInput(id, 0xE048, Respond);   // up arrow
+            native.ProcessKeyboardInput(id, 0xE03F, Respond);   // F5
+            native.ProcessScannerInput(id, "CODE128", "A-42é", 5, Respond);
+            Feed(id, "\x1b[5;7H\x1b[6n");
+            Assert.Equal("y\x1b[A\x1b[15~A-42é\r\x1b[5;7R", Encoding.UTF8.GetString(sent.ToArray()));
+        }
+
+        [Fact]
+        public void PrinterPassThroughIsQueuedAsPrintJobActions()
+        {
+            int id = Open(7103);
+            Feed(id, "\x07\x1b[5iLINE1\r\n\x1b[4iafter");
+            var actions = new List<int>();
+            int a, printLength = 0;
+            while ((a = native.GetNextPendingAction(id)) != 0)
+            {
+                actions.Add(a);
+                if (a == 14)
+                    printLength = native.GetActionParam(id, 0);
+            }
+            Assert.Equal(new[] { 1, 13, 14, 15 }, actions);
+            Assert.Equal(7, printLength);
+            // The client caps a fetch at the size it asks for; the rest stays queued.
+            Assert.Equal("LINE", Encoding.ASCII.GetString(native.FetchQueuedPrintData(id, 4)));
+            Assert.Equal("1\r\n", Encoding.ASCII.GetString(native.FetchQueuedPrintData(id, 100)));
+            Assert.Null(native.FetchQueuedPrintData(id, 100));
+            Assert.Equal("after", Row(Screen(id), 0));
+        }
+    }
+}
