@@ -167,7 +167,8 @@ namespace Java.Lang
 		{
 			if (obj == null)
 				return null;
-			type ??= typeof (Object);
+			if (type == null || type == typeof (object))
+				type = typeof (Object);
 			var peer = obj.Peer;
 			if (peer != null && type.IsInstanceOfType (peer))
 				return peer;
