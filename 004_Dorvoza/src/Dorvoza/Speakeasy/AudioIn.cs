@@ -8,6 +8,7 @@ public class AudioChannel
 {
     public enum State
     {
+        New, // Device has not been opened yet
         Open, // Device has been opened
         Closed, // Device is  closed or currently closing
         Started, // Device is started or currently starting

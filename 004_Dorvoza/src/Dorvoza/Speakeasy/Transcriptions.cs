@@ -10,7 +10,7 @@ namespace Dorvoza.Speakeasy
     /// Holds a pinned VOCON3200PRON block through hVoconPron. Every unsafe access assumes the
     /// handle is allocated and pinned.
     /// </summary>
-    public class Transcriptions
+    public partial class Transcriptions
     {
         private RECOG_OBJECTS pRecogObjects;
         private VOCON3200PRON m_Vocon3200Pron;
@@ -154,11 +154,11 @@ namespace Dorvoza.Speakeasy
         }
 
         /// <summary>
-        /// Any code other than LHE_SUCCESS counts as a failure.
+        /// Any code other than LH_OK counts as a failure.
         /// </summary>
         public static bool LHS_FAIL(LH_ERROR lhErr)
         {
-            if (lhErr == LH_ERROR.LHE_SUCCESS)
+            if (lhErr == LH_ERROR.LH_OK)
             {
                 return false;
             }

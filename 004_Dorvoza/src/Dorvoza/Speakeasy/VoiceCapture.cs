@@ -2542,7 +2542,7 @@ namespace Dorvoza.Speakeasy
 
         public void LHSAUDIO_CHECK_FUNC(AUDIOIN_ERROR lhAudioErr, string functionName, AudioChannel.State currentState)
         {
-            if (lhAudioErr != AUDIOIN_ERROR.AUDIOIN_ERROR_NONE)
+            if (lhAudioErr != AUDIOIN_ERROR.AUDIOIN_OK)
             {
                 var desc = string.Format("STT Audio Error [{0}] {1}:\n{2} Current State:{3}", functionName, lhAudioErr, AudioIn.GetErrorString(lhAudioErr), currentState);
                 VoiceLogger.dbg_logMsg(VoiceLogger.LOG_ERROR, desc);
@@ -2557,7 +2557,7 @@ namespace Dorvoza.Speakeasy
         public void LHSAUDIO_CHECK_READ(AUDIOIN_ERROR lhAudioErr, string functionName, AudioChannel.State currentState)
         {
 
-            if (lhAudioErr != AUDIOIN_ERROR.AUDIOIN_ERROR_NONE)
+            if (lhAudioErr != AUDIOIN_ERROR.AUDIOIN_OK)
             {
                 var desc = $"STT Audio Error [{functionName}] {lhAudioErr}:\n{AudioIn.GetErrorString(lhAudioErr)} Current State:{currentState}";
                 VoiceLogger.dbg_logMsg(VoiceLogger.LOG_ERROR, desc);

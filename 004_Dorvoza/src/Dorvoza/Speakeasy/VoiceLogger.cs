@@ -13,6 +13,12 @@ namespace Dorvoza.Speakeasy
         public const int LOG_LEVEL_INFO = 3;
         public const int LOG_LEVEL_VERBOSE = 4;
 
+        // The names the recogniser code logs with.
+        public const int LOG_ERROR = LOG_LEVEL_ERROR;
+        public const int LOG_WARN = LOG_LEVEL_WARNING;
+        public const int LOG_DIAG = LOG_LEVEL_INFO;
+        public const int LOG_DEBUGEX = LOG_LEVEL_VERBOSE;
+
         private const string Tag = "Dorvoza.Speakeasy";
 
         /// <summary>
