@@ -94,6 +94,7 @@ typedef struct {
     char *prompt[3];
     char *answer[3];
     int answered[3];
+    int autologin_loaded;
     char recent[256];
     int recent_len;
     char term_type[32];
@@ -636,12 +637,6 @@ static int create_session(int id, ConfigurationCallback host, ConfigurationCallb
     char *et = take_config(host, "EmulationTypeAsString");
     snprintf(s->term_type, sizeof s->term_type, "%s", et && *et ? et : "VT220");
     free(et);
-    s->prompt[0] = take_config(host, "AutologinNamePrompt");
-    s->answer[0] = take_config(host, "AutologinNameParsed");
-    s->prompt[1] = take_config(host, "AutologinPassPrompt");
-    s->answer[1] = take_config(host, "AutologinPasswordParsed");
-    s->prompt[2] = take_config(host, "AutologinCommandPrompt");
-    s->answer[2] = take_config(host, "AutologinCommandParsed");
     pthread_mutex_unlock(&g_lock);
     return 1;
 }
@@ -681,9 +676,18 @@ EXPORT void XamarinInterface_SetRetryDevName(int session_id)
 EXPORT void XamarinInterface_ProcessByteStream(int sessionid, const unsigned char *buffer, int num_bytes,
                                                ConfigurationCallback configCallback, ResponseCallback responseCallback)
 {
-    (void)configCallback;
     session_t *s = lock_session(sessionid);
     if (!s) return;
+    if (!s->autologin_loaded && configCallback) {
+        /* the autologin prompts and answers are asked for once the host starts talking */
+        s->autologin_loaded = 1;
+        s->prompt[0] = take_config(configCallback, "AutologinNamePrompt");
+        s->answer[0] = take_config(configCallback, "AutologinNameParsed");
+        s->prompt[1] = take_config(configCallback, "AutologinPassPrompt");
+        s->answer[1] = take_config(configCallback, "AutologinPasswordParsed");
+        s->prompt[2] = take_config(configCallback, "AutologinCommandPrompt");
+        s->answer[2] = take_config(configCallback, "AutologinCommandParsed");
+    }
     if (s->log_cb && num_bytes > 0) s->log_cb(buffer, num_bytes, 1);
     for (int i = 0; i < num_bytes; i++) process_byte(s, buffer[i], responseCallback);
     if (s->printing) flush_print(s);
