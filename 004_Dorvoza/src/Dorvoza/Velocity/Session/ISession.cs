@@ -164,18 +164,20 @@ namespace Dorvoza.Velocity.Session
     }
 
     /// <summary>
-    /// Conditions a new session waits for before it connects; each is cleared once met.
+    /// Conditions a new session waits for before it connects; each is cleared once met. The view
+    /// is ready once its page has (re)loaded, and voice once its services have started or been
+    /// given up, so those conditions go by two or three names.
     /// </summary>
     [Flags]
     public enum ConnectSessionAfter
     {
         None = 0,
         View = 1,
+        ReloadPage = View,
         Preconnect = 2,
         Speakeasy = 4,
-        ReloadPage = 8,
-        StartVoiceService = 16,
-        Voice = 32
+        StartVoiceService = Speakeasy,
+        Voice = Speakeasy
     }
 
     /// <summary>
