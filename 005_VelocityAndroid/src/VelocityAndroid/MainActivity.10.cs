@@ -11,10 +11,8 @@ using Android.Content;
 using Android.Content.Res;
 using Android.Hardware;
 using Android.Nfc;
-using Android.Nfc.CardEmulators;
 using Android.OS;
 using Android.Provider;
-using Android.Speech;
 using Android.Util;
 using Android.Views;
 using Android.Views.Animations;
@@ -66,7 +64,6 @@ using ActionMode = Android.Views.ActionMode;
 
 using Dorvoza.TE.Ape;
 using Android.Security;
-using Android.Security.Keystore;
 using Dorvoza.TE.Security.PKI;
 using Android.Runtime;
 using Velocity;

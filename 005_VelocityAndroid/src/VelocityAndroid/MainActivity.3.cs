@@ -26,9 +26,7 @@ namespace VelocityAndroid
     using Android.Content.Res;
     using Android.Net;
     using Android.Security;
-    using Android.Speech;
     using Android.Telephony;
-    using Java.Sql;
 
     using HostProfiles_Shared;
     using IOCRegistry.Client.Interfaces;
@@ -55,10 +53,6 @@ namespace VelocityAndroid
     using Dorvoza.TE.AndroidPlatform.RFID;
     using Dorvoza.TE.AndroidPlatform.RFID.Chainway;
     using Android.Views.InputMethods;
-    using Android.Hardware.Fingerprints;
-    using Android.Views.Accessibility;
-    using Android.Accounts;
-    using Android.Telecom;
     using FormsLocalizationEditor.src.Dialogs;
     using FormsLocalizationEditor.src;
     using System.Threading.Tasks.Sources;

@@ -40,7 +40,6 @@ using ActivityPackage;
 using Java.IO;
 using EmbedIO;
 using EmbedIO.Actions;
-using Android.Preferences;
 using Android.Security;
 using Newtonsoft.Json;
 using VelocityAndroid.src;

@@ -9,8 +9,6 @@ using Android.Content.PM;
 using Android.Content.Res;
 using Android.Graphics;
 using Android.OS;
-using Android.Preferences;
-using Android.Printing;
 using Android.Provider;
 using Android.Security;
 using Android.Util;
@@ -39,7 +37,6 @@ using Dorvoza.Velocity.Adapters;
 using Dorvoza.Velocity.Session;
 using Dorvoza.Velocity.TabsPopup;
 
-using SQ = Android.Database.Sqlite;
 
 namespace VelocityAndroid
 {

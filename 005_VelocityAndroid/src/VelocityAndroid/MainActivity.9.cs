@@ -20,7 +20,6 @@ using Android_Shared;
 using Java.Interop;
 using Java.Security;
 using Newtonsoft.Json.Linq;
-using Org.Json;
 using ScreenCompiler.ScreenMetadataUtilities;
 using VelocityAndroid.Voice;
 using VelocityAndroid.src.Extensions;

@@ -52,7 +52,6 @@ using Javax.Security.Auth;
 using Android.Runtime;
 using Android.Security;
 using System.Drawing;
-using Android.Text.Util;
 using ClientLibrary_Shared.Scripting.Context;
 using System.Timers;
 using Android.Nfc;

@@ -17,6 +17,7 @@ using System.IO;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
+using Encoding = System.Text.Encoding;
 
 
 namespace Dorvoza.TE.AndroidPlatform

@@ -14,7 +14,6 @@ using Android.Webkit;
 using Android.Widget;
 using Android.OS;
 using Android.Text;
-using Android.Text.Style;
 using Android.Text.Method;
 
 using Java.Interop;
