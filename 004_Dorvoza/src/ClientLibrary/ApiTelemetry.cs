@@ -7,8 +7,8 @@ using Newtonsoft.Json;
 namespace ClientLibrary
 {
     /// <summary>
-    /// Counts calls of the scripting API by name, kept in a file under the given folder until the
-    /// counts are consumed.
+    /// Counts calls of the scripting API by name. Counts not yet consumed are kept in a file under
+    /// the given folder when the client is disposed, and read back at the next start.
     /// </summary>
     public class ApiTelemetry : IDisposable
     {
@@ -42,7 +42,6 @@ namespace ClientLibrary
             {
                 _counts.TryGetValue(apiName, out double count);
                 _counts[apiName] = count + 1;
-                Save();
             }
         }
 
