@@ -189,16 +189,16 @@ namespace Velocity.Scripting
         {
             ObjectInstance returnObj = jurassicEngine.Object.Construct();
 
-            returnObj.SetPropertyValue(ResultProperty, intent.ResultCode);
+            returnObj.SetPropertyValue(ResultProperty, intent.ResultCode, false);
 
             if (!string.IsNullOrEmpty(intent.DataUri))
             {
-                returnObj.SetPropertyValue(DataProperty, intent.DataUri);
+                returnObj.SetPropertyValue(DataProperty, intent.DataUri, false);
             }
 
             if (!string.IsNullOrEmpty(intent.MimeType))
             {
-                returnObj.SetPropertyValue(MimeTypeProperty, intent.MimeType);
+                returnObj.SetPropertyValue(MimeTypeProperty, intent.MimeType, false);
             }
 
             ArrayInstance extrasList = jurassicEngine.Array.Construct();
@@ -207,7 +207,7 @@ namespace Velocity.Scripting
             {
                 ObjectInstance extraObject = jurassicEngine.Object.Construct();
 
-                extraObject.SetPropertyValue(NameProperty, extra.Name);
+                extraObject.SetPropertyValue(NameProperty, extra.Name, false);
 
                 if (extra.Value is int[])
                 {
@@ -217,9 +217,9 @@ namespace Velocity.Scripting
                         arrayInstance.Push(v);
                     }
 
-                    extraObject.SetPropertyValue(ValueProperty, arrayInstance);
+                    extraObject.SetPropertyValue(ValueProperty, arrayInstance, false);
 
-                    extraObject.SetPropertyValue(TypeProperty, IntegerType);
+                    extraObject.SetPropertyValue(TypeProperty, IntegerType, false);
                 }
                 else if(extra.Value is string[])
                 {
@@ -229,9 +229,9 @@ namespace Velocity.Scripting
                         arrayInstance.Push(v);
                     }
 
-                    extraObject.SetPropertyValue(ValueProperty, arrayInstance);
+                    extraObject.SetPropertyValue(ValueProperty, arrayInstance, false);
 
-                    extraObject.SetPropertyValue(TypeProperty, StringType);
+                    extraObject.SetPropertyValue(TypeProperty, StringType, false);
                 }
                 else if(extra.Value is bool[])
                 {
@@ -241,26 +241,26 @@ namespace Velocity.Scripting
                         arrayInstance.Push(v);
                     }
 
-                    extraObject.SetPropertyValue(ValueProperty, arrayInstance);
+                    extraObject.SetPropertyValue(ValueProperty, arrayInstance, false);
 
-                    extraObject.SetPropertyValue(TypeProperty, BooleanType);
+                    extraObject.SetPropertyValue(TypeProperty, BooleanType, false);
                 }
                 else
                 {
                     // A scalar of any other type is still passed through, but it gets no "type"
                     // property.
-                    extraObject.SetPropertyValue(ValueProperty, extra.Value);
+                    extraObject.SetPropertyValue(ValueProperty, extra.Value, false);
                     if (extra.Value is string)
                     {
-                        extraObject.SetPropertyValue(TypeProperty, StringType);
+                        extraObject.SetPropertyValue(TypeProperty, StringType, false);
                     }
                     else if (extra.Value is int)
                     {
-                        extraObject.SetPropertyValue(TypeProperty, IntegerType);
+                        extraObject.SetPropertyValue(TypeProperty, IntegerType, false);
                     }
                     else if(extra.Value is bool)
                     {
-                        extraObject.SetPropertyValue(TypeProperty, BooleanType);
+                        extraObject.SetPropertyValue(TypeProperty, BooleanType, false);
                     }
                 }
 
@@ -269,7 +269,7 @@ namespace Velocity.Scripting
                 extrasList.Push(extraObject);
             }
 
-            returnObj.SetPropertyValue(ExtrasProperty, extrasList);
+            returnObj.SetPropertyValue(ExtrasProperty, extrasList, false);
 
             return returnObj;
         }

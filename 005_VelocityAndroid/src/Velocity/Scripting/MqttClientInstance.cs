@@ -4,7 +4,6 @@ using System.Threading.Tasks;
 using System.Collections.Generic;
 
 using MQTTnet;
-using MQTTnet.Client;
 using MQTTnet.Protocol;
 using Jurassic;
 using Jurassic.Library;
@@ -31,12 +30,12 @@ namespace Velocity.Scripting
         public static void Init(IScriptCore scriptCore, IEnumerable<byte[]> trustedCertificates, Action<string> apiCalled = null)
         {
             ClrStubFunction subFunc = new ClrStubFunction(scriptCore.GetScriptEngine<ScriptEngine>().Object,
-                (engine, thisObj, args) =>
+                (engine, thisObj, newTarget, args) =>
                 {
                     // handle new MQTTClient(...)
                     if (args.Length == 0 || !(args[0] is ObjectInstance))
                     {
-                        throw new JavaScriptException(engine, ErrorType.Error, "options parameter required to create a MQTTClient");
+                        throw new JavaScriptException(ErrorType.Error, "options parameter required to create a MQTTClient");
                     }
 
                     // call the constructor & pass back to new
@@ -45,7 +44,7 @@ namespace Velocity.Scripting
                 (engine, thisObj, args) =>
                 {
                     // handle function(...) call -- not supported
-                    throw new JavaScriptException(engine, ErrorType.Error, "Constructor MQTTClient requires 'new'");
+                    throw new JavaScriptException(ErrorType.Error, "Constructor MQTTClient requires 'new'");
                 });
 
             scriptCore.GetScriptEngine<ScriptEngine>().SetGlobalValue(EngineReferenceName, subFunc);
@@ -84,7 +83,7 @@ namespace Velocity.Scripting
 
             _logger.Debug(EngineReferenceName, $"new MQTTClient");
 
-            MqttFactory factory = new MqttFactory();
+            MqttClientFactory factory = new MqttClientFactory();
             _client = factory.CreateMqttClient();
 
             ParseOptions(options);
@@ -197,7 +196,7 @@ namespace Velocity.Scripting
             // after any disconnect. A second call while connected or connecting throws.
             if (_connectTask != null)
             {
-                throw new JavaScriptException(Engine,ErrorType.Error,"already connected or connecting");
+                throw new JavaScriptException(ErrorType.Error,"already connected or connecting");
             }
 
             // The connect attempt is cancelled by whichever comes first: MqttTimeout or script
@@ -421,7 +420,7 @@ namespace Velocity.Scripting
             // synchronous exception instead of an onError call.
             if (!_client.IsConnected)
             {
-                throw new JavaScriptException(Engine, ErrorType.Error, "must be connected first");
+                throw new JavaScriptException(ErrorType.Error, "must be connected first");
             }
 
             if (sub.Callback != null)
@@ -454,7 +453,7 @@ namespace Velocity.Scripting
 
             if (!_client.IsConnected)
             {
-                throw new JavaScriptException(Engine, ErrorType.Error, "must be connected first");
+                throw new JavaScriptException(ErrorType.Error, "must be connected first");
             }
 
             DoWorkThenReport("unsubscribe", async () =>
@@ -484,7 +483,7 @@ namespace Velocity.Scripting
 
             if (!_client.IsConnected)
             {
-                throw new JavaScriptException(Engine, ErrorType.Error, "must be connected first");
+                throw new JavaScriptException(ErrorType.Error, "must be connected first");
             }
 
             var msg = MqttMessageInstance.FromObjectInstance(msgObj);

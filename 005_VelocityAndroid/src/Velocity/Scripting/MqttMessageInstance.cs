@@ -96,13 +96,13 @@ namespace Velocity.Scripting
 
             object topicProp = obj.GetPropertyValue("topic");
             if (topicProp == null)
-                throw new JavaScriptException(obj.Engine, ErrorType.Error, "message must have a topic");
+                throw new JavaScriptException(ErrorType.Error, "message must have a topic");
 
             m.Topic = TypeConverter.ToString(topicProp);
 
             object payloadProp = obj.GetPropertyValue("payload");
             if (payloadProp == null)
-                throw new JavaScriptException(obj.Engine, ErrorType.Error, "message must have a payload");
+                throw new JavaScriptException(ErrorType.Error, "message must have a payload");
 
             if (payloadProp is ArrayBufferInstance)
             {

@@ -29,7 +29,7 @@ namespace Velocity.Scripting
 
                 if (filterProp == null)
                 {
-                    throw new JavaScriptException(subscriptionObj.Engine, ErrorType.Error, "expected subscription object to contain field 'filter'");
+                    throw new JavaScriptException(ErrorType.Error, "expected subscription object to contain field 'filter'");
                 }
 
                 int qos = 0;
@@ -43,7 +43,7 @@ namespace Velocity.Scripting
                 // reaches the client.
                 if (qos < 0 || qos > 2)
                 {
-                    throw new JavaScriptException(subscriptionObj.Engine, ErrorType.Error, "expected subscription 'qos' field to be 0, 1, or 2");
+                    throw new JavaScriptException(ErrorType.Error, "expected subscription 'qos' field to be 0, 1, or 2");
                 }
 
                 FunctionInstance callback = null;
@@ -56,7 +56,7 @@ namespace Velocity.Scripting
                     }
                     else
                     {
-                        throw new JavaScriptException(subscriptionObj.Engine, ErrorType.TypeError, "expected subscription 'callback' to be a function");
+                        throw new JavaScriptException(ErrorType.TypeError, "expected subscription 'callback' to be a function");
                     }
                 }
 

@@ -58,7 +58,7 @@ namespace Velocity.Scripting
         public void SetItem(string key, ObjectInstance value)
         {
             _apiCalled?.Invoke("Storage.setItem");
-            string jsonString = JSONObject.Stringify(this.Engine, value);
+            string jsonString = JSONObject.Stringify(this.Engine, value) as string;
             // Removing first lets Add act as an overwrite; Add alone would throw on an existing
             // key.
             if (_appContext.Storage.ContainsKey(key))
