@@ -14,18 +14,12 @@ namespace ZXing.Mobile
 	{
 		public List<BarcodeFormat> PossibleFormats { get; set; } = new List<BarcodeFormat> ();
 		public int DelayBetweenContinuousScans { get; set; } = 1000;
-		public bool? TryHarder { get; set; }
-		public string CharacterSet { get; set; }
 
 		internal BarcodeReaderGeneric BuildReader ()
 		{
 			var reader = new BarcodeReaderGeneric ();
 			if (PossibleFormats != null && PossibleFormats.Count > 0)
 				reader.Options.PossibleFormats = PossibleFormats;
-			if (TryHarder.HasValue)
-				reader.Options.TryHarder = TryHarder.Value;
-			if (CharacterSet != null)
-				reader.Options.CharacterSet = CharacterSet;
 			return reader;
 		}
 	}
@@ -48,8 +42,6 @@ namespace ZXing.Mobile
 		}
 
 		public bool UseCustomOverlay { get; set; }
-		public string TopText { get; set; }
-		public string BottomText { get; set; }
 
 		/// <summary>True from ScanContinuously until Cancel.</summary>
 		public bool IsScanning { get { lock (gate) return scanning == this; } }

@@ -29,7 +29,6 @@ namespace Com.Datalogic.Decode
 	{
 		BarcodeID BarcodeID { get; }
 		string Text { get; }
-		byte[] GetRawData ();
 	}
 
 	public sealed class DecodeResult : IDecodeResult
@@ -42,7 +41,6 @@ namespace Com.Datalogic.Decode
 
 		public BarcodeID BarcodeID { get; }
 		public string Text { get; }
-		public byte[] GetRawData () => System.Text.Encoding.UTF8.GetBytes (Text ?? "");
 	}
 
 	public class DecodeException : Java.Lang.Exception
@@ -66,7 +64,7 @@ namespace Com.Datalogic.Decode
 		readonly List<IStopListener> stop = new List<IStopListener> ();
 		readonly List<ITimeoutListener> timeout = new List<ITimeoutListener> ();
 		readonly List<IReadListener> read = new List<IReadListener> ();
-		bool released, decoding;
+		bool released;
 
 		public BarcodeManager ()
 		{
@@ -114,7 +112,7 @@ namespace Com.Datalogic.Decode
 		{
 			Check ();
 			List<IStartListener> l;
-			lock (gate) { decoding = true; l = start.ToList (); }
+			lock (gate) l = start.ToList ();
 			foreach (var x in l)
 				x.OnScanStarted ();
 			return 0;
@@ -125,13 +123,11 @@ namespace Com.Datalogic.Decode
 		{
 			Check ();
 			List<IStopListener> l;
-			lock (gate) { decoding = false; l = stop.ToList (); }
+			lock (gate) l = stop.ToList ();
 			foreach (var x in l)
 				x.OnScanStopped ();
 			return 0;
 		}
-
-		public bool IsDecoding { get { lock (gate) return decoding; } }
 
 		public void Release ()
 		{
@@ -160,7 +156,7 @@ namespace Com.Datalogic.Decode
 				return false;
 			List<IReadListener> readers;
 			List<IStopListener> stoppers;
-			lock (gate) { readers = read.ToList (); stoppers = stop.ToList (); decoding = false; }
+			lock (gate) { readers = read.ToList (); stoppers = stop.ToList (); }
 			if (readers.Count == 0)
 				return false;
 			var text = Config ("Format.LabelPrefix") + data + Config ("Format.LabelSuffix");
@@ -176,7 +172,7 @@ namespace Com.Datalogic.Decode
 		public void TriggerTimeout ()
 		{
 			List<ITimeoutListener> l;
-			lock (gate) { decoding = false; l = timeout.ToList (); }
+			lock (gate) l = timeout.ToList ();
 			foreach (var x in l)
 				x.OnScanTimeout ();
 		}

@@ -142,8 +142,6 @@ namespace Android.Scanner.Honeywell.AIDC
 		}
 
 		public void SetProperty (string name, string value) => Put (name, value);
-		public void SetProperty (string name, bool value) => Put (name, value);
-		public void SetProperty (string name, int value) => Put (name, value);
 
 		void Put (string name, object value)
 		{

@@ -22,8 +22,6 @@ namespace Android.Scanner.Lorvolin.ToughPad
 		public const int ApiVersion = 1;
 		static IToughpadApiListener listener;
 
-		public static bool IsAlreadyInitialized => listener != null;
-
 		public static void Initialize (Context context, IToughpadApiListener apiListener)
 		{
 			if (listener != null)
@@ -72,7 +70,6 @@ namespace Android.Scanner.Lorvolin.ToughPad.Barcode
 
 		public string TextData { get; }
 		public string Symbology { get; }
-		public byte[] GetBinaryData () => System.Text.Encoding.UTF8.GetBytes (TextData ?? "");
 	}
 
 	public static class BarcodeReaderManager
@@ -90,13 +87,6 @@ namespace Android.Scanner.Lorvolin.ToughPad.Barcode
 
 		/// <summary>The engine the device has; the host may set another name.</summary>
 		public static string DeviceName { get => Reader.Name; set => Reader.Name = value; }
-
-		/// <summary>Parameters per profile, as the reader service keeps them.</summary>
-		public static IDictionary<string, string> GetParameters (string profile)
-		{
-			lock (Reader.Parameters)
-				return Reader.Parameters.TryGetValue (profile ?? "", out var p) ? new Dictionary<string, string> (p) : new Dictionary<string, string> ();
-		}
 
 		/// <summary>Starts the reader service's receiver for parameter broadcasts (once).</summary>
 		public static void InstallParameterReceiver ()
