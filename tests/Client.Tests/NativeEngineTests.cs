@@ -112,5 +112,19 @@ namespace Client.Tests
             Assert.Null(native.FetchQueuedPrintData(id, 100));
             Assert.Equal("after", Row(Screen(id), 0));
         }
+
+        [Fact]
+        public void SpokenTextReachesTheAudioOutputAndEnds()
+        {
+            var chunks = new List<int>();
+            bool ended = false;
+            using var tts = new Dorvoza.Speakeasy.Windows.VocalizerTtsApi(new[] { System.IO.Path.GetTempPath() }, s => { },
+                (pcm, length) => { if (pcm == null) ended = true; else chunks.Add(length); });
+            tts.ProcessText("Hello");
+            Assert.True(ended);
+            Assert.NotEmpty(chunks);
+            Assert.All(chunks, n => Assert.Equal(0, n % 2));   // whole 16-bit samples
+            Assert.False(tts.IsSpeaking);
+        }
     }
 }
