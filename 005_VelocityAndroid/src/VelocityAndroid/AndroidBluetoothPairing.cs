@@ -7,7 +7,6 @@ using Android.Content;
 using Android.OS;
 using Android.Runtime;
 using Java.Lang;
-using VelocityAndroid.src.TapToShare;
 using Exception = System.Exception;
 using JsonPropertyAttribute = Newtonsoft.Json.JsonPropertyAttribute;
 using Logging = ClientLibrary.Logging;

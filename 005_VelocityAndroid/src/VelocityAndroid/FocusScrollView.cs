@@ -10,7 +10,6 @@ using Android.Views.InputMethods;
 using Android.Util;
 using Android.Media;
 using HostProfiles_Shared;
-using VelocityClient_Shared;
 
 
 namespace VelocityAndroid

@@ -8,7 +8,6 @@ using Android.OS;
 using Android.Runtime;
 using Android.Util;
 using ClientLibrary;
-using ClientLibrary.LicensingControl;
 using HostProfiles_Shared;
 using Dorvoza.Velocity.Adapters;
 using Dorvoza.Velocity.SessionService;

@@ -5,7 +5,6 @@ using Android.Net;
 using Android.OS;
 using Android.Provider;
 using Android.Util;
-using IOCRegistry.App.Interfaces;
 using IOCRegistry.Client.Interfaces;
 using System;
 using System.Collections.Generic;

@@ -26,55 +26,33 @@ using Java.Util;
 using Jurassic;
 using VelocityAndroid.src;
 using VelocityAndroid.src.Device;
-using VelocityAndroid.src.Network;
-using VelocityAndroid.src.PunchThrough;
 using VelocityAndroid.src.Scanner;
 using Dorvoza.TE;
 using Dorvoza.TE.ApplicationContext;
-using Dorvoza.TE.AutoConnect;
 using Dorvoza.TE.Notification;
-using Dorvoza.TE.Scanner;
-using Dorvoza.TE.Security;
-using Dorvoza.TE.Security.PasswordPrompt;
-using Dorvoza.TE.Security.Ssh;
-using Dorvoza.TE.Security.SshKeys;
 using Dorvoza.TE.Session;
 using static Android.Provider.Settings;
 using Activity = Android.App.Activity;
 using AlertDialog = Android.App.AlertDialog;
-using TalvaVel = VelocityAndroid.src.Scanner.TalvaVel;
 using Fragment = AndroidX.Fragment.App.Fragment;
-using Honeywell = VelocityAndroid.src.Scanner.Honeywell;
 using Keyboard = Android.Content.Res.Keyboard;
 using Math = System.Math;
 using Orientation = Android.Content.Res.Orientation;
 using Uri = Android.Net.Uri;
 using Android.Text;
-using Com.Dorvoza.ManagedApp.Server;
 using ClientLibrary.Scripting;
 
 using ClientLibrary;
 using HostProfiles_Shared;
-using Velocity.Audio;
-using Velocity.Interfaces;
-using Velocity.Managers;
 using Velocity.Scripting;
 using Dorvoza.TE.AndroidPlatform;
 using ActionMode = Android.Views.ActionMode;
 
-using Dorvoza.TE.Ape;
 using Android.Security;
-using Dorvoza.TE.Security.PKI;
 using Android.Runtime;
 using Velocity;
 using Java.Security;
-using Velocity.Components;
-using Velocity.Views;
-using Velocity.Sessions;
-using Velocity.Emulation;
 using System.Text;
-using Com.Dorvoza.Get.Jsonparser;
-using Velocity.ClientCertificates;
 
 namespace VelocityAndroid
 {

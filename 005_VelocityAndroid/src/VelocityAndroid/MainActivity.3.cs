@@ -30,7 +30,6 @@ namespace VelocityAndroid
 
     using HostProfiles_Shared;
     using IOCRegistry.Client.Interfaces;
-    using Dorvoza.Scripting;
     using Dorvoza.TE.ApplicationContext;
     using Dorvoza.TE.AndroidPlatform;
     using Dorvoza.Velocity.Adapters;
@@ -40,7 +39,6 @@ namespace VelocityAndroid
 
     using VelocityAndroid.src;
     using VelocityAndroid.src.Monitor;
-    using VelocityAndroid.src.Telemetry;
 
     using ClientLibrary;
     using ClientLibrary.Logging;
@@ -48,13 +46,7 @@ namespace VelocityAndroid
 
     using ClientLibrary.Scripting;
 
-    using Dorvoza.TE.AndroidPlatform.RFID.Zebra;
-    using Dorvoza.TE.AndroidPlatform.RFID.Ixvenor;
-    using Dorvoza.TE.AndroidPlatform.RFID;
-    using Dorvoza.TE.AndroidPlatform.RFID.Chainway;
     using Android.Views.InputMethods;
-    using FormsLocalizationEditor.src.Dialogs;
-    using FormsLocalizationEditor.src;
     using System.Threading.Tasks.Sources;
     using DE.Cotech.HW;
     using Android.Hardware;

@@ -29,13 +29,11 @@ using Dorvoza.TE;
 using Dorvoza.TE.AndroidPlatform;
 using Dorvoza.TE.ApplicationContext;
 using Dorvoza.TE.Notification;
-using Dorvoza.TE.Parser;
 using Dorvoza.TE.Serialization;
 using Dorvoza.TE.Session;
 using Dorvoza.Velocity;
 using Dorvoza.Velocity.Adapters;
 using Dorvoza.Velocity.Session;
-using Dorvoza.Velocity.TabsPopup;
 
 
 namespace VelocityAndroid

@@ -14,29 +14,22 @@ using Android.Views.Animations;
 using Android.Widget;
 using Android_Shared;
 using HostProfiles_Shared;
-using IOC.Server.Interfaces;
 using Dorvoza.Screen;
-using IOCClientInterfaces;
 using ClientLibrary.Scripting.Interfaces;
 using EmbedIO;
-using RalveLix.Wave.Velocity.Android.Shared;
 using Newtonsoft.Json;
 using ClientLibrary;
 using Android.Security;
 using Android.Webkit;
 using Java.Security;
-using IOCRegistry.Server;
 using ClientLibrary.Scripting;
 using VelocityAndroid.src;
-using DorvoZa.Windows.Client;
-using Com.Dorvoza.Damagecontrol.Data;
 using Point = Android.Graphics.Point;
 using ContextMenuEntity = Dorvoza.Screen.ScreenView.ContextMenuEntity;
-using RalveLix.Wave.Velocity.Android.Shared.Communication;
+using Android.Runtime;
 
 namespace VelocityAndroid
 {
-    [Activity(Name = "com.dorvoza.velocity.te.MainActivity", Label = "Velocity Session", LaunchMode = LaunchMode.SingleTask, ConfigurationChanges = (global::Android.Content.PM.ConfigChanges.Orientation | global::Android.Content.PM.ConfigChanges.ScreenSize | global::Android.Content.PM.ConfigChanges.Keyboard | global::Android.Content.PM.ConfigChanges.KeyboardHidden | global::Android.Content.PM.ConfigChanges.ScreenLayout | global::Android.Content.PM.ConfigChanges.UiMode), Theme = "@style/Theme.AppCompat.NoActionBar")]
     public partial class MainActivity : ActionXActivity, CustomDialogFragment.ICustomDialogHandler, PairMyHeadsetDialogFragment.IPairMyHeadsetListener, BrowseHeadsetDialogFragment.IBrowseHeadsetListener, ActionMode.ICallback, IMenuItemOnMenuItemClickListener, IDownloadListener, IKeyChainAliasCallback
     {
         #region inherited

@@ -1,5 +1,4 @@
 using ClientLibrary;
-using ClientLibrary.Error;
 using ClientLibrary.Logging;
 using ClientLibrary.Scripting.Interfaces;
 using IOCRegistry;

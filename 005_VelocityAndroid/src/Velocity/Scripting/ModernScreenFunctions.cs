@@ -5,12 +5,8 @@ using Dorvoza.Velocity.Session;
 using System;
 using System.Text.Json;
 using ClientLibrary.Scripting.Interfaces;
-using Velocity.Scripting.Util;
 using Dorvoza.ComponentBuilder;
-using Dorvoza.Velocity.Screen.V2Widgets;
-using Dorvoza.Velocity.Widgets;
 using Android.Views;
-using Dorvoza.TE.Formats;
 using Jurassic.Compiler;
 using Newtonsoft.Json;
 

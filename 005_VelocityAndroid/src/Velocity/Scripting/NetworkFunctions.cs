@@ -13,7 +13,6 @@ using System.Runtime.InteropServices;
 using IOCRegistry.Client.Interfaces;
 using System.Net;
 using System.Collections.Generic;
-using ClientLibrary.Conf;
 
 namespace Velocity.Scripting
 {

@@ -4,14 +4,11 @@ using Jurassic.Library;
 using System.Diagnostics;
 using System.Net;
 using ClientLibrary.Logging;
-using ClientLibrary.Model;
 using ClientLibrary.Scripting;
 using ClientLibrary.Scripting.Exceptions;
 using ClientLibrary.Scripting.Interfaces;
-using ClientLibrary.Session.Scan;
 using Dorvoza.ComponentBuilder;
 using Dorvoza.ComponentModel;
-using Dorvoza.Velocity.Controls;
 using IOCRegistry.Client.Interfaces;
 
 using Action = System.Action;

@@ -18,7 +18,6 @@ using ClientLibrary.BluetoothPairing;
 using ClientLibrary.Logging;
 using IOCRegistry;
 using IOCRegistry.Client.Interfaces;
-using Velocity.OS.Extensions;
 using VelocityAndroid.Scanner;
 using Dorvoza.TE.Sound;
 using ClientLibrary.Interface;

@@ -11,7 +11,6 @@ using System.Collections.Generic;
 using System.Text;
 using System.Text.Json;
 using System.Threading.Tasks;
-using Velocity.ClientLibrary.Helpers;
 using VelocityAndroid.src;
 using AndroidLogger = VelocityAndroid.src.Logging.Logger;
 

@@ -4,7 +4,6 @@ using System.Linq;
 using Android.Content;
 using Android.OS;
 using ClientLibrary.Scripting;
-using IOCClientInterfaces;
 using Symbology_Shared;
 using Symbology_Shared.Bluebird;
 using Velocity;

@@ -4,7 +4,6 @@ using Android.OS;
 using Android.Scanner.Honeywell.AIDC;
 using Java.Lang;
 using Symbology_Shared.Honeywell;
-using ClientLibrary.Messages;
 using Android.App;
 using ClientLibrary.Logging;
 

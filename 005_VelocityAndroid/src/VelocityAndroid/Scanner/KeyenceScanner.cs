@@ -11,7 +11,7 @@ using Android.Scanner.Keyence.Scan.ScanParams.DataOutputSpace;
 using Android.Scanner.Keyence.Scan.ScanParams.UserFeedbackSpace;
 using ClientLibrary.Logging;
 using Symbology_Shared;
-using static Android.Scanner.Keyence.Scan.ScanParams.ScanParams;
+using Android.Scanner.Keyence.Scan.ScanParams.ScanParams;
 using static Android.Scanner.Keyence.Scan.ScanParams.UserFeedbackSpace.FeedbackParams;
 using static Android.Scanner.Keyence.Scan.ScanParams.UserFeedbackSpace.ImageOutput;
 using ILogger = ClientLibrary.Logging.ILogger;

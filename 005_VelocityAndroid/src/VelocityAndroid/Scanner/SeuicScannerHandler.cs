@@ -7,15 +7,8 @@ using Android.Graphics;
 using Android.Util;
 using Android.Widget;
 using AndroidX.Core.Content;
-using ClientLibrary.Execution;
 using ClientLibrary.Logging;
-using ClientLibrary.LogMessages;
 using Newtonsoft.Json;
-using RFIDConfigurator;
-using Scanner_Shared;
-using Scanner_Shared.Datalogic;
-using Scanner_Shared.Honeywell;
-using Symbology_Shared.Datalogic;
 using IScannerService = VelocityShared.Scanner.Interfaces.IScannerService;
 
 namespace VelocityAndroid.Scanner

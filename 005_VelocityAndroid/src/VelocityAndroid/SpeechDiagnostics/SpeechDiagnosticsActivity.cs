@@ -10,7 +10,6 @@ namespace VelocityAndroid.SpeechDiagnostics
 	using System.Collections.Generic;
 	using System.Linq;
 	using Voice;
-	using VelocityDesignerUI;
 	using Dorvoza.Speakeasy;
 	using Dorvoza.Velocity.Session;
 	using Dorvoza.Velocity.SessionService;

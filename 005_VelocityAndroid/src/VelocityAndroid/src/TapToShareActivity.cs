@@ -14,7 +14,6 @@ using Android.Views;
 using Android.Widget;
 using ClientLibrary.Config;
 using ClientLibrary.Logging;
-using VelocityAndroid.src.TapToShare;
 using Logger = VelocityAndroid.src.Logging.Logger;
 using CEnv = Android.OS.Environment;
 

@@ -6,12 +6,12 @@ using Android.Views;
 using Android.Views.InputMethods;
 using Android.Widget;
 using Dorvoza.TE.Keyboard;
-using Dorvoza.TE.Platform;
 using Dorvoza.TE.Session;
 using Dorvoza.Velocity.Session;
 using ClientLibrary.Logging;
 using static Android.Views.View;
 using static Dorvoza.TE.Keyboard.KeyDesc;
+using Dorvoza.TE.Platform;
 
 namespace Dorvoza.TE.AndroidPlatform
 {

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Android.Views;
 using Dorvoza.TE.Keyboard;
-using WindowsKeyCommunicator;
 
 namespace Dorvoza.TE.AndroidPlatform
 {

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using Android.Views;
-using WinKeyNames = Dorvoza.TE.Keyboard.WinKeyNames; // shortened reference name
-using WinKeyDef = Dorvoza.TE.Keyboard.WinKeyDef; // shortened reference name
 using ClientLibrary;
 
 namespace Dorvoza.TE.AndroidPlatform

@@ -22,7 +22,6 @@ using IOCRegistry;
 using IOCRegistry.Client.Interfaces;
 
 using Dorvoza.TE.ApplicationContext;
-using Dorvoza.TE.Files;
 using Dorvoza.Screen;
 
 namespace Dorvoza.TE.AndroidPlatform

@@ -1,10 +1,8 @@
 #region
 
 using Android.Views;
-using MC_Wand_Scanner_Library.utils;
 using System.Collections.Generic;
 using Dorvoza.TE.Keyboard;
-using Dorvoza.TE.RFIDGlobalPlatform;
 
 #endregion
 

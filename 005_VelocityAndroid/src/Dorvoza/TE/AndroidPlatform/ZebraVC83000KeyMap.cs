@@ -2,8 +2,6 @@ using System.Collections.Generic;
 
 using Android.Views;
 
-using WinKeyNames = Dorvoza.TE.Keyboard.WinKeyNames; // shortened reference name
-using WinKeyDef   = Dorvoza.TE.Keyboard.WinKeyDef;   // shortened reference name
 
 namespace Dorvoza.TE.AndroidPlatform
 {

@@ -7,7 +7,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using Dorvoza.Velocity.CustomElements;
 
 namespace Dorvoza.Velocity.Adapters
 {

@@ -3,7 +3,6 @@ using Android.Scanner.Dordario;
 using Android.Views;
 using Symbology_Shared;
 using Symbology_Shared.Dordario;
-using Velocity.Interface.Constants;
 using VelocityAndroid.Scanner;
 using Android.Content;
 using Java.Lang;
