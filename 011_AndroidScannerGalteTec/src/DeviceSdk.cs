@@ -746,4 +746,78 @@ namespace Android.Scanner.GalteTec
 			}
 		}
 	}
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='device.sdk']/class[@name='ScanManager2']"
+	[global::Android.Runtime.Register ("device/sdk/ScanManager2", DoNotGenerateAcw=true)]
+	public class ScanManager2 : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("device/sdk/ScanManager2", typeof (ScanManager2));
+
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected ScanManager2 (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		// Symbology ids of the second engine family, taken by the aDecodeSym* methods.
+		public enum Symbol
+		{
+			AUSTRALIAN_POST = 1,
+			AZTEC = 2,
+			BRITISH_POST = 3,
+			CANADIAN_POST = 4,
+			CHINA_POST = 5,
+			CODABAR = 6,
+			CODABLOCK_F = 7,
+			CODE_11 = 8,
+			CODE_128 = 9,
+			CODE_39 = 10,
+			CODE_93 = 11,
+			COMPOSITE_A_B = 12,
+			DATA_MATRIX = 13,
+			DOTCODE = 14,
+			EAN_13 = 15,
+			EAN_8 = 16,
+			GS1_128_EAN_128 = 17,
+			HAN_XIN = 18,
+			INTERLEAVED_2_OF_5 = 19,
+			ISBT_128 = 20,
+			JAPAN_POST = 21,
+			KIX_CODE = 22,
+			KOREAN_3_OF_5 = 23,
+			MATRIX_2_OF_5 = 24,
+			MAXICODE = 25,
+			MICROPDF = 26,
+			MSI = 27,
+			OCR_A_B = 28,
+			PARAF = 29,
+			PDF417 = 30,
+			QR_CODE = 31,
+			RSS_EXPANDED = 32,
+			STRAIGHT_2_OF_5 = 33,
+			STRAIGHT_2_OF_5_IATA = 34,
+			TELEPEN_AIM = 35,
+			TLC_39 = 36,
+			TRIOPTIC_39 = 37,
+			UPCA = 38,
+			UPCE0 = 39,
+			UPCE1 = 40,
+			UPC_EAN_COUPON_CODE = 41,
+			UPU_FICS_POSTAL = 42,
+			USPS_4CB = 43,
+			US_PLANET = 44,
+			US_POSTNET = 45,
+		}
+	}
 }

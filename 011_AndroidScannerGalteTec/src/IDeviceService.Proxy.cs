@@ -33,8 +33,11 @@ namespace Android.Scanner.GalteTec
 			}
 		}
 
+		[Register ("device/common/IDeviceService$Stub", DoNotGenerateAcw=true)]
 		internal partial class StubInvoker
 		{
+			public StubInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
 			public override unsafe int SdkVersionCode {
 				[Register ("getSDKVersionCode", "()I", "GetGetSDKVersionCodeHandler")]
 				get {

@@ -199,6 +199,183 @@ namespace Android.Scanner.Zebra.EMDK.Barcode {
 
 					protected ContinuousRead (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 				}
+
+				public partial class LaserSpecificClass {
+					[Register ("adaptiveScanning")]
+					public global::Android.Scanner.Zebra.EMDK.Barcode.ScannerConfig.AdaptiveScanning? AdaptiveScanning {
+						get { return global::Java.Lang.Object.GetObject<global::Android.Scanner.Zebra.EMDK.Barcode.ScannerConfig.AdaptiveScanning> (_members.InstanceFields.GetObjectValue ("adaptiveScanning.Lcom/symbol/emdk/barcode/ScannerConfig$AdaptiveScanning;", this).Handle, JniHandleOwnership.TransferLocalRef); }
+						set {
+							IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
+							try {
+								_members.InstanceFields.SetValue ("adaptiveScanning.Lcom/symbol/emdk/barcode/ScannerConfig$AdaptiveScanning;", this, new JniObjectReference (native_value));
+							} finally {
+								JNIEnv.DeleteLocalRef (native_value);
+							}
+						}
+					}
+
+					[Register ("aimTimer")]
+					public int AimTimer {
+						get { return _members.InstanceFields.GetInt32Value ("aimTimer.I", this); }
+						set { _members.InstanceFields.SetValue ("aimTimer.I", this, value); }
+					}
+
+					[Register ("aimType")]
+					public global::Android.Scanner.Zebra.EMDK.Barcode.ScannerConfig.AimType? AimType {
+						get { return global::Java.Lang.Object.GetObject<global::Android.Scanner.Zebra.EMDK.Barcode.ScannerConfig.AimType> (_members.InstanceFields.GetObjectValue ("aimType.Lcom/symbol/emdk/barcode/ScannerConfig$AimType;", this).Handle, JniHandleOwnership.TransferLocalRef); }
+						set {
+							IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
+							try {
+								_members.InstanceFields.SetValue ("aimType.Lcom/symbol/emdk/barcode/ScannerConfig$AimType;", this, new JniObjectReference (native_value));
+							} finally {
+								JNIEnv.DeleteLocalRef (native_value);
+							}
+						}
+					}
+
+					[Register ("beamTimer")]
+					public int BeamTimer {
+						get { return _members.InstanceFields.GetInt32Value ("beamTimer.I", this); }
+						set { _members.InstanceFields.SetValue ("beamTimer.I", this, value); }
+					}
+
+					[Register ("beamWidth")]
+					public global::Android.Scanner.Zebra.EMDK.Barcode.ScannerConfig.BeamWidth? BeamWidth {
+						get { return global::Java.Lang.Object.GetObject<global::Android.Scanner.Zebra.EMDK.Barcode.ScannerConfig.BeamWidth> (_members.InstanceFields.GetObjectValue ("beamWidth.Lcom/symbol/emdk/barcode/ScannerConfig$BeamWidth;", this).Handle, JniHandleOwnership.TransferLocalRef); }
+						set {
+							IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
+							try {
+								_members.InstanceFields.SetValue ("beamWidth.Lcom/symbol/emdk/barcode/ScannerConfig$BeamWidth;", this, new JniObjectReference (native_value));
+							} finally {
+								JNIEnv.DeleteLocalRef (native_value);
+							}
+						}
+					}
+
+					[Register ("differentSymbolTimeout")]
+					public int DifferentSymbolTimeout {
+						get { return _members.InstanceFields.GetInt32Value ("differentSymbolTimeout.I", this); }
+						set { _members.InstanceFields.SetValue ("differentSymbolTimeout.I", this, value); }
+					}
+
+					[Register ("inverse1DMode")]
+					public global::Android.Scanner.Zebra.EMDK.Barcode.ScannerConfig.Inverse1DMode? Inverse1DMode {
+						get { return global::Java.Lang.Object.GetObject<global::Android.Scanner.Zebra.EMDK.Barcode.ScannerConfig.Inverse1DMode> (_members.InstanceFields.GetObjectValue ("inverse1DMode.Lcom/symbol/emdk/barcode/ScannerConfig$Inverse1DMode;", this).Handle, JniHandleOwnership.TransferLocalRef); }
+						set {
+							IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
+							try {
+								_members.InstanceFields.SetValue ("inverse1DMode.Lcom/symbol/emdk/barcode/ScannerConfig$Inverse1DMode;", this, new JniObjectReference (native_value));
+							} finally {
+								JNIEnv.DeleteLocalRef (native_value);
+							}
+						}
+					}
+
+					[Register ("linearSecurityLevel")]
+					public global::Android.Scanner.Zebra.EMDK.Barcode.ScannerConfig.LinearSecurityLevel? LinearSecurityLevel {
+						get { return global::Java.Lang.Object.GetObject<global::Android.Scanner.Zebra.EMDK.Barcode.ScannerConfig.LinearSecurityLevel> (_members.InstanceFields.GetObjectValue ("linearSecurityLevel.Lcom/symbol/emdk/barcode/ScannerConfig$LinearSecurityLevel;", this).Handle, JniHandleOwnership.TransferLocalRef); }
+						set {
+							IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
+							try {
+								_members.InstanceFields.SetValue ("linearSecurityLevel.Lcom/symbol/emdk/barcode/ScannerConfig$LinearSecurityLevel;", this, new JniObjectReference (native_value));
+							} finally {
+								JNIEnv.DeleteLocalRef (native_value);
+							}
+						}
+					}
+
+					[Register ("oneDQuietZoneLevel")]
+					public global::Android.Scanner.Zebra.EMDK.Barcode.ScannerConfig.OneDQuietZoneLevel? OneDQuietZoneLevel {
+						get { return global::Java.Lang.Object.GetObject<global::Android.Scanner.Zebra.EMDK.Barcode.ScannerConfig.OneDQuietZoneLevel> (_members.InstanceFields.GetObjectValue ("oneDQuietZoneLevel.Lcom/symbol/emdk/barcode/ScannerConfig$OneDQuietZoneLevel;", this).Handle, JniHandleOwnership.TransferLocalRef); }
+						set {
+							IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
+							try {
+								_members.InstanceFields.SetValue ("oneDQuietZoneLevel.Lcom/symbol/emdk/barcode/ScannerConfig$OneDQuietZoneLevel;", this, new JniObjectReference (native_value));
+							} finally {
+								JNIEnv.DeleteLocalRef (native_value);
+							}
+						}
+					}
+				}
+
+				public partial class CameraSpecificClass {
+					[Register ("differentSymbolTimeout")]
+					public int DifferentSymbolTimeout {
+						get { return _members.InstanceFields.GetInt32Value ("differentSymbolTimeout.I", this); }
+						set { _members.InstanceFields.SetValue ("differentSymbolTimeout.I", this, value); }
+					}
+
+					[Register ("inverse1DMode")]
+					public global::Android.Scanner.Zebra.EMDK.Barcode.ScannerConfig.Inverse1DMode? Inverse1DMode {
+						get { return global::Java.Lang.Object.GetObject<global::Android.Scanner.Zebra.EMDK.Barcode.ScannerConfig.Inverse1DMode> (_members.InstanceFields.GetObjectValue ("inverse1DMode.Lcom/symbol/emdk/barcode/ScannerConfig$Inverse1DMode;", this).Handle, JniHandleOwnership.TransferLocalRef); }
+						set {
+							IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
+							try {
+								_members.InstanceFields.SetValue ("inverse1DMode.Lcom/symbol/emdk/barcode/ScannerConfig$Inverse1DMode;", this, new JniObjectReference (native_value));
+							} finally {
+								JNIEnv.DeleteLocalRef (native_value);
+							}
+						}
+					}
+
+					[Register ("linearSecurityLevel")]
+					public global::Android.Scanner.Zebra.EMDK.Barcode.ScannerConfig.LinearSecurityLevel? LinearSecurityLevel {
+						get { return global::Java.Lang.Object.GetObject<global::Android.Scanner.Zebra.EMDK.Barcode.ScannerConfig.LinearSecurityLevel> (_members.InstanceFields.GetObjectValue ("linearSecurityLevel.Lcom/symbol/emdk/barcode/ScannerConfig$LinearSecurityLevel;", this).Handle, JniHandleOwnership.TransferLocalRef); }
+						set {
+							IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
+							try {
+								_members.InstanceFields.SetValue ("linearSecurityLevel.Lcom/symbol/emdk/barcode/ScannerConfig$LinearSecurityLevel;", this, new JniObjectReference (native_value));
+							} finally {
+								JNIEnv.DeleteLocalRef (native_value);
+							}
+						}
+					}
+
+					[Register ("oneDQuietZoneLevel")]
+					public global::Android.Scanner.Zebra.EMDK.Barcode.ScannerConfig.OneDQuietZoneLevel? OneDQuietZoneLevel {
+						get { return global::Java.Lang.Object.GetObject<global::Android.Scanner.Zebra.EMDK.Barcode.ScannerConfig.OneDQuietZoneLevel> (_members.InstanceFields.GetObjectValue ("oneDQuietZoneLevel.Lcom/symbol/emdk/barcode/ScannerConfig$OneDQuietZoneLevel;", this).Handle, JniHandleOwnership.TransferLocalRef); }
+						set {
+							IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
+							try {
+								_members.InstanceFields.SetValue ("oneDQuietZoneLevel.Lcom/symbol/emdk/barcode/ScannerConfig$OneDQuietZoneLevel;", this, new JniObjectReference (native_value));
+							} finally {
+								JNIEnv.DeleteLocalRef (native_value);
+							}
+						}
+					}
+
+					[Register ("picklistEx")]
+					public global::Android.Scanner.Zebra.EMDK.Barcode.ScannerConfig.PicklistEx? PicklistEx {
+						get { return global::Java.Lang.Object.GetObject<global::Android.Scanner.Zebra.EMDK.Barcode.ScannerConfig.PicklistEx> (_members.InstanceFields.GetObjectValue ("picklistEx.Lcom/symbol/emdk/barcode/ScannerConfig$PicklistEx;", this).Handle, JniHandleOwnership.TransferLocalRef); }
+						set {
+							IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
+							try {
+								_members.InstanceFields.SetValue ("picklistEx.Lcom/symbol/emdk/barcode/ScannerConfig$PicklistEx;", this, new JniObjectReference (native_value));
+							} finally {
+								JNIEnv.DeleteLocalRef (native_value);
+							}
+						}
+					}
+
+					[Register ("poorQualityDecodeEffortLevel")]
+					public global::Android.Scanner.Zebra.EMDK.Barcode.ScannerConfig.PoorQualityDecodeEffortLevel? PoorQualityDecodeEffortLevel {
+						get { return global::Java.Lang.Object.GetObject<global::Android.Scanner.Zebra.EMDK.Barcode.ScannerConfig.PoorQualityDecodeEffortLevel> (_members.InstanceFields.GetObjectValue ("poorQualityDecodeEffortLevel.Lcom/symbol/emdk/barcode/ScannerConfig$PoorQualityDecodeEffortLevel;", this).Handle, JniHandleOwnership.TransferLocalRef); }
+						set {
+							IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
+							try {
+								_members.InstanceFields.SetValue ("poorQualityDecodeEffortLevel.Lcom/symbol/emdk/barcode/ScannerConfig$PoorQualityDecodeEffortLevel;", this, new JniObjectReference (native_value));
+							} finally {
+								JNIEnv.DeleteLocalRef (native_value);
+							}
+						}
+					}
+
+					[Register ("sameSymbolTimeout")]
+					public int SameSymbolTimeout {
+						get { return _members.InstanceFields.GetInt32Value ("sameSymbolTimeout.I", this); }
+						set { _members.InstanceFields.SetValue ("sameSymbolTimeout.I", this, value); }
+					}
+				}
 			}
 		}
 	}

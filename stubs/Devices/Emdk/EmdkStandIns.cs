@@ -4,7 +4,8 @@
 // read-pending, trigger type and its ScannerConfig (a copy in, a copy out, as the SDK does) and
 // delivers a scan that the host triggers, while a read is pending, to its data listeners as a
 // ScanDataCollection, then reports IDLE to its status listeners. Notification devices keep the
-// notifications they are given.
+// notifications they are given. SerialComm is the serial port of a printer attached to the
+// handheld: config kept, the printer ready (DSR) while the terminal is (DTR), bytes written kept.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -94,7 +95,8 @@ namespace Devices.Emdk
 		JavaInstance GetInstance (JavaInstance feature)
 		{
 			var name = Emdk.NameOf (feature);
-			string cls = name == "BARCODE" ? Emdk.Barcode + "BarcodeManager" : name == "NOTIFICATION" ? Emdk.Notification + "NotificationManager" : null;
+			string cls = name == "BARCODE" ? Emdk.Barcode + "BarcodeManager" : name == "NOTIFICATION" ? Emdk.Notification + "NotificationManager"
+				: name == "SERIALCOMM" ? Emdk.Pkg + "serialcomm/SerialComm" : null;
 			if (cls == null)
 				return null;
 			lock (features) {
@@ -399,6 +401,95 @@ namespace Devices.Emdk
 				if (!enabled)
 					throw Emdk.Failure (Emdk.Notification + "NotificationException", "The notification device is not enabled.");
 				Shown.Add (Emdk.Copy (notification));
+			}
+		}
+	}
+
+	[JavaClass ("com/symbol/emdk/serialcomm/SerialComm", Extends = "com/symbol/emdk/EMDKBase")]
+	public sealed class EmdkSerialComm : JavaSideObject
+	{
+		const string Exception = Emdk.Pkg + "serialcomm/SerialCommException";
+		readonly object gate = new object ();
+		readonly HashSet<string> raised = new HashSet<string> ();
+		JavaInstance config;
+		bool enabled;
+
+		/// <summary>The bytes written to the port so far (what the attached printer received).</summary>
+		public static readonly List<byte> Written = new List<byte> ();
+
+		[JavaMethod ("enable", "()V")]
+		void Enable () { lock (gate) enabled = true; }
+
+		[JavaMethod ("disable", "()V")]
+		void Disable ()
+		{
+			lock (gate) {
+				enabled = false;
+				raised.Clear ();
+			}
+		}
+
+		[JavaMethod ("isEnabled", "()Z")]
+		bool IsEnabled () { lock (gate) return enabled; }
+
+		void EnsureEnabled ()
+		{
+			if (!enabled)
+				throw Emdk.Failure (Exception, "The port is not enabled.");
+		}
+
+		[JavaMethod ("getConfig", "()Lcom/symbol/emdk/serialcomm/SerialCommConfig;")]
+		JavaInstance GetConfig ()
+		{
+			lock (gate) {
+				EnsureEnabled ();
+				config ??= Emdk.Populated (Emdk.Pkg + "serialcomm/SerialCommConfig");
+				return Emdk.Copy (config);
+			}
+		}
+
+		[JavaMethod ("setConfig", "(Lcom/symbol/emdk/serialcomm/SerialCommConfig;)V")]
+		void SetConfig (JavaInstance value)
+		{
+			lock (gate) {
+				EnsureEnabled ();
+				config = Emdk.Copy (value);
+			}
+		}
+
+		[JavaMethod ("setSignalState", "(Lcom/symbol/emdk/serialcomm/SerialComm$ControlSignal;Z)V")]
+		void SetSignalState (JavaInstance signal, bool on)
+		{
+			lock (gate) {
+				EnsureEnabled ();
+				var name = Emdk.NameOf (signal);
+				if (on)
+					raised.Add (name);
+				else
+					raised.Remove (name);
+			}
+		}
+
+		/// <summary>The printer answers DSR while the terminal raises DTR (and CTS while it raises RTS).</summary>
+		[JavaMethod ("getSignalState", "(Lcom/symbol/emdk/serialcomm/SerialComm$ControlSignal;)Z")]
+		bool GetSignalState (JavaInstance signal)
+		{
+			lock (gate) {
+				EnsureEnabled ();
+				var name = Emdk.NameOf (signal);
+				return name == "DSR" ? raised.Contains ("DTR") : name == "CTS" ? raised.Contains ("RTS") : raised.Contains (name);
+			}
+		}
+
+		[JavaMethod ("write", "([BI)I")]
+		int Write (byte[] data, int length)
+		{
+			lock (gate) {
+				EnsureEnabled ();
+				if (data == null || length < 0 || length > data.Length)
+					throw Emdk.Failure (Exception, "Invalid data or length.");
+				lock (Written) Written.AddRange (data.Take (length));
+				return length;
 			}
 		}
 	}

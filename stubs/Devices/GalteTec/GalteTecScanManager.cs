@@ -3,7 +3,7 @@
 // and answers the matching getters; a scan that the host triggers, while decoding is on and the
 // trigger is pulled (the hardware key is enabled or the app turned the soft trigger on), goes out
 // as the SDK's "device.scanner.EVENT" broadcast when the result type is intent output (3).
-// Information reports the scanner and keyboard the host sets. The MSR service delivers a card
+// Information reports the scanner and keyboard the host sets; the device service keeps its settings. The MSR service delivers a card
 // swipe that the host triggers to the callback the app opened it with, while reading.
 using System;
 using System.Collections.Generic;
@@ -266,6 +266,35 @@ namespace Devices.GalteTec
 			JavaObjectModel.Call (target, "onResult", "(Ldevice/common/MsrResult;)V", result);
 			return true;
 		}
+	}
+
+	[JavaClass ("device/common/IDeviceService$Stub")]
+	public sealed class GalteTecDeviceServiceStub : JavaSideObject
+	{
+		const string Proxy = "device/common/IDeviceService$Stub$Proxy";
+		static JavaInstance service;
+
+		/// <summary>The device service (its settings are kept as fields by the object model's get/set rule).</summary>
+		[JavaMethod ("getDefaultProxy", "(Landroid/content/Context;)Ldevice/common/IDeviceService;")]
+		static JavaInstance GetDefaultProxy (JavaInstance context)
+		{
+			Bindings.MapToConcreteWrapper (Proxy, "device/common/IDeviceService$Stub");
+			lock (typeof (GalteTecDeviceServiceStub))
+				return service ??= JavaObjectModel.NewObject (Proxy);
+		}
+	}
+
+	[JavaClass ("device/common/IDeviceService$Stub$Proxy")]
+	public sealed class GalteTecDeviceService : JavaSideObject
+	{
+		/// <summary>The SDK version this stand-in implements (major*100 + minor*10 + patch).</summary>
+		public const int SdkVersionCode = 100;
+
+		[JavaMethod ("getSDKVersionCode", "()I")]
+		int GetSdkVersionCode () => SdkVersionCode;
+
+		[JavaMethod ("getSDKVersion", "()Ljava/lang/String;")]
+		string GetSdkVersion () => "1.0.0";
 	}
 
 	static class Bindings
