@@ -1,10 +1,20 @@
 using System;
 using System.Collections.Generic;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Text;
+using System.Threading.Tasks;
 using Dorvoza.Screen;
+using Dorvoza.TE.ApplicationContext;
+using Dorvoza.TE.Network;
+using Dorvoza.TE.Session;
 using Dorvoza.Text;
 using Dorvoza.XamarinNative;
+using HostProfiles_Shared;
+using IOCRegistry;
+using IOCRegistry.Client.Interfaces;
 using Xunit;
 
 namespace Client.Tests
@@ -49,7 +59,61 @@ namespace Client.Tests
             return new ScreenMatrix(rows, cols, chars, attrs, script);
         }
 
+        class NoScripts : ClientLibrary.Scripting.Interfaces.IScriptCoreFactory
+        {
+            public ClientLibrary.Scripting.Interfaces.IScriptCore CreateScriptCore(IPlatformContext platformContext, ClientLibrary.Scripting.Interfaces.IScriptLogger logger) => null;
+        }
+
         static string Row(ScreenMatrix m, int row) => new string(m.Characters, row * m.Columns, m.Columns).TrimEnd();
+
+        [Fact]
+        public async Task HostScreenAndKeysTravelThroughTheTelnetSession()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            try
+            {
+                GlobalRegistry.Add<IPlatformContext>(DispatchProxy.Create<IPlatformContext, CoreTests.InlinePlatform>());
+                var profile = new HostProfile
+                {
+                    Name = "demo",
+                    Address = IPAddress.Loopback.ToString(),
+                    Port = ((IPEndPoint)listener.LocalEndpoint).Port,
+                    EmulationType = "VT220"
+                };
+                var session = new TelnetSession(7104, 1, native, profile, new SessionContext(null, null, new NoScripts(), false),
+                    callback => new ClientSocketTelnet(callback, 8192));
+                session.ConnectToHost(true);
+                using var host = await listener.AcceptTcpClientAsync().WaitAsync(TimeSpan.FromSeconds(10));
+                var stream = host.GetStream();
+                await stream.WriteAsync(Encoding.UTF8.GetBytes("\x1b[H\x1b[2J\x1b[0;32;40mMain menu\x1b[4;1HChoice: "));
+
+                char[] screen = null;
+                int rows = 0, cols = 0;
+                for (int i = 0; i < 200 && (screen == null || !new string(screen, 0, cols).StartsWith("Main menu")); i++)
+                {
+                    await Task.Delay(25);
+                    screen = session.GetScreenBuffer(out rows, out cols);
+                }
+                Assert.Equal("Main menu", new string(screen, 0, cols).TrimEnd());
+                Assert.Equal("Choice:", new string(screen, 3 * cols, cols).TrimEnd());
+                Assert.Equal((3, 8), (session.CursorRow, session.CursorColumn));
+
+                session.ProcessInput('2');
+                session.ProcessInput(0x000D);
+                var typed = new byte[2];
+                int read = 0;
+                while (read < typed.Length)
+                    read += await stream.ReadAsync(typed, read, typed.Length - read).WaitAsync(TimeSpan.FromSeconds(10));
+                Assert.Equal("2\r", Encoding.ASCII.GetString(typed));
+                session.Disconnect(false);
+            }
+            finally
+            {
+                listener.Stop();
+                GlobalRegistry.Remove<IPlatformContext>();
+            }
+        }
 
         [Fact]
         public void DemoServerScreenReachesTheScreenMatrix()
