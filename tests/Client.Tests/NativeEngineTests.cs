@@ -59,6 +59,20 @@ namespace Client.Tests
             return new ScreenMatrix(rows, cols, chars, attrs, script);
         }
 
+        /// <summary>Platform double: main-thread work runs at once, everything else answers its default.</summary>
+        public class InlinePlatform : DispatchProxy
+        {
+            protected override object Invoke(MethodInfo method, object[] args)
+            {
+                if (method.Name == nameof(IPlatformContext.RunOnMainThread))
+                {
+                    ((Action)args[0])();
+                    return null;
+                }
+                return method.ReturnType.IsValueType && method.ReturnType != typeof(void) ? Activator.CreateInstance(method.ReturnType) : null;
+            }
+        }
+
         class NoScripts : ClientLibrary.Scripting.Interfaces.IScriptCoreFactory
         {
             public ClientLibrary.Scripting.Interfaces.IScriptCore CreateScriptCore(IPlatformContext platformContext, ClientLibrary.Scripting.Interfaces.IScriptLogger logger) => null;
@@ -73,7 +87,7 @@ namespace Client.Tests
             listener.Start();
             try
             {
-                GlobalRegistry.Add<IPlatformContext>(DispatchProxy.Create<IPlatformContext, CoreTests.InlinePlatform>());
+                GlobalRegistry.Add<IPlatformContext>(DispatchProxy.Create<IPlatformContext, InlinePlatform>());
                 var profile = new HostProfile
                 {
                     Name = "demo",
