@@ -243,3 +243,41 @@ namespace Java.Net
         public static string Decode(string s, string enc) => System.Net.WebUtility.UrlDecode(s);
     }
 }
+
+namespace Java.Net
+{
+    /// <summary>This machine's network interfaces (System.Net.NetworkInformation).</summary>
+    public sealed class NetworkInterface : Java.Lang.Object
+    {
+        readonly System.Net.NetworkInformation.NetworkInterface n;
+        NetworkInterface(System.Net.NetworkInformation.NetworkInterface n) { this.n = n; }
+        public string Name => n.Name;
+        public string DisplayName => n.Description;
+        public bool IsUp => n.OperationalStatus == System.Net.NetworkInformation.OperationalStatus.Up;
+        public bool IsLoopback => n.NetworkInterfaceType == System.Net.NetworkInformation.NetworkInterfaceType.Loopback;
+        public byte[] GetHardwareAddress() { var b = n.GetPhysicalAddress().GetAddressBytes(); return b.Length == 0 ? null : b; }
+        public IList<InterfaceAddress> InterfaceAddresses => n.GetIPProperties().UnicastAddresses.Select(a => new InterfaceAddress(new InetAddress(a.Address), (short)a.PrefixLength)).ToList();
+        public Java.Util.IEnumeration InetAddresses => new Java.Util.ObjectEnumeration(n.GetIPProperties().UnicastAddresses.Select(a => (Java.Lang.Object)new InetAddress(a.Address)).ToList());
+        public static Java.Util.IEnumeration NetworkInterfaces => new Java.Util.ObjectEnumeration(System.Net.NetworkInformation.NetworkInterface.GetAllNetworkInterfaces().Select(x => (Java.Lang.Object)new NetworkInterface(x)).ToList());
+        public static NetworkInterface GetByName(string name) => System.Net.NetworkInformation.NetworkInterface.GetAllNetworkInterfaces().Where(x => x.Name == name).Select(x => new NetworkInterface(x)).FirstOrDefault();
+        public override string ToString() => "name:" + Name;
+    }
+
+    public sealed class InterfaceAddress : Java.Lang.Object
+    {
+        internal InterfaceAddress(InetAddress a, short prefix) { Address = a; NetworkPrefixLength = prefix; }
+        public InetAddress Address { get; }
+        public short NetworkPrefixLength { get; }
+    }
+}
+
+namespace Java.Util
+{
+    internal sealed class ObjectEnumeration : Java.Lang.Object, IEnumeration
+    {
+        readonly List<Java.Lang.Object> items; int i;
+        public ObjectEnumeration(List<Java.Lang.Object> items) { this.items = items; }
+        public bool HasMoreElements => i < items.Count;
+        public Java.Lang.Object NextElement() => i < items.Count ? items[i++] : throw new NoSuchElementException();
+    }
+}

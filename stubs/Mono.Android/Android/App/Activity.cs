@@ -66,7 +66,7 @@ namespace Android.App
         public virtual bool IsInMultiWindowMode => false;
         public Activity Parent => null;
         public virtual Java.Lang.Object LastNonConfigurationInstance => null;
-        public VolumeControlStream VolumeControlStream { get; set; }
+        public Android.Media.Stream VolumeControlStream { get; set; } = Android.Media.Stream.NotificationDefault;
 
         // ---- content ---------------------------------------------------------------------------
         public virtual void SetContentView(int layoutResID) => Window.SetContentView(LayoutInflater.Inflate(layoutResID, null));
@@ -195,14 +195,11 @@ namespace Android.App
         public void ShowDialog(int id) => OnCreateDialog(id)?.Show();
         public void DismissDialog(int id) { }
         public bool RequestWindowFeature(WindowFeatures featureId) => true;
-        public void SetVolumeControlStream(Android.Media.Stream stream) { }
 
         public override string ToString() => GetType().Name;
     }
 
     public enum ActivityLifecycleState { Initialized, Created, Started, Resumed, Paused, Stopped, Destroyed }
-
-    public enum VolumeControlStream { Default = -2147483648, Music = 3, Ring = 2, Alarm = 4, Notification = 5, System = 1, VoiceCall = 0 }
 
     public enum TrimMemory { Complete = 80, Moderate = 60, Background = 40, UiHidden = 20, RunningCritical = 15, RunningLow = 10, RunningModerate = 5 }
 

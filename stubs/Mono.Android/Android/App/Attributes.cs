@@ -128,16 +128,28 @@ namespace Android.App
     /// <summary>The manifest, read from the attributes of the loaded assemblies.</summary>
     public static class ManifestRegistry
     {
+        static List<Type> cache;
+        static int cachedAssemblies;
+
+        /// <summary>The app's components in the loaded assemblies (read again when more assemblies load).</summary>
         static IEnumerable<Type> AppTypes()
         {
-            foreach (var asm in AppDomain.CurrentDomain.GetAssemblies())
+            var asms = AppDomain.CurrentDomain.GetAssemblies();
+            lock (typeof(ManifestRegistry))
             {
-                if (asm.IsDynamic) continue;
-                Type[] types;
-                try { types = asm.GetTypes(); }
-                catch (ReflectionTypeLoadException e) { types = e.Types.Where(t => t != null).ToArray(); }
-                foreach (var t in types)
-                    if (typeof(Context).IsAssignableFrom(t) || typeof(BroadcastReceiver).IsAssignableFrom(t)) yield return t;
+                if (cache != null && cachedAssemblies == asms.Length) return cache;
+                var list = new List<Type>();
+                foreach (var asm in asms)
+                {
+                    if (asm.IsDynamic) continue;
+                    Type[] types;
+                    try { types = asm.GetTypes(); }
+                    catch (ReflectionTypeLoadException e) { types = e.Types.Where(t => t != null).ToArray(); }
+                    foreach (var t in types)
+                        if (typeof(Context).IsAssignableFrom(t) || typeof(BroadcastReceiver).IsAssignableFrom(t)) list.Add(t);
+                }
+                cachedAssemblies = asms.Length;
+                return cache = list;
             }
         }
 

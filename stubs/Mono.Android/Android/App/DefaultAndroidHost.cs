@@ -16,6 +16,9 @@ namespace Android.App
         readonly List<(IServiceConnection Conn, Type Type, Intent Intent)> bindings = new List<(IServiceConnection, Type, Intent)>();
         int startId;
 
+        /// <summary>Activity and service requests run later on the main queue, as the system's do.</summary>
+        static void Post(Action a) => new Handler(Looper.MainLooper).Post(a);
+
         /// <summary>Raised on every activity start the app asks for (before the host acts on it).</summary>
         public event Action<Context, Intent, int> ActivityStartRequested;
         /// <summary>Raised when an intent names no activity of the app (the system would open another app).</summary>
@@ -43,11 +46,11 @@ namespace Android.App
                 AndroidHost.Record("activity", "no activity of the app for " + intent);
                 ExternalActivityRequested?.Invoke(intent);
                 if (caller is Activity c && requestCode >= 0)
-                    AndroidHost.RunOnMainThread(() => c.PerformActivityResult(requestCode, Result.Canceled, null));
+                    Post(() => c.PerformActivityResult(requestCode, Result.Canceled, null));
                 return;
             }
             var type = types[0];
-            AndroidHost.RunOnMainThread(() => Start(caller as Activity, type, intent, requestCode));
+            Post(() => Start(caller as Activity, type, intent, requestCode));
         }
 
         void Start(Activity caller, Type type, Intent intent, int requestCode)
@@ -87,7 +90,7 @@ namespace Android.App
             lock (stack) stack.Add(act);
             AndroidHost.Record("activity", "started " + type.Name);
             act.PerformCreate(null);
-            if (act.IsFinishing) { Remove(act); return; }
+            if (act.IsFinishing) { Remove(act); ResumeTop(true); return; }
             act.PerformStart();
             act.PerformResume();
             if (prev != null && !prev.IsFinishing && prev.LifecycleState == ActivityLifecycleState.Paused) prev.PerformStop();
@@ -95,19 +98,12 @@ namespace Android.App
 
         public virtual void FinishActivity(Activity activity)
         {
-            AndroidHost.RunOnMainThread(() =>
+            Post(() =>
             {
                 bool wasTop;
                 lock (stack) { if (!stack.Contains(activity)) return; wasTop = stack.LastOrDefault() == activity; }
-                // An activity finished during its OnCreate is removed by Start.
-                if (activity.LifecycleState == ActivityLifecycleState.Created || activity.LifecycleState == ActivityLifecycleState.Initialized)
-                {
-                    lock (stack) stack.Remove(activity);
-                    activity.PerformDestroy();
-                    Deliver(activity);
-                    ResumeTop(wasTop);
-                    return;
-                }
+                // An activity that finishes in its OnCreate is removed by Start once OnCreate returns.
+                if (activity.LifecycleState == ActivityLifecycleState.Created || activity.LifecycleState == ActivityLifecycleState.Initialized) return;
                 Remove(activity);
                 ResumeTop(wasTop);
             });
@@ -165,7 +161,7 @@ namespace Android.App
             var t = ServiceType(service);
             if (t == null) { AndroidHost.Record("service", "no service of the app for " + service); return null; }
             var id = ++startId;
-            AndroidHost.RunOnMainThread(() =>
+            Post(() =>
             {
                 var s = Ensure(t, out var created);
                 if (created) s.OnCreate();
@@ -186,7 +182,7 @@ namespace Android.App
             var t = ServiceType(service);
             if (t == null) return false;
             lock (services) { if (!services.ContainsKey(t)) return false; started[t] = false; }
-            AndroidHost.RunOnMainThread(() => DestroyIfUnused(t));
+            Post(() => DestroyIfUnused(t));
             return true;
         }
 
@@ -207,7 +203,7 @@ namespace Android.App
             var t = ServiceType(service);
             if (t == null) { AndroidHost.Record("service", "no service of the app to bind for " + service); return false; }
             lock (services) bindings.Add((conn, t, service));
-            AndroidHost.RunOnMainThread(() =>
+            Post(() =>
             {
                 bool exists;
                 lock (services) exists = services.ContainsKey(t);
@@ -234,7 +230,7 @@ namespace Android.App
                 if (types.Count == 0) throw new Java.Lang.IllegalArgumentException("Service not registered: " + conn);
                 bindings.RemoveAll(b => b.Conn == conn);
             }
-            AndroidHost.RunOnMainThread(() =>
+            Post(() =>
             {
                 foreach (var t in types)
                 {
@@ -255,7 +251,7 @@ namespace Android.App
             if (intent.ComponentType == null && intent.Action != null)
             {
                 foreach (var t in ManifestRegistry.Resolve(intent, typeof(BroadcastReceiver)).Where(x => typeof(BroadcastReceiver).IsAssignableFrom(x)))
-                    AndroidHost.RunOnMainThread(() => ((BroadcastReceiver)Activator.CreateInstance(t, true)).Deliver(Application.Context ?? caller, intent));
+                    Post(() => ((BroadcastReceiver)Activator.CreateInstance(t, true)).Deliver(Application.Context ?? caller, intent));
             }
         }
 

@@ -428,6 +428,11 @@ namespace Android.App
         public bool IsLowRamDevice => false;
         public int MemoryClass => 256;
         public void GetMemoryInfo(MemoryInfo outInfo) { outInfo.AvailMem = GC.GetGCMemoryInfo().TotalAvailableMemoryBytes - GC.GetTotalMemory(false); outInfo.TotalMem = GC.GetGCMemoryInfo().TotalAvailableMemoryBytes; }
+        /// <summary>The app's services running now (from the in-process host).</summary>
+        public IList<RunningServiceInfo> GetRunningServices(int maxNum) =>
+            ((AndroidHost.Host as DefaultAndroidHost)?.RunningServices ?? new List<Service>()).Take(maxNum)
+                .Select(s => new RunningServiceInfo { Service = new ComponentName(s, s.GetType()), Started = true, Foreground = s.ForegroundNotification != null, Pid = System.Environment.ProcessId, Process = AndroidHost.PackageName }).ToList();
+        public class RunningServiceInfo : Java.Lang.Object { public ComponentName Service; public bool Started; public bool Foreground; public int Pid; public string Process; }
         public IList<RunningAppProcessInfo> RunningAppProcesses => new List<RunningAppProcessInfo> { new RunningAppProcessInfo { ProcessName = AndroidHost.PackageName, Pid = System.Environment.ProcessId, Importance = Importance.Foreground } };
         public static bool IsUserAMonkey => false;
         public static void GetMyMemoryState(RunningAppProcessInfo outState) { outState.Importance = Importance.Foreground; outState.ProcessName = AndroidHost.PackageName; }

@@ -204,6 +204,8 @@ namespace Android.Content
 
     public abstract class BroadcastReceiver : Java.Lang.Object
     {
+        protected BroadcastReceiver() { }
+        protected BroadcastReceiver(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public abstract void OnReceive(Context context, Intent intent);
 
         public Android.App.Result ResultCode { get; set; }
@@ -214,6 +216,7 @@ namespace Android.Content
         public bool IsInitialStickyBroadcast { get; internal set; }
         public bool AbortBroadcastRequested { get; private set; }
         public void AbortBroadcast() => AbortBroadcastRequested = true;
+        public void InvokeAbortBroadcast() => AbortBroadcast();
         public void ClearAbortBroadcast() => AbortBroadcastRequested = false;
         public void SetResult(Android.App.Result code, string data, Bundle extras) { ResultCode = code; ResultData = data; resultExtras = extras; }
         public PendingResult GoAsync() => new PendingResult();

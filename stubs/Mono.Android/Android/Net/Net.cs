@@ -296,13 +296,28 @@ namespace Android.Net.Wifi
         }
     }
 
+    public enum ChannelWidth { Width20mhz = 0, Width40mhz = 1, Width80mhz = 2, Width160mhz = 3, Width80mhzPlusMhz = 4 }
+
+    /// <summary>A network seen in a Wi-Fi scan (the host lists them in WifiManager.VisibleNetworks).</summary>
     public class ScanResult : Java.Lang.Object
     {
-        public string SSID;
-        public string BSSID;
-        public int Level;
-        public int Frequency;
-        public string Capabilities;
+        public string Ssid { get; set; }
+        public string Bssid { get; set; }
+        public WifiSsid WifiSsid => WifiSsid.FromString(Ssid);
+        public int Level { get; set; }
+        public int Frequency { get; set; }
+        public string Capabilities { get; set; }
+        public ChannelWidth ChannelWidth { get; set; }
+    }
+
+    public sealed class WifiSsid : Java.Lang.Object
+    {
+        readonly string ssid;
+        WifiSsid(string s) { ssid = s; }
+        public static WifiSsid FromString(string s) => new WifiSsid(s ?? "");
+        public byte[] GetBytes() => System.Text.Encoding.UTF8.GetBytes(ssid);
+        /// <summary>The SSID in double quotes, as Android prints a UTF-8 SSID.</summary>
+        public override string ToString() => "\"" + ssid + "\"";
     }
 
     public class DhcpInfo : Java.Lang.Object { public int IpAddress; public int Gateway; public int Netmask; public int Dns1; public int Dns2; }

@@ -72,6 +72,14 @@ namespace Android.OS
         public T GetParcelable<T>(string key) where T : class => map.TryGetValue(key, out var v) ? v as T : null;
         public void PutParcelableArray(string key, IParcelable[] value) => map[key] = value;
         public IParcelable[] GetParcelableArray(string key) => map.TryGetValue(key, out var v) ? v as IParcelable[] : null;
+        public void PutParcelableArrayList(string key, IList<IParcelable> value) => map[key] = value?.ToList();
+        public IList<IParcelable> GetParcelableArrayList(string key) => map.TryGetValue(key, out var v) ? v as IList<IParcelable> : null;
+        public void PutFloatArray(string key, float[] value) => map[key] = value;
+        public float[] GetFloatArray(string key) => map.TryGetValue(key, out var v) ? v as float[] : null;
+        public void PutLongArray(string key, long[] value) => map[key] = value;
+        public long[] GetLongArray(string key) => map.TryGetValue(key, out var v) ? v as long[] : null;
+        public void PutBooleanArray(string key, bool[] value) => map[key] = value;
+        public bool[] GetBooleanArray(string key) => map.TryGetValue(key, out var v) ? v as bool[] : null;
         public void PutSerializable(string key, Java.IO.ISerializable value) => map[key] = value;
         public Java.IO.ISerializable GetSerializable(string key) => map.TryGetValue(key, out var v) ? v as Java.IO.ISerializable : null;
         public void PutCharSequence(string key, Java.Lang.ICharSequence value) => map[key] = value?.ToString();

@@ -124,8 +124,12 @@ namespace Android.Views
         public TextAlignment TextAlignment { get; set; }
         public LayoutDirection LayoutDirection { get; set; }
         public ImportantForAccessibility ImportantForAccessibility { get; set; }
-        public SystemUiFlags SystemUiVisibility { get; set; }
-        public StatusBarVisibility SystemUiVisibilityStatus { get; set; }
+        public StatusBarVisibility SystemUiVisibility { get; set; }
+        public bool DefaultFocusHighlightEnabled { get; set; } = true;
+        protected int SuggestedMinimumWidth => Math.Max(MinimumWidth, Background?.IntrinsicWidth ?? 0);
+        protected int SuggestedMinimumHeight => Math.Max(MinimumHeight, Background?.IntrinsicHeight ?? 0);
+        /// <summary>The visible part of the window: the screen (no system bars or keyboard on this host).</summary>
+        public void GetWindowVisibleDisplayFrame(Rect outRect) { var m = Resources.DisplayMetrics; outRect.Set(0, 0, m.WidthPixels, m.HeightPixels); }
         public LayerType LayerType { get; private set; }
         public void SetLayerType(LayerType layerType, Paint paint) => LayerType = layerType;
         public virtual ViewGroup.LayoutParams LayoutParameters { get => layoutParams; set { layoutParams = value; RequestLayout(); } }
@@ -431,7 +435,7 @@ namespace Android.Views
     public enum MeasureSpecMode { Unspecified = 0, Exactly = 1073741824, AtMost = -2147483648 }
     [Flags] public enum FeedbackFlags { IgnoreViewSetting = 1, IgnoreGlobalSetting = 2 }
     public enum SoundEffects { Click = 0, NavigationLeft = 1, NavigationUp = 2, NavigationRight = 3, NavigationDown = 4 }
-    [Flags] public enum StatusBarVisibility { Visible = 0, Hidden = 1 }
+    [Flags] public enum StatusBarVisibility { Visible = 0, Hidden = 1, LowProfile = 1 }
     public enum ActionModeType { Primary = 0, Floating = 1 }
 
     public interface IViewParent : IJavaObject
@@ -596,6 +600,26 @@ namespace Android.Views
     }
 
     public class LayoutTransition : Java.Lang.Object { }
+
+    /// <summary>The platform's standard UI timeouts and sizes.</summary>
+    public class ViewConfiguration : Java.Lang.Object
+    {
+        public static int DoubleTapTimeout => 300;
+        public static int LongPressTimeout => 400;
+        public static int TapTimeout => 100;
+        public static int KeyRepeatTimeout => 400;
+        public static int KeyRepeatDelay => 50;
+        public static int PressedStateDuration => 64;
+        public static int ScrollBarFadeDuration => 250;
+        readonly float density;
+        ViewConfiguration(float density) { this.density = density; }
+        public static ViewConfiguration Get(Android.Content.Context context) => new ViewConfiguration((context?.Resources ?? Android.Content.Res.Resources.System).DisplayMetrics.Density);
+        public int ScaledTouchSlop => (int)(8 * density + 0.5f);
+        public int ScaledDoubleTapSlop => (int)(100 * density + 0.5f);
+        public int ScaledMinimumFlingVelocity => (int)(50 * density + 0.5f);
+        public int ScaledMaximumFlingVelocity => (int)(8000 * density + 0.5f);
+        public bool HasPermanentMenuKey => false;
+    }
 
     public class ViewTreeObserver : Java.Lang.Object
     {

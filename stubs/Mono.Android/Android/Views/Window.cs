@@ -448,7 +448,7 @@ namespace Android
         }
         public static class String
         {
-            public const int Ok = 17039370, Cancel = 17039360, Yes = 17039379, No = 17039369, Copy = 17039361, Paste = 17039371;
+            public const int DialogAlertTitle = 17039380, Ok = 17039370, Cancel = 17039360, Yes = 17039379, No = 17039369, Copy = 17039361, Paste = 17039371;
         }
         public static class Drawable
         {

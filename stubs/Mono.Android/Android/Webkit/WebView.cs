@@ -82,7 +82,7 @@ namespace Android.Webkit
         public string Url { get; }
         public bool HasError(SslErrorType error) => error == PrimaryError;
     }
-    public enum SslErrorType { Notyetvalid = 0, Expired = 1, Idmismatch = 2, Untrusted = 3, DateInvalid = 4, Invalid = 5 }
+    public enum SslErrorType { Notyetvalid = 0, Expired = 1, Idmismatch = 2, Untrusted = 3, Date = 4, Invalid = 5 }
 
     /// <summary>The decision on an SSL error (kept for the host to print).</summary>
     public class SslErrorHandler : Handler
@@ -109,6 +109,9 @@ namespace Android.Webkit
         public int Port { get; }
         public string[] KeyTypes { get; } = { "RSA", "EC" };
         public Java.Security.IPrincipal[] Principals => null;
+        public string[] GetKeyTypes() => (string[])KeyTypes.Clone();
+        /// <summary>The acceptable issuers the server named (none: any issuer).</summary>
+        public Java.Security.IPrincipal[] GetPrincipals() => Principals;
         public Java.Security.IPrivateKey Key { get; private set; }
         public Java.Security.Cert.X509Certificate[] Chain { get; private set; }
         public bool? Answered { get; private set; }
@@ -153,6 +156,8 @@ namespace Android.Webkit
 
     public class WebViewClient : Java.Lang.Object
     {
+        public WebViewClient() { }
+        protected WebViewClient(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public virtual bool ShouldOverrideUrlLoading(WebView view, string url) => false;
         public virtual bool ShouldOverrideUrlLoading(WebView view, IWebResourceRequest request) => ShouldOverrideUrlLoading(view, request.Url.ToString());
         public virtual WebResourceResponse ShouldInterceptRequest(WebView view, string url) => null;
@@ -176,6 +181,8 @@ namespace Android.Webkit
 
     public class WebChromeClient : Java.Lang.Object
     {
+        public WebChromeClient() { }
+        protected WebChromeClient(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public virtual void OnProgressChanged(WebView view, int newProgress) { }
         public virtual void OnReceivedTitle(WebView view, string title) { }
         public virtual bool OnConsoleMessage(ConsoleMessage consoleMessage) => false;
@@ -246,6 +253,8 @@ namespace Android.Webkit
         public void SetSupportMultipleWindows(bool support) => SupportMultipleWindows = support;
         public void SetRenderPriority(RenderPriority priority) { }
         public void SetAppCacheEnabled(bool flag) { }
+        public string AppCachePath { get; private set; }
+        public void SetAppCachePath(string appCachePath) => AppCachePath = appCachePath;
         public void SetGeolocationEnabled(bool flag) => GeolocationEnabled = flag;
         public enum ZoomDensity { Far = 150, Medium = 100, Close = 75 }
         public enum LayoutAlgorithm { Normal = 0, SingleColumn = 1, NarrowColumns = 2, TextAutosizing = 3 }
@@ -315,6 +324,9 @@ namespace Android.Webkit
         public void StopLoading() { }
         public void Destroy() { IsDestroyed = true; jsInterfaces.Clear(); }
         public bool ZoomIn() { Scale *= 1.25f; return true; }
+        public void ZoomBy(float zoomFactor) { if (zoomFactor < 0.01f || zoomFactor > 100f) throw new Java.Lang.IllegalArgumentException("zoomFactor must be greater than 0.01 and less than 100."); Scale *= zoomFactor; }
+        /// <summary>The WebView implementation package (the host's stand-in).</summary>
+        public static Android.Content.PM.PackageInfo CurrentWebViewPackage => new Android.Content.PM.PackageInfo { PackageName = "com.android.webview", VersionName = "120.0.6099.230", VersionCode = 609923000 };
         public bool ZoomOut() { Scale /= 1.25f; return true; }
         public bool CanGoBack() => historyIndex > 0;
         public bool CanGoForward() => historyIndex >= 0 && historyIndex < history.Count - 1;
@@ -463,7 +475,7 @@ namespace Android.Webkit
         public static string HtmlText(string html)
         {
             if (string.IsNullOrEmpty(html)) return "";
-            var s = Regex.Replace(html, "<(script|style|head)[^>]*>.*?</\\1\\s*>", "", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+            var s = Regex.Replace(html, "<(script|style|head|title)[^>]*>.*?</\\1\\s*>", "", RegexOptions.IgnoreCase | RegexOptions.Singleline);
             s = Regex.Replace(s, "<\\s*(br|/p|/div|/tr|/li|/h[1-6]|/pre|/table)[^>]*>", "\n", RegexOptions.IgnoreCase);
             s = Regex.Replace(s, "<[^>]+>", "");
             s = System.Net.WebUtility.HtmlDecode(s).Replace('\u00a0', ' ');

@@ -313,6 +313,13 @@ namespace Android.Widget
         public void SetNotifyOnChange(bool notify) => NotifyOnChange = notify;
         protected void Changed() { if (NotifyOnChange) NotifyDataSetChanged(); }
         public virtual void Clear() { items.Clear(); Changed(); }
+        static object Unwrap(Java.Lang.Object o) => o is Android.OS.JavaValue v ? v.Value : o is Java.Lang.String s ? s.ToString() : o;
+        public virtual void Add(Java.Lang.Object @object) { items.Add(Unwrap(@object)); Changed(); }
+        public virtual void Insert(Java.Lang.Object @object, int index) { items.Insert(index, Unwrap(@object)); Changed(); }
+        public virtual void Remove(Java.Lang.Object @object) { items.Remove(Unwrap(@object)); Changed(); }
+        public virtual void AddAll(System.Collections.ICollection collection) { foreach (var o in collection) items.Add(o is Java.Lang.Object j ? Unwrap(j) : o); Changed(); }
+        public virtual void AddAll(params Java.Lang.Object[] items) { this.items.AddRange(items.Select(Unwrap)); Changed(); }
+        public virtual int GetPosition(Java.Lang.Object item) => items.IndexOf(Unwrap(item));
         public virtual void Sort(System.Collections.IComparer comparer) { items.Sort((a, b) => comparer.Compare(a, b)); Changed(); }
         public override View GetView(int position, View convertView, ViewGroup parent) => Make(position, convertView, parent, resource);
         public override View GetDropDownView(int position, View convertView, ViewGroup parent) => Make(position, convertView, parent, dropDownResource);
@@ -364,11 +371,11 @@ namespace Android.Widget
         public ArrayAdapter(Context context, int resource, int textViewResourceId, IList<T> objects) : base(context, resource, textViewResourceId, objects.Cast<object>().ToList()) { }
         public ArrayAdapter(Context context, int resource, int textViewResourceId, T[] objects) : base(context, resource, textViewResourceId, objects.Cast<object>().ToList()) { }
         public new T GetItem(int position) => (T)items[position];
-        public virtual void Add(T item) { items.Add(item); Changed(); }
-        public virtual void AddAll(ICollection<T> collection) { items.AddRange(collection.Cast<object>()); Changed(); }
-        public virtual void AddAll(params T[] items) { this.items.AddRange(items.Cast<object>()); Changed(); }
-        public virtual void Insert(T item, int index) { items.Insert(index, item); Changed(); }
-        public virtual void Remove(T item) { items.Remove(item); Changed(); }
+        public void Add(T item) { items.Add(item); Changed(); }
+        public void AddAll(ICollection<T> collection) { items.AddRange(collection.Cast<object>()); Changed(); }
+        public void AddAll(params T[] items) { this.items.AddRange(items.Cast<object>()); Changed(); }
+        public void Insert(T item, int index) { items.Insert(index, item); Changed(); }
+        public void Remove(T item) { items.Remove(item); Changed(); }
         public int GetPosition(T item) => items.IndexOf(item);
         public void Sort(IComparer<T> comparer) { items.Sort((a, b) => comparer.Compare((T)a, (T)b)); Changed(); }
     }
@@ -484,7 +491,7 @@ namespace Android.Widget
             var v = GetChildAt(position);
             var id = RawAdapter.GetItemId(position);
             // As on Android, the selection callback comes from the layout pass (the main queue).
-            AndroidHost.RunOnMainThread(() => { OnItemSelectedListener?.OnItemSelected(this, v, position, id); ItemSelected?.Invoke(this, new ItemSelectedEventArgs(this, v, position, id)); });
+            new Android.OS.Handler(Android.OS.Looper.MainLooper).Post(() => { OnItemSelectedListener?.OnItemSelected(this, v, position, id); ItemSelected?.Invoke(this, new ItemSelectedEventArgs(this, v, position, id)); });
         }
 
         internal virtual View MakeRow(IAdapter a, int i) => a.GetView(i, null, this);
@@ -762,6 +769,8 @@ namespace Android.Widget
         public enum InputMethod { FromFocusable = 0, Needed = 1, NotNeeded = 2 }
     }
 
+    public enum ListPopupWindowInputMethodMode { FromFocusable = 0, Needed = 1, NotNeeded = 2 }
+
     public class ListPopupWindow : Java.Lang.Object
     {
         readonly Context context;
@@ -774,6 +783,8 @@ namespace Android.Widget
         public int HorizontalOffset { get; set; }
         public int VerticalOffset { get; set; }
         public bool Modal { get; set; }
+        public ListPopupWindowInputMethodMode InputMethodMode { get; set; }
+        public SoftInput SoftInputMode { get; set; }
         public bool IsShowing { get; private set; }
         public ListView ListView => IsShowing ? list : null;
         public IListAdapter Adapter => list.Adapter;
@@ -781,17 +792,27 @@ namespace Android.Widget
         public void SetContentWidth(int width) => Width = width;
         public void SetBackgroundDrawable(Drawable d) { }
         public void SetDropDownGravity(GravityFlags gravity) { }
-        public void SetOnItemClickListener(AdapterView.IOnItemClickListener l) => list.SetOnItemClickListener(l);
+        public virtual void SetOnItemClickListener(AdapterView.IOnItemClickListener l) => list.SetOnItemClickListener(l);
+        public virtual bool OnKeyDown(Keycode keyCode, KeyEvent e) => IsShowing && list.DispatchKeyEvent(e);
+        public virtual bool OnKeyUp(Keycode keyCode, KeyEvent e)
+        {
+            if (!IsShowing) return false;
+            if (keyCode == Keycode.Enter || keyCode == Keycode.DpadCenter) { var p = list.SelectedItemPosition; if (p >= 0) PerformItemClick(p); return true; }
+            return list.DispatchKeyEvent(e);
+        }
+        public virtual bool OnKeyPreIme(Keycode keyCode, KeyEvent e) { if (keyCode == Keycode.Back && IsShowing) { Dismiss(); return true; } return false; }
+        public int SelectedItemPosition => list.SelectedItemPosition;
+        public void SetSelection(int position) => list.SetSelection(position);
         public event EventHandler<AdapterView.ItemClickEventArgs> ItemClick { add => list.ItemClick += value; remove => list.ItemClick -= value; }
         public event EventHandler DismissEvent;
         public void SetOnDismissListener(PopupWindow.IOnDismissListener l) => dismissListener = l;
         PopupWindow.IOnDismissListener dismissListener;
         /// <summary>Shows the list (recorded with the host).</summary>
-        public void Show() { IsShowing = true; Current = this; AndroidHost.Record("popup", ViewDump.Texts(list)); }
-        public void Dismiss() { if (!IsShowing) return; IsShowing = false; if (Current == this) Current = null; dismissListener?.OnDismiss(); DismissEvent?.Invoke(this, EventArgs.Empty); }
+        public virtual void Show() { IsShowing = true; Current = this; AndroidHost.Record("popup", ViewDump.Texts(list)); }
+        public virtual void Dismiss() { if (!IsShowing) return; IsShowing = false; if (Current == this) Current = null; dismissListener?.OnDismiss(); DismissEvent?.Invoke(this, EventArgs.Empty); }
         /// <summary>The list popup showing now (for the host).</summary>
         public static ListPopupWindow Current { get; private set; }
-        public bool PerformItemClick(int position) => list.PerformItemClick(list.GetChildAt(position), position, list.GetItemIdAtPosition(position));
+        public virtual bool PerformItemClick(int position) => list.PerformItemClick(list.GetChildAt(position), position, list.GetItemIdAtPosition(position));
     }
 
     public class PopupMenu : Java.Lang.Object
@@ -823,7 +844,7 @@ namespace Android.Widget
             if (v == null || v.Visibility != ViewStates.Visible) return;
             var line = Describe(v);
             if (line != null) sb.Append(new string(' ', depth * 2)).AppendLine(line);
-            if (v is ViewGroup g) foreach (var c in g.Children) Walk(c, line != null ? depth + 1 : depth, sb);
+            if (v is ViewGroup g && !(v is Spinner)) foreach (var c in g.Children) Walk(c, line != null ? depth + 1 : depth, sb);
         }
 
         /// <summary>One line for a view worth printing (text, input, button, image, web page), else null.</summary>

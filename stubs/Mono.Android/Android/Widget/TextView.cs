@@ -145,6 +145,8 @@ namespace Android.Widget
         public void SetTextAppearance(Context c, int resId) { }
         public void SetAutoSizeTextTypeWithDefaults(AutoSizeTextType type) { }
         public ITransformationMethod TransformationMethod { get; set; }
+        public ActionMode.ICallback CustomSelectionActionModeCallback { get; set; }
+        public ActionMode.ICallback CustomInsertionActionModeCallback { get; set; }
         public IMovementMethod MovementMethod { get; set; }
         public IKeyListener KeyListener { get; set; }
         IInputFilter[] filters;
@@ -394,6 +396,7 @@ namespace Android.Widget
         ScaleType scaleType = ScaleType.FitCenter;
         public bool AdjustViewBounds { get; set; }
         public int ImageAlpha { get; set; } = 255;
+        public void SetAlpha(int alpha) => ImageAlpha = alpha;
         public void SetColorFilter(Color color) { }
         public void SetColorFilter(Color color, PorterDuff.Mode mode) { }
         public void ClearColorFilter() { }

@@ -98,6 +98,7 @@ namespace Android.Content.Res
             lock (sync)
             {
                 EnsureIds();
+                name = name.Replace('.', '_');
                 if (byName.TryGetValue(type + "/" + name, out var v)) return v;
                 var hit = byName.FirstOrDefault(kv => string.Equals(kv.Key, type + "/" + name, StringComparison.OrdinalIgnoreCase));
                 return hit.Key == null ? 0 : hit.Value;
@@ -164,6 +165,7 @@ namespace Android.Content.Res
                                 var t = e.Name.LocalName == "item" ? (string)e.Attribute("type") ?? "item" : e.Name.LocalName;
                                 if (t == "integer-array" || t == "array") t = "string-array";
                                 values[t + "/" + n] = e;
+                                values[t + "/" + n.Replace('.', '_')] = e;   // the designer's field name
                             }
                         }
                 }
