@@ -14,6 +14,7 @@ namespace Android.App
         readonly Dictionary<Type, Service> services = new Dictionary<Type, Service>();
         readonly Dictionary<Type, bool> started = new Dictionary<Type, bool>();
         readonly List<(IServiceConnection Conn, Type Type, Intent Intent)> bindings = new List<(IServiceConnection, Type, Intent)>();
+        readonly HashSet<(IServiceConnection, Type)> connected = new HashSet<(IServiceConnection, Type)>();
         int startId;
 
         /// <summary>Activity and service requests run later on the main queue, as the system's do.</summary>
@@ -171,7 +172,7 @@ namespace Android.App
                 {
                     List<(IServiceConnection Conn, Type Type, Intent Intent)> waiting;
                     lock (services) waiting = bindings.Where(b => b.Type == t).ToList();
-                    foreach (var b in waiting) { var binder = s.OnBind(b.Intent); if (binder != null) b.Conn.OnServiceConnected(new ComponentName(s, t), binder); }
+                    foreach (var b in waiting) Connect(t, b.Conn, b.Intent);
                 }
             });
             return new ComponentName(caller, t);
@@ -215,6 +216,7 @@ namespace Android.App
 
         void Connect(Type t, IServiceConnection conn, Intent intent)
         {
+            lock (services) { if (!bindings.Any(b => b.Conn == conn && b.Type == t) || !connected.Add((conn, t))) return; }
             var s = Ensure(t, out var created);
             if (created) s.OnCreate();
             var binder = s.OnBind(intent);
@@ -229,6 +231,7 @@ namespace Android.App
                 types = bindings.Where(b => b.Conn == conn).Select(b => b.Type).Distinct().ToList();
                 if (types.Count == 0) throw new Java.Lang.IllegalArgumentException("Service not registered: " + conn);
                 bindings.RemoveAll(b => b.Conn == conn);
+                connected.RemoveWhere(c => c.Item1 == conn);
             }
             Post(() =>
             {
