@@ -89,15 +89,15 @@ namespace VelocityAndroid
 			int.TryParse(_userLimitField.Text, out licenseLimit);
 			int userNumber = -1;
 			int.TryParse(_userNumberField.Text, out userNumber);
-			License.LicenseError licenseError = License.LicenseError.InternalError;
+			License.LicenseError licenseError = License.LicenseError.WLAUTH_ERROR_INTERNAL;
 			foreach (string product in productNames)
 			{
-				license = new License(_licenseeField.Text, product, licenseLimit, _serialNumberField.Text, _expirationDateField.Text, null, _authorizationCodeField.Text, License.LicenseSource.CheckData, userNumber);
+				license = new License(_licenseeField.Text, product, licenseLimit, _serialNumberField.Text, _expirationDateField.Text, null, _authorizationCodeField.Text, License.LicenseSource.ManuallyEntered, userNumber);
 				licenseError = license.CheckLicense(true);
-				// InternalError means move on to the next name. Any other result, success or a
-				// field error, ends the search. If every name fails, the last InternalError
-				// reaches the default branch.
-				if (licenseError == License.LicenseError.InternalError)
+				// An internal error means move on to the next name. Any other result, success or a
+				// field error, ends the search. If every name fails, the last
+				// internal error reaches the default branch.
+				if (licenseError == License.LicenseError.WLAUTH_ERROR_INTERNAL)
 				{
 					//Try the next product name
 					continue;
@@ -107,29 +107,29 @@ namespace VelocityAndroid
 
 			switch (licenseError)
 			{
-				case License.LicenseError.LicenseeIncorrect:
+				case License.LicenseError.WLAUTH_ERROR_BAD_LICENSEE:
 					_licenseeField.Error = Resources.GetString(Resource.String.LICENSE_MSG_LICENSEE);
 				break;
-				case License.LicenseError.SerialNumberIncorrect:
+				case License.LicenseError.WLAUTH_ERROR_BAD_SERIAL:
 					_serialNumberField.Error = Resources.GetString(Resource.String.LICENSE_MSG_SERIAL_NUMBER);
 				break;
-				case License.LicenseError.ExpirationDateIncorrect:
+				case License.LicenseError.WLAUTH_ERROR_BAD_EXPIRE_DATE:
 					_expirationDateField.Error = Resources.GetString(Resource.String.LICENSE_MSG_EXPIRATION_DATE);
 				break;
-				case License.LicenseError.ExpirationDateExpired:
+				case License.LicenseError.WLAUTH_ERROR_DATE_EXPIRED:
 					_expirationDateField.Error = Resources.GetString(Resource.String.LICENSE_MSG_EXPIRATION_DATE_EXPIRED);
 				break;
-				case License.LicenseError.AuthorizationCodeIncorrect:
+				case License.LicenseError.WLAUTH_ERROR_BAD_AUTH_CODE:
 					_authorizationCodeField.Error = Resources.GetString(Resource.String.LICENSE_MSG_AUTHORIZATION_CODE);
 				break;
-				case License.LicenseError.UserNumberIncorrect:
+				case License.LicenseError.WLAUTH_ERROR_USERNUM_NOT_VALID:
 					_userNumberField.Error = Resources.GetString(Resource.String.LICENSE_MSG_USER_NUMBER);
 				break;
-				case License.LicenseError.LimitIncorrect:
+				case License.LicenseError.WLAUTH_ERROR_BAD_USER_LIMIT:
 					_userLimitField.Error = Resources.GetString(Resource.String.LICENSE_MSG_USER_LIMIT);
 				break;
 				// Only a license that passes the check, with the session client bound, is applied.
-				case License.LicenseError.NoError:
+				case License.LicenseError.WLAUTH_ERROR_SUCCESS:
 					if (_client != null)
 					{
 						_client.Authorization.UpdateLicense(license);

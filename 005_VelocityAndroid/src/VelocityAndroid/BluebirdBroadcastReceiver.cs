@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using VelocityAndroid.Scanner;
+using kr.co.bluebird.android.bbapi;
 
 namespace VelocityAndroid;
 

@@ -61,7 +61,7 @@ namespace VelocityAndroid
                 var value = intentExtras.Get(key);
                 if (value is Java.Lang.String)
                 {
-                    logger.Debug(nameof(Scanning), $"Key: {key} Value: {value as Java.Lang.String}");
+                    logger.Debug("Scanning", $"Key: {key} Value: {value as Java.Lang.String}");
 
                     // find the value for the bar code type
                     if (partialSymbolTypeKeys.Any(r => r.IsMatch(key)))
@@ -75,7 +75,7 @@ namespace VelocityAndroid
                 }
                 else
                 {
-                    logger.Debug(nameof(Scanning), $"Key: {key} Type: {value.GetType().Name}");
+                    logger.Debug("Scanning", $"Key: {key} Type: {value.GetType().Name}");
                 }
             }
 

@@ -1,3 +1,4 @@
+using VelocityAndroid.src.Telemetry;
 namespace VelocityAndroid
 {
     using System;
@@ -902,25 +903,5 @@ namespace VelocityAndroid
             }
         }
 
-        /// <summary>
-        /// Saved browser state for one session. ActiveTabIndex is a position in TabStateList.
-        /// </summary>
-        public class WebViewTabState
-        {
-            public List<Bundle> TabStateList { get; set; }
-            public int ActiveTabIndex { get; set; }
-
-            public WebViewTabState()
-            {
-                TabStateList = new List<Bundle>();
-                ActiveTabIndex = 0;
-            }
-
-            public void Reset()
-            {
-                TabStateList.Clear();
-                ActiveTabIndex = 0;
-            }
-        }
     }
 }

@@ -49,6 +49,7 @@ using AndroidX.Core.View;
 using static AndroidX.Core.View.MenuItemCompat;
 using static Android.Views.View;
 using Path = System.IO.Path;
+using VelocityAndroid.src.Telemetry;
 
 namespace VelocityAndroid
 { 

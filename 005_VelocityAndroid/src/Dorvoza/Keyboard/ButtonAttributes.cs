@@ -74,7 +74,7 @@ namespace Dorvoza.Keyboard
             this.Icon.SetStyle(Paint.Style.Fill);
             this.Icon.Alpha = opacityText;
 
-            this.Font = (style.FontWeight == FontWeight.Bold) ? Typeface.DefaultBold : Typeface.Default;
+            this.Font = (style.FontWeight == FontWeight.bold) ? Typeface.DefaultBold : Typeface.Default;
         }
     }
 }

@@ -51,7 +51,7 @@ namespace Dorvoza.Keyboard
             // The view Id is the keycode of the unmodified key definition. It is -1 when the macro
             // cannot be converted. The `!` operators assume a None definition with a non-null
             // value always exists.
-            Id = GetKeycodeFromMacroCommand(kbdButton.GetKeyDef(KeyModifier.None)!.Value!);
+            Id = GetKeycodeFromMacroCommand(kbdButton.GetKeyDef(KeyModifier.normal)!.Value!);
         }
 
         private void Init(KeyboardButton kbdButton)
@@ -168,7 +168,7 @@ namespace Dorvoza.Keyboard
             {
                 // The dictionary indexer throws KeyNotFoundException when no None entry exists.
                 // The null check only covers a stored null value.
-                var info = keys[KeyModifier.None.ToString()];
+                var info = keys[KeyModifier.normal.ToString()];
                 if (info == null)
                 {
                     info = keys[MODIFIER_ANY];
@@ -192,8 +192,8 @@ namespace Dorvoza.Keyboard
                     VirtualKeyInfo vki;
                     // SHIFT and SHIFT_LOCK both pick the shift definition. If the looked-up key is
                     // absent, the catch returns null rather than falling back to "*".
-                    if (_keyboardLayout.KeyboardLayoutModel.ShiftState == KeyboardShiftState.SHIFT ||
-                        _keyboardLayout.KeyboardLayoutModel.ShiftState == KeyboardShiftState.SHIFT_LOCK)
+                    if (_keyboardLayout.KeyboardLayoutModel.ShiftState == KeyboardShiftState.SHIFTED ||
+                        _keyboardLayout.KeyboardLayoutModel.ShiftState == KeyboardShiftState.LOCKED)
                     {
                         vki = keys[MODIFIER_SHIFT];
                     }
@@ -222,8 +222,8 @@ namespace Dorvoza.Keyboard
                 try
                 {
                     List<VirtualKeyInfo> vkis;
-                    if (_keyboardLayout.KeyboardLayoutModel.ShiftState == KeyboardShiftState.SHIFT ||
-                        _keyboardLayout.KeyboardLayoutModel.ShiftState == KeyboardShiftState.SHIFT_LOCK)
+                    if (_keyboardLayout.KeyboardLayoutModel.ShiftState == KeyboardShiftState.SHIFTED ||
+                        _keyboardLayout.KeyboardLayoutModel.ShiftState == KeyboardShiftState.LOCKED)
                     {
                         vkis = longPressKeys[MODIFIER_SHIFT];
                     }
@@ -253,12 +253,12 @@ namespace Dorvoza.Keyboard
         {
             switch (_keyboardLayout.KeyboardLayoutModel.KeyboardLayout.DefaultModifier)
             {
-                case KeyModifier.Shift:
+                case KeyModifier.shift:
                     {
                         _buttonState = ButtonState.PRESSED;
                         break;
                     }
-                case KeyModifier.ShiftLock:
+                case KeyModifier.locked:
                     {
                         _buttonState = ButtonState.LOCKED;
                         break;
@@ -616,12 +616,12 @@ namespace Dorvoza.Keyboard
             view.SetTextSize(ComplexUnitType.Sp, currentTextSize);
             switch (keyboardStyle.FontWeight)
             {
-                case FontWeight.Normal:
+                case FontWeight.normal:
                     {
                         view.SetTypeface(Typeface.Default, TypefaceStyle.Normal);
                         break;
                     }
-                case FontWeight.Bold:
+                case FontWeight.bold:
                     {
                         view.SetTypeface(Typeface.DefaultBold, TypefaceStyle.Bold);
                         break;

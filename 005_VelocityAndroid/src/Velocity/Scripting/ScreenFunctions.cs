@@ -31,7 +31,7 @@ namespace Velocity.Scripting
             if (!(_session.ViewPort is ITelnetViewPort viewPort))
                     return null;
             // Row and column are passed on without the plus-one shift used by ParseScreen.
-            return viewPort.GetTextFromCurrentScreen(row, column);
+            return viewPort.GetTextFromCurrentScreen(row, column, Dorvoza.Screen.ScreenLocation.END_OF_LINE);
         }
 
         [JSFunction(Name = "getText")]
@@ -72,7 +72,7 @@ namespace Velocity.Scripting
                 return;
             // The cursor is moved by simulating a tap at that screen cell, so any effects of a tap
             // apply too.
-            _session.ProcessScreenTap(row, column);
+            _session.ProcessScreenTap(row, column, false);
         }
 
     }

@@ -167,7 +167,7 @@ namespace Velocity.Scripting
             }
 
             string script = odata.Build();
-            ((_session.ViewPort as IWebViewPort).Load(script));
+            (_session.ViewPort as IWebViewPort).Load(script);
             _apiCalled?.Invoke("View.executeOnScan");
             return true;
         }
@@ -184,7 +184,7 @@ namespace Velocity.Scripting
             // The built call is loaded into the web view, so the handler runs in the page rather
             // than in this engine.
             string script = odata.Build();
-            ((_session.ViewPort as IWebViewPort).Load(script));
+            (_session.ViewPort as IWebViewPort).Load(script);
             _apiCalled?.Invoke("View.executeOnAllKeys");
             return true;
         }

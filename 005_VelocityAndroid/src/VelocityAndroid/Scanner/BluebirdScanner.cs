@@ -7,13 +7,14 @@ using ClientLibrary.Scripting;
 using Symbology_Shared;
 using Symbology_Shared.Bluebird;
 using Velocity;
+using kr.co.bluebird.android.bbapi;
 
 namespace VelocityAndroid.Scanner
 {
     [ScriptLibrary(nameof(GetScanner), nameof(IBluebirdScanner)
     , typeof(BluebirdCompatibleDevice), ObjectType = typeof(BluebirdScanner))]
     [ObjectTypeReference(typeof(BluebirdScanner))]
-    internal class BluebirdScanner : BaseScanner, IBluebirdScanner
+    internal partial class BluebirdScanner : BaseScanner, IBluebirdScanner
     {
         #region "private members"
         private const string LOG_TAG = nameof(BluebirdScanner);

@@ -69,7 +69,7 @@ class DataLogicScanner : StatefulBaseScanner, IDataLogicScanner
         { BarcodeID.UpceAddon5, "UPCE" },
     };
 
-    public DataLogicScanner() : base(IsTrusted: true) { }
+    public DataLogicScanner() : base(requiresConfigToInit: true) { }
 
     internal override void InitializeScanner()
     {

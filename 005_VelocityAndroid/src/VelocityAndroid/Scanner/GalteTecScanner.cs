@@ -384,9 +384,9 @@ namespace VelocityAndroid.Scanner
             ConfigureSetting((int)Symbology_Shared.GalteTec.symbologies.upce1, SendCheckCharacter, upcE1.SendCheckChar ? 1 : 0);
             ConfigureSetting((int)Symbology_Shared.GalteTec.symbologies.upce1, ConvertUPCE1ToUpcA, upcE1.EnableConvertUPCE1toUPCA ? 1 : 0);
             string property = SendNoPreamble;
-            if (upcE1.Preamble == Symbology_Shared.GalteTec.Preamble.PreAndPost)
+            if (upcE1.Preamble == Symbology_Shared.GalteTec.Preamble.CountryAndSysChar)
                 property = SendCountryCodeAndSysChar;
-            else if (upcE1.Preamble == Symbology_Shared.GalteTec.Preamble.Pre)
+            else if (upcE1.Preamble == Symbology_Shared.GalteTec.Preamble.SysChar)
                 property = SendSysChar;
             ConfigureSetting((int)Symbology_Shared.GalteTec.symbologies.upce1, property, ((int)upcE1.Preamble));
         }
@@ -395,9 +395,9 @@ namespace VelocityAndroid.Scanner
             ConfigureSetting((int)Symbology_Shared.GalteTec.symbologies.upce, SendCheckCharacter, upcE.SendCheckChar ? 1 : 0);
             ConfigureSetting((int)Symbology_Shared.GalteTec.symbologies.upce, ConvertUPCEToUpcA, upcE.EnableConvertUPCEtoUPCA ? 1 : 0);
             string property = SendNoPreamble;
-            if (upcE.Preamble == Symbology_Shared.GalteTec.Preamble.PreAndPost)
+            if (upcE.Preamble == Symbology_Shared.GalteTec.Preamble.CountryAndSysChar)
                 property = SendCountryCodeAndSysChar;
-            else if(upcE.Preamble == Symbology_Shared.GalteTec.Preamble.Pre)
+            else if(upcE.Preamble == Symbology_Shared.GalteTec.Preamble.SysChar)
                 property = SendSysChar;
             ConfigureSetting((int)Symbology_Shared.GalteTec.symbologies.upce, property, ((int)upcE.Preamble));
         }
@@ -407,16 +407,16 @@ namespace VelocityAndroid.Scanner
             ConfigureSetting((int)Symbology_Shared.GalteTec.symbologies.upca, SendCheckCharacter, upcA.SendCheckCharacter ? 1 : 0);
 
             string property = SendNoPreamble;
-            if (upcA.Preamble == Symbology_Shared.GalteTec.Preamble.PreAndPost)
+            if (upcA.Preamble == Symbology_Shared.GalteTec.Preamble.CountryAndSysChar)
                 property = SendCountryCodeAndSysChar;
-            else if (upcA.Preamble == Symbology_Shared.GalteTec.Preamble.Pre)
+            else if (upcA.Preamble == Symbology_Shared.GalteTec.Preamble.SysChar)
                 property = SendSysChar;
             ConfigureSetting((int)Symbology_Shared.GalteTec.symbologies.upca, property, ((int)upcA.Preamble));
 
             property = UpcEanSupplementalsIgnore;
             if (upcA.Supplementals == Symbology_Shared.GalteTec.Supplementals.Auto)
                 property = UpcEanSupplementalsAuto;
-            else if (upcA.Supplementals == Symbology_Shared.GalteTec.Supplementals.Enabled)
+            else if (upcA.Supplementals == Symbology_Shared.GalteTec.Supplementals.Supplementals)
                 property = UpcEanSupplementals;
 
             ConfigureSetting((int)Symbology_Shared.GalteTec.symbologies.upca, property, ((int)upcA.Supplementals));
@@ -428,7 +428,7 @@ namespace VelocityAndroid.Scanner
         private void SetUccCoupon(Symbology_Shared.GalteTec.UCCCoupon uccCoupon)
         {
             string format;
-            if (uccCoupon.CouponFormat == Symbology_Shared.GalteTec.CouponFormats.Both)
+            if (uccCoupon.CouponFormat == Symbology_Shared.GalteTec.CouponFormats.BothCouponFormats)
             {
                 format = BothCouponFormats;
             }
@@ -447,9 +447,9 @@ namespace VelocityAndroid.Scanner
             prop.Template = (ocr.Template);
             Scanner.ADecodeSetOCRTemplates(prop);
             string type = RegularOnly;
-            if (ocr.InverseType == Symbology_Shared.GalteTec.InverseTypes.Inverse)
+            if (ocr.InverseType == Symbology_Shared.GalteTec.InverseTypes.Only)
                 type = InverseOnly;
-            else if (ocr.InverseType == Symbology_Shared.GalteTec.InverseTypes.Autodiscriminate)
+            else if (ocr.InverseType == Symbology_Shared.GalteTec.InverseTypes.Autodetect)
                 type = Autodiscriminate;
             ConfigureSetting((int)Symbology_Shared.GalteTec.symbologies.ocr, type, (int)ocr.InverseType);
 
@@ -469,7 +469,7 @@ namespace VelocityAndroid.Scanner
             Scanner.ADecodeSymSetMin((int)ScanManager.Symbol.MSI, msi.MinLength);
             ConfigureSetting((int)ScanManager.Symbol.MSI, SendCheckDigit, msi.SendCheckDigit ? 1 : 0);
             string digitScheme = Mod10Mod10;
-            if (msi.DigitScheme == Symbology_Shared.GalteTec.CheckDigitScheme.Mod10Mod11)
+            if (msi.DigitScheme == Symbology_Shared.GalteTec.CheckDigitScheme.Mod10_11)
                 digitScheme = Mod10Mod11;
             ConfigureSetting((int)ScanManager.Symbol.MSI, digitScheme, 1);
         }
@@ -501,9 +501,9 @@ namespace VelocityAndroid.Scanner
             ConfigureSetting((int)ScanManager.Symbol.I2of5, SendCheckDigit, interleaved2of5.SendCheckDigit ? 1 : 0);
             ConfigureSetting((int)ScanManager.Symbol.I2of5, ConvertI2Of5ToEAN13, interleaved2of5.EnableConvertI2Of5ToEAN13 ? 1 : 0);
             string digit = UssCheckDigit;
-            if (interleaved2of5.Digit == Symbology_Shared.GalteTec.CheckDigit.None)
+            if (interleaved2of5.Digit == Symbology_Shared.GalteTec.CheckDigit.No)
                 digit = NoCheckDigit;
-            else if (interleaved2of5.Digit == Symbology_Shared.GalteTec.CheckDigit.Opcc)
+            else if (interleaved2of5.Digit == Symbology_Shared.GalteTec.CheckDigit.OPCC)
                 digit = OpccCheckDigit;
             ConfigureSetting((int)ScanManager.Symbol.I2of5, digit, 1);
 
@@ -519,9 +519,9 @@ namespace VelocityAndroid.Scanner
         private void SetHanXin(Symbology_Shared.GalteTec.HanXin hanXin)
         {
             string inverseType = HanXinInverseRegular;
-            if (hanXin.InverseType == Symbology_Shared.GalteTec.InverseTypes.Inverse)
+            if (hanXin.InverseType == Symbology_Shared.GalteTec.InverseTypes.Only)
                 inverseType = HanXinInverseOnly;
-            else if (hanXin.InverseType == Symbology_Shared.GalteTec.InverseTypes.Autodiscriminate)
+            else if (hanXin.InverseType == Symbology_Shared.GalteTec.InverseTypes.Autodetect)
                 inverseType = HanXinInverseAutodetect;
             ConfigureSetting((int)ScanManager.Symbol.HANXIN, inverseType, ((int)hanXin.InverseType));
 
@@ -556,9 +556,9 @@ namespace VelocityAndroid.Scanner
         private void SetDataMatrix(Symbology_Shared.GalteTec.DataMatrix dataMatrix)
         {
             string inverseType = DataMatrixInverseRegular;
-            if (dataMatrix.InverseType == Symbology_Shared.GalteTec.InverseTypes.Inverse)
+            if (dataMatrix.InverseType == Symbology_Shared.GalteTec.InverseTypes.Only)
                 inverseType = DataMatrixInverseOnly;
-            else if (dataMatrix.InverseType == Symbology_Shared.GalteTec.InverseTypes.Autodiscriminate)
+            else if (dataMatrix.InverseType == Symbology_Shared.GalteTec.InverseTypes.Autodetect)
                 inverseType = DataMatrixInverseAutodetect;
             ConfigureSetting((int)ScanManager.Symbol.Datamatrix, inverseType, (int)dataMatrix.InverseType);
 
@@ -578,7 +578,7 @@ namespace VelocityAndroid.Scanner
             string linkMode = UpcNeverLinked;
             if (compositeAB.UPCLinkMode == Symbology_Shared.GalteTec.UPCLinkMode.AlwaysLinked)
                 linkMode = UpcAlwaysLinked;
-            else if (compositeAB.UPCLinkMode == Symbology_Shared.GalteTec.UPCLinkMode.Autodiscriminate)
+            else if (compositeAB.UPCLinkMode == Symbology_Shared.GalteTec.UPCLinkMode.AutoDiscriminate)
                 linkMode = AutodiscriminateUpcComposites;
             ConfigureSetting((int)ScanManager.Symbol.Composite, linkMode, (int)compositeAB.UPCLinkMode);
         }
@@ -611,9 +611,9 @@ namespace VelocityAndroid.Scanner
             Scanner.ADecodeSymSetMax((int)ScanManager.Symbol.Code11, code11.MaxLength);
             Scanner.ADecodeSymSetMin((int)ScanManager.Symbol.Code11, code11.MinLength);
             string check = NoCheckDigit;
-            if (code11.VerifyCheckDigit == Symbology_Shared.GalteTec.VerifyCheckDigits.One)
+            if (code11.VerifyCheckDigit == Symbology_Shared.GalteTec.VerifyCheckDigits.OneCheckDigit)
                 check = OneCheckDigit;
-            else if (code11.VerifyCheckDigit == Symbology_Shared.GalteTec.VerifyCheckDigits.Two)
+            else if (code11.VerifyCheckDigit == Symbology_Shared.GalteTec.VerifyCheckDigits.TwoCheckDigit)
                 check = TwoCheckDigit;
             ConfigureSetting((int)ScanManager.Symbol.Code11, check, (int)code11.VerifyCheckDigit);
             ConfigureSetting((int)ScanManager.Symbol.Code11, SendCheckDigit, code11.SendCheckDigit ? 1 : 0);
@@ -630,7 +630,7 @@ namespace VelocityAndroid.Scanner
         private void SetBookland(Symbology_Shared.GalteTec.BooklandEAN booklandEAN)
         {
             string format = BooklandIsbn10Format;
-            if (booklandEAN.IsbnFormat == Symbology_Shared.GalteTec.BooklandFormats.Type13)
+            if (booklandEAN.IsbnFormat == Symbology_Shared.GalteTec.BooklandFormats.ISBN_13)
                 format = BooklandIsbn13Format;
             ConfigureSetting((int)ScanManager.Symbol.Bookland, format, (int)booklandEAN.IsbnFormat);
             ConfigureSetting((int)ScanManager.Symbol.Bookland, EnableIssnEan, booklandEAN.EnableIssnEan ? 1 : 0);
@@ -639,9 +639,9 @@ namespace VelocityAndroid.Scanner
         private void SetAztec(Symbology_Shared.GalteTec.Aztec aztec)
         {
             string regularType = AztecInverseRegular;
-            if (aztec.InverseType == Symbology_Shared.GalteTec.InverseTypes.Autodiscriminate)
+            if (aztec.InverseType == Symbology_Shared.GalteTec.InverseTypes.Autodetect)
                 regularType = AztecInverseAutodetect;
-            else if (aztec.InverseType == Symbology_Shared.GalteTec.InverseTypes.Inverse)
+            else if (aztec.InverseType == Symbology_Shared.GalteTec.InverseTypes.Only)
                  regularType = AztecInverseOnly;
             ConfigureSetting((int)ScanManager.Symbol.Aztec, regularType, (int)aztec.InverseType);
         }
@@ -649,11 +649,11 @@ namespace VelocityAndroid.Scanner
         private void SetAustrailian(Symbology_Shared.GalteTec.AustrailiaPost austrailiaPost)
         {
             var type = Autodiscriminate;
-            if (austrailiaPost.AustrailiaPostProperty == Symbology_Shared.GalteTec.AustrailiaPostProperties.Raw)
+            if (austrailiaPost.AustrailiaPostProperty == Symbology_Shared.GalteTec.AustrailiaPostProperties.RawFormat)
                 type = RawFormat;
-            else if (austrailiaPost.AustrailiaPostProperty == Symbology_Shared.GalteTec.AustrailiaPostProperties.Alphanumeric)
+            else if (austrailiaPost.AustrailiaPostProperty == Symbology_Shared.GalteTec.AustrailiaPostProperties.AlphanumericEncoding)
                 type = AlphanumericEncoding;
-            else if (austrailiaPost.AustrailiaPostProperty == Symbology_Shared.GalteTec.AustrailiaPostProperties.Numeric)
+            else if (austrailiaPost.AustrailiaPostProperty == Symbology_Shared.GalteTec.AustrailiaPostProperties.NumericEncoding)
                 type = NumericEncoding;
 
             ConfigureSetting((int)ScanManager.Symbol.AusPostal, type, (int)austrailiaPost.AustrailiaPostProperty);
@@ -928,9 +928,9 @@ namespace VelocityAndroid.Scanner
             string type =Ocr_Both;
             if (ocr.InverseType == Symbology_Shared.GalteTec.InverseTypes_Honeywell.Inverse)
                 type = OcrInverse;
-            else if (ocr.InverseType == Symbology_Shared.GalteTec.InverseTypes_Honeywell.Regular)
+            else if (ocr.InverseType == Symbology_Shared.GalteTec.InverseTypes_Honeywell.NormalVideo)
                 type = OcrNormalVideo;
-            else if (ocr.InverseType == Symbology_Shared.GalteTec.InverseTypes_Honeywell.None)
+            else if (ocr.InverseType == Symbology_Shared.GalteTec.InverseTypes_Honeywell.Disable)
                 type = OcrDisable;
             ConfigureSetting((int)Symbology_Shared.GalteTec.symbologies_Honeywell.ocr, type, ocr.InverseType.GetHashCode());
 
@@ -940,9 +940,9 @@ namespace VelocityAndroid.Scanner
                 type = Passport;
             else if (ocr.TemplateType == Symbology_Shared.GalteTec.OCRTemplateTypes.ISBN)
                 type = ISBN;
-            else if (ocr.TemplateType == Symbology_Shared.GalteTec.OCRTemplateTypes.Price)
+            else if (ocr.TemplateType == Symbology_Shared.GalteTec.OCRTemplateTypes.PriceField)
                 type = PriceField;
-            else if (ocr.TemplateType == Symbology_Shared.GalteTec.OCRTemplateTypes.MICR)
+            else if (ocr.TemplateType == Symbology_Shared.GalteTec.OCRTemplateTypes.MicrE13B)
                 type = MicrE13B;
             ConfigureSetting((int)Symbology_Shared.GalteTec.symbologies_Honeywell.ocr, type, (int)ocr.TemplateType);
         }
@@ -1087,13 +1087,13 @@ namespace VelocityAndroid.Scanner
         private void SetAustrailian_Honeywell(Symbology_Shared.GalteTec.AustrailiaPost_Honeywell austrailiaPost)
         {
             var type = Autodiscriminate;
-            if (austrailiaPost.AustrailiaPostProperty_Honeywell == Symbology_Shared.GalteTec.AustrailiaPostProperties_Honeywell.Alphanumeric)
+            if (austrailiaPost.AustrailiaPostProperty_Honeywell == Symbology_Shared.GalteTec.AustrailiaPostProperties_Honeywell.AlphanumericCTable)
                 type = AlphanumericCTable;
-            else if (austrailiaPost.AustrailiaPostProperty_Honeywell == Symbology_Shared.GalteTec.AustrailiaPostProperties_Honeywell.Bar)
+            else if (austrailiaPost.AustrailiaPostProperty_Honeywell == Symbology_Shared.GalteTec.AustrailiaPostProperties_Honeywell.BarOutput)
                 type = BarOutput;
-            else if (austrailiaPost.AustrailiaPostProperty_Honeywell == Symbology_Shared.GalteTec.AustrailiaPostProperties_Honeywell.Combination)
+            else if (austrailiaPost.AustrailiaPostProperty_Honeywell == Symbology_Shared.GalteTec.AustrailiaPostProperties_Honeywell.CombinationNAndCTables)
                 type = CombinationNAndCTables;
-            else if (austrailiaPost.AustrailiaPostProperty_Honeywell == Symbology_Shared.GalteTec.AustrailiaPostProperties_Honeywell.Numeric)
+            else if (austrailiaPost.AustrailiaPostProperty_Honeywell == Symbology_Shared.GalteTec.AustrailiaPostProperties_Honeywell.NumericNTable)
                 type = NumericNTable;
 
             ConfigureSetting((int)Symbology_Shared.GalteTec.symbologies_Honeywell.aus_post, type, (int)austrailiaPost.AustrailiaPostProperty_Honeywell);

@@ -1,14 +1,14 @@
 namespace VelocityAndroid.Scanner;
 
 /// <summary>
-/// Receives scan results from the Bluebird scanner, with the symbology first and the data second.
+/// The Bluebird scanner as its broadcast receiver sees it.
 /// </summary>
 public interface IBluebirdScanner
 {
     /// <summary>
-    /// Event fired once a barcode is successfully scanned.
+    /// Fired when the scanner service reports a decoded barcode.
     /// </summary>
     /// <param name="barcode">The recognized barcode symbology</param>
-    /// <param name="data">Actual barcode data</param>
+    /// <param name="data">The data from the scanned barcode</param>
     void OnScanned(string barcode, string data);
 }

@@ -12,6 +12,7 @@ using Android.Scanner.Keyence.Scan.ScanParams.UserFeedbackSpace;
 using ClientLibrary.Logging;
 using Symbology_Shared;
 using Android.Scanner.Keyence.Scan.ScanParams.ScanParams;
+using ScanParams = Android.Scanner.Keyence.Scan.ScanParams.ScanParams;
 using static Android.Scanner.Keyence.Scan.ScanParams.UserFeedbackSpace.FeedbackParams;
 using static Android.Scanner.Keyence.Scan.ScanParams.UserFeedbackSpace.ImageOutput;
 using ILogger = ClientLibrary.Logging.ILogger;
@@ -274,7 +275,7 @@ namespace VelocityAndroid.Scanner
                 // Aimer
                 var aimer = new Aimer();
                 aimer.CenterPointReading = ConvertAimerCenterPointReading(settings.ScanParameterSettings.Aimer.CenterPointReading);
-                aimer.ScanningFormat = (Boolean)settings.ScanParameterSettings.Aimer.ScanningFormat;
+                aimer.ScanningFormat = settings.ScanParameterSettings.Aimer.ScanningFormat;
                 aimer.AimerTimeout = (int)settings.ScanParameterSettings.Aimer.AimerTimeout;
 
                 // Decoder
@@ -309,12 +310,12 @@ namespace VelocityAndroid.Scanner
                 var target = new Target();
                 target.AimerTarget = ConvertTargetAimerTarget(settings.ScanParameterSettings.Target.AimerTarget);
                 target.DecodeArea = ConvertTargetDecodeArea(settings.ScanParameterSettings.Target.DecodeArea);
-                target.ScanningFormat = (Boolean)settings.ScanParameterSettings.Target.ScanningFormat;
+                target.ScanningFormat = settings.ScanParameterSettings.Target.ScanningFormat;
 
                 // Collection
                 var collection = new ScanParams.Collection();
                 collection.Method = ConvertCollectionMethod(settings.ScanParameterSettings.Collection.CollectionMethod);
-                collection.CodeCountLimitation = (int)settings.ScanParameterSettings.Collection.CodeCountLimitation;
+                collection.CodeCountLimitation = settings.ScanParameterSettings.Collection.CodeCountLimitation;
                 collection.CodeCountAccumulate = (int)settings.ScanParameterSettings.Collection.CodeCountAccumulate;
                 collection.CodeCountAccumulateAtOnce = (int)settings.ScanParameterSettings.Collection.CodeCountAccumulateAtOnce;
                 collection.CodeCountReadAtOnce = (int)settings.ScanParameterSettings.Collection.CodeCountReadAtOnce;
@@ -363,7 +364,7 @@ namespace VelocityAndroid.Scanner
                 keystrokeOutput.DeliveryType = ConvertKeystrokeOutputDeliveryType(settings.DataOutputSettings.KeystrokeOutput.DeliveryType);
                 keystrokeOutput.Terminator = ConvertKeystrokeOutputTerminator(settings.DataOutputSettings.KeystrokeOutput.Terminator);
                 keystrokeOutput.KeyEventDelay = (int)settings.DataOutputSettings.KeystrokeOutput.KeyEventDelay;
-                keystrokeOutput.KeyEventConversion = (Boolean)settings.DataOutputSettings.KeystrokeOutput.KeyEventConversion;
+                keystrokeOutput.KeyEventConversion = settings.DataOutputSettings.KeystrokeOutput.KeyEventConversion;
 
                 var intentOutput = new IntentOutput();
                 intentOutput.Enabled = (Boolean)settings.DataOutputSettings.IntentOutput.Enabled;
@@ -373,18 +374,18 @@ namespace VelocityAndroid.Scanner
                 intentOutput.Category = settings.DataOutputSettings.IntentOutput.Category;
                 intentOutput.Component = settings.DataOutputSettings.IntentOutput.Component;
                 intentOutput.ClassName = settings.DataOutputSettings.IntentOutput.ClassName;
-                intentOutput.KeyCodeType = (Boolean)settings.DataOutputSettings.IntentOutput.KeyCodeType;
-                intentOutput.KeyRawData = (Boolean)settings.DataOutputSettings.IntentOutput.KeyRawData;
+                intentOutput.KeyCodeType = Convert.ToBoolean(settings.DataOutputSettings.IntentOutput.KeyCodeType);
+                intentOutput.KeyRawData = Convert.ToBoolean(settings.DataOutputSettings.IntentOutput.KeyRawData);
                 intentOutput.KeyData = settings.DataOutputSettings.IntentOutput.KeyData;
                 intentOutput.DeliveryType = ConvertIntentOutputDeliveryType(settings.DataOutputSettings.IntentOutput.DeliveryType);
 
                 var dataOutputCollection = new Android.Scanner.Keyence.Scan.ScanParams.DataOutputSpace.Collection();
-                dataOutputCollection.Order = (Boolean)settings.DataOutputSettings.Collection.Order;
-                dataOutputCollection.SubOrder = (Boolean)settings.DataOutputSettings.Collection.SubOrder;
+                dataOutputCollection.Order = Convert.ToBoolean(settings.DataOutputSettings.Collection.Order);
+                dataOutputCollection.SubOrder = settings.DataOutputSettings.Collection.SubOrder;
                 dataOutputCollection.Separator = ConvertDataOutputCollectionCodeSeparator(settings.DataOutputSettings.Collection.CodeSeparator);
                 // Sent as an int whatever separator is chosen. Its name matches the AnyCharacter
                 // separator choice.
-                dataOutputCollection.AnyCharacter = (int)settings.DataOutputSettings.Collection.AnyCharacter;
+                dataOutputCollection.AnyCharacter = settings.DataOutputSettings.Collection.AnyCharacter;
                 dataOutputCollection.InterDelay = (int)settings.DataOutputSettings.Collection.InterDelay;
 
                 var dataOutput = new DataOutput();
@@ -496,8 +497,8 @@ namespace VelocityAndroid.Scanner
                 // The SDK property EnableUpcE1 is filled from the UpcE1Support setting.
                 upcEanJan.EnableUpcE1 = (Boolean)settings.CodeTypeSettings.UPCEANJAN.UpcE1Support;
                 upcEanJan.AddNumberSystemToUpcE = (Boolean)settings.CodeTypeSettings.UPCEANJAN.AddNumberSystemToUpcE;
-                upcEanJan.Supplemental2 = (int)settings.CodeTypeSettings.UPCEANJAN.Supplemental2;
-                upcEanJan.Supplemental5 = (int)settings.CodeTypeSettings.UPCEANJAN.Supplemental5;
+                upcEanJan.Supplemental2 = Convert.ToInt32(settings.CodeTypeSettings.UPCEANJAN.Supplemental2);
+                upcEanJan.Supplemental5 = Convert.ToInt32(settings.CodeTypeSettings.UPCEANJAN.Supplemental5);
                 upcEanJan.IgnoreUpcWithoutSupplemental = (Boolean)settings.CodeTypeSettings.UPCEANJAN.IgnoreUpcWithoutSupplemental;
                 upcEanJan.Gtin14DigitsOutput = (Boolean)settings.CodeTypeSettings.UPCEANJAN.Gtin14DigitsOutput;
                 upcEanJan.ConvertUpcAToEan13 = (Boolean)settings.CodeTypeSettings.UPCEANJAN.ConvertUpcAToEan13;
@@ -512,7 +513,7 @@ namespace VelocityAndroid.Scanner
                 var code128 = new Android.Scanner.Keyence.Scan.ScanParams.CodeParams.Code128();
                 code128.MinLength = (int)settings.CodeTypeSettings.Code128.MinLength;
                 code128.MaxLength = (int)settings.CodeTypeSettings.Code128.MaxLength;
-                code128.SeparatorCode = (Boolean)settings.CodeTypeSettings.Code128.SeparatorCode;
+                code128.SeparatorCode = settings.CodeTypeSettings.Code128.SeparatorCode;
                 code128.Type = ConvertCode128DecodeType(settings.CodeTypeSettings.Code128.DecodeType);
                 code128.MarginCheck = ConvertMarginCheck(settings.CodeTypeSettings.Code128.MarginCheck);
                 code128.DecodeMatchCount = (int)settings.CodeTypeSettings.Code128.DecodeMatchCount;
@@ -672,9 +673,9 @@ namespace VelocityAndroid.Scanner
                 ocr.OcrTarget.Substring2Type = ConvertOCRSubstringType(settings.CodeTypeSettings.OCR.Target.Substring2Type);
                 ocr.OcrTarget.Substring3Type = ConvertOCRSubstringType(settings.CodeTypeSettings.OCR.Target.Substring3Type);
                 ocr.OcrTarget.Substring4Type = ConvertOCRSubstringType(settings.CodeTypeSettings.OCR.Target.Substring4Type);
-                ocr.OcrDateInput.DateFrom = (Boolean)settings.CodeTypeSettings.OCR.DateInput.DateFrom;
-                ocr.OcrDateInput.DateTo = (int)settings.CodeTypeSettings.OCR.DateInput.DateTo;
-                ocr.OcrDateInput.DateFrom = (Boolean)settings.CodeTypeSettings.OCR.DateInput.DateFrom;
+                ocr.OcrDateInput.DateFrom = settings.CodeTypeSettings.OCR.DateInput.DateFrom;
+                ocr.OcrDateInput.DateTo = settings.CodeTypeSettings.OCR.DateInput.DateTo;
+                ocr.OcrDateInput.DateFrom = settings.CodeTypeSettings.OCR.DateInput.DateFrom;
                 ocr.OcrDateInput.YearMonthDateOrder = ConvertOCRYearMonthDateInputOrder(settings.CodeTypeSettings.OCR.DateInput.YearMonthDateInputOrder);
                 ocr.OcrDateInput.Separator.Slash = (Boolean)settings.CodeTypeSettings.OCR.DateInput.Separator.Slash;
                 ocr.OcrDateInput.Separator.Period = (Boolean)settings.CodeTypeSettings.OCR.DateInput.Separator.Period;
@@ -687,27 +688,27 @@ namespace VelocityAndroid.Scanner
                 ocr.OcrDateInput.Year.TreatYYasJPNCalendar = ConvertOCRYearJPNCalendar(settings.CodeTypeSettings.OCR.DateInput.Year.TreatYYAsJPNCalendar);
                 ocr.OcrDateInput.Year.JpnCalendar1.RangeFrom = (int)settings.CodeTypeSettings.OCR.DateInput.Year.JPNCalendar1.RangeFrom;
                 ocr.OcrDateInput.Year.JpnCalendar1.RangeTo = (int)settings.CodeTypeSettings.OCR.DateInput.Year.JPNCalendar1.RangeTo;
-                ocr.OcrDateInput.Year.JpnCalendar1.StartYear = (Boolean)settings.CodeTypeSettings.OCR.DateInput.Year.JPNCalendar1.StartYear;
+                ocr.OcrDateInput.Year.JpnCalendar1.StartYear = Convert.ToBoolean(settings.CodeTypeSettings.OCR.DateInput.Year.JPNCalendar1.StartYear);
                 ocr.OcrDateInput.Year.JpnCalendar2.RangeFrom = (int)settings.CodeTypeSettings.OCR.DateInput.Year.JPNCalendar2.RangeFrom;
                 ocr.OcrDateInput.Year.JpnCalendar2.RangeTo = (int)settings.CodeTypeSettings.OCR.DateInput.Year.JPNCalendar2.RangeTo;
-                ocr.OcrDateInput.Year.JpnCalendar2.StartYear = (Boolean)settings.CodeTypeSettings.OCR.DateInput.Year.JPNCalendar2.StartYear;
+                ocr.OcrDateInput.Year.JpnCalendar2.StartYear = Convert.ToBoolean(settings.CodeTypeSettings.OCR.DateInput.Year.JPNCalendar2.StartYear);
                 ocr.OcrDateInput.Month.MonthInEnglish = ConvertOCRMonthInEnglish(settings.CodeTypeSettings.OCR.DateInput.Month.MonthInEnglish);
                 ocr.OcrDateInput.Date.Format = ConvertOCRDateFormat(settings.CodeTypeSettings.OCR.DateInput.Date.Format);
                 ocr.OcrDateInput.Date.Jochuge.Enable = (Boolean)settings.CodeTypeSettings.OCR.DateInput.Date.Jochuge.Enable;
-                ocr.OcrDateInput.Date.Jochuge.JoDate = (Boolean)settings.CodeTypeSettings.OCR.DateInput.Date.Jochuge.JoDate;
-                ocr.OcrDateInput.Date.Jochuge.ChuDate = (Boolean)settings.CodeTypeSettings.OCR.DateInput.Date.Jochuge.ChuDate;
-                ocr.OcrDateInput.Date.Jochuge.GeDate = (Boolean)settings.CodeTypeSettings.OCR.DateInput.Date.Jochuge.GeDate;
+                ocr.OcrDateInput.Date.Jochuge.JoDate = Convert.ToBoolean(settings.CodeTypeSettings.OCR.DateInput.Date.Jochuge.JoDate);
+                ocr.OcrDateInput.Date.Jochuge.ChuDate = Convert.ToBoolean(settings.CodeTypeSettings.OCR.DateInput.Date.Jochuge.ChuDate);
+                ocr.OcrDateInput.Date.Jochuge.GeDate = Convert.ToBoolean(settings.CodeTypeSettings.OCR.DateInput.Date.Jochuge.GeDate);
                 ocr.OcrDateOutput.YearMonthDateOutputOrder = ConvertOCRYearMonthDateOutputOrder(settings.CodeTypeSettings.OCR.DateOutput.YearMonthDateOutputOrder);
                 ocr.OcrDateOutput.Separator = ConvertOCRDateOutputSeparator(settings.CodeTypeSettings.OCR.DateOutput.Separator);
                 ocr.OcrDetection.ColorInversion = ConvertOCRColorInversion(settings.CodeTypeSettings.OCR.Detection.ColorInversion);
                 ocr.OcrDetection.StringRotation = ConvertOCRStringRotation(settings.CodeTypeSettings.OCR.Detection.StringRotation);
-                ocr.OcrDetection.HeightVariation = (int)settings.CodeTypeSettings.OCR.Detection.HeightVariation;
+                ocr.OcrDetection.HeightVariation = settings.CodeTypeSettings.OCR.Detection.HeightVariation;
                 ocr.OcrDetection.BackgroundIrregularLevel = ConvertOCRBackgroundIrregularLevel(settings.CodeTypeSettings.OCR.Detection.BackgroundIrregularLevel);
                 ocr.OcrDetection.NoMarginAtTopOrBottom = (Boolean)settings.CodeTypeSettings.OCR.Detection.NoMarginAtTopOrBottom;
                 ocr.OcrDetection.CharactersCrossingOverLines = (Boolean)settings.CodeTypeSettings.OCR.Detection.CharactersCrossingOverLines;
                 ocr.OcrDetection.HorizontallyContactingCharacters = (Boolean)settings.CodeTypeSettings.OCR.Detection.HorizontallyContactingCharacters;
                 ocr.OcrDetection.VerticallyContactingCharacters = (Boolean)settings.CodeTypeSettings.OCR.Detection.VerticallyContactingCharacters;
-                ocr.OcrDetection.ValidCamera = (Boolean)settings.CodeTypeSettings.OCR.Detection.ValidCamera;
+                ocr.OcrDetection.ValidCamera = settings.CodeTypeSettings.OCR.Detection.ValidCamera;
                 ocr.OcrDetection.ConfidenceLevel.SuccessAlertBoundary = (int)settings.CodeTypeSettings.OCR.Detection.ConfidenceLevel.AlertSuccessBoundary;
                 ocr.OcrDetection.ConfidenceLevel.AlertFailureBoundary = (int)settings.CodeTypeSettings.OCR.Detection.ConfidenceLevel.AlertFailureBoundary;
                 
@@ -719,7 +720,7 @@ namespace VelocityAndroid.Scanner
 
                 ocr.OcrStringOutput.RemoveSpaces = (Boolean)settings.CodeTypeSettings.OCR.StringOutput.RemoveSpace;
                 ocr.OcrStringOutput.RemoveMarks = (Boolean)settings.CodeTypeSettings.OCR.StringOutput.RemoveMarks;
-                ocr.OcrStringOutput.TrimmingWordLists = (Boolean)settings.CodeTypeSettings.OCR.StringOutput.TrimmingWordLists;
+                ocr.OcrStringOutput.TrimmingWordLists = settings.CodeTypeSettings.OCR.StringOutput.TrimmingWordLists;
                 ocr.OcrMultiTarget.SubstringArrangement = ConvertOCRSubstringArrangement(settings.CodeTypeSettings.OCR.MultiTarget.SubstringArrangement);
                 ocr.OcrMultiTarget.SeparatorEnable = (Boolean)settings.CodeTypeSettings.OCR.MultiTarget.SeparatorEnable;
                 ocr.OcrMultiTarget.Separator = (int)settings.CodeTypeSettings.OCR.MultiTarget.Separator;
@@ -778,10 +779,10 @@ namespace VelocityAndroid.Scanner
             {
                 switch (cameraType)
                 {
-                    case CameraTypeEnum.ScanCamera: return Android.Scanner.Keyence.Scan.ScanParams.ScanParams.Decoder.CameraTypeEnum.ScanCamera;
-                    case CameraTypeEnum.ScanColorCamera: return Android.Scanner.Keyence.Scan.ScanParams.ScanParams.Decoder.CameraTypeEnum.ScanColorCamera;
-                    case CameraTypeEnum.ColorCameraNarrow: return Android.Scanner.Keyence.Scan.ScanParams.ScanParams.Decoder.CameraTypeEnum.ColorCameraNarrow;
-                    case CameraTypeEnum.ColorCameraWide: return Android.Scanner.Keyence.Scan.ScanParams.ScanParams.Decoder.CameraTypeEnum.ColorCameraWide;
+                    case CameraTypeEnum.Scan: return Android.Scanner.Keyence.Scan.ScanParams.ScanParams.Decoder.CameraTypeEnum.ScanCamera;
+                    case CameraTypeEnum.ScanColor: return Android.Scanner.Keyence.Scan.ScanParams.ScanParams.Decoder.CameraTypeEnum.ScanColorCamera;
+                    case CameraTypeEnum.ColorNarrow: return Android.Scanner.Keyence.Scan.ScanParams.ScanParams.Decoder.CameraTypeEnum.ColorCameraNarrow;
+                    case CameraTypeEnum.ColorWide: return Android.Scanner.Keyence.Scan.ScanParams.ScanParams.Decoder.CameraTypeEnum.ColorCameraWide;
                     case CameraTypeEnum.Tuned: return Android.Scanner.Keyence.Scan.ScanParams.ScanParams.Decoder.CameraTypeEnum.Tuned;
                     default: return null;
 
@@ -798,7 +799,7 @@ namespace VelocityAndroid.Scanner
                 {
                     case ColorInversionEnum.Auto: return Android.Scanner.Keyence.Scan.ScanParams.ScanParams.Decoder.ColorInversionEnum.Auto;
                     // The shared AutoQR value corresponds to the SDK's AutoQrDm.
-                    case ColorInversionEnum.AutoQR: return Android.Scanner.Keyence.Scan.ScanParams.ScanParams.Decoder.ColorInversionEnum.AutoQrDm;
+                    case ColorInversionEnum.Auto_QR_DM: return Android.Scanner.Keyence.Scan.ScanParams.ScanParams.Decoder.ColorInversionEnum.AutoQrDm;
                     case ColorInversionEnum.BlackOnWhite: return Android.Scanner.Keyence.Scan.ScanParams.ScanParams.Decoder.ColorInversionEnum.BlackOnWhite;
                     case ColorInversionEnum.WhiteOnBlack: return Android.Scanner.Keyence.Scan.ScanParams.ScanParams.Decoder.ColorInversionEnum.WhiteOnBlack;
                     default: return null;
@@ -816,7 +817,7 @@ namespace VelocityAndroid.Scanner
                     case MirrorInversionEnum.Auto: return Android.Scanner.Keyence.Scan.ScanParams.ScanParams.Decoder.MirrorInversionEnum.Auto;
                     // AutoQR maps to the SDK's AutoQrDm, the same pairing used for color
                     // inversion.
-                    case MirrorInversionEnum.AutoQR: return Android.Scanner.Keyence.Scan.ScanParams.ScanParams.Decoder.MirrorInversionEnum.AutoQrDm;
+                    case MirrorInversionEnum.Auto_QR_DM: return Android.Scanner.Keyence.Scan.ScanParams.ScanParams.Decoder.MirrorInversionEnum.AutoQrDm;
                     case MirrorInversionEnum.Disable: return Android.Scanner.Keyence.Scan.ScanParams.ScanParams.Decoder.MirrorInversionEnum.Disable;
                     case MirrorInversionEnum.Inversion: return Android.Scanner.Keyence.Scan.ScanParams.ScanParams.Decoder.MirrorInversionEnum.Inversion;
                     default: return null;
@@ -831,9 +832,9 @@ namespace VelocityAndroid.Scanner
             {
                 switch (illuminationLED)
                 {
-                    case IlluminationLEDEnum.Param3: return Android.Scanner.Keyence.Scan.ScanParams.ScanParams.Decoder.IlluminationLEDEnum.Param3;
-                    case IlluminationLEDEnum.Param2: return Android.Scanner.Keyence.Scan.ScanParams.ScanParams.Decoder.IlluminationLEDEnum.Param2;
-                    case IlluminationLEDEnum.Param1: return Android.Scanner.Keyence.Scan.ScanParams.ScanParams.Decoder.IlluminationLEDEnum.Param1;
+                    case IlluminationLEDEnum.Strong: return Android.Scanner.Keyence.Scan.ScanParams.ScanParams.Decoder.IlluminationLEDEnum.Param3;
+                    case IlluminationLEDEnum.Middle: return Android.Scanner.Keyence.Scan.ScanParams.ScanParams.Decoder.IlluminationLEDEnum.Param2;
+                    case IlluminationLEDEnum.Weak: return Android.Scanner.Keyence.Scan.ScanParams.ScanParams.Decoder.IlluminationLEDEnum.Param1;
                     case IlluminationLEDEnum.Disable: return Android.Scanner.Keyence.Scan.ScanParams.ScanParams.Decoder.IlluminationLEDEnum.Disable;
                     default: return null;
                 }
@@ -849,9 +850,9 @@ namespace VelocityAndroid.Scanner
                 // illumination.
                 switch (illuminationLED)
                 {
-                    case IlluminationLEDEnum.Param3: return true;
-                    case IlluminationLEDEnum.Param2:
-                    case IlluminationLEDEnum.Param1:
+                    case IlluminationLEDEnum.Strong: return true;
+                    case IlluminationLEDEnum.Middle:
+                    case IlluminationLEDEnum.Weak:
                     case IlluminationLEDEnum.Disable:
                     default: return false;
                 }
@@ -881,13 +882,13 @@ namespace VelocityAndroid.Scanner
             {
                 switch (filterSetting)
                 {
-                    case FilterSettingEnum.Disable: return Android.Scanner.Keyence.Scan.ScanParams.ScanParams.Decoder.FilterSettingEnum.Disable;
-                    case FilterSettingEnum.ExpandBlackWeak: return Android.Scanner.Keyence.Scan.ScanParams.ScanParams.Decoder.FilterSettingEnum.ExpandBlackWeak;
-                    case FilterSettingEnum.ShrinkBlackWeak: return Android.Scanner.Keyence.Scan.ScanParams.ScanParams.Decoder.FilterSettingEnum.ShrinkBlackWeak;
-                    case FilterSettingEnum.NoiseReduceWeak: return Android.Scanner.Keyence.Scan.ScanParams.ScanParams.Decoder.FilterSettingEnum.NoiseReduceWeak;
-                    case FilterSettingEnum.ExpandBlackStrong: return Android.Scanner.Keyence.Scan.ScanParams.ScanParams.Decoder.FilterSettingEnum.ExpandBlackStrong;
-                    case FilterSettingEnum.ShrinkBlackStrong: return Android.Scanner.Keyence.Scan.ScanParams.ScanParams.Decoder.FilterSettingEnum.ShrinkBlackStrong;
-                    case FilterSettingEnum.NoiseReduceStrong: return Android.Scanner.Keyence.Scan.ScanParams.ScanParams.Decoder.FilterSettingEnum.NoiseReduceStrong;
+                    case FilterSettingEnum.None: return Android.Scanner.Keyence.Scan.ScanParams.ScanParams.Decoder.FilterSettingEnum.Disable;
+                    case FilterSettingEnum.ExpandWeak: return Android.Scanner.Keyence.Scan.ScanParams.ScanParams.Decoder.FilterSettingEnum.ExpandBlackWeak;
+                    case FilterSettingEnum.ShrinkWeak: return Android.Scanner.Keyence.Scan.ScanParams.ScanParams.Decoder.FilterSettingEnum.ShrinkBlackWeak;
+                    case FilterSettingEnum.MeanWeak: return Android.Scanner.Keyence.Scan.ScanParams.ScanParams.Decoder.FilterSettingEnum.NoiseReduceWeak;
+                    case FilterSettingEnum.ExpandStrong: return Android.Scanner.Keyence.Scan.ScanParams.ScanParams.Decoder.FilterSettingEnum.ExpandBlackStrong;
+                    case FilterSettingEnum.ShrinkStrong: return Android.Scanner.Keyence.Scan.ScanParams.ScanParams.Decoder.FilterSettingEnum.ShrinkBlackStrong;
+                    case FilterSettingEnum.MeanStrong: return Android.Scanner.Keyence.Scan.ScanParams.ScanParams.Decoder.FilterSettingEnum.NoiseReduceStrong;
                     default: return null;
                 }
             }
@@ -960,10 +961,10 @@ namespace VelocityAndroid.Scanner
             {
                 switch (characterSetEncoding)
                 {
-                    case CharacterSetEncodingEnum.Iso88591: return Android.Scanner.Keyence.Scan.ScanParams.DataFormat.Encoding.Iso88591;
-                    case CharacterSetEncodingEnum.ShiftJis: return Android.Scanner.Keyence.Scan.ScanParams.DataFormat.Encoding.ShiftJis;
+                    case CharacterSetEncodingEnum.ISO88591: return Android.Scanner.Keyence.Scan.ScanParams.DataFormat.Encoding.Iso88591;
+                    case CharacterSetEncodingEnum.ShiftJIS: return Android.Scanner.Keyence.Scan.ScanParams.DataFormat.Encoding.ShiftJis;
                     // The shared name Gb18830 maps to the SDK's Gb18030 encoding.
-                    case CharacterSetEncodingEnum.Gb18830: return Android.Scanner.Keyence.Scan.ScanParams.DataFormat.Encoding.Gb18030;
+                    case CharacterSetEncodingEnum.GB18030: return Android.Scanner.Keyence.Scan.ScanParams.DataFormat.Encoding.Gb18030;
                     case CharacterSetEncodingEnum.UTF8: return Android.Scanner.Keyence.Scan.ScanParams.DataFormat.Encoding.Utf8;
                     default: return null;
                 }
@@ -993,10 +994,10 @@ namespace VelocityAndroid.Scanner
                 switch (terminator)
                 {
                     case TerminatorEnum.None: return Android.Scanner.Keyence.Scan.ScanParams.DataOutputSpace.KeyStrokeOutput.TerminatorEnum.None;
-                    case TerminatorEnum.TabKey: return Android.Scanner.Keyence.Scan.ScanParams.DataOutputSpace.KeyStrokeOutput.TerminatorEnum.TabKey;
-                    case TerminatorEnum.EnterKey: return Android.Scanner.Keyence.Scan.ScanParams.DataOutputSpace.KeyStrokeOutput.TerminatorEnum.EnterKey;
-                    case TerminatorEnum.CtrlEnterKey: return Android.Scanner.Keyence.Scan.ScanParams.DataOutputSpace.KeyStrokeOutput.TerminatorEnum.CtrlEnterKey;
-                    case TerminatorEnum.EditorAction: return Android.Scanner.Keyence.Scan.ScanParams.DataOutputSpace.KeyStrokeOutput.TerminatorEnum.EditorAction;
+                    case TerminatorEnum.Tab: return Android.Scanner.Keyence.Scan.ScanParams.DataOutputSpace.KeyStrokeOutput.TerminatorEnum.TabKey;
+                    case TerminatorEnum.Enter: return Android.Scanner.Keyence.Scan.ScanParams.DataOutputSpace.KeyStrokeOutput.TerminatorEnum.EnterKey;
+                    case TerminatorEnum.CtrlEnter: return Android.Scanner.Keyence.Scan.ScanParams.DataOutputSpace.KeyStrokeOutput.TerminatorEnum.CtrlEnterKey;
+                    case TerminatorEnum.Editor: return Android.Scanner.Keyence.Scan.ScanParams.DataOutputSpace.KeyStrokeOutput.TerminatorEnum.EditorAction;
                     default: return null;
                 }
             }
@@ -1025,10 +1026,10 @@ namespace VelocityAndroid.Scanner
                 switch (codeSeparator)
                 {
                     case CodeSeparatorEnum.None: return Android.Scanner.Keyence.Scan.ScanParams.DataOutputSpace.Collection.CodeSeparator.None;
-                    case CodeSeparatorEnum.TabKey: return Android.Scanner.Keyence.Scan.ScanParams.DataOutputSpace.Collection.CodeSeparator.TabKey;
-                    case CodeSeparatorEnum.EnterKey: return Android.Scanner.Keyence.Scan.ScanParams.DataOutputSpace.Collection.CodeSeparator.EnterKey;
-                    case CodeSeparatorEnum.CtrlEnterKey: return Android.Scanner.Keyence.Scan.ScanParams.DataOutputSpace.Collection.CodeSeparator.CtrlEnterKey;
-                    case CodeSeparatorEnum.EditorAction: return Android.Scanner.Keyence.Scan.ScanParams.DataOutputSpace.Collection.CodeSeparator.EditorAction;
+                    case CodeSeparatorEnum.Tab: return Android.Scanner.Keyence.Scan.ScanParams.DataOutputSpace.Collection.CodeSeparator.TabKey;
+                    case CodeSeparatorEnum.Enter: return Android.Scanner.Keyence.Scan.ScanParams.DataOutputSpace.Collection.CodeSeparator.EnterKey;
+                    case CodeSeparatorEnum.CtrlEnter: return Android.Scanner.Keyence.Scan.ScanParams.DataOutputSpace.Collection.CodeSeparator.CtrlEnterKey;
+                    case CodeSeparatorEnum.Editor: return Android.Scanner.Keyence.Scan.ScanParams.DataOutputSpace.Collection.CodeSeparator.EditorAction;
                     case CodeSeparatorEnum.AnyCharacter: return Android.Scanner.Keyence.Scan.ScanParams.DataOutputSpace.Collection.CodeSeparator.AnyCharacter;
                     default: return null;
 
@@ -1093,11 +1094,11 @@ namespace VelocityAndroid.Scanner
             {
                 switch (saveSize)
                 {
-                    case Symbology_Shared.Keyence.ImageOutput.SaveSizeEnum.SizeVga: return SaveSizeEnum.SizeVga;
-                    case Symbology_Shared.Keyence.ImageOutput.SaveSizeEnum.Size1MegaPix: return SaveSizeEnum.Size1MegaPix;
-                    case Symbology_Shared.Keyence.ImageOutput.SaveSizeEnum.Size2MegaPix: return SaveSizeEnum.Size2MegaPix;
-                    case Symbology_Shared.Keyence.ImageOutput.SaveSizeEnum.Size5MegaPix: return SaveSizeEnum.Size5MegaPix;
-                    case Symbology_Shared.Keyence.ImageOutput.SaveSizeEnum.Size8MegaPix: return SaveSizeEnum.Size8MegaPix;
+                    case Symbology_Shared.Keyence.ImageOutput.SaveSizeEnum.VGA: return SaveSizeEnum.SizeVga;
+                    case Symbology_Shared.Keyence.ImageOutput.SaveSizeEnum.MegaPix_1: return SaveSizeEnum.Size1MegaPix;
+                    case Symbology_Shared.Keyence.ImageOutput.SaveSizeEnum.MegaPix_2: return SaveSizeEnum.Size2MegaPix;
+                    case Symbology_Shared.Keyence.ImageOutput.SaveSizeEnum.MegaPix_5: return SaveSizeEnum.Size5MegaPix;
+                    case Symbology_Shared.Keyence.ImageOutput.SaveSizeEnum.MegaPix_8: return SaveSizeEnum.Size8MegaPix;
                     default: return null;
                 }
             }
@@ -1173,8 +1174,8 @@ namespace VelocityAndroid.Scanner
             {
                 switch (pdf418DecodeType)
                 {
-                    case Symbology_Shared.Keyence.PDF417.DecodeTypeEnum.Pdf417: return Android.Scanner.Keyence.Scan.ScanParams.CodeParams.Pdf417.DecodeType.Pdf417;
-                    case Symbology_Shared.Keyence.PDF417.DecodeTypeEnum.MicroPdf: return Android.Scanner.Keyence.Scan.ScanParams.CodeParams.Pdf417.DecodeType.MicroPdf;
+                    case Symbology_Shared.Keyence.PDF417.DecodeTypeEnum.PDF417: return Android.Scanner.Keyence.Scan.ScanParams.CodeParams.Pdf417.DecodeType.Pdf417;
+                    case Symbology_Shared.Keyence.PDF417.DecodeTypeEnum.MicroPDF: return Android.Scanner.Keyence.Scan.ScanParams.CodeParams.Pdf417.DecodeType.MicroPdf;
                     case Symbology_Shared.Keyence.PDF417.DecodeTypeEnum.Both: return Android.Scanner.Keyence.Scan.ScanParams.CodeParams.Pdf417.DecodeType.Both;
                     default: return null;
                 }
@@ -1193,9 +1194,9 @@ namespace VelocityAndroid.Scanner
                     case Symbology_Shared.Keyence.CodabarNW7.CheckDigitTypeEnum.Modulus16: return Android.Scanner.Keyence.Scan.ScanParams.CodeParams.CodabarNw7.CheckDigitTypeEnum.Modulus16;
                     case Symbology_Shared.Keyence.CodabarNW7.CheckDigitTypeEnum.Modulus11: return Android.Scanner.Keyence.Scan.ScanParams.CodeParams.CodabarNw7.CheckDigitTypeEnum.Modulus11;
                     // The shared Modulus1Aa value maps to the SDK's Modulus11a.
-                    case Symbology_Shared.Keyence.CodabarNW7.CheckDigitTypeEnum.Modulus1Aa: return Android.Scanner.Keyence.Scan.ScanParams.CodeParams.CodabarNw7.CheckDigitTypeEnum.Modulus11a;
-                    case Symbology_Shared.Keyence.CodabarNW7.CheckDigitTypeEnum.Modulus102weight: return Android.Scanner.Keyence.Scan.ScanParams.CodeParams.CodabarNw7.CheckDigitTypeEnum.Modulus102weight;
-                    case Symbology_Shared.Keyence.CodabarNW7.CheckDigitTypeEnum.Modulus103weight: return Android.Scanner.Keyence.Scan.ScanParams.CodeParams.CodabarNw7.CheckDigitTypeEnum.Modulus103weight;
+                    case Symbology_Shared.Keyence.CodabarNW7.CheckDigitTypeEnum.Modulus11A: return Android.Scanner.Keyence.Scan.ScanParams.CodeParams.CodabarNw7.CheckDigitTypeEnum.Modulus11a;
+                    case Symbology_Shared.Keyence.CodabarNW7.CheckDigitTypeEnum.Modulus10_2Weight: return Android.Scanner.Keyence.Scan.ScanParams.CodeParams.CodabarNw7.CheckDigitTypeEnum.Modulus102weight;
+                    case Symbology_Shared.Keyence.CodabarNW7.CheckDigitTypeEnum.Modulus10_3Weight: return Android.Scanner.Keyence.Scan.ScanParams.CodeParams.CodabarNw7.CheckDigitTypeEnum.Modulus103weight;
                     case Symbology_Shared.Keyence.CodabarNW7.CheckDigitTypeEnum.SevenCheckDr: return Android.Scanner.Keyence.Scan.ScanParams.CodeParams.CodabarNw7.CheckDigitTypeEnum.SevenCheckDr;
                     case Symbology_Shared.Keyence.CodabarNW7.CheckDigitTypeEnum.Luhn: return Android.Scanner.Keyence.Scan.ScanParams.CodeParams.CodabarNw7.CheckDigitTypeEnum.Luhn;
                     default: return null;
@@ -1225,10 +1226,10 @@ namespace VelocityAndroid.Scanner
             {
                 switch (decodeTypeEnum)
                 {
-                    case Symbology_Shared.Keyence.CompositeGS1_128.DecodeTypeEnum.CcAB: return Android.Scanner.Keyence.Scan.ScanParams.CodeParams.CompositeGs1_128.DecodeType.CcAB;
-                    case Symbology_Shared.Keyence.CompositeGS1_128.DecodeTypeEnum.CcC: return Android.Scanner.Keyence.Scan.ScanParams.CodeParams.CompositeGs1_128.DecodeType.CcC;
+                    case Symbology_Shared.Keyence.CompositeGS1_128.DecodeTypeEnum.CC_A_B: return Android.Scanner.Keyence.Scan.ScanParams.CodeParams.CompositeGs1_128.DecodeType.CcAB;
+                    case Symbology_Shared.Keyence.CompositeGS1_128.DecodeTypeEnum.CC_C: return Android.Scanner.Keyence.Scan.ScanParams.CodeParams.CompositeGs1_128.DecodeType.CcC;
                     // The shared CcABC maps to the SDK value CcABC. The summary spells it CCABC.
-                    case Symbology_Shared.Keyence.CompositeGS1_128.DecodeTypeEnum.CcABC: return Android.Scanner.Keyence.Scan.ScanParams.CodeParams.CompositeGs1_128.DecodeType.CcABC;
+                    case Symbology_Shared.Keyence.CompositeGS1_128.DecodeTypeEnum.CC_A_B_C: return Android.Scanner.Keyence.Scan.ScanParams.CodeParams.CompositeGs1_128.DecodeType.CcABC;
                     default: return null;
                 }
             }

@@ -9,7 +9,6 @@ using Android.Widget;
 using AndroidX.Core.Content;
 using ClientLibrary.Logging;
 using Newtonsoft.Json;
-using IScannerService = VelocityShared.Scanner.Interfaces.IScannerService;
 
 namespace VelocityAndroid.Scanner
 {

@@ -8,6 +8,7 @@ using Android.Scanner.TalvaVel.Barcode;
 using System.Collections;
 using Android.Scanner.TalvaVel.Barcode.DecoderParams;
 using Android.Scanner.TalvaVel.Barcode.Decoder;
+using ReaderOutputConfiguration = Android.Scanner.TalvaVel.Barcode.DecoderParams.ReaderOutputConfiguration;
 using Symbology_Shared;
 
 namespace VelocityAndroid.Scanner

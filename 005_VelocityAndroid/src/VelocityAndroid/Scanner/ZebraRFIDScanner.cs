@@ -89,7 +89,7 @@ namespace VelocityAndroid.Scanner
                 {
                     // Built only when an application context is available; without one the handle
                     // stays null and later calls just log a warning.
-                    _zebraRFID = new ZebraRFID(context, ZebraRFID.TRIGGER_MODE.InventoryPalypad);
+                    _zebraRFID = new ZebraRFID(context, ZebraRFID.TRIGGER_MODE.Rfid);
                     // The handler is detached in UninitializeScanner before disposal so the reader
                     // cannot call back into this instance afterwards.
                     _zebraRFID.ReadNotifyEvent += _zebraRFID_ReadNotifyEvent;
@@ -110,7 +110,7 @@ namespace VelocityAndroid.Scanner
             {
                 // Hex passes the strongest tag ID through unchanged; every other format value
                 // tries SGTIN decoding.
-                if (_dataFormat == RfidDataFormats.Hex)
+                if (_dataFormat == RfidDataFormats.EpcHex)
                 {
                     OnScanned("RFID", e.StrongestTagID);
                 }

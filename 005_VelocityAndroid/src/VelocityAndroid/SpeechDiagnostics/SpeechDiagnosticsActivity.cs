@@ -11,6 +11,7 @@ namespace VelocityAndroid.SpeechDiagnostics
 	using System.Linq;
 	using Voice;
 	using Dorvoza.Speakeasy;
+	using SpeakeasyContext = VelocityAndroid.Voice.SpeakeasyContext;
 	using Dorvoza.Velocity.Session;
 	using Dorvoza.Velocity.SessionService;
     using Dorvoza.TE.ApplicationContext;

@@ -27,6 +27,7 @@ using Result = Android.App.Result;
 using System;
 using System.IO;
 using System.Timers;
+using Timer = System.Timers.Timer;
 
 namespace VelocityAndroid.src
 {

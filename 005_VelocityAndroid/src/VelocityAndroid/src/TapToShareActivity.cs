@@ -16,6 +16,7 @@ using ClientLibrary.Config;
 using ClientLibrary.Logging;
 using Logger = VelocityAndroid.src.Logging.Logger;
 using CEnv = Android.OS.Environment;
+using VelocityAndroid.src.TapToShare;
 
 namespace VelocityAndroid.src
 {

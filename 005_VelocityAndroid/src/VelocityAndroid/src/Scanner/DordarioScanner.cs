@@ -9,6 +9,7 @@ using Java.Lang;
 using Exception = System.Exception;
 using System.Collections.Generic;
 using System.Linq;
+using Velocity.Interface.Constants;
 
 namespace VelocityAndroid.src.Scanner
 {
@@ -116,7 +117,7 @@ namespace VelocityAndroid.src.Scanner
         private const int UpcESendNumSys = 6;
 
         public DordarioScanner()
-            : base(secondScanAttemptBeforeRunout: false)
+            : base(requiresConfigToInit: false)
         {
         }
 

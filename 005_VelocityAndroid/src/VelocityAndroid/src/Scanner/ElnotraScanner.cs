@@ -357,7 +357,7 @@ namespace VelocityAndroid.src.Scanner
                         options.Enable(KDCConstants.BarcodeOption.CodabarCheckDigitVerifyNoTransmit, true);
                         options.Enable(KDCConstants.BarcodeOption.CodabarCheckDigitVerifyTransmit, false);
                         break;
-                    case CheckDigitOptions.Disable:
+                    case CheckDigitOptions.NoVerification:
                         options.Enable(KDCConstants.BarcodeOption.CodabarCheckDigitVerifyTransmit, false);
                         options.Enable(KDCConstants.BarcodeOption.CodabarCheckDigitVerifyNoTransmit, false);
                         break;
@@ -367,15 +367,15 @@ namespace VelocityAndroid.src.Scanner
                 // clears the other.
                 switch (d.CodabarConcatOption)
                 {
-                    case ConcatOptions.Disable:
+                    case ConcatOptions.ConcatOff:
                         options.Enable(KDCConstants.BarcodeOption.CodabarConcatenationOn, false);
                         options.Enable(KDCConstants.BarcodeOption.CodabarConcatenationRequire, false);
                         break;
-                    case ConcatOptions.Enable:
+                    case ConcatOptions.ConcatOn:
                         options.Enable(KDCConstants.BarcodeOption.CodabarConcatenationOn, true);
                         options.Enable(KDCConstants.BarcodeOption.CodabarConcatenationRequire, false);
                         break;
-                    case ConcatOptions.Require:
+                    case ConcatOptions.ConcatRequire:
                         options.Enable(KDCConstants.BarcodeOption.CodabarConcatenationRequire, true);
                         options.Enable(KDCConstants.BarcodeOption.CodabarConcatenationOn, false);
                         break;
@@ -390,7 +390,7 @@ namespace VelocityAndroid.src.Scanner
             {
                 // Only the two-digit verify-and-transmit choice turns this flag on; every other
                 // Code 11 option turns it off.
-                options.Enable(KDCConstants.BarcodeOption.Code11CheckDigit, d.Code11CheckDigitOption == Code11CheckDigitOptions.VerifyTransmit2digits);
+                options.Enable(KDCConstants.BarcodeOption.Code11CheckDigit, d.Code11CheckDigitOption == Code11CheckDigitOptions.Digits2);
             }
 
             if (barcodes.Code128Enabled)
@@ -412,7 +412,7 @@ namespace VelocityAndroid.src.Scanner
                         options.Enable(KDCConstants.BarcodeOption.Code39CheckDigitVerifyNoTransmit, true);
                         options.Enable(KDCConstants.BarcodeOption.Code39CheckDigitVerifyTransmit, false);
                         break;
-                    case CheckDigitOptions.Disable:
+                    case CheckDigitOptions.NoVerification:
                         options.Enable(KDCConstants.BarcodeOption.Code39CheckDigitVerifyTransmit, false);
                         options.Enable(KDCConstants.BarcodeOption.Code39CheckDigitVerifyNoTransmit, false);
                         break;
@@ -453,7 +453,7 @@ namespace VelocityAndroid.src.Scanner
                         options.Enable(KDCConstants.BarcodeOption.I2of5CheckDigitVerifyNoTransmit, true);
                         options.Enable(KDCConstants.BarcodeOption.I2of5CheckDigitVerifyTransmit, false);
                         break;
-                    case CheckDigitOptions.Disable:
+                    case CheckDigitOptions.NoVerification:
                         options.Enable(KDCConstants.BarcodeOption.I2of5CheckDigitVerifyTransmit, false);
                         options.Enable(KDCConstants.BarcodeOption.I2of5CheckDigitVerifyNoTransmit, false);
                         break;
@@ -473,18 +473,18 @@ namespace VelocityAndroid.src.Scanner
             if (barcodes.PosiCodeEnabled)
             {
                 // Limited A and Limited B are exclusive; each choice clears the other flag, and
-                // Disable clears both.
+                // AB clears both.
                 switch (d.PosiCodeOption)
                 {
-                    case PosiCodeOptions.Disable:
+                    case PosiCodeOptions.AB:
                         options.Enable(KDCConstants.BarcodeOption.PosiCodeAbLimitedAOn, false);
                         options.Enable(KDCConstants.BarcodeOption.PosiCodeAbLimitedBOn, false);
                         break;
-                    case PosiCodeOptions.CodeA:
+                    case PosiCodeOptions.ABLimitedA:
                         options.Enable(KDCConstants.BarcodeOption.PosiCodeAbLimitedAOn, true);
                         options.Enable(KDCConstants.BarcodeOption.PosiCodeAbLimitedBOn, false);
                         break;
-                    case PosiCodeOptions.CodeB:
+                    case PosiCodeOptions.ABLimitedB:
                         options.Enable(KDCConstants.BarcodeOption.PosiCodeAbLimitedBOn, true);
                         options.Enable(KDCConstants.BarcodeOption.PosiCodeAbLimitedAOn, false);
                         break;
@@ -498,8 +498,8 @@ namespace VelocityAndroid.src.Scanner
 
             if (barcodes.TelepenEnabled)
             {
-                // Every Telepen output choice except Agency turns on AIM output.
-                options.Enable(KDCConstants.BarcodeOption.TelepenAimOutputAim, d.TelepenOutputOption != TelepenOutputOptions.Agency);
+                // Every Telepen output choice except the original output turns on AIM output.
+                options.Enable(KDCConstants.BarcodeOption.TelepenAimOutputAim, d.TelepenOutputOption != TelepenOutputOptions.OriginalOutput);
             }
 
             if (barcodes.UpcaEnabled)

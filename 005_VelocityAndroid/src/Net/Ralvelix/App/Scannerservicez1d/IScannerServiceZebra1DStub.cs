@@ -98,7 +98,7 @@ namespace Net.Ralvelix.App.Scannerservicez1d {
     {
       return this;
     }
-    protected override bool OnTransact (int code, Parcel data, Parcel reply, int flags)
+    protected override bool OnTransact (int code, Parcel data, Parcel reply, TransactionFlags flags)
     {
       switch (code) {
       // This is Binder.INTERFACE_TRANSACTION, the platform's query for the interface descriptor.
