@@ -13,7 +13,14 @@ namespace Dorvoza.TE.Sync
     private readonly BlockingCollection<Task> _tasks = new BlockingCollection<Task>();
     private readonly Thread _thread;
 
-    public SingleThreadTaskScheduler()
+    public SingleThreadTaskScheduler() : this(nameof(SingleThreadTaskScheduler))
+    {
+    }
+
+    /// <summary>
+    /// The scheduler's thread carries the given name.
+    /// </summary>
+    public SingleThreadTaskScheduler(string name)
     {
       _thread = new Thread(() =>
       {
@@ -22,7 +29,7 @@ namespace Dorvoza.TE.Sync
           TryExecuteTask(task);
         }
       })
-      { IsBackground = true, Name = nameof(SingleThreadTaskScheduler) };
+      { IsBackground = true, Name = name };
       _thread.Start();
     }
 
