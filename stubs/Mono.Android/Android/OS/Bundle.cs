@@ -72,6 +72,7 @@ namespace Android.OS
         public T GetParcelable<T>(string key) where T : class => map.TryGetValue(key, out var v) ? v as T : null;
         public void PutParcelableArray(string key, IParcelable[] value) => map[key] = value;
         public IParcelable[] GetParcelableArray(string key) => map.TryGetValue(key, out var v) ? v as IParcelable[] : null;
+        public Java.Lang.Object[] GetParcelableArray(string key, Java.Lang.Class clazz) => GetParcelableArray(key)?.OfType<Java.Lang.Object>().ToArray();
         public void PutParcelableArrayList(string key, IList<IParcelable> value) => map[key] = value?.ToList();
         public IList<IParcelable> GetParcelableArrayList(string key) => map.TryGetValue(key, out var v) ? v as IList<IParcelable> : null;
         public void PutFloatArray(string key, float[] value) => map[key] = value;

@@ -324,6 +324,17 @@ namespace Android.Webkit
         public void StopLoading() { }
         public void Destroy() { IsDestroyed = true; jsInterfaces.Clear(); }
         public bool ZoomIn() { Scale *= 1.25f; return true; }
+        /// <summary>The link the user last focused or pressed in the page (the host sets it when it taps a link).</summary>
+        public string FocusNodeHref { get; set; }
+        /// <summary>Puts the focused link's url, title and image src in the message's data, then sends it.</summary>
+        public void RequestFocusNodeHref(Message hrefMsg)
+        {
+            if (hrefMsg == null) return;
+            hrefMsg.Data.PutString("url", FocusNodeHref);
+            hrefMsg.Data.PutString("title", null);
+            hrefMsg.Data.PutString("src", null);
+            hrefMsg.Target?.SendMessage(hrefMsg);
+        }
         public void ZoomBy(float zoomFactor) { if (zoomFactor < 0.01f || zoomFactor > 100f) throw new Java.Lang.IllegalArgumentException("zoomFactor must be greater than 0.01 and less than 100."); Scale *= zoomFactor; }
         /// <summary>The WebView implementation package (the host's stand-in).</summary>
         public static Android.Content.PM.PackageInfo CurrentWebViewPackage => new Android.Content.PM.PackageInfo { PackageName = "com.android.webview", VersionName = "120.0.6099.230", VersionCode = 609923000 };

@@ -511,11 +511,15 @@ namespace Android.Widget
             public override void OnChanged() => v.Refresh();
             public override void OnInvalidated() => v.Refresh();
         }
+        internal virtual IEnumerable<View> LeadingRows => Enumerable.Empty<View>();
+        internal virtual IEnumerable<View> TrailingRows => Enumerable.Empty<View>();
         internal void Refresh()
         {
             var a = RawAdapter;
             RemoveAllViews();
+            foreach (var h in LeadingRows.ToList()) { if (h.Parent is ViewGroup p) p.RemoveView(h); AddRow(h); }
             if (a != null) for (int i = 0; i < a.Count; i++) { var r = MakeRow(a, i); if (r.Parent is ViewGroup p) p.RemoveView(r); AddRow(r); }
+            foreach (var f in TrailingRows.ToList()) { if (f.Parent is ViewGroup p) p.RemoveView(f); AddRow(f); }
             if (EmptyView != null) EmptyView.Visibility = (a?.Count ?? 0) == 0 ? ViewStates.Visible : ViewStates.Gone;
             if (SelectedItemPosition >= Count) Select(Count - 1, true);
         }
@@ -591,9 +595,18 @@ namespace Android.Widget
         public Drawable Divider { get; set; }
         public int DividerHeight { get; set; }
         public bool ItemsCanFocus { get; set; }
-        public void AddHeaderView(View v) { }
-        public void AddFooterView(View v) { }
-        public int HeaderViewsCount => 0;
+        readonly List<View> headers = new List<View>(), footers = new List<View>();
+        internal override IEnumerable<View> LeadingRows => headers;
+        internal override IEnumerable<View> TrailingRows => footers;
+        /// <summary>A fixed row above the adapter's rows (shown with them).</summary>
+        public void AddHeaderView(View v) => AddHeaderView(v, null, true);
+        public void AddHeaderView(View v, Java.Lang.Object data, bool isSelectable) { headers.Add(v); Refresh(); }
+        public void AddFooterView(View v) => AddFooterView(v, null, true);
+        public void AddFooterView(View v, Java.Lang.Object data, bool isSelectable) { footers.Add(v); Refresh(); }
+        public bool RemoveHeaderView(View v) { var r = headers.Remove(v); Refresh(); return r; }
+        public bool RemoveFooterView(View v) { var r = footers.Remove(v); Refresh(); return r; }
+        public int HeaderViewsCount => headers.Count;
+        public int FooterViewsCount => footers.Count;
         public void SetSelectionFromTop(int position, int y) => SetSelection(position);
     }
 
