@@ -24,6 +24,7 @@ using Dorvoza.TE.AndroidPlatform;
 using Dorvoza.TE.Notification;
 using Dorvoza.TE.Printing;
 using Dorvoza.Velocity.Session;
+using Path = System.IO.Path;
 
 namespace VelocityAndroid
 {
