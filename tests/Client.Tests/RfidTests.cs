@@ -48,6 +48,8 @@ namespace Client.Tests
 						System.Threading.Thread.Sleep (20);
 				// Both tags are in the field; the nearer (stronger) one is reported.
 				Assert.Equal ("0614141.812345.6789", first);
+				// A trigger pulled again while the first read was on its way reads the same field once more.
+				while (reads.TryTake (out _, 300)) { }
 
 				RfidReaderHost.PutInField (NotGs1);
 				rfid.PerformSoftScan (300);
