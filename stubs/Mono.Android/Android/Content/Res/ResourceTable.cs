@@ -41,9 +41,14 @@ namespace Android.Content.Res
 
         static void Reset() { lock (sync) { byId = null; byName = null; values = null; } }
 
+        static int scannedAssemblies;
+
         static void EnsureIds()
         {
-            if (byId != null) return;
+            // Without a designer set by the host, look again when more assemblies have loaded.
+            if (byId != null && (designerTypes.Count > 0 || scannedAssemblies == AppDomain.CurrentDomain.GetAssemblies().Length)) return;
+            scannedAssemblies = AppDomain.CurrentDomain.GetAssemblies().Length;
+            var made = byId?.Where(kv => kv.Key >= 0x7f0f8000 && kv.Value.Item1 == "id").ToList();
             var ids = new Dictionary<int, (string, string)>();
             var names = new Dictionary<string, int>(StringComparer.Ordinal);
             var types = designerTypes.Count > 0 ? designerTypes : FindDesigners();
@@ -60,6 +65,8 @@ namespace Android.Content.Res
                         names[kind + "/" + f.Name] = v;
                     }
                 }
+            if (made != null)   // ids handed out for @+id names the designers lack stay the same
+                foreach (var kv in made) if (!ids.ContainsKey(kv.Key) && !names.ContainsKey("id/" + kv.Value.Item2)) { ids[kv.Key] = kv.Value; names["id/" + kv.Value.Item2] = kv.Key; }
             byName = names;
             byId = ids;
         }
