@@ -63,6 +63,12 @@ namespace Dorvoza.License
 
 		#region Construction
 
+		/// <summary>
+		/// Where licence broadcasts and server searches go when no server is named: the network's
+		/// broadcast address unless the host points it elsewhere.
+		/// </summary>
+		public static string BroadcastAddress { get; set; } = "255.255.255.255";
+
 		public LicensingMonitor(Authorization authorization, int listenPort = LICENSE_BROADCAST_PORT)
         {
             _authorization = authorization;
@@ -70,7 +76,7 @@ namespace Dorvoza.License
             _broadcastListenPort = listenPort;
 
             _forceLicenseBroadcast = new TaskCompletionSource<bool>();
-            _serversToCheckWith.TryAdd("255.255.255.255", true);
+            _serversToCheckWith.TryAdd(BroadcastAddress, true);
             _broadcastTask = Task.Factory.StartNew(BroadcastTask, TaskCreationOptions.LongRunning);
             _authorization.AuthorizationChangeEvent += OnAuthorizationChangeEvent;
         }
@@ -326,7 +332,7 @@ namespace Dorvoza.License
 
             if (servers.Count == 0 && requestor.CanBroadcast)
             {
-                servers.Add("255.255.255.255");
+                servers.Add(BroadcastAddress);
             }
 
             _licenseSearch = new LicenseSearch(_authorization, requestor, licenseAuthTypeFlags, servers, licenseServerPort, licenseServerSiteID, _logger);
