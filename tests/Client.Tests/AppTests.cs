@@ -1,0 +1,78 @@
+using System;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading.Tasks;
+using Demo_Server;
+using DemoServer_Shared;
+using Xunit;
+
+namespace Client.Tests
+{
+    /// <summary>
+    /// The app's own parts: the demo server playing the shipped demo application.
+    /// </summary>
+    public class AppTests
+    {
+        static int FreePort()
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            return port;
+        }
+
+        static async Task<string> ReadUntil(NetworkStream stream, StringBuilder seen, string text)
+        {
+            var buffer = new byte[4096];
+            while (!seen.ToString().Contains(text))
+            {
+                int n = await stream.ReadAsync(buffer, 0, buffer.Length).WaitAsync(TimeSpan.FromSeconds(10));
+                if (n == 0)
+                    break;
+                seen.Append(Encoding.UTF8.GetString(buffer, 0, n));
+            }
+            return seen.ToString();
+        }
+
+        [Fact]
+        public async Task DemoServerSendsTheSignOnScreenAndFollowsTheEntryToTheMenu()
+        {
+            using (var app = File.OpenRead(Path.Combine(AppContext.BaseDirectory, "Assets", "a.xml")))
+                Program.LoadStream(app);
+            int port = FreePort();
+            var server = new VtServer(port);
+            server.Start();
+            try
+            {
+                // The server starts listening on its accept thread, so the first tries may be refused.
+                TcpClient client = null;
+                for (int i = 0; client == null; i++)
+                {
+                    try { client = new TcpClient(); await client.ConnectAsync(IPAddress.Loopback, port); }
+                    catch (SocketException) when (i < 50) { client.Dispose(); client = null; await Task.Delay(20); }
+                }
+                using var connection = client;
+                var stream = client.GetStream();
+                var seen = new StringBuilder();
+
+                string first = await ReadUntil(stream, seen, "\x1b[5;12H");
+                Assert.StartsWith("\x1b[2J\x1b[1;1HDEMO WAREHOUSE", first);
+                Assert.Contains("User Name:", first);
+
+                seen.Clear();
+                await stream.WriteAsync(Encoding.ASCII.GetBytes("JOE\r"));
+                string next = await ReadUntil(stream, seen, "Select:");
+                Assert.StartsWith("JOE\r", next);   // the typed entry is echoed first
+                Assert.Contains("MAIN MENU", next);
+                Assert.Equal(1, server.getNumConnections());
+            }
+            finally
+            {
+                server.Shutdown();
+            }
+        }
+    }
+}
