@@ -342,6 +342,11 @@ namespace Android.Views
             {
                 if (typeCache.TryGetValue(tag, out var t)) return t;
                 t = Find(tag);
+                if (t == null && tag.StartsWith("androidx.", StringComparison.Ordinal))
+                {
+                    // The AndroidX stand-in may not be loaded yet when its first view is inflated.
+                    try { Assembly.Load("AndroidX"); t = Find(tag); } catch (System.IO.IOException) { }
+                }
                 typeCache[tag] = t;
                 return t;
             }
