@@ -32,8 +32,8 @@ namespace AndroidHostProgram
         /// <summary>Runs the app with the given arguments, reading input lines until they end or "quit".</summary>
         public static int Run(string[] args, TextReader input, TextWriter output) => new Host(output).Run(args, input);
 
-        public const string Help = @"usage: AndroidHost --data <folder> [--address <host address>] [--manufacturer M] [--model M] [--brand B] [--app <app.dll>]
-input lines ({address} stands for the --address value; # starts a comment):
+        public const string Help = @"usage: AndroidHost --data <folder> [--address <host address>] [--demo-port <port>] [--manufacturer M] [--model M] [--brand B] [--app <app.dll>]
+input lines ({address} and {port} stand for the --address and --demo-port values; # starts a comment):
   screen                      print the foreground activity's visible views, dialogs, toasts and web page text
   tap <id name | text>        tap a dialog button or item, a view (by id name, else by its text), or a web page link
   type <id name | focus> <text>   put text into a view
@@ -41,7 +41,7 @@ input lines ({address} stands for the --address value; # starts a comment):
   back                        press the Back key
   scan <data> [symbology]     pull the trigger of the scanner the app has opened, reading data
   broadcast <action> [key=value ...]   send a broadcast
-  demo [port]                 start the app's demo server (on the given loopback port)
+  demo                        start the app's demo server (on the loopback port --demo-port gives, else its own)
   wait <text> [seconds]       run until the screen shows text (default 30 s); sleep <ms> runs the app for a while
   quit";
     }
@@ -91,7 +91,7 @@ input lines ({address} stands for the --address value; # starts a comment):
 
         public int Run(string[] args, TextReader input)
         {
-            string appPath = null;
+            string appPath = null, demoPort = null;
             for (int i = 0; i < args.Length; i++)
             {
                 string Next() => i + 1 < args.Length ? args[++i] : throw new ArgumentException("missing value after " + args[i]);
@@ -103,6 +103,7 @@ input lines ({address} stands for the --address value; # starts a comment):
                     case "--model": Build.Model = Next(); break;
                     case "--brand": Build.Brand = Next(); break;
                     case "--app": appPath = Path.GetFullPath(Next()); break;
+                    case "--demo-port": demoPort = vars["port"] = Next(); break;
                     default: Print(Program.Help); return 2;
                 }
             }
@@ -113,7 +114,7 @@ input lines ({address} stands for the --address value; # starts a comment):
             SynchronizationContext.SetSynchronizationContext(new MainThreadContext());
             try
             {
-                Start(appPath);
+                Start(appPath, demoPort);
                 Loop(input);
                 Shutdown();
             }
@@ -125,9 +126,11 @@ input lines ({address} stands for the --address value; # starts a comment):
         }
 
         // ---- start ------------------------------------------------------------------------------
-        void Start(string appPath)
+        void Start(string appPath, string demoPort)
         {
             app = LoadApp(appPath);
+            // The port the app's demo server listens on (loopback only), set before the app can start it.
+            if (demoPort != null) DemoProgram.GetField("Port").SetValue(null, int.Parse(demoPort));
             var launcher = ReadManifest(Path.GetDirectoryName(app.Location));
             manager = new HostActivityManager();
             AndroidHost.Host = manager;
@@ -138,6 +141,8 @@ input lines ({address} stands for the --address value; # starts a comment):
             var application = (Application)Activator.CreateInstance(appType);
             Application.SetCurrent(application);
             Print("* application " + appType.Name + " (" + AndroidHost.PackageName + ")");
+            // The device's scanner services that answer the app's broadcasts (separate apps on a handheld).
+            Devices.HostScanners.InstallIntentServices();
             application.OnCreate();
             // The launcher activity: the manifest's MAIN/LAUNCHER activity, else the one marked MainLauncher.
             var launcherType = ManifestRegistry.FindType(launcher);
@@ -411,12 +416,13 @@ input lines ({address} stands for the --address value; # starts a comment):
             Application.Context.SendBroadcast(intent);
         }
 
-        /// <summary>Starts the app's demo server service (DemoServerPlayer_AndroidEdition.AndroidService), on the given
-        /// loopback port, and waits until it has loaded its application.</summary>
+        /// <summary>Starts the app's demo server service (DemoServerPlayer_AndroidEdition.AndroidService) and waits
+        /// until it has loaded its application.</summary>
+        Type DemoProgram => app.GetType("Demo_Server.Program") ?? throw new InvalidOperationException("the app has no demo server");
+
         void Demo(string rest)
         {
-            var program = app.GetType("Demo_Server.Program") ?? throw new InvalidOperationException("the app has no demo server");
-            if (rest.Length > 0) program.GetField("Port").SetValue(null, int.Parse(rest));
+            var program = DemoProgram;
             var service = app.GetType("DemoServerPlayer_AndroidEdition.AndroidService");
             var loaded = (EventWaitHandle)service.GetField("LoadedEvent").GetValue(null);
             Application.Context.StartService(new Intent(Application.Context, service));
