@@ -89,7 +89,7 @@ namespace VelocityAndroid
 				logger.Debug(Tag, $"Device {macAddress}, already paired, class is {deviceClass}");
 
 				var uuids = pairedDevice.GetUuids()?.Select(u => u.ToString()).ToArray();
-				logger.Verbose(Tag, $"Device {macAddress} uuids are \n {(uuids != null ? string.Join("\n", uuids) : "null")}");
+				logger.Debug(Tag, $"Device {macAddress} uuids are \n {(uuids != null ? string.Join("\n", uuids) : "null")}");
 				
 				return new PairingResult(new BluetoothInfo(pairedDevice));
 			}

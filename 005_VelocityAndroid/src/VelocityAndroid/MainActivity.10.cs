@@ -53,6 +53,7 @@ using Android.Runtime;
 using Velocity;
 using Java.Security;
 using System.Text;
+using Dorvoza.Velocity.Session;
 
 namespace VelocityAndroid
 {

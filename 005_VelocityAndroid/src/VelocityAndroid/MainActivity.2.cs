@@ -25,6 +25,7 @@ using Dorvoza.TE.Notification;
 using Dorvoza.TE.Printing;
 using Dorvoza.Velocity.Session;
 using Path = System.IO.Path;
+using Handlers = IOCRegistry.Client.Handlers;
 
 namespace VelocityAndroid
 {
@@ -154,7 +155,7 @@ namespace VelocityAndroid
                 _client.HostProfileManager.SelectedProfile = session?.HostProfile;
 
                 // Speakeasy voice follows the session only when that session is connected.
-                if (session != null && session.HostProfile.VoiceProvider == HostProfile.Voice.VoiceProviders.Speakeasy && !session.IsSessionNotConnected)
+                if (session != null && session.HostProfile.VoiceProvider == HostProfiles_Shared.Voice.VoiceProviders.Speakeasy && !session.IsSessionNotConnected)
                 {
                     Voice.SpeakeasyProvider speakeasyProvider = GlobalRegistry.Get<Voice.SpeakeasyProvider>();
                     speakeasyProvider?.SwitchSession(session, sessionServiceConnection.Service);
@@ -247,7 +248,7 @@ namespace VelocityAndroid
                 _activeWebView.Settings.UserAgentString = _session.HostProfile.UserAgentStringParsed;
             }
             _session.SetActionKey(_session.HostProfile.ToggleKeyboardVisibilityKey, (() => { ChangeKeyboardVisibility(KeyboardOpen); }));
-            _session.SetActionKey(_session.HostProfile.ToggleMenuVisibilityKey, (() => { ToggleAppMenu(keyboardClosed: true); }));
+            _session.SetActionKey(_session.HostProfile.ToggleMenuVisibilityKey, (() => { ToggleAppMenu(animate: true); }));
             _session.SetActionKey(_session.HostProfile.ToggleShortcutMenuVisibilityKey, (() => { if (contextMenuIcon.Enabled) { ToggleContextMenu(true); } }));
             HostProfileManager hostProfileManager = _client.HostProfileManager;
             _session.SetActionKey(hostProfileManager.GlobalPreferences.KeyToSwitchToNextSession, SelectNextProfile);
@@ -346,7 +347,7 @@ namespace VelocityAndroid
 
             (keypressProcessor as AndroidKeypressProcessor).Session = _session;
 
-            if (_session.HostProfile.PrinterType == PrinterTypes.Bluetooth || _session.HostProfile.VoiceProvider == HostProfile.Voice.VoiceProviders.Speakeasy)
+            if (_session.HostProfile.PrinterType == PrinterTypes.Bluetooth || _session.HostProfile.VoiceProvider == HostProfiles_Shared.Voice.VoiceProviders.Speakeasy)
             {
                 bluetoothPairingTextView.Visibility = ViewStates.Visible;
             }
@@ -491,7 +492,7 @@ namespace VelocityAndroid
         private void LoadTabs()
         {
             //Check if its a Web Session and it's not in a Form
-            if (_session.EmulationType.IsWEB && !_session.IsFormOpen && this.androidWebViewBundles.ElementAtOrDefault(_sessionIndex) is var tabState  && tabState != null)
+            if (_session.EmulationType.IsWEB && !_session.IsFormOpen && androidWebViewBundles.ElementAtOrDefault(_sessionIndex) is var tabState  && tabState != null)
             {
                 var cachedBundleList = tabState.TabStateList;
 

@@ -39,6 +39,7 @@ using Newtonsoft.Json;
 using VelocityAndroid.src;
 using VelocityAndroid.src.Monitor;
 using Java.Interop;
+using Dorvoza.Network;
 
 namespace VelocityAndroid
 {
@@ -73,7 +74,7 @@ namespace VelocityAndroid
 						// Only the first permission request launches the Speakeasy permission
 						// activity; the early return skips the voice-session handling below, so
 						// this message is not logged as unhandled.
-						if (!SessionService.SessionService.HasRequestedSpeakeasyPermissions)
+						if (!Dorvoza.Velocity.SessionService.SessionService.HasRequestedSpeakeasyPermissions)
 							{
 							var intent = new Intent();
 							intent.SetClassName(Resources.GetString(Resource.String.SpeakeasyPackageName), "com.dorvoza.speakeasy.PermissionRequestActivity");
@@ -90,7 +91,7 @@ namespace VelocityAndroid
 			// Session messages are handled only while a session exists and its host profile has a
 			// voice provider; with no session, or with voice set to None, speech results and
 			// headset messages are dropped without logging.
-			if (_session != null && _session.HostProfile.VoiceProvider != SpeechToTextProvider.None)
+			if (_session != null && _session.HostProfile.VoiceProvider != HostProfiles_Shared.Voice.VoiceProviders.None)
 				{
 				switch (msg.Type)
 					{
@@ -119,7 +120,7 @@ namespace VelocityAndroid
 					case ServiceMessageType.BTDeviceFound:
 						var btname = msg.Data["com.dorvoza.velocity.MsgParam.BTDeviceName"].FirstOrDefault();
 						var btaddress = msg.Data["com.dorvoza.velocity.MsgParam.BTDeviceAddress"].FirstOrDefault();
-						RunOnUiThread(() => BTDiscoveryFound(btname, btaddress));
+						RunOnUiThread(() => BTDeviceFound(btname, btaddress));
 						break;
 					case ServiceMessageType.BTDiscoveryFinished:
 						RunOnUiThread(() => BTDiscoveryFinished());
@@ -537,7 +538,7 @@ namespace VelocityAndroid
 				{
 				isPortrait = session.HostProfile.ScreenRotation == ScreenRotation.Portrait || session.HostProfile.ScreenRotation == ScreenRotation.ReversePortrait;
 				}
-			session.VirtualKeyboardModel.Init(isPortrait);
+			session.VirtualKeyboardModel.Init(isPortrait, null);
 		}
 
 		private void InitKeyboardWidget()
@@ -554,7 +555,7 @@ namespace VelocityAndroid
 				}
 			// The keyboard model is rotated only when its orientation differs from the target,
 			// which avoids rebuilding it when nothing changed.
-			if ((isPortrait ? Android.Content.Res.Orientation.Portrait : Android.Content.Res.Orientation.Landscape) != _session.VirtualKeyboardModel.CurrentOrientation)
+			if ((isPortrait ? Dorvoza.Keyboard.Elements.KeyboardOrientation.Portrait : Dorvoza.Keyboard.Elements.KeyboardOrientation.Landscape) != _session.VirtualKeyboardModel.CurrentOrientation)
 				{
 				_session.VirtualKeyboardModel.Rotate(isPortrait);
 				}

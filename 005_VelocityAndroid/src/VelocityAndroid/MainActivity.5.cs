@@ -163,14 +163,14 @@ namespace VelocityAndroid
 
             // When the demo has expired, the rest of the setup is skipped, including the
             // auto-restart check.
-            if (_session.StatusScreen.ScreenIndex == (int)ScreenIndex.DemoTimeExpired)
+            if (_session.StatusScreen.ScreenIndex == (int)ScreenIndexes.STATUS_DEMO_EXPIRED)
             {
                 _session.HandleDemoModeExpired();
                 return;
             }
 
             // Attempting to connect to a host that has failed (screen 2) with Autorestart setting enabled.
-            if (_session.StatusScreen.ScreenIndex == (int)ScreenIndex.CouldNotConnect
+            if (_session.StatusScreen.ScreenIndex == (int)ScreenIndexes.STATUS_CONNECTION_LOST
                 && _session.HostProfile.AutoRestartEnabled)
             { // not showing connect failure screen.
                 // The disconnect is called with -1 and false together with the profile, so a
@@ -334,7 +334,7 @@ namespace VelocityAndroid
             {
                 if (args[0] is string keyMacro && keyMacro.Equals("scan", StringComparison.OrdinalIgnoreCase))
                 {
-                    Scanner.Toggle(); // toggle the scanner
+                    Scanner.Toggle(null); // toggle the scanner
                 }
             });
 
@@ -516,7 +516,7 @@ namespace VelocityAndroid
                        {
                            hostProfile = args[0] as HostProfile;
                        }
-                       DisconnectSession(hostProfile: hostProfile);
+                       DisconnectSession(hp: hostProfile);
                    });
            });
 

@@ -51,7 +51,7 @@ namespace VelocityAndroid
                     // set render type
                     sView.SetRenderer(!_session.NativeMode);
                     logger.Info("TE", $"Native mode is {_session.NativeMode.ToString()}");
-                    ToggleAppMenu(animated: true);
+                    ToggleAppMenu(animate: true);
                 }
             }
         }
@@ -90,7 +90,7 @@ namespace VelocityAndroid
             }
 
             //Close session, clean Velocity
-            ReleaseSession(release: false);
+            ReleaseSession(saveWebSession: false);
 
             if (sessionServiceConnection == null)
             {
@@ -153,7 +153,7 @@ namespace VelocityAndroid
         {
             Intent bluetoothPairingIntent = new Intent(this, typeof(VelocityAndroid.BluetoothPairing.BluetoothPairingActivity));
             StartActivityForResult(bluetoothPairingIntent, VelocityAndroid.BluetoothPairing.BluetoothPairingActivity.BLUETOOTH_PAIRING_ACTIVITY_FINISHED);
-            ToggleAppMenu(animated: false);
+            ToggleAppMenu(animate: false);
         }
 
         private void ShowBTPairResult(bool paired)
@@ -198,7 +198,7 @@ namespace VelocityAndroid
         {
             Intent voiceTrainingActivityIntent = new Intent(this, typeof(VelocityAndroid.VoiceTraining.VoiceTrainingActivity));
             StartActivityForResult(voiceTrainingActivityIntent, VoiceTraining.VoiceTrainingActivity.VOICE_TRAINING_ACTIVITY_FINISHED);
-            ToggleAppMenu(animated: true);
+            ToggleAppMenu(animate: true);
         }
 
         public void ScreenCapture_Click(object sender, EventArgs e)
@@ -223,7 +223,7 @@ namespace VelocityAndroid
             if (enable)
             {
                 _session.CapturingScreens = true;
-                EnableDisableIcon(recordIcon, enableDisable: true);
+                EnableDisableIcon(recordIcon, enabled: true);
                 recordIcon.Visibility = ViewStates.Visible;
 
                 RunOnUiThread(() =>
@@ -242,7 +242,7 @@ namespace VelocityAndroid
                 builder.SetPositiveButton(this.Resources.GetString(Resource.String.disable_screen_capture_yes), delegate (object s, DialogClickEventArgs ev)
                 {
                     _session.CapturingScreens = false;
-                    EnableDisableIcon(recordIcon, enableDisable: false);
+                    EnableDisableIcon(recordIcon, enabled: false);
                     recordIcon.Visibility = ViewStates.Invisible;
 
                     RunOnUiThread(() =>
@@ -298,7 +298,7 @@ namespace VelocityAndroid
 
             DialogFragment newFragment = CustomDialogFragment.NewInstance(this.Resources.GetString(Resource.String.app_name) + ' ' + this.Resources.GetString(Resource.String.about_velocity_version), aboutVelocityMessage.ToString(), accountMessage.ToString(), this.Resources.GetString(Resource.String.cd_accept));
             newFragment.Show(this.FragmentManager.BeginTransaction(), "about");
-            ToggleAppMenu(animated: true);
+            ToggleAppMenu(animate: true);
         }
 
         public void DetailsTextView_OnClick()
@@ -326,7 +326,7 @@ namespace VelocityAndroid
 
             DialogFragment newFragment = CustomDialogFragment.NewInstance(this.Resources.GetString(Resource.String.dialog_details_session_title), details, wifiInfo, null);
             newFragment.Show(this.FragmentManager.BeginTransaction(), "details");
-            ToggleAppMenu(animated: true);
+            ToggleAppMenu(animate: true);
         }
 
         public void KeyTestModeTextView_OnClick()
@@ -335,13 +335,13 @@ namespace VelocityAndroid
             // mode", the mode is off.
             if (keyTestModeTextView.Text.Equals(this.Resources.GetString(Resource.String.key_test_mode)))
             {
-                ToggleAppMenu(animated: true);
+                ToggleAppMenu(animate: true);
                 ConfigureKeyTestMode(enable: true);
             }
             else
             {
                 ConfigureKeyTestMode(false);
-                ToggleAppMenu(animated: true);
+                ToggleAppMenu(animate: true);
             }
         }
 
@@ -428,7 +428,7 @@ namespace VelocityAndroid
                 }
 
                 // closes the contextual menu after command processing
-                ToggleContextMenu(animated: true);
+                ToggleContextMenu(animate: true);
             }
         }
 
@@ -454,7 +454,7 @@ namespace VelocityAndroid
             }
 
             // closes the contextual menu after command processing
-            ToggleContextMenu(animated: true);
+            ToggleContextMenu(animate: true);
         }
 
         private void ShowForm(string formNameOrUrl)
@@ -698,7 +698,7 @@ namespace VelocityAndroid
                 // Once a single tab is left, the open tabs view is closed.
                 if (session.MultiTabsList.Count == 1 && tabsViewOpen)
                 {
-                    ToggleTabsView(animated: true);
+                    ToggleTabsView(animate: true);
                 }
             }
             else
@@ -855,9 +855,9 @@ namespace VelocityAndroid
             }
 
             // Any Enter event, down or up, reaches the status screen unless it is the
-            // ReadyToConnect screen.
+            // screen without a status screen (ready to connect).
             if (e.KeyCode == Keycode.Enter && _session != null &&
-                _session?.StatusScreen?.ScreenIndex != StatusScreenType.ReadyToConnect)
+                _session?.StatusScreen?.ScreenIndex != (int)ScreenIndexes.DHTMLDOM)
             {
                 _session?.StatusScreen?.EnterOnStatusScreen();
             }
@@ -876,7 +876,7 @@ namespace VelocityAndroid
                 // disabled, instead of one per touch event.
                 if (DateTime.UtcNow > _nextTouchDisabledToastTimeUtc)
                 {
-                    DisplayToast(Resources.GetString(Resource.String.screen_is_disabled_message));
+                    DisplayToast(Resources.GetString(Resource.String.screen_is_disabled_message), false);
                     _nextTouchDisabledToastTimeUtc = DateTime.UtcNow + _maxTouchDisabledToastInterval;
                 }
 
@@ -965,7 +965,7 @@ namespace VelocityAndroid
             }
             else if (keyCode == Keycode.Menu && e.RepeatCount == 0 /* not null and not key code already processed */)
             {
-                ToggleAppMenu(animated: true);
+                ToggleAppMenu(animate: true);
                 escapedKey = true;
             }
             else if (_session != null && !_session.IsSessionNotConnected)

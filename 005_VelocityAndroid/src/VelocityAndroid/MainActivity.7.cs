@@ -292,7 +292,7 @@ namespace VelocityAndroid
             var errormsg = string.Empty;
 
             // A forms error replaces the whole list with one disabled row showing the error text.
-            if (_client.FormsManager.HasError(_session.SessionID, ref errormsg))
+            if (_client.FormsManager.HasError(_session.SessionID, out errormsg))
             {
                 var target = this.CreateFormsShortcutItem(errormsg, "error", false);
                 contextMenuContent.AddView(target, lp);

@@ -601,14 +601,14 @@ namespace VelocityAndroid
 
 		public void OnEMDKIntent(Intent intent)
 		{
-			var scannerDirectives = intent.GetScannerDirectives();
+			var scannerDirectives = Dorvoza.TE.Session.AndroidScannerDirectives.GetScannerDirectives(intent);
 			BarcodeScannerInput.HandleScannerInput(
 					scannerDirectives,
 					(string format, string content) =>
 					{
 						OnScanned(this, new VelocityAndroid.Scanner.ScannedEventArgs(format, content));
 					},
-					BarcodeScannerInput.ConfigScan.shallow);
+					BarcodeScannerInput.ConfigScan.None);
 		}
 
 		private void RegisterEMDKBroadcast()

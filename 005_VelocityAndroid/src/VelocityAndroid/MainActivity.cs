@@ -719,7 +719,7 @@ namespace VelocityAndroid
        
         private string DoBluetoothGetPaired()
         {
-            return JsonConvert.SerializeObject(AndroidBluetoothPairing.AndroidBluetoothPairing.GetPairedDevices(this).ToArray());
+            return JsonConvert.SerializeObject(AndroidBluetoothPairing.GetPairedDevices(this).ToArray());
         }
 
         private void DoBluetoothPairing(string address, bool discover, Action<string> callbackWithJson)
@@ -727,7 +727,7 @@ namespace VelocityAndroid
             // ignore new pairing requests if we're already busy
             if (_pairingTask == null || _pairingTask.IsCompleted)
             {
-                _pairingTask = AndroidBluetoothPairing.AndroidBluetoothPairing.PairDevice(this, address, discover, this.logger)
+                _pairingTask = AndroidBluetoothPairing.PairDevice(this, address, discover, this.logger)
                 .ContinueWith((t) =>
                 {
                     // t.Result rethrows if pairing faulted, and in that case the callback is never
@@ -743,17 +743,17 @@ namespace VelocityAndroid
 
         private void DoBluetoothUnpairDevice(string address)
         {
-            AndroidBluetoothPairing.AndroidBluetoothPairing.UnpairDevice(this, address, logger);
+            AndroidBluetoothPairing.UnpairDevice(this, address, logger);
         }
 
         private void DoBluetoothUnpairAllPrinters()
         {
-            AndroidBluetoothPairing.AndroidBluetoothPairing.UnpairAllPrinters(this, logger);
+            AndroidBluetoothPairing.UnpairAllPrinters(this, logger);
         }
 
         private void DoBluetoothUnpairAllHeadsets()
         {
-            AndroidBluetoothPairing.AndroidBluetoothPairing.UnpairAllHeadsets(this, logger);
+            AndroidBluetoothPairing.UnpairAllHeadsets(this, logger);
         }
 
         /// <summary>

@@ -247,7 +247,7 @@ namespace VelocityAndroid.BluetoothPairing
                     // The new headset is connected before the others are unpaired, and its own
                     // address is excluded from the unpairing.
                     await AndroidBluetoothPairing.ConnectHeadset(this, fixAddress, _logger).ConfigureAwait(false);
-                    AndroidBluetoothPairing.UnpairAllHeadsets(this, _logger, ignoreDeviceAddress: fixAddress);
+                    AndroidBluetoothPairing.UnpairAllHeadsets(this, _logger, skipMac: fixAddress);
                 }
 
                 if(deviceInfo.IsPrinter)
@@ -256,7 +256,7 @@ namespace VelocityAndroid.BluetoothPairing
                     // registered.
                     if (GlobalRegistry.Get<IClient>() is { } client)
                         client.PreferredBluetoothPrinterMac = fixAddress;
-                    AndroidBluetoothPairing.UnpairAllPrinters(this, _logger, ignoreDeviceAddress: fixAddress);
+                    AndroidBluetoothPairing.UnpairAllPrinters(this, _logger, skipMac: fixAddress);
                 }
             }
 

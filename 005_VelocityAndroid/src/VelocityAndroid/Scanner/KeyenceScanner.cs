@@ -374,13 +374,13 @@ namespace VelocityAndroid.Scanner
                 intentOutput.Category = settings.DataOutputSettings.IntentOutput.Category;
                 intentOutput.Component = settings.DataOutputSettings.IntentOutput.Component;
                 intentOutput.ClassName = settings.DataOutputSettings.IntentOutput.ClassName;
-                intentOutput.KeyCodeType = Convert.ToBoolean(settings.DataOutputSettings.IntentOutput.KeyCodeType);
-                intentOutput.KeyRawData = Convert.ToBoolean(settings.DataOutputSettings.IntentOutput.KeyRawData);
+                intentOutput.KeyCodeType = settings.DataOutputSettings.IntentOutput.KeyCodeType;
+                intentOutput.KeyRawData = settings.DataOutputSettings.IntentOutput.KeyRawData;
                 intentOutput.KeyData = settings.DataOutputSettings.IntentOutput.KeyData;
                 intentOutput.DeliveryType = ConvertIntentOutputDeliveryType(settings.DataOutputSettings.IntentOutput.DeliveryType);
 
                 var dataOutputCollection = new Android.Scanner.Keyence.Scan.ScanParams.DataOutputSpace.Collection();
-                dataOutputCollection.Order = Convert.ToBoolean(settings.DataOutputSettings.Collection.Order);
+                dataOutputCollection.Order = settings.DataOutputSettings.Collection.Order;
                 dataOutputCollection.SubOrder = settings.DataOutputSettings.Collection.SubOrder;
                 dataOutputCollection.Separator = ConvertDataOutputCollectionCodeSeparator(settings.DataOutputSettings.Collection.CodeSeparator);
                 // Sent as an int whatever separator is chosen. Its name matches the AnyCharacter
@@ -688,16 +688,16 @@ namespace VelocityAndroid.Scanner
                 ocr.OcrDateInput.Year.TreatYYasJPNCalendar = ConvertOCRYearJPNCalendar(settings.CodeTypeSettings.OCR.DateInput.Year.TreatYYAsJPNCalendar);
                 ocr.OcrDateInput.Year.JpnCalendar1.RangeFrom = (int)settings.CodeTypeSettings.OCR.DateInput.Year.JPNCalendar1.RangeFrom;
                 ocr.OcrDateInput.Year.JpnCalendar1.RangeTo = (int)settings.CodeTypeSettings.OCR.DateInput.Year.JPNCalendar1.RangeTo;
-                ocr.OcrDateInput.Year.JpnCalendar1.StartYear = Convert.ToBoolean(settings.CodeTypeSettings.OCR.DateInput.Year.JPNCalendar1.StartYear);
+                ocr.OcrDateInput.Year.JpnCalendar1.StartYear = settings.CodeTypeSettings.OCR.DateInput.Year.JPNCalendar1.StartYear;
                 ocr.OcrDateInput.Year.JpnCalendar2.RangeFrom = (int)settings.CodeTypeSettings.OCR.DateInput.Year.JPNCalendar2.RangeFrom;
                 ocr.OcrDateInput.Year.JpnCalendar2.RangeTo = (int)settings.CodeTypeSettings.OCR.DateInput.Year.JPNCalendar2.RangeTo;
-                ocr.OcrDateInput.Year.JpnCalendar2.StartYear = Convert.ToBoolean(settings.CodeTypeSettings.OCR.DateInput.Year.JPNCalendar2.StartYear);
+                ocr.OcrDateInput.Year.JpnCalendar2.StartYear = settings.CodeTypeSettings.OCR.DateInput.Year.JPNCalendar2.StartYear;
                 ocr.OcrDateInput.Month.MonthInEnglish = ConvertOCRMonthInEnglish(settings.CodeTypeSettings.OCR.DateInput.Month.MonthInEnglish);
                 ocr.OcrDateInput.Date.Format = ConvertOCRDateFormat(settings.CodeTypeSettings.OCR.DateInput.Date.Format);
                 ocr.OcrDateInput.Date.Jochuge.Enable = (Boolean)settings.CodeTypeSettings.OCR.DateInput.Date.Jochuge.Enable;
-                ocr.OcrDateInput.Date.Jochuge.JoDate = Convert.ToBoolean(settings.CodeTypeSettings.OCR.DateInput.Date.Jochuge.JoDate);
-                ocr.OcrDateInput.Date.Jochuge.ChuDate = Convert.ToBoolean(settings.CodeTypeSettings.OCR.DateInput.Date.Jochuge.ChuDate);
-                ocr.OcrDateInput.Date.Jochuge.GeDate = Convert.ToBoolean(settings.CodeTypeSettings.OCR.DateInput.Date.Jochuge.GeDate);
+                ocr.OcrDateInput.Date.Jochuge.JoDate = settings.CodeTypeSettings.OCR.DateInput.Date.Jochuge.JoDate;
+                ocr.OcrDateInput.Date.Jochuge.ChuDate = settings.CodeTypeSettings.OCR.DateInput.Date.Jochuge.ChuDate;
+                ocr.OcrDateInput.Date.Jochuge.GeDate = settings.CodeTypeSettings.OCR.DateInput.Date.Jochuge.GeDate;
                 ocr.OcrDateOutput.YearMonthDateOutputOrder = ConvertOCRYearMonthDateOutputOrder(settings.CodeTypeSettings.OCR.DateOutput.YearMonthDateOutputOrder);
                 ocr.OcrDateOutput.Separator = ConvertOCRDateOutputSeparator(settings.CodeTypeSettings.OCR.DateOutput.Separator);
                 ocr.OcrDetection.ColorInversion = ConvertOCRColorInversion(settings.CodeTypeSettings.OCR.Detection.ColorInversion);

@@ -833,10 +833,10 @@ namespace VelocityAndroid.src
             resultMessage += "\n" + string.Format(Resources.GetString(Resource.String.average_time), result.Statistics.AverageTime);
           }
           break;
-        case PackageSendingStatuses.Fail:
+        case PackageSendingStatuses.HostNotFound:
           resultMessage = string.Format(Resources.GetString(Resource.String.ping_failed), result.Address);
           break;
-        case PackageSendingStatuses.NoPackageReceived:
+        case PackageSendingStatuses.OtherError:
           resultMessage = string.Format(Resources.GetString(Resource.String.no_response_received), result.Address);
           break;
       }

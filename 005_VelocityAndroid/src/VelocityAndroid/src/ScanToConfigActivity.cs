@@ -82,7 +82,7 @@ namespace VelocityAndroid.src
 
         private void ScanToConfigUnAuthCallback(AuthResults authResults)
         {
-            if (authResults == AuthResults.NeedAuth)
+            if (authResults == AuthResults.NeedsAuth)
             {
                 RunOnMainThread(() =>
                 {
@@ -94,7 +94,7 @@ namespace VelocityAndroid.src
                     _authenticationDialog?.Show();
                 });
             }
-            else if (authResults == AuthResults.IncorrectAuth)
+            else if (authResults == AuthResults.AuthFailed)
             {
                 RunOnMainThread(() =>
                 {

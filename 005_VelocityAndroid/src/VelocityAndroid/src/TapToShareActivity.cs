@@ -134,7 +134,7 @@ namespace VelocityAndroid.src
 
         private void TapToShareUnAuthCallback(AuthResults authResults)
         {
-            if (authResults == AuthResults.NeedAuth)
+            if (authResults == AuthResults.NeedsAuth)
             {
                 RunOnMainThread(() =>
                 {
@@ -146,7 +146,7 @@ namespace VelocityAndroid.src
                     _fetchDialog?.Show();
                 });
             }
-            else if (authResults == AuthResults.IncorrectAuth)
+            else if (authResults == AuthResults.AuthFailed)
             {
                 RunOnMainThread(() =>
                 {

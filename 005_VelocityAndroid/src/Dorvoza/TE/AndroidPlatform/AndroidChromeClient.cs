@@ -142,7 +142,7 @@ namespace Dorvoza.TE.AndroidPlatform
         {
             if (getCurrentSession.Invoke() is WebSession session)
             {
-                if (session.OnWebAlert(url, message, showWebAlert) is WebSession.WebAlertResult.Handled)
+                if (session.OnWebAlert(url, message, showWebAlert) is not WebSession.WebAlertResult.ShowBuiltInAlert)
                 {
                     result.Cancel();
                     return true;

@@ -243,7 +243,7 @@ namespace Dorvoza.TE.AndroidPlatform
 
         public void SendAction(WebViewActions executeWhen, string matchUrl, Action action)
         {
-            if (executeWhen == Screen.WebViewActions.AfterPageLoaded)
+            if (executeWhen == Screen.WebViewActions.AfterPageFinished)
             {
                 // currently only supports after page finished loading.  If the need later appears
                 // we could support this with pageLoadingStarted event handler as well
