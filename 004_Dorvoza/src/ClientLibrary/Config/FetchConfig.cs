@@ -22,17 +22,22 @@ namespace ClientLibrary.Config
         private readonly IWebInterface _web;
         private readonly Action<int> _progress;
         private readonly ILogger _logger;
+        private readonly Func<int> _storageFull;
         private readonly CancellationToken _token;
 
-        public FetchConfig(ManifestConfig manifest, string internalPath, string externalPath, IWebInterface web, Action<int> progress, ILogger logger, CancellationToken token)
+        /// <summary>
+        /// storageFull is called when a file cannot be written because the storage is full.
+        /// </summary>
+        public FetchConfig(ManifestConfig manifest, string internalPath, string externalPath, IWebInterface web, Action<int> progress = null, Func<int> storageFull = null, CancellationToken cancelToken = default)
         {
             _manifest = manifest;
             _internalPath = internalPath;
             _externalPath = externalPath;
             _web = web;
             _progress = progress;
-            _logger = logger ?? ClientLogger.Instance;
-            _token = token;
+            _storageFull = storageFull;
+            _logger = ClientLogger.Instance;
+            _token = cancelToken;
         }
 
         /// <summary>
@@ -88,11 +93,26 @@ namespace ClientLibrary.Config
             {
                 return false;
             }
+            catch (IOException ex) when (IsStorageFull(ex))
+            {
+                _logger.Error(Tag, "Fetching the configuration failed: storage full", ex);
+                _storageFull?.Invoke();
+                return false;
+            }
             catch (Exception ex)
             {
                 _logger.Error(Tag, "Fetching the configuration failed", ex);
                 return false;
             }
+        }
+
+        /// <summary>
+        /// Disk full: ERROR_DISK_FULL / ERROR_HANDLE_DISK_FULL on Windows, ENOSPC elsewhere.
+        /// </summary>
+        private static bool IsStorageFull(IOException ex)
+        {
+            int code = ex.HResult & 0xFFFF;
+            return code == 0x70 || code == 0x27 || code == 28;
         }
 
         public bool RetrieveFromZIP(string zipStagingPath)

@@ -122,6 +122,20 @@ namespace Dorvoza.Keyboard
 		    });
 		}
 
+		/// <summary>
+		/// After a key press on a layout marked AutoReturn, the keyboard goes back to the layout
+		/// used before it (PreKeyboardName), or the first one when that is not in the filter.
+		/// </summary>
+		public void OnKeyboardKeypress(object[] args)
+		{
+			if (!IsLoaded || FilteredLayouts == null || _currentKeyboardIndex < 0 || _currentKeyboardIndex >= FilteredLayouts.Count)
+				return;
+			if (!FilteredLayouts[_currentKeyboardIndex].AutoReturn)
+				return;
+			if (!RequestKeyboard(PreKeyboardName))
+				CurrentKeyboardIndex = 0;
+		}
+
 		public IEnumerable<KeyboardStyle> GetStylesIterator()
 		{
 			return _keyboardBundle.StyleIterator();
