@@ -6,6 +6,15 @@ namespace HostProfiles_Shared
     [Serializable]
     public class Voice
     {
+        /// <summary>
+        /// Values of a host profile's VoiceProvider: 0 no voice, 1 the Speakeasy engine.
+        /// </summary>
+        public static class VoiceProviders
+        {
+            public const int None = 0;
+            public const int Speakeasy = 1;
+        }
+
         #region Public Members
 
         /// <summary>
