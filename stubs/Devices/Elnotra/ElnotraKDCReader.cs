@@ -254,6 +254,14 @@ namespace Devices.Elnotra
 		}
 	}
 
+	[JavaClass ("elnotra/kdc/sdk/KDCConstants$Symbology")]
+	public sealed class ElnotraSymbologyConstant : JavaSideObject
+	{
+		/// <summary>The symbology's name: the constant's name (CODE128, QR_CODE...).</summary>
+		[JavaMethod ("GetName", "()Ljava/lang/String;")]
+		object GetName () => GetField ("name");
+	}
+
 	[JavaClass ("elnotra/kdc/sdk/KDCDevice")]
 	public sealed class ElnotraKDCDevice : JavaSideObject
 	{

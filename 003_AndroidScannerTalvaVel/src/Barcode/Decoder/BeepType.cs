@@ -53,6 +53,11 @@ namespace Android.Scanner.TalvaVel.Barcode.Decoder {
 			get { return global::Java.Lang.Object.GetObject<global::Android.Scanner.TalvaVel.Barcode.Decoder.BeepType> (_members.StaticFields.GetObjectValue ("Notify.Lcom/talvavel/barcode/decoder/BeepType;").Handle, JniHandleOwnership.TransferLocalRef); }
 		}
 
+		[Register ("Sound1")]
+		public static global::Android.Scanner.TalvaVel.Barcode.Decoder.BeepType Sound1 {
+			get { return global::Java.Lang.Object.GetObject<global::Android.Scanner.TalvaVel.Barcode.Decoder.BeepType> (_members.StaticFields.GetObjectValue ("Sound1.Lcom/talvavel/barcode/decoder/BeepType;").Handle, JniHandleOwnership.TransferLocalRef); }
+		}
+
 		[Register ("VoicBeep")]
 		public static global::Android.Scanner.TalvaVel.Barcode.Decoder.BeepType VoicBeep {
 			get { return global::Java.Lang.Object.GetObject<global::Android.Scanner.TalvaVel.Barcode.Decoder.BeepType> (_members.StaticFields.GetObjectValue ("VoicBeep.Lcom/talvavel/barcode/decoder/BeepType;").Handle, JniHandleOwnership.TransferLocalRef); }

@@ -476,7 +476,7 @@ namespace VelocityAndroid.Scanner
             // 0.4 gives 0. With 0.4 the vibrator is enabled on the line above but the counter is
             // 0.
             params1.VibrationCounter = (int)(settings.VibrationCounter * 2);
-            // The two lists are paired by position. There are ten beep types on each side, and
+            // The two lists are paired by position. There are eleven beep types on each side, and
             // they must stay aligned.
             params1.ReaderBeep = ToDictionary(
                 new List<BeepTypeEnum> {
@@ -489,7 +489,8 @@ namespace VelocityAndroid.Scanner
                     BeepTypeEnum.Voicbeep,
                     BeepTypeEnum.Alarm2,
                     BeepTypeEnum.Alarm3,
-                    BeepTypeEnum.LowBatt },
+                    BeepTypeEnum.LowBatt,
+                    BeepTypeEnum.Sound1 },
                 new List<global::Android.Scanner.TalvaVel.Barcode.Decoder.BeepType> {
                     global::Android.Scanner.TalvaVel.Barcode.Decoder.BeepType.Mute,
                     global::Android.Scanner.TalvaVel.Barcode.Decoder.BeepType.Default,
@@ -500,7 +501,8 @@ namespace VelocityAndroid.Scanner
                     global::Android.Scanner.TalvaVel.Barcode.Decoder.BeepType.VoicBeep,
                     global::Android.Scanner.TalvaVel.Barcode.Decoder.BeepType.Alarm2,
                     global::Android.Scanner.TalvaVel.Barcode.Decoder.BeepType.Alarm3,
-                    global::Android.Scanner.TalvaVel.Barcode.Decoder.BeepType.LowBatt })[settings.BeepType];
+                    global::Android.Scanner.TalvaVel.Barcode.Decoder.BeepType.LowBatt,
+                    global::Android.Scanner.TalvaVel.Barcode.Decoder.BeepType.Sound1 })[settings.BeepType];
 
             _readerManager.Set_NotificationParams(params1);
         }

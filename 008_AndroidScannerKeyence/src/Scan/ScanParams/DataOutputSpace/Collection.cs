@@ -33,12 +33,17 @@ namespace Android.Scanner.Keyence.Scan.ScanParams.DataOutputSpace {
 		}
 
 		[global::Android.Runtime.Register ("order")]
-		public bool Order {
+		public string? Order {
 			get {
-				return _members.InstanceFields.GetBooleanValue ("order.Z", this);
+				return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("order.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
-				_members.InstanceFields.SetValue ("order.Z", this, value);
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					_members.InstanceFields.SetValue ("order.Ljava/lang/String;", this, new JniObjectReference (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
 			}
 		}
 

@@ -93,12 +93,17 @@ namespace Android.Scanner.Keyence.Scan.ScanParams.DataOutputSpace {
 		}
 
 		[global::Android.Runtime.Register ("keyCodeType")]
-		public bool KeyCodeType {
+		public string? KeyCodeType {
 			get {
-				return _members.InstanceFields.GetBooleanValue ("keyCodeType.Z", this);
+				return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("keyCodeType.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
-				_members.InstanceFields.SetValue ("keyCodeType.Z", this, value);
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					_members.InstanceFields.SetValue ("keyCodeType.Ljava/lang/String;", this, new JniObjectReference (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
 			}
 		}
 
@@ -118,12 +123,17 @@ namespace Android.Scanner.Keyence.Scan.ScanParams.DataOutputSpace {
 		}
 
 		[global::Android.Runtime.Register ("keyRawData")]
-		public bool KeyRawData {
+		public string? KeyRawData {
 			get {
-				return _members.InstanceFields.GetBooleanValue ("keyRawData.Z", this);
+				return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("keyRawData.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
-				_members.InstanceFields.SetValue ("keyRawData.Z", this, value);
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					_members.InstanceFields.SetValue ("keyRawData.Ljava/lang/String;", this, new JniObjectReference (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
 			}
 		}
 

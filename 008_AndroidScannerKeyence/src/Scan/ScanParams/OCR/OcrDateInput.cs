@@ -244,12 +244,12 @@ namespace Android.Scanner.Keyence.Scan.ScanParams.OCR {
 			public class JochugeClass : global::Java.Lang.Object {
 
 				[global::Android.Runtime.Register ("chuDate")]
-				public bool ChuDate {
+				public int ChuDate {
 					get {
-						return _members.InstanceFields.GetBooleanValue ("chuDate.Z", this);
+						return _members.InstanceFields.GetInt32Value ("chuDate.I", this);
 					}
 					set {
-						_members.InstanceFields.SetValue ("chuDate.Z", this, value);
+						_members.InstanceFields.SetValue ("chuDate.I", this, value);
 					}
 				}
 
@@ -264,22 +264,22 @@ namespace Android.Scanner.Keyence.Scan.ScanParams.OCR {
 				}
 
 				[global::Android.Runtime.Register ("geDate")]
-				public bool GeDate {
+				public int GeDate {
 					get {
-						return _members.InstanceFields.GetBooleanValue ("geDate.Z", this);
+						return _members.InstanceFields.GetInt32Value ("geDate.I", this);
 					}
 					set {
-						_members.InstanceFields.SetValue ("geDate.Z", this, value);
+						_members.InstanceFields.SetValue ("geDate.I", this, value);
 					}
 				}
 
 				[global::Android.Runtime.Register ("joDate")]
-				public bool JoDate {
+				public int JoDate {
 					get {
-						return _members.InstanceFields.GetBooleanValue ("joDate.Z", this);
+						return _members.InstanceFields.GetInt32Value ("joDate.I", this);
 					}
 					set {
-						_members.InstanceFields.SetValue ("joDate.Z", this, value);
+						_members.InstanceFields.SetValue ("joDate.I", this, value);
 					}
 				}
 
@@ -612,12 +612,12 @@ namespace Android.Scanner.Keyence.Scan.ScanParams.OCR {
 				}
 
 				[global::Android.Runtime.Register ("startYear")]
-				public bool StartYear {
+				public int StartYear {
 					get {
-						return _members.InstanceFields.GetBooleanValue ("startYear.Z", this);
+						return _members.InstanceFields.GetInt32Value ("startYear.I", this);
 					}
 					set {
-						_members.InstanceFields.SetValue ("startYear.Z", this, value);
+						_members.InstanceFields.SetValue ("startYear.I", this, value);
 					}
 				}
 
