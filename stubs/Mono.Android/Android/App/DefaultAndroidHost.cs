@@ -202,8 +202,9 @@ namespace Android.App
         public virtual bool BindService(Context caller, Intent service, IServiceConnection conn, Bind flags)
         {
             var t = ServiceType(service);
-            if (t == null) { AndroidHost.Record("service", "no service of the app to bind for " + service); return false; }
+            // As on Android, the connection stays registered (to be unbound) even when no service answers.
             lock (services) bindings.Add((conn, t, service));
+            if (t == null) { AndroidHost.Record("service", "no service of the app to bind for " + service); return false; }
             Post(() =>
             {
                 bool exists;
@@ -228,8 +229,8 @@ namespace Android.App
             List<Type> types;
             lock (services)
             {
-                types = bindings.Where(b => b.Conn == conn).Select(b => b.Type).Distinct().ToList();
-                if (types.Count == 0) throw new Java.Lang.IllegalArgumentException("Service not registered: " + conn);
+                if (!bindings.Any(b => b.Conn == conn)) throw new Java.Lang.IllegalArgumentException("Service not registered: " + conn);
+                types = bindings.Where(b => b.Conn == conn && b.Type != null).Select(b => b.Type).Distinct().ToList();
                 bindings.RemoveAll(b => b.Conn == conn);
                 connected.RemoveWhere(c => c.Item1 == conn);
             }
