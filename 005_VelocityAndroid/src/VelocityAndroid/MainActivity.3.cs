@@ -550,7 +550,7 @@ namespace VelocityAndroid
                 var removingWebview = WebViewForSession(index);
                 removingWebview?.LoadUrl("about:blank");
                 removingWebview?.ClearHistory();
-                ViewFlipper viewFlipper = FindViewById<ViewFlipper>(Resource.Id.sessionViewFlipper);
+                ViewFlipper viewFlipper = FindViewById<ViewFlipper>(Resource.Id.webView);
                 int whichIndex = index;
                 if (index == -1)
                 {

@@ -317,7 +317,7 @@ namespace VelocityAndroid
             }
 
             float density = this.Resources.DisplayMetrics.Density;
-            PrimaryLayout primaryLayout = (PrimaryLayout)FindViewById(Resource.Id.primary_layout);
+            PrimaryLayout primaryLayout = (PrimaryLayout)FindViewById(Resource.Id.primaryLayout);
             // Layout size in pixels, plus the density factor, e.g. 720x1280 at density 2.0 is
             // 360x640 dp.
             wifiInfo = string.Format(this.Resources.GetString(Resource.String.dialog_details_session_paragraph2), primaryLayout.Width, primaryLayout.Height, density);
@@ -347,7 +347,7 @@ namespace VelocityAndroid
 
         private void ConfigureKeyTestMode(bool enable)
         {
-            ViewFlipper layout = FindViewById<ViewFlipper>(Resource.Id.layout_flip);
+            ViewFlipper layout = FindViewById<ViewFlipper>(Resource.Id.webView);
             if (enable)
             {
                 _session.KeyTestModeEnabled = true;
@@ -374,7 +374,7 @@ namespace VelocityAndroid
         private void RemoveKeyTestMode()
         {
             keyTestModeTextView.Text = this.Resources.GetString(Resource.String.key_test_mode);
-            ViewFlipper layout = FindViewById<ViewFlipper>(Resource.Id.layout_flip);
+            ViewFlipper layout = FindViewById<ViewFlipper>(Resource.Id.webView);
             _session.KeyTestModeEnabled = false;
 
             // Only removed while it is the displayed child; the flipper is first switched back to
@@ -586,7 +586,7 @@ namespace VelocityAndroid
                 throw new InvalidOperationException("must have session set");
             }
 
-            ViewFlipper layout = FindViewById<ViewFlipper>(Resource.Id.layout_flip);
+            ViewFlipper layout = FindViewById<ViewFlipper>(Resource.Id.webView);
             // Each session's web view sits in the flipper at SessionID + 1, and a new tab takes
             // that slot.
             int oldWebViewIndex = _session.SessionID + 1;
@@ -615,7 +615,7 @@ namespace VelocityAndroid
             if (newViewPort != null)
             {
                 _activeWebView = (AndroidWebView)newViewPort.WebView;
-                ViewFlipper layout = FindViewById<ViewFlipper>(Resource.Id.layout_flip);
+                ViewFlipper layout = FindViewById<ViewFlipper>(Resource.Id.webView);
                 // Only one tab's web view is in the flipper at a time; switching tabs swaps the
                 // view in slot SessionID + 1.
                 layout.RemoveViewAt(_session.SessionID + 1);

@@ -45,7 +45,7 @@ namespace VelocityAndroid.src
 
                 closeTabIcon.Visibility = position == 0 ? ViewStates.Gone : ViewStates.Visible;
 
-                var viewFlipper = parent.RootView.FindViewById<ViewFlipper>(Resource.Id.remoteContent);
+                var viewFlipper = parent.RootView.FindViewById<ViewFlipper>(Resource.Id.webView);
 
                 var currentWebView = (AndroidWebView)viewPort.WebView;
                 var activeWebView = viewFlipper.GetChildAt((int)currentWebView.Tag) as AndroidWebView;
