@@ -474,7 +474,8 @@ input lines ({address} and {port} stand for the --address and --demo-port values
         static string ViewDumpWeb(WebView w)
         {
             var id = IdName(w);
-            return (id == null ? "" : "#" + id + " ") + "WebView " + (w.Url ?? "(no page)") + "\n" + PageScripts.PageText(w);
+            var text = PageScripts.PageText(w).Split('\n').Select(l => l.Trim()).Where(l => l.Length > 0);
+            return (id == null ? "" : "#" + id + " ") + "WebView " + (w.Url ?? "(no page)") + "\n" + string.Join("\n", text);
         }
     }
 }

@@ -226,7 +226,7 @@ namespace Android.Widget
             if (c != null && c != "\n" && c != "\t") { Insert(c); return true; }
             return base.OnKeyDown(keyCode, e);
         }
-        public override bool OnKeyUp([GeneratedEnum] Keycode keyCode, KeyEvent e) => (this is EditText && Enabled && !KeyEvent.IsModifierKey(keyCode)) || base.OnKeyUp(keyCode, e);
+        public override bool OnKeyUp([GeneratedEnum] Keycode keyCode, KeyEvent e) => (this is EditText && Enabled && keyCode != Keycode.Back && !KeyEvent.IsModifierKey(keyCode)) || base.OnKeyUp(keyCode, e);
         public override bool OnKeyMultiple([GeneratedEnum] Keycode keyCode, int repeatCount, KeyEvent e)
         {
             if (this is EditText && e.Characters != null) { Insert(e.Characters); return true; }
