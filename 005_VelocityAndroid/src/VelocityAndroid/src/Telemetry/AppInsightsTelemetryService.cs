@@ -13,14 +13,12 @@ namespace VelocityAndroid.src.Telemetry
     internal class AppInsightsTelemetryService
     {
         private const string Tag = "Telemetry";
-        private readonly Context _context;
         private readonly Client _client;
         private readonly ILogger _logger;
         private bool _started;
 
         public AppInsightsTelemetryService(Context context, Client client, ILogger logger)
         {
-            _context = context;
             _client = client;
             _logger = logger;
         }
