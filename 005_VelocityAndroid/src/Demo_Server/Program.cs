@@ -2,6 +2,8 @@ using System;
 using System.IO;
 using System.Xml.Serialization;
 using DemoServer_Shared;
+using IOCRegistry;
+using IOCRegistry.Client.Interfaces;
 
 namespace Demo_Server
 {
@@ -23,6 +25,8 @@ namespace Demo_Server
         public static DemoApp App { get; private set; }
 
         private static VtServer server;
+
+        private const string BundleAppPath = "resource/app.xml";
 
         /// <summary>
         /// Loads the application (a null stream keeps the one loaded before) and starts the server
@@ -60,20 +64,22 @@ namespace Demo_Server
         }
 
         /// <summary>
-        /// Loads the application from the XML text a host profile carries. False when there is none
-        /// or it is not a demo application.
+        /// Loads the demo application a host profile's bundle carries (resource/app.xml in the
+        /// bundle at that path). False when the bundle or the file is not there, or is not a demo
+        /// application.
         /// </summary>
-        public static bool LoadFromBundle(string source)
+        public static bool LoadFromBundle(string bundlePath)
         {
-            if (String.IsNullOrWhiteSpace(source))
+            IAppBundle bundle = GlobalRegistry.Get<IAppContext>()?.GetSessionBundle(bundlePath);
+            if (bundle == null || !bundle.ContainsFile(BundleAppPath))
             {
                 return false;
             }
             try
             {
-                using (StringReader reader = new StringReader(source))
+                using (Stream stream = bundle.GetStream(BundleAppPath))
                 {
-                    App = (DemoApp)new XmlSerializer(typeof(DemoApp)).Deserialize(reader);
+                    LoadStream(stream);
                 }
                 return true;
             }
