@@ -775,6 +775,10 @@ namespace Android.Scanner.Zebra.EMDK.Barcode
                 [global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
                 [DebuggerBrowsable (DebuggerBrowsableState.Never)]
                 public override global::Java.Interop.JniPeerMembers JniPeerMembers => _members;
+
+                protected DutchPostalClass (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+                {
+                }
             }
         }
     }

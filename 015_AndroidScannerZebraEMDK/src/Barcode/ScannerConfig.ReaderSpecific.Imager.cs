@@ -375,6 +375,8 @@ namespace Android.Scanner.Zebra.EMDK.Barcode {
 						get { return _members.InstanceFields.GetInt32Value ("sameSymbolTimeout.I", this); }
 						set { _members.InstanceFields.SetValue ("sameSymbolTimeout.I", this, value); }
 					}
+
+					protected CameraSpecificClass (IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
 				}
 			}
 		}
