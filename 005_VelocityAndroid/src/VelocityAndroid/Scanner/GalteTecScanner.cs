@@ -1247,7 +1247,7 @@ namespace VelocityAndroid.Scanner
 
         public override Symbology_Shared.ScannerSetting GetDefaultSettings()
         {
-            return new Symbology_Shared.GalteTec.GalteTecScannerSettings();
+            return new Symbology_Shared.GalteTec.GalteTecScannerSettingsAll();
         }
     }
 }
