@@ -153,6 +153,10 @@ public class ScriptCore : IScriptCore, IDisposable
                 return null;
             case ScriptableObjectTypes.NfcControl:
                 return new NfcFunctions(wlSession, null);
+            // The session's platform objects (TerminalEmulation through FormsManager) have no script
+            // wrapper in this app; like MqttClientInstance they register nothing.
+            case >= ScriptableObjectTypes.TerminalEmulation and <= ScriptableObjectTypes.FormsManager:
+                return null;
             default:
                 throw new ArgumentException("Unrecognised object type");
 

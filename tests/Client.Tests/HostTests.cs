@@ -1,0 +1,45 @@
+// The start: the host program (stubs/AndroidHost) runs the app from its launcher activity through the host
+// profile screens to a telnet session on the app's own demo server, fed the README's example input lines.
+using System;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using Xunit;
+
+namespace Client.Tests
+{
+    [CollectionDefinition("AndroidHost", DisableParallelization = true)]
+    public class AndroidHostCollection { }
+
+    [Collection("AndroidHost")]
+    public class HostTests
+    {
+        [Fact]
+        public void ReadmeStartExampleShowsTheDemoSignOnAndTheScreenAfterIt()
+        {
+            var data = Path.Combine(Path.GetTempPath(), "host-test-" + Guid.NewGuid().ToString("N"));
+            // The configuration password that guards profile creation, from the global preferences file.
+            var files = Directory.CreateDirectory(Path.Combine(data, "external", "Android", "data", "com.dorvoza.velocity", "files")).FullName;
+            File.WriteAllText(Path.Combine(files, "global.wlxgp"), "<GlobalPreferences><ConfigPassword>secret</ConfigPassword></GlobalPreferences>");
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            var port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+
+            var output = new StringWriter();
+            var input = new StringReader(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "examples", "demo-signon.txt")));
+            int rc = AndroidHostProgram.Program.Run(new[] { "--data", data, "--address", "localhost", "--demo-port", port.ToString() }, input, output);
+
+            var text = output.ToString();
+            var screens = text.Split("> screen").Skip(1).Select(s => s.Split("\n> ")[0]).ToList();
+            Assert.True(rc == 0 && screens.Count == 2, text);
+            Assert.Contains("DEMO WAREHOUSE", screens[0]);
+            Assert.Contains("User Name:", screens[0]);
+            Assert.DoesNotContain("MAIN MENU", screens[0]);
+            Assert.Contains("MAIN MENU", screens[1]);
+            Assert.Contains("Select:", screens[1]);
+            Assert.DoesNotContain("! timeout", text);
+        }
+    }
+}
