@@ -131,6 +131,8 @@ input lines ({address} and {port} stand for the --address and --demo-port values
             app = LoadApp(appPath);
             // The port the app's demo server listens on (loopback only), set before the app can start it.
             if (demoPort != null) DemoProgram.GetField("Port").SetValue(null, int.Parse(demoPort));
+            // Licence broadcasts and searches with no named server stay on this machine.
+            Dorvoza.License.LicensingMonitor.BroadcastAddress = System.Net.IPAddress.Loopback.ToString();
             var launcher = ReadManifest(Path.GetDirectoryName(app.Location));
             manager = new HostActivityManager();
             AndroidHost.Host = manager;

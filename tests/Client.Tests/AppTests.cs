@@ -132,6 +132,7 @@ namespace Client.Tests
             GlobalRegistry.Add<IPlatformContext>(platform);
             try
             {
+                Dorvoza.License.LicensingMonitor.BroadcastAddress = IPAddress.Loopback.ToString();
                 var client = new ClientLibrary.Client(new ScriptCoreFactory(), platform, null, null, VelocityAndroid.src.Logging.Logger.Instance);
                 var context = new SessionContext(null, null, new ScriptCoreFactory(), false);
                 var profile = new HostProfile { Name = "Demo", Address = IPAddress.Loopback.ToString(), Port = port, EmulationType = "VT220" };
