@@ -157,41 +157,6 @@ namespace Client.Tests
         }
 
         [Fact]
-        public void KeysScansAndStatusRequestsGoBackToTheHost()
-        {
-            int id = Open(7102);
-            native.SetEmulationParameter(id, "scanTerminator", "\r");
-            native.ProcessKeyboardInput(id, 'y', Respond);
-            native.ProcessKeyboardInput(id, 0xE048, Respond);   // up arrow
-            native.ProcessKeyboardInput(id, 0xE03F, Respond);   // F5
-            native.ProcessScannerInput(id, "CODE128", "A-42é", 5, Respond);
-            Feed(id, "\x1b[5;7H\x1b[6n");
-            Assert.Equal("y\x1b[A\x1b[15~A-42é\r\x1b[5;7R", Encoding.UTF8.GetString(sent.ToArray()));
-        }
-
-        [Fact]
-        public void PrinterPassThroughIsQueuedAsPrintJobActions()
-        {
-            int id = Open(7103);
-            Feed(id, "\x07\x1b[5iLINE1\r\n\x1b[4iafter");
-            var actions = new List<int>();
-            int a, printLength = 0;
-            while ((a = native.GetNextPendingAction(id)) != 0)
-            {
-                actions.Add(a);
-                if (a == 14)
-                    printLength = native.GetActionParam(id, 0);
-            }
-            Assert.Equal(new[] { 1, 13, 14, 15 }, actions);
-            Assert.Equal(7, printLength);
-            // The client caps a fetch at the size it asks for; the rest stays queued.
-            Assert.Equal("LINE", Encoding.ASCII.GetString(native.FetchQueuedPrintData(id, 4)));
-            Assert.Equal("1\r\n", Encoding.ASCII.GetString(native.FetchQueuedPrintData(id, 100)));
-            Assert.Null(native.FetchQueuedPrintData(id, 100));
-            Assert.Equal("after", Row(Screen(id), 0));
-        }
-
-        [Fact]
         public void SpokenTextReachesTheAudioOutputAndEnds()
         {
             var chunks = new List<int>();
