@@ -451,12 +451,17 @@ namespace ClientLibrary
                 if (!isLimitedTE)
                 {
                     var scriptCreationParams = new ScriptCoreCreationParameters { Session = Sessions[sessionIndex], PlatformContext = PlatformContext };
+                    // The library objects scripts call need only the session and platform context;
+                    // MqttClientInstance creates the global MQTTClient constructor that RetryMQTT uses.
+                    foreach (var objectType in new[] { ScriptableObjectTypes.Storage, ScriptableObjectTypes.Prompt, ScriptableObjectTypes.View, ScriptableObjectTypes.Scan, ScriptableObjectTypes.Keyboard, ScriptableObjectTypes.Settings, ScriptableObjectTypes.ModernScreen, ScriptableObjectTypes.Voice, ScriptableObjectTypes.Screen, ScriptableObjectTypes.Action, ScriptableObjectTypes.Network, ScriptableObjectTypes.Session, ScriptableObjectTypes.MqttClientInstance, ScriptableObjectTypes.NfcControl })
+                        sessionContext.ScriptCore.CreateAndRegisterScriptableObject(objectType, scriptCreationParams, _apiTelemetry.OnApiCall);
                     sessionContext.ScriptCore.CreateAndRegisterScriptableObject(ScriptableObjectTypes.TerminalEmulation, scriptCreationParams, _apiTelemetry.OnApiCall);
                     sessionContext.ScriptCore.CreateAndRegisterScriptableObject(ScriptableObjectTypes.NeuronsJobEngine, scriptCreationParams, _apiTelemetry.OnApiCall);
                     sessionContext.ScriptCore.CreateAndRegisterScriptableObject(ScriptableObjectTypes.SmartSyncJobEngine, scriptCreationParams, _apiTelemetry.OnApiCall);
                     // Data is set only after the first three objects are registered, so those are
                     // created without the client reference and every later object receives it.
                     scriptCreationParams.Data = this;
+                    sessionContext.ScriptCore.CreateAndRegisterScriptableObject(ScriptableObjectTypes.Device, scriptCreationParams, _apiTelemetry.OnApiCall);
                     sessionContext.ScriptCore.CreateAndRegisterScriptableObject(ScriptableObjectTypes.Application, scriptCreationParams, _apiTelemetry.OnApiCall);
                     sessionContext.ScriptCore.CreateAndRegisterScriptableObject(ScriptableObjectTypes.DataCapture, scriptCreationParams, _apiTelemetry.OnApiCall);
                     sessionContext.ScriptCore.CreateAndRegisterScriptableObject(ScriptableObjectTypes.DataCaptureCore, scriptCreationParams, _apiTelemetry.OnApiCall);
