@@ -21,7 +21,7 @@ namespace Dorvoza.Velocity.Session
         STATUS_BAD_GATEWAY = 12,
         STATUS_INTER_SERVER_ERR = 13,
         STATUS_WAITING = 14,
-        STATUS_USER_PROMPT = 15,
-        STATUS_USER_PROMPT_OPTIONS = 16
+        STATUS_USER_PROMPT = 100,
+        STATUS_USER_PROMPT_OPTIONS = 101
     }
 }
