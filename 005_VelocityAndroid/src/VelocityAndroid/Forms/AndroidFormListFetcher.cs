@@ -40,8 +40,9 @@ public class AndroidFormListFetcher : ClientLibrary.Forms.IFormListFetcher
 			// certificate is ever present.
 			_keyStore.Load(null, null);
 
-			var privateKey = Android.Security.KeyChain.GetPrivateKey(_context, chosenCertificateAlias);
-			var certificateChain = Android.Security.KeyChain.GetCertificateChain(_context, chosenCertificateAlias);
+			// With no certificate chosen there is nothing to look up.
+			var privateKey = chosenCertificateAlias is not null ? Android.Security.KeyChain.GetPrivateKey(_context, chosenCertificateAlias) : null;
+			var certificateChain = chosenCertificateAlias is not null ? Android.Security.KeyChain.GetCertificateChain(_context, chosenCertificateAlias) : null;
 
 			if (privateKey is not null && certificateChain is not null)
 			{
