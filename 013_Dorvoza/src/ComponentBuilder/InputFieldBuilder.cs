@@ -64,6 +64,8 @@ namespace Dorvoza.ComponentBuilder
 							labelComponent.Value = labelBuf.ToString();
 							container.SmartAdd(labelComponent);
 							FieldComponent inputComponent = new FieldComponent(_caretRow, _caretColumn);
+							// The field runs from the cursor to the end of its line (1-based).
+							inputComponent.CopyValue = new ScreenLocation(_caretRow+1, _caretColumn+1).ToString();
 							// Labels containing "password" or "passwd", in any case, produce a
 							// masked field.
 							if (labelComponent.Value.IndexOf("password", StringComparison.OrdinalIgnoreCase) >= 0 || labelComponent.Value.IndexOf("passwd", StringComparison.OrdinalIgnoreCase) >= 0)
