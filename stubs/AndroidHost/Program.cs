@@ -40,7 +40,8 @@ input lines ({address} and {port} stand for the --address and --demo-port values
   keys <text>                 type text on the hardware keyboard; key <Keycode> [count] presses one key (Enter, Tab, F1...)
   back                        press the Back key
   scan <data> [symbology]     pull the trigger of the scanner the app has opened, reading data
-  broadcast <action> [key=value ...]   send a broadcast
+  broadcast <action> [<data URI>] [key[:type]=value ...]   send a broadcast; extras are strings unless typed
+                              int, long, bool, float or double (level:int=15); ""quoted"" values may hold spaces
   demo                        start the app's demo server (on the loopback port --demo-port gives, else its own)
   wait <text> [seconds]       run until the screen shows text (default 30 s); sleep <ms> runs the app for a while
   quit";
@@ -405,17 +406,62 @@ input lines ({address} and {port} stand for the --address and --demo-port values
             }
         }
 
-        void Broadcast(string rest)
+        void Broadcast(string rest) => Application.Context.SendBroadcast(ParseIntent(rest));
+
+        // ---- intents from input lines -----------------------------------------------------------
+        /// <summary>The words of an input line: spaces part them, except inside double quotes, where \" \\ and \n stand
+        /// for a quote, a backslash and a line break; quotes may wrap a whole word or the value after '='.</summary>
+        static List<string> Words(string s)
         {
-            var parts = rest.Split(' ', StringSplitOptions.RemoveEmptyEntries);
-            if (parts.Length == 0) throw new ArgumentException("broadcast needs an action");
-            var intent = new Intent(parts[0]);
-            foreach (var kv in parts.Skip(1))
+            var words = new List<string>();
+            var word = new System.Text.StringBuilder();
+            bool inWord = false, quoted = false;
+            for (int i = 0; i < s.Length; i++)
             {
-                var eq = kv.IndexOf('=');
-                if (eq > 0) intent.PutExtra(kv.Substring(0, eq), kv.Substring(eq + 1));
+                char c = s[i];
+                if (quoted)
+                {
+                    if (c == '"') quoted = false;
+                    else if (c == '\\' && i + 1 < s.Length && "\"\\n".IndexOf(s[i + 1]) >= 0) word.Append(s[++i] == 'n' ? '\n' : s[i]);
+                    else word.Append(c);
+                }
+                else if (c == '"') quoted = inWord = true;
+                else if (char.IsWhiteSpace(c)) { if (inWord) words.Add(word.ToString()); word.Clear(); inWord = false; }
+                else { word.Append(c); inWord = true; }
             }
-            Application.Context.SendBroadcast(intent);
+            if (quoted) throw new ArgumentException("a quote is not closed: " + s);
+            if (inWord) words.Add(word.ToString());
+            return words;
+        }
+
+        /// <summary>key[:type]=value: the name, its type (string when left out) and the value.</summary>
+        static readonly Regex ExtraWord = new Regex(@"^([\w.$-]+)(?::(\w+))?=(.*)$", RegexOptions.Singleline);
+
+        /// <summary>An intent from "action [data URI] [key[:type]=value ...]" (the words that are not key=value give
+        /// the data URI; types: string, int, long, bool, float, double).</summary>
+        static Intent ParseIntent(string rest)
+        {
+            var words = Words(rest);
+            if (words.Count == 0) throw new ArgumentException("an action is needed");
+            var intent = new Intent(words[0]);
+            foreach (var w in words.Skip(1))
+            {
+                var m = ExtraWord.Match(w);
+                if (!m.Success) { intent.SetData(Android.Net.Uri.Parse(w)); continue; }
+                string key = m.Groups[1].Value, value = m.Groups[3].Value;
+                var inv = System.Globalization.CultureInfo.InvariantCulture;
+                switch (m.Groups[2].Success ? m.Groups[2].Value : "string")
+                {
+                    case "string": intent.PutExtra(key, value); break;
+                    case "int": intent.PutExtra(key, int.Parse(value, inv)); break;
+                    case "long": intent.PutExtra(key, long.Parse(value, inv)); break;
+                    case "bool": intent.PutExtra(key, bool.Parse(value)); break;
+                    case "float": intent.PutExtra(key, float.Parse(value, inv)); break;
+                    case "double": intent.PutExtra(key, double.Parse(value, inv)); break;
+                    default: throw new ArgumentException("extra type " + m.Groups[2].Value + " is not one of string, int, long, bool, float, double");
+                }
+            }
+            return intent;
         }
 
         /// <summary>Starts the app's demo server service (DemoServerPlayer_AndroidEdition.AndroidService) and waits
