@@ -33,6 +33,7 @@ namespace AndroidHostProgram
         public static int Run(string[] args, TextReader input, TextWriter output) => new Host(output).Run(args, input);
 
         public const string Help = @"usage: AndroidHost --data <folder> [--address <host address>] [--demo-port <port>] [--manufacturer M] [--model M] [--brand B] [--app <app.dll>]
+       [--restrictions <managed configuration .json>]
 input lines ({address} and {port} stand for the --address and --demo-port values; # starts a comment):
   screen                      print the foreground activity's visible views, dialogs, toasts and web page text
   tap <id name | text>        tap a dialog button or item, a view (by id name, else by its text), or a web page link
@@ -40,6 +41,11 @@ input lines ({address} and {port} stand for the --address and --demo-port values
   keys <text>                 type text on the hardware keyboard; key <Keycode> [count] presses one key (Enter, Tab, F1...)
   back                        press the Back key
   scan <data> [symbology]     pull the trigger of the scanner the app has opened, reading data
+  start <action | package/class> [<data URI>] [key[:type]=value ...]   start an activity as another app does, print
+                              the result code and extras it sets when it finishes (content://host/PATH: file PATH)
+  nfc [id=HEX] [text=..] [uri=..] [mime:TYPE=..] [aid:HEX=answer]   bring an NFC tag near: its NDEF records, and
+                              a card's answer (then 9000) to the SELECT of an application id
+  keychain <alias> <PKCS#12 file> [password]   install a client certificate and its key in the KeyChain
   broadcast <action> [<data URI>] [key[:type]=value ...]   send a broadcast; extras are strings unless typed
                               int, long, bool, float or double (level:int=15); ""quoted"" values may hold spaces
   demo                        start the app's demo server (on the loopback port --demo-port gives, else its own)
@@ -92,7 +98,7 @@ input lines ({address} and {port} stand for the --address and --demo-port values
 
         public int Run(string[] args, TextReader input)
         {
-            string appPath = null, demoPort = null;
+            string appPath = null, demoPort = null, restrictions = null;
             for (int i = 0; i < args.Length; i++)
             {
                 string Next() => i + 1 < args.Length ? args[++i] : throw new ArgumentException("missing value after " + args[i]);
@@ -105,6 +111,7 @@ input lines ({address} and {port} stand for the --address and --demo-port values
                     case "--brand": Build.Brand = Next(); break;
                     case "--app": appPath = Path.GetFullPath(Next()); break;
                     case "--demo-port": demoPort = vars["port"] = Next(); break;
+                    case "--restrictions": restrictions = Path.GetFullPath(Next()); break;
                     default: Print(Program.Help); return 2;
                 }
             }
@@ -115,6 +122,7 @@ input lines ({address} and {port} stand for the --address and --demo-port values
             SynchronizationContext.SetSynchronizationContext(new MainThreadContext());
             try
             {
+                if (restrictions != null) LoadRestrictions(restrictions);
                 Start(appPath, demoPort);
                 Loop(input);
                 Shutdown();
@@ -139,6 +147,9 @@ input lines ({address} and {port} stand for the --address and --demo-port values
             AndroidHost.Host = manager;
             WebView.ScriptEngine = PageScripts.Evaluate;
             AndroidHost.Recorded += OnRecorded;
+            manager.ActivityFinished += OnActivityFinished;
+            // content://host/PATH: the file PATH of this machine (what another app's provider would hand over).
+            lock (ContentResolver.Authorities) ContentResolver.Authorities["host"] = "/";
 
             var appType = app.GetTypes().FirstOrDefault(t => typeof(Application).IsAssignableFrom(t) && t.GetCustomAttribute<ApplicationAttribute>() != null) ?? typeof(Application);
             var application = (Application)Activator.CreateInstance(appType);
@@ -273,6 +284,9 @@ input lines ({address} and {port} stand for the --address and --demo-port values
                     case "back": PressKey(Keycode.Back, 1); break;
                     case "scan": { var p = rest.Split(' '); if (!Devices.HostScanners.TriggerScan(p[0], p.Length > 1 ? p[1] : "CODE128")) Print("! no open scanner took the scan"); break; }
                     case "broadcast": Broadcast(rest); break;
+                    case "start": StartIntent(rest); break;
+                    case "nfc": Nfc(rest); break;
+                    case "keychain": KeyChainInstall(rest); break;
                     case "demo": Demo(rest); break;
                     case "wait": Wait(rest); break;
                     case "sleep": RunFor(TimeSpan.FromMilliseconds(int.Parse(rest))); break;
@@ -438,15 +452,19 @@ input lines ({address} and {port} stand for the --address and --demo-port values
         static readonly Regex ExtraWord = new Regex(@"^([\w.$-]+)(?::(\w+))?=(.*)$", RegexOptions.Singleline);
 
         /// <summary>An intent from "action [data URI] [key[:type]=value ...]" (the words that are not key=value give
-        /// the data URI; types: string, int, long, bool, float, double).</summary>
+        /// the data URI, or with a '/' and no ':' the component package/class, which may stand for the action;
+        /// types: string, int, long, bool, float, double).</summary>
         static Intent ParseIntent(string rest)
         {
             var words = Words(rest);
             if (words.Count == 0) throw new ArgumentException("an action is needed");
-            var intent = new Intent(words[0]);
-            foreach (var w in words.Skip(1))
+            var intent = new Intent();
+            for (int i = 0; i < words.Count; i++)
             {
+                var w = words[i];
                 var m = ExtraWord.Match(w);
+                if (w.Contains('/') && !w.Contains(':') && !m.Success) { intent.SetComponent(ComponentName.UnflattenFromString(w)); continue; }
+                if (i == 0) { intent.SetAction(w); continue; }
                 if (!m.Success) { intent.SetData(Android.Net.Uri.Parse(w)); continue; }
                 string key = m.Groups[1].Value, value = m.Groups[3].Value;
                 var inv = System.Globalization.CultureInfo.InvariantCulture;
@@ -462,6 +480,120 @@ input lines ({address} and {port} stand for the --address and --demo-port values
                 }
             }
             return intent;
+        }
+
+        /// <summary>The intents of activities the host started, until their result comes.</summary>
+        readonly HashSet<Intent> startedByHost = new HashSet<Intent>();
+
+        /// <summary>Starts an activity as another app or a device manager does (for a result): the type of a content: URI
+        /// comes from its provider, as Android resolves it; runs until the activity finishes (10 s at most).</summary>
+        void StartIntent(string rest)
+        {
+            var intent = ParseIntent(rest);
+            if (intent.Data?.Scheme == ContentResolver.SchemeContent)
+                intent.SetDataAndType(intent.Data, Application.Context.ContentResolver.GetType(intent.Data) ?? "application/octet-stream");
+            manager.StartActivity(Application.Context, intent, -1, null);
+            lock (startedByHost) startedByHost.Add(intent);
+            RunFor(TimeSpan.FromSeconds(10), () => { lock (startedByHost) return !startedByHost.Contains(intent); });
+        }
+
+        /// <summary>Prints the result code and extras an activity the host started sets when it finishes.</summary>
+        void OnActivityFinished(Activity a, Result code, Intent data)
+        {
+            lock (startedByHost) if (!startedByHost.Remove(a.Intent)) return;
+            Print("* result of " + a.GetType().Name + ": " + code + " (" + (int)code + ")" + (data?.Extras is Bundle b ? " " + FormatExtras(b) : ""));
+        }
+
+        /// <summary>Extras written as the input lines give them: key[:type]=value, quoted when need be.</summary>
+        static string FormatExtras(Bundle b) => string.Join(" ", b.KeySet().Select(k =>
+        {
+            object v = b.Get(k) is JavaValue j ? j.Value : b.Get(k)?.ToString();
+            var type = v switch { int => ":int", long => ":long", bool => ":bool", float => ":float", double => ":double", _ => "" };
+            var text = v is bool f ? (f ? "true" : "false") : Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture) ?? "null";
+            if (text.Length == 0 || text.Any(c => char.IsWhiteSpace(c) || c == '"' || c == '\\'))
+                text = "\"" + text.Replace("\\", "\\\\").Replace("\"", "\\\"").Replace("\n", "\\n") + "\"";
+            return k + type + "=" + text;
+        }));
+
+        /// <summary>The managed configuration a device manager gives the app (RestrictionsManager.ApplicationRestrictions),
+        /// from a JSON file: an object is a bundle, an array of objects a bundle array, an array of strings a string
+        /// array (multi-select), a whole number an int, true/false a bool, anything else a string.</summary>
+        void LoadRestrictions(string file)
+        {
+            Bundle ToBundle(System.Text.Json.JsonElement o)
+            {
+                var b = new Bundle();
+                foreach (var p in o.EnumerateObject())
+                {
+                    var v = p.Value;
+                    switch (v.ValueKind)
+                    {
+                        case System.Text.Json.JsonValueKind.Object: b.PutBundle(p.Name, ToBundle(v)); break;
+                        case System.Text.Json.JsonValueKind.Array:
+                            if (v.EnumerateArray().All(e => e.ValueKind == System.Text.Json.JsonValueKind.Object))
+                                b.PutParcelableArray(p.Name, v.EnumerateArray().Select(e => (IParcelable)ToBundle(e)).ToArray());
+                            else b.PutStringArray(p.Name, v.EnumerateArray().Select(e => e.ToString()).ToArray());
+                            break;
+                        case System.Text.Json.JsonValueKind.True: case System.Text.Json.JsonValueKind.False: b.PutBoolean(p.Name, v.GetBoolean()); break;
+                        case System.Text.Json.JsonValueKind.Number when v.TryGetInt32(out var n): b.PutInt(p.Name, n); break;
+                        default: b.PutString(p.Name, v.ToString()); break;
+                    }
+                }
+                return b;
+            }
+            using var doc = System.Text.Json.JsonDocument.Parse(File.ReadAllText(file));
+            RestrictionsManager.Restrictions = ToBundle(doc.RootElement);
+            Print("* managed configuration from " + Path.GetFileName(file) + ": " + string.Join(", ", RestrictionsManager.Restrictions.KeySet()));
+        }
+
+        /// <summary>Brings an NFC tag near the device: "[id=HEX] [text=..] [uri=..] [mime:TYPE=..] [aid:HEX=answer]" gives its
+        /// id (else a random one), the records of its NDEF message and, as a card or another device's card emulation
+        /// does, the answer to a SELECT of an application id (the answer's bytes and status 9000; 6A82 for another id).</summary>
+        void Nfc(string rest)
+        {
+            var adapter = Android.Nfc.NfcAdapter.DefaultAdapter ?? throw new InvalidOperationException("the device has no NFC");
+            var id = System.Security.Cryptography.RandomNumberGenerator.GetBytes(7);
+            var records = new List<Android.Nfc.NdefRecord>();
+            var answers = new Dictionary<string, byte[]>(StringComparer.OrdinalIgnoreCase);
+            foreach (var w in Words(rest))
+            {
+                var m = Regex.Match(w, "^(\\w+)(?::([^=]+))?=(.*)$", RegexOptions.Singleline);
+                if (!m.Success) throw new ArgumentException("an nfc word is id=, text=, uri=, mime:TYPE= or aid:HEX=: " + w);
+                string value = m.Groups[3].Value, arg = m.Groups[2].Value;
+                switch (m.Groups[1].Value)
+                {
+                    case "id": id = Convert.FromHexString(value); break;
+                    case "text": records.Add(Android.Nfc.NdefRecord.CreateTextRecord("en", value)); break;
+                    case "uri": records.Add(Android.Nfc.NdefRecord.CreateUri(value)); break;
+                    case "mime": records.Add(Android.Nfc.NdefRecord.CreateMime(arg, System.Text.Encoding.UTF8.GetBytes(value))); break;
+                    case "aid": answers[arg] = System.Text.Encoding.UTF8.GetBytes(value); break;
+                    default: throw new ArgumentException("an nfc word is id=, text=, uri=, mime:TYPE= or aid:HEX=: " + w);
+                }
+            }
+            Func<byte[], byte[]> card = null;
+            if (answers.Count > 0)
+                card = apdu =>
+                {
+                    // SELECT by name: CLA 00, INS A4, P1 04, P2, Lc, the application id.
+                    if (apdu.Length < 5 || apdu[1] != 0xA4 || apdu[2] != 0x04) return new byte[] { 0x6D, 0x00 };
+                    var aid = Convert.ToHexString(apdu, 5, Math.Min(apdu[4], apdu.Length - 5));
+                    return answers.TryGetValue(aid, out var a) ? a.Concat(new byte[] { 0x90, 0x00 }).ToArray() : new byte[] { 0x6A, 0x82 };
+                };
+            var tag = new Android.Nfc.Tag(id, records.Count > 0 ? new[] { new Android.Nfc.NdefMessage(records.ToArray()) } : null, card);
+            Print("* nfc: " + tag + " id " + Convert.ToHexString(id));
+            adapter.Discover(tag);
+            RunFor(TimeSpan.FromMilliseconds(300));
+        }
+
+        /// <summary>Installs the key and certificates of a PKCS#12 file in the KeyChain under an alias, as the user does
+        /// in the system settings; the app's choice of a client certificate then finds it.</summary>
+        void KeyChainInstall(string rest)
+        {
+            var w = Words(rest);
+            if (w.Count < 2) throw new ArgumentException("keychain <alias> <PKCS#12 file> [password]");
+            Android.Security.KeyChain.Install(w[0], File.ReadAllBytes(w[1]), w.Count > 2 ? w[2] : null);
+            var chain = Android.Security.KeyChain.GetCertificateChain(Application.Context, w[0]);
+            Print("* keychain: " + w[0] + " holds " + string.Join(", ", chain.Select(c => c.SubjectDN.Name)));
         }
 
         /// <summary>Starts the app's demo server service (DemoServerPlayer_AndroidEdition.AndroidService) and waits

@@ -200,7 +200,8 @@ namespace Java.Security
             var col = new X509Certificate2Collection();
             if (e is PrivateKeyEntry pk)
             {
-                var leaf = ((Cert.X509Certificate)pk.Certificate).Net;
+                // The certificate alone: one read from a PKCS#12 file already carries its key.
+                var leaf = X509CertificateLoader.LoadCertificate(((Cert.X509Certificate)pk.Certificate).Net.RawData);
                 var k = ((NetPrivateKey)pk.PrivateKey).Key;
                 col.Add(k is RSA r ? leaf.CopyWithPrivateKey(r) : leaf.CopyWithPrivateKey((ECDsa)k));
                 foreach (var c in pk.GetCertificateChain().Skip(1)) col.Add(((Cert.X509Certificate)c).Net);

@@ -25,6 +25,9 @@ namespace Android.App
         /// <summary>Raised when an intent names no activity of the app (the system would open another app).</summary>
         public event Action<Intent> ExternalActivityRequested;
 
+        /// <summary>Raised when an activity is gone, with the result code and data it set (what its caller is handed).</summary>
+        public event Action<Activity, Result, Intent> ActivityFinished;
+
         /// <summary>Activities from bottom to top.</summary>
         public IList<Activity> Activities { get { lock (stack) return stack.ToList(); } }
         public Activity Foreground { get { lock (stack) return stack.LastOrDefault(); } }
@@ -118,6 +121,7 @@ namespace Android.App
 
         void Deliver(Activity a)
         {
+            ActivityFinished?.Invoke(a, a.ResultCodeValue, a.ResultDataValue);
             if (a.Caller != null && a.RequestCodeFromCaller >= 0 && !a.Caller.IsDestroyed)
                 a.Caller.PerformActivityResult(a.RequestCodeFromCaller, a.ResultCodeValue, a.ResultDataValue);
         }
