@@ -41,6 +41,7 @@ input lines ({address} and {port} stand for the --address and --demo-port values
   back                        press the Back key
   scan <data> [symbology]     pull the trigger of the scanner the app has opened, reading data
   broadcast <action> [key=value ...]   send a broadcast
+  bluetooth <address> printer|headset [name]   put a Bluetooth device in range (unpaired)
   demo                        start the app's demo server (on the loopback port --demo-port gives, else its own)
   wait <text> [seconds]       run until the screen shows text (default 30 s); sleep <ms> runs the app for a while
   quit";
@@ -272,6 +273,7 @@ input lines ({address} and {port} stand for the --address and --demo-port values
                     case "back": PressKey(Keycode.Back, 1); break;
                     case "scan": { var p = rest.Split(' '); if (!Devices.HostScanners.TriggerScan(p[0], p.Length > 1 ? p[1] : "CODE128")) Print("! no open scanner took the scan"); break; }
                     case "broadcast": Broadcast(rest); break;
+                    case "bluetooth": BluetoothInRange(rest); break;
                     case "demo": Demo(rest); break;
                     case "wait": Wait(rest); break;
                     case "sleep": RunFor(TimeSpan.FromMilliseconds(int.Parse(rest))); break;
@@ -416,6 +418,17 @@ input lines ({address} and {port} stand for the --address and --demo-port values
                 if (eq > 0) intent.PutExtra(kv.Substring(0, eq), kv.Substring(eq + 1));
             }
             Application.Context.SendBroadcast(intent);
+        }
+
+        /// <summary>Puts a Bluetooth printer or headset in range of the handheld, not yet paired.</summary>
+        void BluetoothInRange(string rest)
+        {
+            var p = rest.Split(' ', 3, StringSplitOptions.RemoveEmptyEntries);
+            if (p.Length < 2) throw new ArgumentException("bluetooth needs an address and printer or headset");
+            var kind = Android.Bluetooth.BluetoothAdapter.Kind(p[1]);
+            var name = p.Length > 2 ? p[2] : p[1] + " " + p[0].Substring(Math.Max(0, p[0].Length - 5));
+            Android.Bluetooth.BluetoothAdapter.DefaultAdapter.AddDevice(p[0], name, false, kind.DeviceClass, kind.Uuids);
+            Print("* Bluetooth " + p[1] + " " + name + " (" + p[0] + ") in range");
         }
 
         /// <summary>Starts the app's demo server service (DemoServerPlayer_AndroidEdition.AndroidService) and waits

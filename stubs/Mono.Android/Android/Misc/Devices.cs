@@ -1,6 +1,7 @@
 // Stand-in for Android's android.bluetooth (adapter, devices, headset profile), android.hardware.usb (UsbManager)
 // and android.telephony (TelephonyManager): the radios of this host. Bluetooth devices are the ones the host says
-// are in range or paired (AddDevice); discovery and bonding send the same broadcasts the system sends.
+// are in range or paired (AddDevice), each with its own class and service UUIDs; only a device in range bonds, and
+// discovery, bonding and headset connection send the same broadcasts the system sends.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -37,17 +38,28 @@ namespace Android.Bluetooth
         public static bool Present { get; set; } = true;
         internal readonly List<BluetoothDevice> Devices = new List<BluetoothDevice>();
 
-        /// <summary>A device in range (and paired when bonded), as the host sets them up.</summary>
-        public BluetoothDevice AddDevice(string address, string name, bool bonded, int deviceClass = 0x0404)
+        /// <summary>A device in range (and paired when bonded), as the host sets them up: its class of device and
+        /// the service UUIDs its SDP record lists.</summary>
+        public BluetoothDevice AddDevice(string address, string name, bool bonded, int deviceClass, params string[] uuids)
         {
             lock (Devices)
             {
                 var d = Devices.FirstOrDefault(x => x.Address == address);
                 if (d == null) Devices.Add(d = new BluetoothDevice(address));
                 d.Name = name; d.BondState = bonded ? Bond.Bonded : Bond.None; d.DeviceClass = deviceClass;
+                d.Uuids = uuids; d.InRange = true;
                 return d;
             }
         }
+
+        /// <summary>Classes and UUIDs of the kinds of device the host puts in range: a printer (imaging/printer
+        /// class, serial port profile) and a headset (wearable headset class, headset, hands-free and audio sink).</summary>
+        public static (int DeviceClass, string[] Uuids) Kind(string kind) => kind switch
+        {
+            "printer" => (0x0680, new[] { "00001101-0000-1000-8000-00805f9b34fb" }),
+            "headset" => (0x0404, new[] { "00001108-0000-1000-8000-00805f9b34fb", "0000111e-0000-1000-8000-00805f9b34fb", "0000110b-0000-1000-8000-00805f9b34fb" }),
+            _ => throw new ArgumentException("a Bluetooth device is a printer or a headset, not " + kind),
+        };
 
         public bool IsEnabled { get; private set; } = true;
         public State State => IsEnabled ? State.On : State.Off;
@@ -64,10 +76,17 @@ namespace Android.Bluetooth
             Application.Context?.SendBroadcast(new Intent(ActionStateChanged).PutExtra(ExtraState, (int)State).PutExtra(ExtraPreviousState, (int)prev));
         }
         public static bool CheckBluetoothAddress(string address) => address != null && System.Text.RegularExpressions.Regex.IsMatch(address, "^([0-9A-F]{2}:){5}[0-9A-F]{2}$");
+        /// <summary>The device of that address: one the adapter knows, else a new one (not in range), which the
+        /// adapter keeps from then on, so a bond made with it shows in BondedDevices.</summary>
         public BluetoothDevice GetRemoteDevice(string address)
         {
             if (!CheckBluetoothAddress(address)) throw new Java.Lang.IllegalArgumentException(address + " is not a valid Bluetooth address");
-            lock (Devices) return Devices.FirstOrDefault(d => d.Address == address) ?? new BluetoothDevice(address);
+            lock (Devices)
+            {
+                var d = Devices.FirstOrDefault(x => x.Address == address);
+                if (d == null) Devices.Add(d = new BluetoothDevice(address) { InRange = false });
+                return d;
+            }
         }
         /// <summary>Finds the devices in range: ACTION_FOUND for each, then DISCOVERY_FINISHED, on the main queue.</summary>
         public bool StartDiscovery()
@@ -125,6 +144,26 @@ namespace Android.Bluetooth
         public ProfileState GetConnectionState(BluetoothDevice device) => device != null && device.Connected ? ProfileState.Connected : ProfileState.Disconnected;
         public bool IsAudioConnected(BluetoothDevice device) => device != null && device.Connected && Android.Media.AudioManager.HeadsetConnected;
         public bool StartVoiceRecognition(BluetoothDevice device) => device != null && device.Connected;
+        /// <summary>The hidden connect(BluetoothDevice) the app calls by reflection: a bonded headset in range
+        /// connects (CONNECTION_STATE_CHANGED connecting, then connected, on the main queue).</summary>
+        public bool Connect(BluetoothDevice device)
+        {
+            if (device == null || device.BondState != Bond.Bonded || !device.InRange) return false;
+            if (device.Connected) return true;
+            Changed(device, ProfileState.Connecting, ProfileState.Disconnected);
+            new Handler(Looper.MainLooper).PostDelayed(() => { device.Connected = true; Changed(device, ProfileState.Connected, ProfileState.Connecting); }, 50);
+            return true;
+        }
+        public bool Disconnect(BluetoothDevice device)
+        {
+            if (device == null || !device.Connected) return false;
+            device.Connected = false;
+            Changed(device, ProfileState.Disconnected, ProfileState.Connected);
+            return true;
+        }
+        static void Changed(BluetoothDevice device, ProfileState state, ProfileState previous) =>
+            Application.Context?.SendBroadcast(new Intent(ActionConnectionStateChanged).PutExtra(BluetoothDevice.ExtraDevice, device)
+                .PutExtra(BluetoothProfile.ExtraState, (int)state).PutExtra(BluetoothProfile.ExtraPreviousState, (int)previous));
         public bool StopVoiceRecognition(BluetoothDevice device) => device != null && device.Connected;
     }
 
@@ -142,18 +181,29 @@ namespace Android.Bluetooth
         public Bond BondState { get; internal set; } = Bond.None;
         public BluetoothDeviceType Type => BluetoothDeviceType.Classic;
         internal int DeviceClass;
+        internal string[] Uuids;
         internal bool InRange = true;
         /// <summary>Whether the device is connected (the host sets it).</summary>
         public bool Connected { get; set; }
         public BluetoothClass BluetoothClass => new BluetoothClass(DeviceClass);
-        public ParcelUuid[] GetUuids() => new[] { ParcelUuid.FromString("00001108-0000-1000-8000-00805f9b34fb"), ParcelUuid.FromString("0000111e-0000-1000-8000-00805f9b34fb") };
-        public bool FetchUuidsWithSdp() => true;
-        /// <summary>Pairs: BOND_STATE_CHANGED to bonding, then to bonded, on the main queue.</summary>
+        /// <summary>The device's own service UUIDs (null for a device never found, as no SDP record is cached).</summary>
+        public ParcelUuid[] GetUuids() => Uuids?.Select(ParcelUuid.FromString).ToArray();
+        public bool FetchUuidsWithSdp() => InRange;
+        /// <summary>Pairs: BOND_STATE_CHANGED to bonding, then on the main queue to bonded for a device in range,
+        /// else (the page times out) back to none.</summary>
         public bool CreateBond()
         {
-            if (BondState != Bond.None) return false;
+            if (BondState != Bond.None || !(BluetoothAdapter.DefaultAdapter?.IsEnabled ?? false)) return false;
             Change(Bond.Bonding);
-            new Handler(Looper.MainLooper).PostDelayed(() => Change(Bond.Bonded), 50);
+            new Handler(Looper.MainLooper).PostDelayed(() => Change(InRange ? Bond.Bonded : Bond.None), 50);
+            return true;
+        }
+        /// <summary>The hidden removeBond() the app calls by reflection: unpairs (and disconnects).</summary>
+        public bool RemoveBond()
+        {
+            if (BondState == Bond.None) return false;
+            Connected = false;
+            Change(Bond.None);
             return true;
         }
         void Change(Bond b)
