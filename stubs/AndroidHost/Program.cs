@@ -42,6 +42,10 @@ input lines ({address} and {port} stand for the --address and --demo-port values
   scan <data> [symbology]     pull the trigger of the scanner the app has opened, reading data
   broadcast <action> [key=value ...]   send a broadcast
   bluetooth <address> printer|headset [name]   put a Bluetooth device in range (unpaired)
+  battery <percent>           the battery reaches a level (BATTERY_CHANGED)
+  wifi <dBm>                  the Wi-Fi signal changes (RSSI_CHANGED)
+  network off|on              the handheld leaves or comes back in range of its network
+  headset plug|unplug         a wired headset is plugged in or out (HEADSET_PLUG)
   demo                        start the app's demo server (on the loopback port --demo-port gives, else its own)
   wait <text> [seconds]       run until the screen shows text (default 30 s); sleep <ms> runs the app for a while
   quit";
@@ -274,6 +278,10 @@ input lines ({address} and {port} stand for the --address and --demo-port values
                     case "scan": { var p = rest.Split(' '); if (!Devices.HostScanners.TriggerScan(p[0], p.Length > 1 ? p[1] : "CODE128")) Print("! no open scanner took the scan"); break; }
                     case "broadcast": Broadcast(rest); break;
                     case "bluetooth": BluetoothInRange(rest); break;
+                    case "battery": Android.OS.BatteryManager.SetLevel(int.Parse(rest)); break;
+                    case "wifi": Android.Net.Wifi.WifiManager.SetSignal(int.Parse(rest)); break;
+                    case "network": Android.Net.ConnectivityManager.SetInRange(OnOff(rest, "on", "off")); break;
+                    case "headset": WiredHeadset(OnOff(rest, "plug", "unplug")); break;
                     case "demo": Demo(rest); break;
                     case "wait": Wait(rest); break;
                     case "sleep": RunFor(TimeSpan.FromMilliseconds(int.Parse(rest))); break;
@@ -418,6 +426,18 @@ input lines ({address} and {port} stand for the --address and --demo-port values
                 if (eq > 0) intent.PutExtra(kv.Substring(0, eq), kv.Substring(eq + 1));
             }
             Application.Context.SendBroadcast(intent);
+        }
+
+        static bool OnOff(string word, string on, string off) =>
+            word == on ? true : word == off ? false : throw new ArgumentException("expected " + on + " or " + off + ", not " + word);
+
+        /// <summary>Plugs a wired headset in or out and prints the audio stream the volume keys of the foreground
+        /// activity then control (which the app sets from the headsets it sees).</summary>
+        void WiredHeadset(bool plugged)
+        {
+            Android.Media.AudioManager.PlugWiredHeadset(plugged);
+            Pump();
+            Print("* volume keys control the " + Foreground?.VolumeControlStream + " stream");
         }
 
         /// <summary>Puts a Bluetooth printer or headset in range of the handheld, not yet paired.</summary>

@@ -145,8 +145,9 @@ namespace Android.App
                 Intent s;
                 lock (sticky) s = sticky.Values.FirstOrDefault(i => filter.Match(i));
                 if (s == null && filter.HasAction(Intent.ActionBatteryChanged)) s = BatteryManager.StickyIntent();
-                // As on Android, a receiver registered for a sticky broadcast gets the last one at once.
-                if (s != null && receiver != null) RunOnMainThread(() => { receiver.IsInitialStickyBroadcast = true; receiver.Deliver(ctx, s); receiver.IsInitialStickyBroadcast = false; });
+                // As on Android, a receiver registered for a sticky broadcast gets the last one, on the main queue
+                // after the registering code has run (RegisterReceiver also returns it at once).
+                if (s != null && receiver != null) new Handler(Looper.MainLooper).Post(() => { receiver.IsInitialStickyBroadcast = true; receiver.Deliver(ctx, s); receiver.IsInitialStickyBroadcast = false; });
                 return s;
             }
         }

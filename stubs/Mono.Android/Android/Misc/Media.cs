@@ -1,7 +1,8 @@
 // Stand-in for Android's android.media (AudioManager, AudioAttributes, AudioFormat, AudioTrack, MediaPlayer,
 // ToneGenerator), android.database (cursors, observers), android.provider (Settings, OpenableColumns) and the
 // android.os BatteryManager and CancellationSignal: volumes and modes kept per stream; sounds played are recorded
-// with the host (no audio device); battery facts are values the host may set.
+// with the host (no audio device); battery level and wired headset are set by the host, each followed by the
+// sticky broadcast Android sends (BATTERY_CHANGED, HEADSET_PLUG).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -52,6 +53,12 @@ namespace Android.Media
         }
         /// <summary>Whether a wired headset is plugged in (the host sets it).</summary>
         public static bool WiredHeadsetPlugged { get; set; }
+        /// <summary>A wired headset (with microphone) is plugged in or out: the sticky HEADSET_PLUG broadcast follows.</summary>
+        public static void PlugWiredHeadset(bool plugged)
+        {
+            WiredHeadsetPlugged = plugged;
+            Application.Context?.SendStickyBroadcast(new Intent(ActionHeadsetPlug).PutExtra("state", plugged ? 1 : 0).PutExtra("name", "Headset").PutExtra("microphone", 1));
+        }
         public Mode Mode { get; set; } = Mode.Normal;
         public RingerMode RingerMode { get; set; } = RingerMode.Normal;
         public bool SpeakerphoneOn { get; set; }
@@ -361,6 +368,12 @@ namespace Android.OS
         public const string ExtraLevel = "level", ExtraScale = "scale", ExtraStatus = "status", ExtraPlugged = "plugged", ExtraHealth = "health", ExtraTemperature = "temperature", ExtraVoltage = "voltage", ExtraPresent = "present";
         public const int BatteryStatusCharging = 2, BatteryStatusDischarging = 3, BatteryStatusFull = 5, BatteryPluggedAc = 1, BatteryPluggedUsb = 2;
         public static int Level { get; set; } = 80;
+        /// <summary>The battery reaches a level (the host sets it): the sticky ACTION_BATTERY_CHANGED broadcast follows.</summary>
+        public static void SetLevel(int level)
+        {
+            Level = level;
+            Android.App.Application.Context?.SendStickyBroadcast(StickyIntent());
+        }
         public static bool Charging { get; set; }
         public bool IsCharging => Charging;
         public int GetIntProperty(int id) => id == (int)BatteryProperty.Capacity ? Level : int.MinValue;

@@ -1,6 +1,7 @@
 // Stand-in for Android's android.net Uri, ConnectivityManager, NetworkInfo and android.net.wifi WifiManager/WifiInfo:
-// URIs parse for real (over System.Uri rules); network state is this machine's (its first up interface),
-// Wi-Fi facts (SSID, signal) are plain values the host may set.
+// URIs parse for real (over System.Uri rules); network state is this machine's (its first up interface) unless the
+// host takes the handheld out of range; Wi-Fi facts (SSID, signal) are values the host sets, and a change of signal or
+// of connection sends the broadcasts Android sends (RSSI_CHANGED, wifi STATE_CHANGE, CONNECTIVITY_CHANGE).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -146,8 +147,26 @@ namespace Android.Net
     /// <summary>Network state read from this machine's interfaces (an interface that is up and not loopback counts as Wi-Fi).</summary>
     public class ConnectivityManager : Java.Lang.Object
     {
-        public const string ConnectivityAction = "android.net.conn.CONNECTIVITY_CHANGE";
-        static NetworkInterface Up() => NetworkInterface.GetAllNetworkInterfaces().FirstOrDefault(n => n.OperationalStatus == OperationalStatus.Up && n.NetworkInterfaceType != NetworkInterfaceType.Loopback);
+        public const string ConnectivityAction = "android.net.conn.CONNECTIVITY_CHANGE", ExtraNetworkInfo = "networkInfo", ExtraNoConnectivity = "noConnectivity";
+        /// <summary>Whether the handheld is in range of its Wi-Fi network (the host sets it through SetInRange).</summary>
+        public static bool InRange { get; private set; } = true;
+
+        /// <summary>The handheld leaves or comes back in range of its network: the Wi-Fi network state, the signal
+        /// (invalid while out of range) and the connectivity change are broadcast as Android does.</summary>
+        public static void SetInRange(bool inRange)
+        {
+            if (InRange == inRange) return;
+            InRange = inRange;
+            var ctx = Android.App.Application.Context;
+            var info = new NetworkInfo(inRange ? Up() : null);
+            ctx?.SendBroadcast(new Android.Content.Intent(Wifi.WifiManager.NetworkStateChangedAction).PutExtra(ExtraNetworkInfo, info));
+            ctx?.SendBroadcast(new Android.Content.Intent(Wifi.WifiManager.RssiChangedAction).PutExtra(Wifi.WifiManager.ExtraNewRssi, new Wifi.WifiInfo().Rssi));
+            var change = new Android.Content.Intent(ConnectivityAction).PutExtra(ExtraNetworkInfo, info);
+            if (!inRange) change.PutExtra(ExtraNoConnectivity, true);
+            ctx?.SendBroadcast(change);
+        }
+
+        static NetworkInterface Up() => !InRange ? null : NetworkInterface.GetAllNetworkInterfaces().FirstOrDefault(n => n.OperationalStatus == OperationalStatus.Up && n.NetworkInterfaceType != NetworkInterfaceType.Loopback);
         public NetworkInfo ActiveNetworkInfo => Up() is { } n ? new NetworkInfo(n) : null;
         public Network ActiveNetwork => Up() is { } n ? new Network(n) : null;
         public NetworkInfo GetNetworkInfo(ConnectivityType type) => type == ConnectivityType.Wifi ? ActiveNetworkInfo : null;
@@ -177,7 +196,7 @@ namespace Android.Net
         public override string ToString() => Interface?.Name ?? "none";
     }
 
-    public class NetworkInfo : Java.Lang.Object
+    public class NetworkInfo : Java.Lang.Object, IParcelable
     {
         readonly NetworkInterface n;
         internal NetworkInfo(NetworkInterface n) { this.n = n; }
@@ -189,6 +208,8 @@ namespace Android.Net
         public string ExtraInfo => n?.Name;
         public NetworkInfoState GetState() => IsConnected ? NetworkInfoState.Connected : NetworkInfoState.Disconnected;
         public override string ToString() => "NetworkInfo: type: WIFI, state: " + GetState() + ", iface: " + n?.Name;
+        public int DescribeContents() => 0;
+        public void WriteToParcel(Parcel dest, ParcelableWriteFlags flags) { }
     }
     public enum NetworkInfoState { Connecting, Connected, Suspended, Disconnecting, Disconnected, Unknown }
 
@@ -236,10 +257,17 @@ namespace Android.Net.Wifi
     public class WifiManager : Java.Lang.Object
     {
         public const string NetworkStateChangedAction = "android.net.wifi.STATE_CHANGE", RssiChangedAction = "android.net.wifi.RSSI_CHANGED",
-            WifiStateChangedAction = "android.net.wifi.WIFI_STATE_CHANGED", ScanResultsAvailableAction = "android.net.wifi.SCAN_RESULTS";
+            WifiStateChangedAction = "android.net.wifi.WIFI_STATE_CHANGED", ScanResultsAvailableAction = "android.net.wifi.SCAN_RESULTS", ExtraNewRssi = "newRssi";
         public static string Ssid { get; set; } = "\"host-network\"";
         public static string Bssid { get; set; } = "02:00:00:00:00:00";
         public static int SignalDbm { get; set; } = -55;
+
+        /// <summary>The signal of the access point changes (the host sets it): RSSI_CHANGED is broadcast.</summary>
+        public static void SetSignal(int dbm)
+        {
+            SignalDbm = dbm;
+            Android.App.Application.Context?.SendBroadcast(new Android.Content.Intent(RssiChangedAction).PutExtra(ExtraNewRssi, new WifiInfo().Rssi));
+        }
         public static int FrequencyMhz { get; set; } = 2437;
         public static readonly List<ScanResult> VisibleNetworks = new List<ScanResult>();
 
@@ -273,12 +301,13 @@ namespace Android.Net.Wifi
         public const int INVALID = -127;
         public string SSID => WifiManager.Ssid;
         public string BSSID => WifiManager.Bssid;
-        public int Rssi => WifiManager.SignalDbm;
+        /// <summary>The signal in dBm; INVALID while out of range of the network.</summary>
+        public int Rssi => ConnectivityManager.InRange ? WifiManager.SignalDbm : INVALID;
         public int Frequency => WifiManager.FrequencyMhz;
         public int LinkSpeed => 72;
         public int NetworkId => 1;
         public string MacAddress => "02:00:00:00:00:00";
-        public SupplicantState SupplicantState => SupplicantState.Completed;
+        public SupplicantState SupplicantState => ConnectivityManager.InRange ? SupplicantState.Completed : SupplicantState.Disconnected;
         public bool HiddenSSID => false;
         /// <summary>This machine's first IPv4 address, little-endian as Android gives it.</summary>
         public int IpAddress
