@@ -48,6 +48,11 @@ input lines ({address} and {port} stand for the --address and --demo-port values
   keychain <alias> <PKCS#12 file> [password]   install a client certificate and its key in the KeyChain
   broadcast <action> [<data URI>] [key[:type]=value ...]   send a broadcast; extras are strings unless typed
                               int, long, bool, float or double (level:int=15); ""quoted"" values may hold spaces
+  bluetooth <address> printer|headset [name]   put a Bluetooth device in range (unpaired)
+  battery <percent>           the battery reaches a level (BATTERY_CHANGED)
+  wifi <dBm>                  the Wi-Fi signal changes (RSSI_CHANGED)
+  network off|on              the handheld leaves or comes back in range of its network
+  headset plug|unplug         a wired headset is plugged in or out (HEADSET_PLUG)
   demo                        start the app's demo server (on the loopback port --demo-port gives, else its own)
   wait <text> [seconds]       run until the screen shows text (default 30 s); sleep <ms> runs the app for a while
   quit";
@@ -287,6 +292,11 @@ input lines ({address} and {port} stand for the --address and --demo-port values
                     case "start": StartIntent(rest); break;
                     case "nfc": Nfc(rest); break;
                     case "keychain": KeyChainInstall(rest); break;
+                    case "bluetooth": BluetoothInRange(rest); break;
+                    case "battery": Android.OS.BatteryManager.SetLevel(int.Parse(rest)); break;
+                    case "wifi": Android.Net.Wifi.WifiManager.SetSignal(int.Parse(rest)); break;
+                    case "network": Android.Net.ConnectivityManager.SetInRange(OnOff(rest, "on", "off")); break;
+                    case "headset": WiredHeadset(OnOff(rest, "plug", "unplug")); break;
                     case "demo": Demo(rest); break;
                     case "wait": Wait(rest); break;
                     case "sleep": RunFor(TimeSpan.FromMilliseconds(int.Parse(rest))); break;
@@ -594,6 +604,29 @@ input lines ({address} and {port} stand for the --address and --demo-port values
             Android.Security.KeyChain.Install(w[0], File.ReadAllBytes(w[1]), w.Count > 2 ? w[2] : null);
             var chain = Android.Security.KeyChain.GetCertificateChain(Application.Context, w[0]);
             Print("* keychain: " + w[0] + " holds " + string.Join(", ", chain.Select(c => c.SubjectDN.Name)));
+        }
+
+        static bool OnOff(string word, string on, string off) =>
+            word == on ? true : word == off ? false : throw new ArgumentException("expected " + on + " or " + off + ", not " + word);
+
+        /// <summary>Plugs a wired headset in or out and prints the audio stream the volume keys of the foreground
+        /// activity then control (which the app sets from the headsets it sees).</summary>
+        void WiredHeadset(bool plugged)
+        {
+            Android.Media.AudioManager.PlugWiredHeadset(plugged);
+            Pump();
+            Print("* volume keys control the " + Foreground?.VolumeControlStream + " stream");
+        }
+
+        /// <summary>Puts a Bluetooth printer or headset in range of the handheld, not yet paired.</summary>
+        void BluetoothInRange(string rest)
+        {
+            var p = rest.Split(' ', 3, StringSplitOptions.RemoveEmptyEntries);
+            if (p.Length < 2) throw new ArgumentException("bluetooth needs an address and printer or headset");
+            var kind = Android.Bluetooth.BluetoothAdapter.Kind(p[1]);
+            var name = p.Length > 2 ? p[2] : p[1] + " " + p[0].Substring(Math.Max(0, p[0].Length - 5));
+            Android.Bluetooth.BluetoothAdapter.DefaultAdapter.AddDevice(p[0], name, false, kind.DeviceClass, kind.Uuids);
+            Print("* Bluetooth " + p[1] + " " + name + " (" + p[0] + ") in range");
         }
 
         /// <summary>Starts the app's demo server service (DemoServerPlayer_AndroidEdition.AndroidService) and waits
