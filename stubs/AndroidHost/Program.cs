@@ -33,6 +33,7 @@ namespace AndroidHostProgram
         public static int Run(string[] args, TextReader input, TextWriter output) => new Host(output).Run(args, input);
 
         public const string Help = @"usage: AndroidHost --data <folder> [--address <host address>] [--demo-port <port>] [--manufacturer M] [--model M] [--brand B] [--app <app.dll>]
+       [--installed <package>[,<package>...]]   other apps installed on the device (e.g. com.cognex.mxconnect)
 input lines ({address} and {port} stand for the --address and --demo-port values; # starts a comment):
   screen                      print the foreground activity's visible views, dialogs, toasts and web page text
   tap <id name | text>        tap a dialog button or item, a view (by id name, else by its text), or a web page link
@@ -104,6 +105,10 @@ input lines ({address} and {port} stand for the --address and --demo-port values
                     case "--brand": Build.Brand = Next(); break;
                     case "--app": appPath = Path.GetFullPath(Next()); break;
                     case "--demo-port": demoPort = vars["port"] = Next(); break;
+                    case "--installed":
+                        foreach (var package in Next().Split(',', StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries))
+                            Android.Content.PM.PackageManager.InstalledPackages[package] = "1.0";
+                        break;
                     default: Print(Program.Help); return 2;
                 }
             }

@@ -1,9 +1,8 @@
 // Stand-in for the Cognex MX Connect app on the handheld: it answers the client's
 // START_SCANNING / STOP_SCANNING broadcasts and sends each read as a READ_RESULT_RECEIVED
-// broadcast (goodread, read_string, symbology). Installing it makes its package visible to the
-// package manager, as the client checks for it.
+// broadcast (goodread, read_string, symbology). It runs only where its package is installed
+// (the host's --installed option puts it in the package manager, which the client checks).
 using Android.Content;
-using Android.Content.PM;
 
 namespace Devices.Cognex
 {
@@ -23,12 +22,6 @@ namespace Devices.Cognex
 
 		/// <summary>True between a START_SCANNING and the next STOP_SCANNING or read.</summary>
 		public bool Scanning { get; private set; }
-
-		protected override void OnInstalled ()
-		{
-			lock (PackageManager.InstalledPackages)
-				PackageManager.InstalledPackages [Package] = "1.0";
-		}
 
 		public override void OnReceive (Context context, Intent intent)
 		{

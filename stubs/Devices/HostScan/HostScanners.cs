@@ -56,10 +56,14 @@ namespace Devices
 		}
 
 		/// <summary>Starts the intent-driven scanner services (Cognex, Seuic, Bluebird, DataWedge, Lorvolin
-		/// parameters), which answer the app's broadcasts from then on.</summary>
+		/// parameters), which answer the app's broadcasts from then on; Cognex MX Connect only where its package is installed.</summary>
 		public static void InstallIntentServices ()
 		{
-			Cognex.MxConnectService.Instance.Install ();
+			bool mxConnect;
+			lock (Android.Content.PM.PackageManager.InstalledPackages)
+				mxConnect = Android.Content.PM.PackageManager.InstalledPackages.ContainsKey (Cognex.MxConnectService.Package);
+			if (mxConnect)
+				Cognex.MxConnectService.Instance.Install ();
 			Seuic.SeuicScannerService.Instance.Install ();
 			Bluebird.BluebirdBarcodeService.Instance.Install ();
 			DataWedge.DataWedgeService.Instance.Install ();
