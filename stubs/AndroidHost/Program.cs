@@ -34,13 +34,15 @@ namespace AndroidHostProgram
 
         public const string Help = @"usage: AndroidHost --data <folder> [--address <host address>] [--demo-port <port>] [--manufacturer M] [--model M] [--brand B] [--app <app.dll>]
        [--installed <package>[,<package>...]]   other apps installed on the device (e.g. com.cognex.mxconnect)
+       [--sdk <level>]             the device's Android API level (Build.VERSION.SdkInt; default 34)
+       [--usb <vendor id>:<product id>[,...]]   USB devices attached to the device (hex ids)
 input lines ({address} and {port} stand for the --address and --demo-port values; # starts a comment):
   screen                      print the foreground activity's visible views, dialogs, toasts and web page text
   tap <id name | text>        tap a dialog button or item, a view (by id name, else by its text), or a web page link
   type <id name | focus> <text>   put text into a view
   keys <text>                 type text on the hardware keyboard; key <Keycode> [count] presses one key (Enter, Tab, F1...)
   back                        press the Back key
-  scan <data> [symbology]     pull the trigger of the scanner the app has opened, reading data
+  scan <data> [symbology]     pull the trigger of the scanner the app has opened (only that one), reading data
   broadcast <action> [key=value ...]   send a broadcast
   demo                        start the app's demo server (on the loopback port --demo-port gives, else its own)
   wait <text> [seconds]       run until the screen shows text (default 30 s); sleep <ms> runs the app for a while
@@ -105,6 +107,11 @@ input lines ({address} and {port} stand for the --address and --demo-port values
                     case "--brand": Build.Brand = Next(); break;
                     case "--app": appPath = Path.GetFullPath(Next()); break;
                     case "--demo-port": demoPort = vars["port"] = Next(); break;
+                    case "--sdk": Build.VERSION.SdkInt = (BuildVersionCodes)int.Parse(Next()); break;
+                    case "--usb":
+                        foreach (var ids in Next().Split(',', StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries))
+                            AttachUsb(ids);
+                        break;
                     case "--installed":
                         foreach (var package in Next().Split(',', StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries))
                             Android.Content.PM.PackageManager.InstalledPackages[package] = "1.0";
@@ -275,7 +282,7 @@ input lines ({address} and {port} stand for the --address and --demo-port values
                     case "keys": Keys(rest); break;
                     case "key": { var p = rest.Split(' '); PressKey(ParseKey(p[0]), p.Length > 1 ? int.Parse(p[1]) : 1); break; }
                     case "back": PressKey(Keycode.Back, 1); break;
-                    case "scan": { var p = rest.Split(' '); if (!Devices.HostScanners.TriggerScan(p[0], p.Length > 1 ? p[1] : "CODE128")) Print("! no open scanner took the scan"); break; }
+                    case "scan": { var p = rest.Split(' '); Scan(p[0], p.Length > 1 ? p[1] : "CODE128"); break; }
                     case "broadcast": Broadcast(rest); break;
                     case "demo": Demo(rest); break;
                     case "wait": Wait(rest); break;
@@ -407,6 +414,57 @@ input lines ({address} and {port} stand for the --address and --demo-port values
             {
                 if (charKeys.TryGetValue(ch, out var key)) PressKey(key.Code, 1, key.Shift ? MetaKeyStates.ShiftOn | MetaKeyStates.ShiftLeftOn : 0);
                 else { Dispatch(new KeyEvent(SystemClock.UptimeMillis(), ch.ToString(), 0, 0)); Pump(); }
+            }
+        }
+
+        // ---- the scan trigger ---------------------------------------------------------------------
+        /// <summary>The scanner the app has opened: the one an activity holds (the foreground activity's first).</summary>
+        object OpenScanner() =>
+            manager.Activities.Reverse().SelectMany(a => a.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
+                    .Where(f => f.FieldType.FullName == "VelocityAndroid.Scanner.IScanner").Select(f => f.GetValue(a)))
+                .FirstOrDefault(s => s != null);
+
+        /// <summary>The vendor whose scanner hardware (Devices.HostScanners) an app scanner class drives.</summary>
+        static string ScannerVendor(Type scanner)
+        {
+            var name = scanner.Name.EndsWith("Scanner") ? scanner.Name.Substring(0, scanner.Name.Length - 7) : scanner.Name;
+            return name switch { "ZebraDatawedge" => "DataWedge", "EMDKDirect" => "EMDK", _ => name };
+        }
+
+        /// <summary>A scan on the scanner the app opened, and on no other; says which scanner took it, or that none did.</summary>
+        void Scan(string data, string symbology)
+        {
+            var scanner = OpenScanner();
+            if (scanner == null) { Print("! no scanner is open: nothing took the scan"); return; }
+            var vendor = ScannerVendor(scanner.GetType());
+            bool taken = vendor == "Camera" ? CameraScan(scanner, data, symbology) : Devices.HostScanners.TriggerScan(vendor, data, symbology);
+            Print(taken ? "* " + scanner.GetType().Name + " took the scan" : "! the open scanner (" + scanner.GetType().Name + ") did not take the scan");
+        }
+
+        /// <summary>The camera scanner: the app's scan trigger starts the camera, which then sees the data
+        /// rendered as a barcode of the symbology (ZXing.Net), as a grey-scale picture.</summary>
+        bool CameraScan(object scanner, string data, string symbology)
+        {
+            var format = Enum.GetValues<ZXing.BarcodeFormat>().FirstOrDefault(f => string.Equals(f.ToString().Replace("_", ""), symbology.Replace("_", ""), StringComparison.OrdinalIgnoreCase));
+            if (format == 0) { Print("! no barcode format " + symbology); return false; }
+            var writer = new ZXing.BarcodeWriterPixelData { Format = format, Options = new ZXing.Common.EncodingOptions { Width = 400, Height = 200, Margin = 10 } };
+            var pixels = writer.Write(data);
+            var picture = new MemoryStream();
+            var header = System.Text.Encoding.ASCII.GetBytes("P5\n" + pixels.Width + " " + pixels.Height + "\n255\n");
+            picture.Write(header, 0, header.Length);
+            for (int i = 0; i < pixels.Pixels.Length; i += 4) picture.WriteByte(pixels.Pixels[i]);
+            scanner.GetType().GetInterface("VelocityAndroid.Scanner.IScanner").GetMethod("Toggle").Invoke(scanner, new object[] { true });
+            return ZXing.Mobile.MobileBarcodeScanner.OfferImage(picture.ToArray());
+        }
+
+        /// <summary>Attaches a USB device (vendor id:product id, hex) to the device.</summary>
+        static void AttachUsb(string ids)
+        {
+            var p = ids.Split(':');
+            lock (Android.Hardware.Usb.UsbManager.Attached)
+            {
+                var name = "/dev/bus/usb/001/" + (Android.Hardware.Usb.UsbManager.Attached.Count + 2).ToString("000");
+                Android.Hardware.Usb.UsbManager.Attached[name] = new Android.Hardware.Usb.UsbDevice(name, Convert.ToInt32(p[0], 16), p.Length > 1 ? Convert.ToInt32(p[1], 16) : 0);
             }
         }
 

@@ -149,7 +149,7 @@ namespace VelocityAndroid.Scanner
         }
         protected override Symbology_Shared.ScannerSetting? PickScannerSettings(List<Symbology_Shared.ScannerSetting> settings)
         {
-            return settings.FirstOrDefault(s => s is Symbology_Shared.GalteTec.GalteTecScannerSettingsAll) as Symbology_Shared.GalteTec.GalteTecScannerSettingsAll;
+            return settings.FirstOrDefault(s => s is Symbology_Shared.GalteTec.GalteTecScannerSettingsAll) as Symbology_Shared.GalteTec.GalteTecScannerSettingsAll ?? GetDefaultSettings();
         }
         protected override void ConfigureScanner(Symbology_Shared.ScannerSetting pendingScannerSettings)
         {

@@ -226,8 +226,8 @@ namespace VelocityAndroid.src.Scanner
         protected override ScannerSetting PickScannerSettings(List<ScannerSetting> settings)
         {
             // The type is compared exactly, so subclasses of ElnotraScannerSettings are not
-            // picked; with no match the result is null.
-            return settings.FirstOrDefault(p => p.GetType() == typeof(ElnotraScannerSettings));
+            // picked; with no match the scanner's default settings are used.
+            return settings.FirstOrDefault(p => p.GetType() == typeof(ElnotraScannerSettings)) ?? GetDefaultSettings();
         }
 
         protected override void ToggleScanner(bool? on)

@@ -83,7 +83,7 @@ namespace Android.Content.PM
         public static PackageManager Instance => instance ??= new PackageManager();
 
         /// <summary>System features the device has (the host may change them).</summary>
-        public static readonly HashSet<string> Features = new HashSet<string> { FeatureMicrophone, FeatureTouchscreen, FeatureWifi };
+        public static readonly HashSet<string> Features = new HashSet<string> { FeatureCamera, FeatureMicrophone, FeatureTouchscreen, FeatureWifi };
         /// <summary>Other packages installed on the device (name → version), set by the host.</summary>
         public static readonly Dictionary<string, string> InstalledPackages = new Dictionary<string, string>();
         /// <summary>Runtime permissions the user refuses (all others are granted when asked).</summary>
