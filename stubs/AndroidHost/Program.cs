@@ -34,13 +34,15 @@ namespace AndroidHostProgram
 
         public const string Help = @"usage: AndroidHost --data <folder> [--address <host address>] [--demo-port <port>] [--manufacturer M] [--model M] [--brand B] [--app <app.dll>]
        [--restrictions <managed configuration .json>]
+       [--installed <package>[,<package>...]]   other apps installed on the device (e.g. com.cognex.mxconnect)
+       [--sdk <level>]             the device's Android API level (Build.VERSION.SdkInt; default 34)
+       [--usb <vendor id>:<product id>[,...]]   USB devices attached to the device (hex ids)
 input lines ({address} and {port} stand for the --address and --demo-port values; # starts a comment):
   screen                      print the foreground activity's visible views, dialogs, toasts and web page text
   tap <id name | text>        tap a dialog button or item, a view (by id name, else by its text), or a web page link
   type <id name | focus> <text>   put text into a view
   keys <text>                 type text on the hardware keyboard; key <Keycode> [count] presses one key (Enter, Tab, F1...)
   back                        press the Back key
-  scan <data> [symbology]     pull the trigger of the scanner the app has opened, reading data
   start <action | package/class> [<data URI>] [key[:type]=value ...]   start an activity as another app does, print
                               the result code and extras it sets when it finishes (content://host/PATH: file PATH)
   nfc [id=HEX] [text=..] [uri=..] [mime:TYPE=..] [aid:HEX=answer]   bring an NFC tag near: its NDEF records, and
@@ -53,6 +55,7 @@ input lines ({address} and {port} stand for the --address and --demo-port values
   wifi <dBm>                  the Wi-Fi signal changes (RSSI_CHANGED)
   network off|on              the handheld leaves or comes back in range of its network
   headset plug|unplug         a wired headset is plugged in or out (HEADSET_PLUG)
+  scan <data> [symbology]     pull the trigger of the scanner the app has opened (only that one), reading data
   demo                        start the app's demo server (on the loopback port --demo-port gives, else its own)
   wait <text> [seconds]       run until the screen shows text (default 30 s); sleep <ms> runs the app for a while
   quit";
@@ -117,6 +120,15 @@ input lines ({address} and {port} stand for the --address and --demo-port values
                     case "--app": appPath = Path.GetFullPath(Next()); break;
                     case "--demo-port": demoPort = vars["port"] = Next(); break;
                     case "--restrictions": restrictions = Path.GetFullPath(Next()); break;
+                    case "--sdk": Build.VERSION.SdkInt = (BuildVersionCodes)int.Parse(Next()); break;
+                    case "--usb":
+                        foreach (var ids in Next().Split(',', StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries))
+                            AttachUsb(ids);
+                        break;
+                    case "--installed":
+                        foreach (var package in Next().Split(',', StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries))
+                            Android.Content.PM.PackageManager.InstalledPackages[package] = "1.0";
+                        break;
                     default: Print(Program.Help); return 2;
                 }
             }
@@ -287,7 +299,7 @@ input lines ({address} and {port} stand for the --address and --demo-port values
                     case "keys": Keys(rest); break;
                     case "key": { var p = rest.Split(' '); PressKey(ParseKey(p[0]), p.Length > 1 ? int.Parse(p[1]) : 1); break; }
                     case "back": PressKey(Keycode.Back, 1); break;
-                    case "scan": { var p = rest.Split(' '); if (!Devices.HostScanners.TriggerScan(p[0], p.Length > 1 ? p[1] : "CODE128")) Print("! no open scanner took the scan"); break; }
+                    case "scan": { var p = rest.Split(' '); Scan(p[0], p.Length > 1 ? p[1] : "CODE128"); break; }
                     case "broadcast": Broadcast(rest); break;
                     case "start": StartIntent(rest); break;
                     case "nfc": Nfc(rest); break;
@@ -436,6 +448,58 @@ input lines ({address} and {port} stand for the --address and --demo-port values
         /// <summary>The words of an input line: spaces part them, except inside double quotes, where \" \\ and \n stand
         /// for a quote, a backslash and a line break; quotes may wrap a whole word or the value after '='.</summary>
         static List<string> Words(string s)
+        // ---- the scan trigger ---------------------------------------------------------------------
+        /// <summary>The scanner the app has opened: the one an activity holds (the foreground activity's first).</summary>
+        object OpenScanner() =>
+            manager.Activities.Reverse().SelectMany(a => a.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
+                    .Where(f => f.FieldType.FullName == "VelocityAndroid.Scanner.IScanner").Select(f => f.GetValue(a)))
+                .FirstOrDefault(s => s != null);
+
+        /// <summary>The vendor whose scanner hardware (Devices.HostScanners) an app scanner class drives.</summary>
+        static string ScannerVendor(Type scanner)
+        {
+            var name = scanner.Name.EndsWith("Scanner") ? scanner.Name.Substring(0, scanner.Name.Length - 7) : scanner.Name;
+            return name switch { "ZebraDatawedge" => "DataWedge", "EMDKDirect" => "EMDK", _ => name };
+        }
+
+        /// <summary>A scan on the scanner the app opened, and on no other; says which scanner took it, or that none did.</summary>
+        void Scan(string data, string symbology)
+        {
+            var scanner = OpenScanner();
+            if (scanner == null) { Print("! no scanner is open: nothing took the scan"); return; }
+            var vendor = ScannerVendor(scanner.GetType());
+            bool taken = vendor == "Camera" ? CameraScan(scanner, data, symbology) : Devices.HostScanners.TriggerScan(vendor, data, symbology);
+            Print(taken ? "* " + scanner.GetType().Name + " took the scan" : "! the open scanner (" + scanner.GetType().Name + ") did not take the scan");
+        }
+
+        /// <summary>The camera scanner: the app's scan trigger starts the camera, which then sees the data
+        /// rendered as a barcode of the symbology (ZXing.Net), as a grey-scale picture.</summary>
+        bool CameraScan(object scanner, string data, string symbology)
+        {
+            var format = Enum.GetValues<ZXing.BarcodeFormat>().FirstOrDefault(f => string.Equals(f.ToString().Replace("_", ""), symbology.Replace("_", ""), StringComparison.OrdinalIgnoreCase));
+            if (format == 0) { Print("! no barcode format " + symbology); return false; }
+            var writer = new ZXing.BarcodeWriterPixelData { Format = format, Options = new ZXing.Common.EncodingOptions { Width = 400, Height = 200, Margin = 10 } };
+            var pixels = writer.Write(data);
+            var picture = new MemoryStream();
+            var header = System.Text.Encoding.ASCII.GetBytes("P5\n" + pixels.Width + " " + pixels.Height + "\n255\n");
+            picture.Write(header, 0, header.Length);
+            for (int i = 0; i < pixels.Pixels.Length; i += 4) picture.WriteByte(pixels.Pixels[i]);
+            scanner.GetType().GetInterface("VelocityAndroid.Scanner.IScanner").GetMethod("Toggle").Invoke(scanner, new object[] { true });
+            return ZXing.Mobile.MobileBarcodeScanner.OfferImage(picture.ToArray());
+        }
+
+        /// <summary>Attaches a USB device (vendor id:product id, hex) to the device.</summary>
+        static void AttachUsb(string ids)
+        {
+            var p = ids.Split(':');
+            lock (Android.Hardware.Usb.UsbManager.Attached)
+            {
+                var name = "/dev/bus/usb/001/" + (Android.Hardware.Usb.UsbManager.Attached.Count + 2).ToString("000");
+                Android.Hardware.Usb.UsbManager.Attached[name] = new Android.Hardware.Usb.UsbDevice(name, Convert.ToInt32(p[0], 16), p.Length > 1 ? Convert.ToInt32(p[1], 16) : 0);
+            }
+        }
+
+        void Broadcast(string rest)
         {
             var words = new List<string>();
             var word = new System.Text.StringBuilder();
