@@ -137,6 +137,7 @@ input lines ({address} and {port} stand for the --address and --demo-port values
             manager = new HostActivityManager();
             AndroidHost.Host = manager;
             WebView.ScriptEngine = PageScripts.Evaluate;
+            WebView.PageLoaded += PageScripts.PageLoaded;
             AndroidHost.Recorded += OnRecorded;
 
             var appType = app.GetTypes().FirstOrDefault(t => typeof(Application).IsAssignableFrom(t) && t.GetCustomAttribute<ApplicationAttribute>() != null) ?? typeof(Application);
@@ -333,10 +334,7 @@ input lines ({address} and {port} stand for the --address and --demo-port values
             var view = Find(name);
             if (view != null) { view.PerformClick(); return; }
             foreach (var w in ScreenViews().OfType<WebView>())
-            {
-                var href = PageScripts.FindLink(w, name);
-                if (href != null) { w.Navigate(href, true); return; }
-            }
+                if (PageScripts.Tap(w, name)) return;
             Print("! nothing to tap named " + name);
         }
 

@@ -266,6 +266,7 @@ namespace Android.Webkit
         readonly List<string> history = new List<string>();
         readonly List<string> scripts = new List<string>();
         readonly StringBuilder committed = new StringBuilder();
+        readonly Dictionary<string, string> resources = new Dictionary<string, string>();
         int historyIndex = -1;
         WebViewClient client;
         WebChromeClient chrome;
@@ -379,7 +380,10 @@ namespace Android.Webkit
                 Url = url;
                 client?.OnPageStarted(this, url, null);
                 client?.OnReceivedError(this, new ResourceRequest(url, true), error);
-                PageHtml = "";
+                // As WebView does, the page showing is its own error page.
+                PageHtml = "<html><head><title>Webpage not available</title></head><body><h2>Webpage not available</h2><p>The webpage at " +
+                    System.Net.WebUtility.HtmlEncode(url) + " could not be loaded because:</p><p>" + System.Net.WebUtility.HtmlEncode(error.Description) + "</p></body></html>";
+                resources.Clear();
                 Finish(url);
                 return;
             }
@@ -403,6 +407,7 @@ namespace Android.Webkit
                 history.Add(historyUrl ?? url); historyIndex = history.Count - 1;
                 client?.DoUpdateVisitedHistory(this, url, false);
             }
+            resources.Clear();
             foreach (Match s in Regex.Matches(PageHtml, "<script[^>]*\\bsrc\\s*=\\s*[\"']([^\"']+)[\"']", RegexOptions.IgnoreCase))
                 Subresource(s.Groups[1].Value);
             foreach (Match s in Regex.Matches(PageHtml, "<link[^>]*\\bhref\\s*=\\s*[\"']([^\"']+)[\"']", RegexOptions.IgnoreCase))
@@ -420,14 +425,23 @@ namespace Android.Webkit
             AndroidHost.Record("webview", url);
         }
 
+        /// <summary>A link or resource URL of the page resolved against the page's URL.</summary>
+        public string ResolveUrl(string href)
+        {
+            try { return Url != null && System.Uri.TryCreate(new System.Uri(Url), href, out var u) ? u.ToString() : href; }
+            catch (UriFormatException) { return href; }
+        }
+
+        /// <summary>The content of a script or stylesheet the page showing loaded (by its resolved URL); null if it failed.</summary>
+        public string Resource(string url) => resources.TryGetValue(url, out var s) ? s : null;
+
         void Subresource(string href)
         {
-            string abs;
-            try { abs = Url != null && System.Uri.TryCreate(new System.Uri(Url), href, out var u) ? u.ToString() : href; }
-            catch (UriFormatException) { abs = href; }
+            var abs = ResolveUrl(href);
             client?.OnLoadResource(this, abs);
-            var r = client?.ShouldInterceptRequest(this, new ResourceRequest(abs, false));
-            r?.Data?.Dispose();
+            var data = Fetch(abs, false, out var error);
+            if (error != null) client?.OnReceivedError(this, new ResourceRequest(abs, false), error);
+            else resources[abs] = data;
         }
 
         /// <summary>The page's content: from the client's ShouldInterceptRequest, the app's assets, a file, or over HTTP.</summary>
