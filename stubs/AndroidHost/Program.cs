@@ -163,6 +163,7 @@ input lines ({address} and {port} stand for the --address and --demo-port values
             manager = new HostActivityManager();
             AndroidHost.Host = manager;
             WebView.ScriptEngine = PageScripts.Evaluate;
+            WebView.PageLoaded += PageScripts.PageLoaded;
             AndroidHost.Recorded += OnRecorded;
             manager.ActivityFinished += OnActivityFinished;
             // content://host/PATH: the file PATH of this machine (what another app's provider would hand over).
@@ -370,10 +371,7 @@ input lines ({address} and {port} stand for the --address and --demo-port values
             var view = Find(name);
             if (view != null) { view.PerformClick(); return; }
             foreach (var w in ScreenViews().OfType<WebView>())
-            {
-                var href = PageScripts.FindLink(w, name);
-                if (href != null) { w.Navigate(href, true); return; }
-            }
+                if (PageScripts.Tap(w, name)) return;
             Print("! nothing to tap named " + name);
         }
 
