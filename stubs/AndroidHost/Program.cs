@@ -440,12 +440,6 @@ input lines ({address} and {port} stand for the --address and --demo-port values
             }
         }
 
-        void Broadcast(string rest) => Application.Context.SendBroadcast(ParseIntent(rest));
-
-        // ---- intents from input lines -----------------------------------------------------------
-        /// <summary>The words of an input line: spaces part them, except inside double quotes, where \" \\ and \n stand
-        /// for a quote, a backslash and a line break; quotes may wrap a whole word or the value after '='.</summary>
-        static List<string> Words(string s)
         // ---- the scan trigger ---------------------------------------------------------------------
         /// <summary>The scanner the app has opened: the one an activity holds (the foreground activity's first).</summary>
         object OpenScanner() =>
@@ -497,7 +491,12 @@ input lines ({address} and {port} stand for the --address and --demo-port values
             }
         }
 
-        void Broadcast(string rest)
+        void Broadcast(string rest) => Application.Context.SendBroadcast(ParseIntent(rest));
+
+        // ---- intents from input lines -----------------------------------------------------------
+        /// <summary>The words of an input line: spaces part them, except inside double quotes, where \" \\ and \n stand
+        /// for a quote, a backslash and a line break; quotes may wrap a whole word or the value after '='.</summary>
+        static List<string> Words(string s)
         {
             var words = new List<string>();
             var word = new System.Text.StringBuilder();
