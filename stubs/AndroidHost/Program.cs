@@ -200,7 +200,7 @@ input lines ({address} and {port} stand for the --address and --demo-port values
         {
             switch (e.Kind)
             {
-                case "activity": case "toast": case "dialog": case "exit": case "service":
+                case "activity": case "toast": case "dialog": case "exit": case "service": case "keychain":
                     Print("* " + e); break;
             }
         }

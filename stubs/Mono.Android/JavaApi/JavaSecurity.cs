@@ -456,7 +456,7 @@ namespace Javax.Net.Ssl
             foreach (var k in (km ?? new IKeyManager[0]).OfType<KeyManagerFactory.KeyManager>())
                 foreach (var e in k.Store?.KeyEntries ?? Enumerable.Empty<Java.Security.KeyStore.PrivateKeyEntry>())
                 {
-                    var leaf = ((Java.Security.Cert.X509Certificate)e.Certificate).Net;
+                    var leaf = X509CertificateLoader.LoadCertificate(((Java.Security.Cert.X509Certificate)e.Certificate).Net.RawData);
                     var key = ((Java.Security.NetPrivateKey)e.PrivateKey).Key;
                     ClientCertificates.Add(key is RSA r ? leaf.CopyWithPrivateKey(r) : leaf.CopyWithPrivateKey((ECDsa)key));
                 }
