@@ -581,7 +581,8 @@ input lines ({address} and {port} stand for the --address and --demo-port values
                 };
             var tag = new Android.Nfc.Tag(id, records.Count > 0 ? new[] { new Android.Nfc.NdefMessage(records.ToArray()) } : null, card);
             Print("* nfc: " + tag + " id " + Convert.ToHexString(id));
-            adapter.Discover(tag);
+            // As the NFC service does, a tag no activity takes is left (the activity manager has recorded it).
+            try { adapter.Discover(tag); } catch (ActivityNotFoundException) { }
             RunFor(TimeSpan.FromMilliseconds(300));
         }
 
