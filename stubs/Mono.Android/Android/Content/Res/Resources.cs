@@ -62,7 +62,15 @@ namespace Android.Content.Res
             public string Text => ResourceTable.Resolve(E.Value);
         }
 
-        public string GetString(int id) => Find(id, "string").Text;
+        public string GetString(int id) => FrameworkStrings.TryGetValue(id, out var s) ? s : Find(id, "string").Text;
+
+        /// <summary>The framework's own strings (android.R.string) the app shows, e.g. on dialog buttons.</summary>
+        static readonly Dictionary<int, string> FrameworkStrings = new Dictionary<int, string>
+        {
+            [Android.Resource.String.Ok] = "OK", [Android.Resource.String.Cancel] = "Cancel", [Android.Resource.String.Yes] = "OK",
+            [Android.Resource.String.No] = "Cancel", [Android.Resource.String.Copy] = "Copy", [Android.Resource.String.Paste] = "Paste",
+            [Android.Resource.String.DialogAlertTitle] = "Alert",
+        };
         public string GetString(int id, params Java.Lang.Object[] formatArgs) => JavaFormat.Format(GetString(id), formatArgs?.Select(a => (object)a).ToArray());
         public Java.Lang.ICharSequence GetText(int id) => new Java.Lang.String(GetString(id));
         public string GetTextFormatted(int id) => GetString(id);
