@@ -332,7 +332,7 @@ input lines ({address} and {port} stand for the --address and --demo-port values
                     if (string.Equals(items[i], name, StringComparison.OrdinalIgnoreCase)) { a.ClickItem(i); return; }
             }
             var view = Find(name);
-            if (view != null) { view.PerformClick(); return; }
+            if (view != null) { if (!view.PerformClick() && !view.Enabled) Print("! " + name + " is disabled"); return; }
             foreach (var w in ScreenViews().OfType<WebView>())
                 if (PageScripts.Tap(w, name)) return;
             Print("! nothing to tap named " + name);
@@ -350,7 +350,9 @@ input lines ({address} and {port} stand for the --address and --demo-port values
             else view = ScreenViews().FirstOrDefault(v => IdName(v) == id);
             if (view is not TextView tv) { Print("! no text view " + id); return; }
             tv.RequestFocus();
-            tv.Text = text;
+            // Into a field the text is typed as the soft keyboard commits it, replacing what the field held.
+            if (tv is EditText et) { et.SetSelection(0, et.Text.Length); new Android.Views.InputMethods.BaseInputConnection(et, true).CommitText(text, 1); }
+            else tv.Text = text;
         }
 
         /// <summary>Key events go to the top dialog, else the foreground activity (as the window manager sends them).</summary>

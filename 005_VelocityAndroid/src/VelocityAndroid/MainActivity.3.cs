@@ -299,7 +299,7 @@ namespace VelocityAndroid
 
         private void ApplyKeyboardSettings()
         {
-            DisableKeyboardInput(_session.KeyboardPersistentState.Enabled, _session.KeyboardPersistentState.Hidden);
+            DisableKeyboardInput(!_session.KeyboardPersistentState.Enabled, _session.KeyboardPersistentState.Hidden);
         }
 
         /// <summary>

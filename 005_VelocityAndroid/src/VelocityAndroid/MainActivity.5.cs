@@ -261,7 +261,7 @@ namespace VelocityAndroid
                 {
                     // The disable state is saved on the session before the input is changed, so
                     // the next keyboard-hide event reads the updated Enabled value.
-                    _session.KeyboardPersistentState.Set(disable,
+                    _session.KeyboardPersistentState.Set(!disable,
                         physical);
                     DisableKeyboardInput(disable, physical);
                 }

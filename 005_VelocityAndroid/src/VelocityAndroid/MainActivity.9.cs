@@ -234,7 +234,7 @@ namespace VelocityAndroid
             {
                 // The state is stored in the session before it is applied, so it can be applied
                 // again later.
-                _session.KeyboardPersistentState.Set(disableInput, disableMinimized);
+                _session.KeyboardPersistentState.Set(!disableInput, disableMinimized);
                 DisableKeyboardInput(disableInput, disableMinimized);
             }
         }

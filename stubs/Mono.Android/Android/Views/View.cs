@@ -387,6 +387,20 @@ namespace Android.Views
             var cd = attrs.GetAttributeValue(LayoutInflater.AndroidNs, "contentDescription"); if (cd != null) ContentDescription = Android.Content.Res.ResourceTable.Resolve(cd);
             var bg = attrs.GetAttributeValue(LayoutInflater.AndroidNs, "background");
             if (bg != null && bg.StartsWith("#")) SetBackgroundColor(Color.ParseColor(bg));
+            var oc = attrs.GetAttributeValue(LayoutInflater.AndroidNs, "onClick");
+            if (oc != null) { Clickable = true; Click += (s, e) => DeclaredOnClick(oc); }
+        }
+
+        /// <summary>android:onClick: calls the context's method of that name (a Java name given by [Export]) with the view.</summary>
+        void DeclaredOnClick(string name)
+        {
+            var m = Context?.GetType().GetMethods(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance).FirstOrDefault(x =>
+                x.GetParameters().Length == 1 && x.GetParameters()[0].ParameterType.IsAssignableFrom(GetType()) &&
+                ((x.GetCustomAttributes(true).FirstOrDefault(a => a.GetType().Name == "ExportAttribute") is object ex
+                    ? ex.GetType().GetProperty("Name")?.GetValue(ex) as string ?? x.Name : null) == name))
+                ?? throw new Java.Lang.IllegalStateException("Could not find method " + name + "(View) in the view's context " + Context?.GetType().Name);
+            try { m.Invoke(Context, new object[] { this }); }
+            catch (System.Reflection.TargetInvocationException e) when (e.InnerException != null) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw(); }
         }
 
         public override string ToString() => GetType().Name + (Id != NoId ? "{" + (Android.Content.Res.ResourceTable.NameOf(Id) ?? Id.ToString()) + "}" : "");

@@ -872,7 +872,7 @@ namespace Android.Widget
                 case Button b: return tag + "Button [" + b.Text + "]" + (v.Enabled ? "" : " (disabled)");
                 case TextView t: return string.IsNullOrEmpty(t.Text) && id == null ? null : tag + "Text \"" + t.Text + "\"";
                 case ProgressBar p: return id == null ? null : tag + v.GetType().Name + " " + (p.Indeterminate ? "busy" : p.Progress + "/" + p.Max);
-                case ImageView i: return id == null && !v.Clickable ? null : tag + "Image " + (i.ImageResourceName ?? "");
+                case ImageView i: return id == null && !v.Clickable ? null : tag + "Image " + (i.ImageResourceName ?? "") + (v.Enabled ? "" : " (disabled)");
                 case AdapterView a: return tag + v.GetType().Name + " (" + a.Count + " items" + (a.SelectedItemPosition >= 0 ? ", selected " + a.SelectedItemPosition + ": " + a.SelectedItem : "") + ")";
                 case Android.Webkit.WebView w: return tag + "WebView " + (w.Url ?? "(no page)") + "\n" + w.PageText;
             }

@@ -1,6 +1,7 @@
 // Stand-in for Android's android.widget TextView, EditText, Button and the compound buttons: text, hint, error,
-// input type, checked state and their listeners kept; an EditText types the characters of the key events it gets
-// (what the host's "type" does) and raises EditorAction on Enter.
+// input type, checked state and their listeners kept; an EditText types the characters of the key events and of the
+// input connection's committed text it gets (what the host's "type" does), which takes down an error set before,
+// and raises EditorAction on Enter.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -78,6 +79,7 @@ namespace Android.Widget
             foreach (var w in watchers.ToList()) w.BeforeTextChanged(new Java.Lang.String(old), start, before, count);
             BeforeTextChanged?.Invoke(this, new TextChangedEventArgs(new Java.Lang.String(old), start, before, count));
             text = value;
+            errorWasChanged = false;
             if (moveCursorToEnd || selEnd > text.Length) selStart = selEnd = text.Length;
             OnTextChanged(new Java.Lang.String(text), start, before, count);
             foreach (var w in watchers.ToList()) w.OnTextChanged(new Java.Lang.String(text), start, before, count);
@@ -91,7 +93,11 @@ namespace Android.Widget
         public string Hint { get; set; }
         public Java.Lang.ICharSequence HintFormatted { get => Hint == null ? null : new Java.Lang.String(Hint); set => Hint = value?.ToString(); }
         public void SetHint(int resId) => Hint = Context.GetString(resId);
-        public string Error { get; set; }
+        string error;
+        bool errorWasChanged;
+        /// <summary>The field's error; as on Android, the user's typing takes down an error set before it.</summary>
+        public string Error { get => error; set { error = value; errorWasChanged = true; } }
+        void HideErrorIfUnchanged() { if (error != null && !errorWasChanged) error = null; }
         public Java.Lang.ICharSequence ErrorFormatted { get => Error == null ? null : new Java.Lang.String(Error); set => Error = value?.ToString(); }
         public void SetError(string error, Drawable icon) => Error = error;
         public InputTypes InputType { get; set; } = InputTypes.ClassText;
@@ -239,8 +245,9 @@ namespace Android.Widget
             var v = text.Substring(0, a) + s + text.Substring(b);
             ReplaceText(v, false);
             Select(a + s.Length, a + s.Length);
+            HideErrorIfUnchanged();
         }
-        void Delete(int a, int b) { ReplaceText(text.Substring(0, a) + text.Substring(b), false); Select(a, a); }
+        void Delete(int a, int b) { ReplaceText(text.Substring(0, a) + text.Substring(b), false); Select(a, a); HideErrorIfUnchanged(); }
 
         internal override void OnPerformClick() { if (this is EditText) RequestFocus(); }
         public override string ToString() => base.ToString() + " \"" + text + "\"";
