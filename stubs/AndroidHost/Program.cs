@@ -46,7 +46,8 @@ input lines ({address} and {port} stand for the --address and --demo-port values
   wifi <dBm>                  the Wi-Fi signal changes (RSSI_CHANGED)
   network off|on              the handheld leaves or comes back in range of its network
   headset plug|unplug         a wired headset is plugged in or out (HEADSET_PLUG)
-  demo                        start the app's demo server (on the loopback port --demo-port gives, else its own)
+  demo [<application file>]   start the app's demo server (on the loopback port --demo-port gives, else its own),
+                              playing the given demo application instead of its own
   wait <text> [seconds]       run until the screen shows text (default 30 s); sleep <ms> runs the app for a while
   quit";
     }
@@ -193,7 +194,7 @@ input lines ({address} and {port} stand for the --address and --demo-port values
         {
             switch (e.Kind)
             {
-                case "activity": case "toast": case "dialog": case "exit": case "service":
+                case "activity": case "toast": case "dialog": case "exit": case "service": case "printer":
                     Print("* " + e); break;
             }
         }
@@ -460,7 +461,9 @@ input lines ({address} and {port} stand for the --address and --demo-port values
             var program = DemoProgram;
             var service = app.GetType("DemoServerPlayer_AndroidEdition.AndroidService");
             var loaded = (EventWaitHandle)service.GetField("LoadedEvent").GetValue(null);
-            Application.Context.StartService(new Intent(Application.Context, service));
+            var start = new Intent(Application.Context, service);
+            if (rest.Length > 0) start.PutExtra((string)service.GetField("XmlFileParameter").GetValue(null), Path.GetFullPath(rest));
+            Application.Context.StartService(start);
             RunFor(TimeSpan.FromSeconds(30), () => loaded.WaitOne(0));
             Print("* demo server on port " + program.GetField("Port").GetValue(null));
         }

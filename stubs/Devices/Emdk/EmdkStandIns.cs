@@ -5,7 +5,8 @@
 // delivers a scan that the host triggers, while a read is pending, to its data listeners as a
 // ScanDataCollection, then reports IDLE to its status listeners. Notification devices keep the
 // notifications they are given. SerialComm is the serial port of a printer attached to the
-// handheld: config kept, the printer ready (DSR) while the terminal is (DTR), bytes written kept.
+// handheld: config kept, the printer ready (DSR) while the terminal is (DTR), bytes written kept and shown to the
+// host as the printer's output; release() frees the port.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -438,6 +439,10 @@ namespace Devices.Emdk
 				throw Emdk.Failure (Exception, "The port is not enabled.");
 		}
 
+		/// <summary>EMDKManager.release hands the port back: it is closed, its signals dropped.</summary>
+		[JavaMethod ("release", "()V")]
+		void Release () => Disable ();
+
 		[JavaMethod ("getConfig", "()Lcom/symbol/emdk/serialcomm/SerialCommConfig;")]
 		JavaInstance GetConfig ()
 		{
@@ -489,6 +494,7 @@ namespace Devices.Emdk
 				if (data == null || length < 0 || length > data.Length)
 					throw Emdk.Failure (Exception, "Invalid data or length.");
 				lock (Written) Written.AddRange (data.Take (length));
+				Android.App.AndroidHost.Printed ("serial printer", data.Take (length));
 				return length;
 			}
 		}

@@ -73,6 +73,23 @@ namespace Android.App
             Recorded?.Invoke(e);
         }
 
+        /// <summary>Records what a printer received (kind "printer"): its bytes as text, other bytes escaped.</summary>
+        public static void Printed(string printer, IEnumerable<byte> data)
+        {
+            var sb = new System.Text.StringBuilder();
+            int n = 0;
+            foreach (var b in data)
+            {
+                n++;
+                if (b == '\\') sb.Append("\\\\");
+                else if (b == '\r') sb.Append("\\r");
+                else if (b == '\n') sb.Append("\\n");
+                else if (b >= 0x20 && b < 0x7F) sb.Append((char)b);
+                else sb.Append("\\x").Append(b.ToString("x2"));
+            }
+            Record("printer", printer + " received " + n + " bytes: " + sb);
+        }
+
         /// <summary>Effects recorded since the last call (and clears them).</summary>
         public static IList<HostEvent> TakeEvents()
         {

@@ -1,7 +1,8 @@
 // Stand-in for Android's android.bluetooth (adapter, devices, headset profile), android.hardware.usb (UsbManager)
 // and android.telephony (TelephonyManager): the radios of this host. Bluetooth devices are the ones the host says
 // are in range or paired (AddDevice), each with its own class and service UUIDs; only a device in range bonds, and
-// discovery, bonding and headset connection send the same broadcasts the system sends.
+// discovery, bonding and headset connection send the same broadcasts the system sends; what a socket writes to a
+// device is shown to the host as that device's output.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -228,9 +229,24 @@ namespace Android.Bluetooth
         public BluetoothDevice RemoteDevice { get; }
         public bool IsConnected { get; private set; }
         public void Connect() { if (!RemoteDevice.InRange) throw new Java.IO.IOException("read failed, socket might closed or timeout"); IsConnected = true; RemoteDevice.Connected = true; }
-        public void Close() { IsConnected = false; }
+        public void Close() { IsConnected = false; output.Flush(); }
         public System.IO.Stream InputStream => System.IO.Stream.Null;
-        public System.IO.Stream OutputStream => System.IO.Stream.Null;
+        /// <summary>What is written reaches the device: flushed, the host is shown what it received.</summary>
+        public System.IO.Stream OutputStream => output;
+        System.IO.Stream output => sent ??= new Received(RemoteDevice);
+        Received sent;
+
+        sealed class Received : System.IO.MemoryStream
+        {
+            readonly BluetoothDevice device;
+            public Received(BluetoothDevice d) { device = d; }
+            public override void Flush()
+            {
+                if (Length == 0) return;
+                AndroidHost.Printed(device.Name + " (Bluetooth " + device.Address + ")", ToArray());
+                SetLength(0);
+            }
+        }
     }
 
     public class BluetoothClass : Java.Lang.Object
