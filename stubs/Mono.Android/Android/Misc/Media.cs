@@ -340,7 +340,8 @@ namespace Android.Provider
         public static class Global
         {
             public const string AirplaneModeOn = "airplane_mode_on", DeviceName = "device_name";
-            public static string GetString(ContentResolver resolver, string name) => Get(name);
+            /// <summary>A setting's value; the device name is the model until it is renamed, as on Android.</summary>
+            public static string GetString(ContentResolver resolver, string name) => Get(name) ?? (name == DeviceName ? Android.OS.Build.Model : null);
             public static int GetInt(ContentResolver resolver, string name, int def) => int.TryParse(Get(name), out var v) ? v : def;
         }
         public class SettingNotFoundException : Android.Util.AndroidException { public SettingNotFoundException(string m) : base(m) { } }
