@@ -2,7 +2,8 @@
 // hands its listener the manager; getInstance hands out one BarcodeManager or NotificationManager
 // per feature; the BarcodeManager lists its scanner and hands it out; the Scanner keeps enable,
 // read-pending, trigger type and its ScannerConfig (a copy in, a copy out, as the SDK does) and
-// delivers a scan that the host triggers, while a read is pending, to its data listeners as a
+// delivers a scan that the host triggers, while a read is pending and of a symbology its config's
+// decoder parameters do not switch off, to its data listeners as a
 // ScanDataCollection, then reports IDLE to its status listeners. Notification devices keep the
 // notifications they are given. SerialComm is the serial port of a printer attached to the
 // handheld: config kept, the printer ready (DSR) while the terminal is (DTR), bytes written kept.
@@ -315,7 +316,7 @@ namespace Devices.Emdk
 		{
 			JavaInstance[] targets;
 			lock (gate) {
-				if (!enabled || !readPending || data == null)
+				if (!enabled || !readPending || data == null || SwitchedOff (labelType))
 					return false;
 				readPending = false;
 				targets = dataListeners.ToArray ();
@@ -333,6 +334,19 @@ namespace Devices.Emdk
 				JavaObjectModel.Call (l, "onData", "(Lcom/symbol/emdk/barcode/ScanDataCollection;)V", collection);
 			Status ("IDLE");
 			return targets.Length > 0;
+		}
+
+		/// <summary>Whether the config's decoder parameters switch the symbology off (its decoder named as the label type).</summary>
+		bool SwitchedOff (string labelType)
+		{
+			if (!((config?.GetField ("decoderParams")) is JavaInstance decoders))
+				return false;
+			var name = LabelName (labelType);
+			lock (decoders.Fields)
+				foreach (var d in decoders.Fields)
+					if (string.Equals (d.Key, name, StringComparison.OrdinalIgnoreCase))
+						return d.Value is JavaInstance p && p.GetField ("enabled") is bool on && !on;
+			return false;
 		}
 
 		static string LabelName (string labelType)

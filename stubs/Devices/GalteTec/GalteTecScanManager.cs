@@ -1,7 +1,8 @@
 // Stand-in for the Java side of the GalteTec device SDK (device.sdk ScanManager and Information,
 // device.common IMsrService). ScanManager keeps every aDecodeSet*/aDecodeSym* setting it is given
 // and answers the matching getters; a scan that the host triggers, while decoding is on and the
-// trigger is pulled (the hardware key is enabled or the app turned the soft trigger on), goes out
+// trigger is pulled (the hardware key is enabled or the app turned the soft trigger on), of a symbology
+// not switched off (aDecodeSymSetEnable), goes out
 // as the SDK's "device.scanner.EVENT" broadcast when the result type is intent output (3).
 // Information reports the scanner and keyboard the host sets; the device service keeps its settings. The MSR service delivers a card
 // swipe that the host triggers to the callback the app opened it with, while reading.
@@ -131,14 +132,26 @@ namespace Devices.GalteTec
 			lock (gate) return symbology.TryGetValue (("LocalProp" + index, symbol), out var v) ? v : 0;
 		}
 
-		/// <summary>A scan by the host: broadcast with its data when decoding is on, the trigger pulled and output is by intent.</summary>
+		/// <summary>The SDK's symbology ids (ScanManager.Symbol): the index of each name.</summary>
+		static readonly string [] Symbols = { "", "AusPostal", "Aztec", "Bookland", "Chinese2of5", "Codabar", "Code11", "Code39", "Code93", "Code128",
+			"Composite", "Coupon", "D2of5", "Datamatrix", "EAN13", "EAN8", "EAN128", "RSS", "RSSExpanded", "RSSLimited", "HANXIN", "ISBT128", "I2of5",
+			"JapanesePostal", "Korean3of5", "M2of5", "Maxicode", "MicroPDF", "MicroQR", "MSI", "Kix", "OCR", "PDF417", "QRCode", "Trioptic39", "UKPostal",
+			"UPCA", "UPCE", "UPCE1", "USPlanet", "USPS4CB", "USPostnet" };
+
+		/// <summary>A scan by the host: broadcast with its data when decoding is on, the trigger pulled, output is by intent
+		/// and its symbology is not switched off.</summary>
 		public bool Scan (string data, string symbologyName)
 		{
 			if (data == null || IntSetting ("DecodeEnable") == 0 || IntSetting ("ResultType") != IntentOutput)
 				return false;
 			if (IntSetting ("TriggerOn") == 0 && IntSetting ("TriggerEnable") == 0)
 				return false;
-			lock (gate) settings ["TriggerOn"] = 0;
+			int symbol = Array.FindIndex (Symbols, n => string.Equals (n, new string ((symbologyName ?? "").Where (char.IsLetterOrDigit).ToArray ()), StringComparison.OrdinalIgnoreCase));
+			lock (gate) {
+				if (symbol > 0 && symbology.TryGetValue (("Enable", symbol), out var on) && Convert.ToInt32 (on) == 0)
+					return false;
+				settings ["TriggerOn"] = 0;
+			}
 			var intent = new Intent (ScanAction);
 			intent.PutExtra ("EXTRA_EVENT_DECODE_RESULT", true);
 			intent.PutExtra ("EXTRA_EVENT_SYMBOL_NAME", symbologyName ?? "");
