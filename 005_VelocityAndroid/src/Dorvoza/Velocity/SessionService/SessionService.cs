@@ -567,12 +567,18 @@ namespace Dorvoza.Velocity.SessionService
 				case ServiceMessageType.SpeakEasyVoiceTrainingSetup:
 				case ServiceMessageType.SpeakEasyDiagnosticsData:
 				case ServiceMessageType.SpeakEasyDiagnosticsComplete:
+				case ServiceMessageType.SPKS_EVENT_RESULTS:
+				case ServiceMessageType.SPK_EVENT_SETTINGS_VALUE:
+				case ServiceMessageType.SPK_EVENT_ENERGY:
                     TryToQueueMessageToSpeechDiagnostics(msg);
 					break;
 
 				case ServiceMessageType.VoiceTrainingBeginSetup:
 				case ServiceMessageType.VoiceTrainingClose:
 				case ServiceMessageType.VoiceTrainingShowComplete:
+				case ServiceMessageType.VOICE_CMD_TRAIN_USER_WORD_RESULT:
+				case ServiceMessageType.VOICE_CMD_TRAIN_USER_WORD_COMPLETED:
+				case ServiceMessageType.VOICE_CMD_TRAIN_USER_WORD_SET_PROFILE_NAME:
 					TryToQueueMessageToVoiceTraining(msg);
 					break;
 
@@ -586,6 +592,14 @@ namespace Dorvoza.Velocity.SessionService
 				case ServiceMessageType.ActivateMap:
 				case ServiceMessageType.SelectVocabularyPage:
 				case ServiceMessageType.RequestSpeakeasyPermissions:
+				case ServiceMessageType.RequestSpeakeasyPermissionsDone:
+				case ServiceMessageType.SpeechResults:
+				case ServiceMessageType.HeadsetIsConnected:
+				case ServiceMessageType.BTDeviceFound:
+				case ServiceMessageType.BTDiscoveryFinished:
+				case ServiceMessageType.BTEnableAdapterResult:
+				case ServiceMessageType.BTPairRequired:
+				case ServiceMessageType.WiredHeadsetConnectedResult:
 				case ServiceMessageType.ShareTerminalPreferences:
 				case ServiceMessageType.ShareTerminalPreferencesCompleted:
 				case ServiceMessageType.ShareTerminalPreferencesFailed:					
