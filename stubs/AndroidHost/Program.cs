@@ -44,6 +44,7 @@ input lines ({address} and {port} stand for the --address and --demo-port values
   broadcast <action> [key=value ...]   send a broadcast
   demo                        start the app's demo server (on the loopback port --demo-port gives, else its own)
   wait <text> [seconds]       run until the screen shows text (default 30 s); sleep <ms> runs the app for a while
+  say <phrase>                say a phrase into the microphone (the speech services app's recogniser hears it)
   quit";
     }
 
@@ -143,6 +144,7 @@ input lines ({address} and {port} stand for the --address and --demo-port values
             AndroidHost.Host = manager;
             WebView.ScriptEngine = PageScripts.Evaluate;
             AndroidHost.Recorded += OnRecorded;
+            Speakeasy.SpeakeasyApp.Spoken += (phrase, ms) => Print("* spoken: " + phrase + " (" + ms + " ms)");
 
             var appType = app.GetTypes().FirstOrDefault(t => typeof(Application).IsAssignableFrom(t) && t.GetCustomAttribute<ApplicationAttribute>() != null) ?? typeof(Application);
             var application = (Application)Activator.CreateInstance(appType);
@@ -280,6 +282,7 @@ input lines ({address} and {port} stand for the --address and --demo-port values
                     case "demo": Demo(rest); break;
                     case "wait": Wait(rest); break;
                     case "sleep": RunFor(TimeSpan.FromMilliseconds(int.Parse(rest))); break;
+                    case "say": Print("* heard \"" + rest + "\": " + Speakeasy.SpeakeasyApp.Say(rest)); break;
                     default: Print("! unknown input: " + cmd + "\n" + Program.Help); break;
                 }
             }

@@ -1,0 +1,366 @@
+// Stand-in for the speech services app com.dorvoza.speakeasy on the handheld, which the client binds
+// to for voice: its text-to-speech service (.service.TTS) and speech-recognition service (.service.STT)
+// answer the binds with a Messenger and the client's ServiceMessages with the replies the client's
+// handlers read; its PermissionRequestActivity grants the speech permissions. Speaking goes to 004's
+// Vocalizer engine (VocalizerTtsApi over ve); a phrase the host says (SpeakeasyApp.Say) is matched
+// against the grammars the client loaded (the bundle's grammars/NAME.bnf, parsed by 004's
+// GrammarParser and matched by its GrammarMatcher, or a dynamic phrase list) and reported as a speech result only when one holds it.
+// Voice training records the words the host says; Bluetooth discovery finds the headsets in range.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using Android.App;
+using Android.Content;
+using Android.Content.PM;
+using Android.OS;
+using Dorvoza.Speakeasy;
+using Dorvoza.Speakeasy.Windows;
+using Dorvoza.Velocity.Session;
+
+namespace Speakeasy
+{
+    public static class SpeakeasyApp
+    {
+        public const string Package = "com.dorvoza.speakeasy";
+        const string P = "com.dorvoza.velocity.MsgParam.";
+
+        /// <summary>Whether the package is installed (AndroidHost --installed); the services answer binds only then.</summary>
+        public static bool Installed { get { lock (PackageManager.InstalledPackages) return PackageManager.InstalledPackages.ContainsKey(Package); } }
+
+        /// <summary>Raised with each phrase the text-to-speech service speaks and the milliseconds of audio the engine made.</summary>
+        public static event Action<string, int> Spoken;
+
+        /// <summary>The Bluetooth headsets in range (name, address), asked at each discovery.</summary>
+        public static Func<IEnumerable<(string Name, string Address)>> HeadsetsInRange = () => Enumerable.Empty<(string, string)>();
+
+        /// <summary>Headsets paired through the app, by address.</summary>
+        public static readonly HashSet<string> Paired = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+
+        // ---- the recogniser's state ----------------------------------------------------------------
+        sealed class LoadedGrammar
+        {
+            public string Name;
+            public GrammarFromFile File;          // a bundle grammar, evaluated by the engine's grammar matcher
+            public List<string> Phrases;          // a dynamic grammar
+        }
+
+        static Messenger sttClient;
+        static string bundlePath;
+        static bool listening, permissionsGranted, calibrating, diagnostics;
+        static List<LoadedGrammar> active = new List<LoadedGrammar>();
+        static List<LoadedGrammar> cached;
+        static readonly Dictionary<string, List<string>> dynamicGrammars = new Dictionary<string, List<string>>();
+        static readonly Dictionary<string, string> defaults = new Dictionary<string, string> { ["minConfidence"] = "4000", ["beginEnergy"] = "-2400" };
+        static Dictionary<string, string> settings = new Dictionary<string, string>(defaults);
+        static readonly List<int> energies = new List<int>();
+
+        // voice profiles: name -> the words trained (and how many takes of each)
+        static readonly Dictionary<string, Dictionary<string, int>> profiles = new Dictionary<string, Dictionary<string, int>>();
+        static Dictionary<string, int> training;
+        static string trainingWord, activeProfile;
+
+        static string First(ServiceMessage m, string key) => m.Data.TryGetValue(P + key, out var v) ? v.FirstOrDefault() : null;
+        static List<string> All(ServiceMessage m, string key) => m.Data.TryGetValue(P + key, out var v) ? v : new List<string>();
+
+        /// <summary>Sends a message to the client through its reply messenger.</summary>
+        static void Reply(Messenger to, ServiceMessageType type, params (string Key, IEnumerable<string> Values)[] data)
+        {
+            if (to == null) return;
+            var msg = new Message { What = (int)type };
+            foreach (var (key, values) in data) msg.Data.PutStringArrayList(key, values.ToList());
+            to.Send(msg);
+        }
+
+        static (string, IEnumerable<string>) D(string key, params string[] values) => (P + key, values);
+
+        static ServiceMessage Read(Message msg)
+        {
+            var m = new ServiceMessage((ServiceMessageType)msg.What);
+            foreach (var key in msg.Data.KeySet())
+            {
+                var list = msg.Data.GetStringArrayList(key);
+                if (list != null) m.LoadStringArrayIntoData(key, list);
+            }
+            return m;
+        }
+
+        // ---- text to speech ------------------------------------------------------------------------
+        static VocalizerTtsApi tts;
+        static int pcmBytes;
+
+        internal static void HandleTts(Message msg)
+        {
+            var m = Read(msg);
+            switch (m.Type)
+            {
+                case ServiceMessageType.TTS_SpeakText:
+                    Speak(First(m, "Phrase") ?? "");
+                    break;
+                case ServiceMessageType.TTS_SetVolume:
+                    if (ushort.TryParse(First(m, "ReadVolume"), out var volume)) Engine().SetParam(VocalizerTtsApi.VE_PARAMID.VE_PARAM_VOLUME, volume);
+                    break;
+                case ServiceMessageType.TTS_SetSpeechRate:
+                    if (ushort.TryParse(First(m, "SpeechRate"), out var rate)) Engine().SetParam(VocalizerTtsApi.VE_PARAMID.VE_PARAM_SPEECHRATE, rate);
+                    break;
+                case ServiceMessageType.TTS_Halt:
+                    tts?.Stop();
+                    break;
+            }
+        }
+
+        /// <summary>The engine, over the voice data the app keeps in its voices folder.</summary>
+        static VocalizerTtsApi Engine() => tts ??= new VocalizerTtsApi(new[] { AndroidHost.Dir("speakeasy", "voices").AbsolutePath }, _ => { }, (buffer, length) => pcmBytes += length);
+
+        static void Speak(string phrase)
+        {
+            pcmBytes = 0;
+            Engine().ProcessText(phrase);
+            // 16-bit mono samples at the engine's 22050 Hz
+            Spoken?.Invoke(phrase, (int)(pcmBytes / 2 / 22.05));
+        }
+
+        // ---- speech recognition --------------------------------------------------------------------
+        internal static void HandleStt(Message msg)
+        {
+            var m = Read(msg);
+            if (msg.ReplyTo != null) sttClient = msg.ReplyTo;
+            var to = msg.ReplyTo;
+            switch (m.Type)
+            {
+                case ServiceMessageType.EventPermsEnable:
+                    Reply(to, permissionsGranted ? ServiceMessageType.RequestSpeakeasyPermissionsDone : ServiceMessageType.RequestSpeakeasyPermissions);
+                    break;
+                case ServiceMessageType.STT_Init:
+                    var path = First(m, "BundlePath");
+                    if (!string.IsNullOrEmpty(path)) bundlePath = ContentResolver.LocalPath(Android.Net.Uri.Parse(path));
+                    break;
+                case ServiceMessageType.STT_StartListening:
+                    listening = true;
+                    break;
+                case ServiceMessageType.STT_StopListening:
+                    listening = false;
+                    break;
+                case ServiceMessageType.STT_PauseListening:
+                    listening = false;
+                    trainingWord = null;
+                    break;
+                case ServiceMessageType.STT_LoadGrammar:
+                    foreach (var name in All(m, "GrammarName").Where(n => !string.IsNullOrEmpty(n)))
+                    {
+                        var g = Load(name);
+                        if (g == null) continue;
+                        active.RemoveAll(x => x.Name == name);
+                        active.Add(g);
+                    }
+                    break;
+                case ServiceMessageType.STT_UnloadGrammar:
+                    var unload = All(m, "GrammarName");
+                    active.RemoveAll(x => unload.Contains(x.Name));
+                    break;
+                case ServiceMessageType.STT_ClearAllGrammars:
+                    active.Clear();
+                    break;
+                case ServiceMessageType.STT_LoadDynamicCtxtGrammar:
+                    var dynamicName = First(m, "GrammarName");
+                    if (!string.IsNullOrEmpty(dynamicName))
+                    {
+                        dynamicGrammars[dynamicName] = All(m, "DynamicPhrases").Select(Normalize).Where(p => p.Length > 0).ToList();
+                        active.RemoveAll(x => x.Name == dynamicName);
+                        active.Add(new LoadedGrammar { Name = dynamicName, Phrases = dynamicGrammars[dynamicName] });
+                    }
+                    break;
+                case ServiceMessageType.STT_CacheGrammars:
+                    // diagnostics: the grammars in use are kept aside and results go to the diagnostics screen
+                    cached = active.ToList();
+                    diagnostics = true;
+                    break;
+                case ServiceMessageType.STT_UploadCachedGrammars:
+                    if (cached != null) active = cached;
+                    cached = null;
+                    diagnostics = false;
+                    break;
+                case ServiceMessageType.ShowCalibrateFullProgram:
+                case ServiceMessageType.ShowCalibrateMicrophone:
+                    calibrating = true;
+                    energies.Clear();
+                    break;
+                case ServiceMessageType.CloseCalibrateFullProgram:
+                case ServiceMessageType.CloseCalibrateMicrophone:
+                    calibrating = false;
+                    break;
+                case ServiceMessageType.UseSttSettings:
+                    foreach (var kv in m.Data) settings[kv.Key] = kv.Value.FirstOrDefault() ?? "";
+                    break;
+                case ServiceMessageType.GetSttSettings:
+                    Reply(to, ServiceMessageType.SPK_EVENT_SETTINGS_VALUE,
+                        m.Data.Keys.Select(k => (k, (IEnumerable<string>)new[] { settings.TryGetValue(k, out var v) ? v : "" })).ToArray());
+                    break;
+                case ServiceMessageType.AdminResetSttToDefaults:
+                    settings = new Dictionary<string, string>(defaults);
+                    break;
+
+                // voice training
+                case ServiceMessageType.GetActiveVoiceProfile:
+                    Reply(to, ServiceMessageType.VOICE_CMD_TRAIN_USER_WORD_SET_PROFILE_NAME,
+                        D("VoiceProfileNameList", activeProfile ?? ""), D("VoiceProfileActive", activeProfile != null ? bool.TrueString : ""));
+                    break;
+                case ServiceMessageType.TrainUserWords:
+                    training ??= new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
+                    trainingWord = First(m, "UserWord");
+                    if (string.Equals(First(m, "ClearPreviousTraining"), bool.TrueString, StringComparison.OrdinalIgnoreCase)) training[trainingWord] = 0;
+                    break;
+                case ServiceMessageType.EndVoiceProfileUpdate:
+                    var profileName = First(m, "VoiceProfileName");
+                    bool cancelled = string.Equals(First(m, "UserWordsTrainingCancelled"), bool.TrueString, StringComparison.OrdinalIgnoreCase);
+                    trainingWord = null;
+                    if (cancelled || training == null || string.IsNullOrEmpty(profileName))
+                    {
+                        training = null;
+                        Reply(to, ServiceMessageType.VOICE_CMD_TRAIN_USER_WORD_COMPLETED, D("EndUserWordTrainingResult", ""));
+                        break;
+                    }
+                    profiles[profileName] = training;
+                    activeProfile = profileName;
+                    training = null;
+                    Reply(to, ServiceMessageType.VOICE_CMD_TRAIN_USER_WORD_COMPLETED, D("EndUserWordTrainingResult", profileName));
+                    break;
+                case ServiceMessageType.UseVoiceProfile:
+                    var use = First(m, "VoiceProfileName");
+                    activeProfile = !string.IsNullOrEmpty(use) && profiles.ContainsKey(use) ? use : null;
+                    break;
+                case ServiceMessageType.RemoveVoiceProfile:
+                    if (activeProfile != null) profiles.Remove(activeProfile);
+                    activeProfile = null;
+                    break;
+
+                // Bluetooth headsets
+                case ServiceMessageType.AdminEnableBluetooth:
+                    Reply(to, ServiceMessageType.BTEnableAdapterResult, D("BTAdapterState", bool.TrueString));
+                    break;
+                case ServiceMessageType.AdminDiscoverBluetooth:
+                    foreach (var (name, address) in HeadsetsInRange())
+                        Reply(to, ServiceMessageType.BTDeviceFound, D("BTDeviceName", name), D("BTDeviceAddress", address));
+                    Reply(to, ServiceMessageType.BTDiscoveryFinished);
+                    break;
+                case ServiceMessageType.BTPairHeadset:
+                    var pair = First(m, "PairBTHeadsetAddress");
+                    bool inRange = HeadsetsInRange().Any(h => string.Equals(h.Address, pair, StringComparison.OrdinalIgnoreCase));
+                    if (inRange) Paired.Add(pair);
+                    Reply(to, ServiceMessageType.BTPairRequired, D("BTPairingState", inRange.ToString()));
+                    if (inRange) Reply(to, ServiceMessageType.HeadsetIsConnected);
+                    break;
+            }
+        }
+
+        /// <summary>The user granted the speech permissions (PermissionRequestActivity).</summary>
+        internal static void GrantPermissions() => permissionsGranted = true;
+
+        /// <summary>A bundle grammar (grammars/NAME.bnf of the bundle STT_Init named), else a dynamic one of that name.</summary>
+        static LoadedGrammar Load(string name)
+        {
+            if (dynamicGrammars.TryGetValue(name, out var phrases)) return new LoadedGrammar { Name = name, Phrases = phrases };
+            if (bundlePath == null || !File.Exists(bundlePath)) return null;
+            using var zip = ZipFile.OpenRead(bundlePath);
+            var entry = zip.GetEntry("grammars/" + name + ".bnf");
+            if (entry == null) return null;
+            var source = new MemoryStream();
+            using (var stream = entry.Open()) stream.CopyTo(source);
+            source.Position = 0;
+            return new LoadedGrammar { Name = name, File = new GrammarFromFile(name, source) };
+        }
+
+        static string Normalize(string s) => string.Join(" ", (s ?? "").ToLowerInvariant().Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries));
+
+        /// <summary>The grammar's result for the words, or null when the grammar does not hold them.</summary>
+        static string Match(LoadedGrammar g, string[] words, out string startRule)
+        {
+            startRule = "";
+            if (g.Phrases != null)
+                return g.Phrases.FirstOrDefault(p => p == string.Join(" ", words));
+            startRule = g.File.Document.FindStartRule()?.Name ?? "";
+            var result = g.File.Eval(words);
+            return string.IsNullOrEmpty(result) ? null : result;
+        }
+
+        /// <summary>The signal level of a phrase as the recogniser measures it: louder for more voiced sound.</summary>
+        static int Energy(string phrase)
+        {
+            int voiced = phrase.Count(char.IsLetterOrDigit);
+            return Math.Min(1800, -5400 + 400 * voiced);
+        }
+
+        /// <summary>
+        /// The host says a phrase into the microphone. While a word is being trained, it is a take of that
+        /// word; else, while listening, the active grammars are searched (latest first) and a speech result
+        /// goes to the client (to the diagnostics screen while it runs). Returns what the recogniser made of it.
+        /// </summary>
+        public static string Say(string phrase)
+        {
+            var words = Normalize(phrase).Split(' ', StringSplitOptions.RemoveEmptyEntries);
+            if (sttClient == null) return "nobody is listening";
+            int energy = Energy(phrase);
+            energies.Add(energy);
+            if (calibrating) Reply(sttClient, ServiceMessageType.SPK_EVENT_ENERGY, ("energy", new[] { energy.ToString() }));
+
+            if (trainingWord != null)
+            {
+                var word = trainingWord;
+                bool ok = Normalize(word) == string.Join(" ", words);
+                if (ok) training[word] = training.TryGetValue(word, out var n) ? n + 1 : 1;
+                trainingWord = null;
+                Reply(sttClient, ServiceMessageType.VOICE_CMD_TRAIN_USER_WORD_RESULT, D("TrainUserWordResultWord", word), D("TrainUserWordResult", ok.ToString()));
+                return "take of \"" + word + "\": " + (ok ? "recorded" : "not the word");
+            }
+            if (!listening || words.Length == 0) return "not listening";
+
+            foreach (var g in Enumerable.Reverse(active))
+            {
+                var result = Match(g, words, out var startRule);
+                if (result == null) continue;
+                // confidence: higher for the words the active voice profile has been trained on
+                var trained = activeProfile != null ? profiles[activeProfile] : null;
+                int known = words.Count(w => trained != null && trained.TryGetValue(w, out var takes) && takes > 0);
+                var rr = new RecognitionResult
+                {
+                    Result = result, SpeechResult = string.Join(" ", words), Grammar = g.Name, StartRule = startRule,
+                    IsDynamic = g.Phrases != null, ResultConfidence = (uint)(7000 + 3000 * known / words.Length),
+                };
+                Reply(sttClient, diagnostics ? ServiceMessageType.SPKS_EVENT_RESULTS : ServiceMessageType.SpeechResults,
+                    D("GrammarName", g.Name), D("SpeechResults", RecognitionResult.SerializeToXML(rr)));
+                return "grammar " + g.Name + " holds it: result \"" + result + "\", confidence " + rr.ResultConfidence;
+            }
+            return "no grammar loaded (" + string.Join(", ", active.Select(g => g.Name)) + ") holds it";
+        }
+    }
+
+    /// <summary>The text-to-speech service: binds with a Messenger whose handler speaks.</summary>
+    [Service(Name = "com.dorvoza.speakeasy.service.TTS", Exported = true)]
+    public class TtsService : Service
+    {
+        public override IBinder OnBind(Intent intent) =>
+            SpeakeasyApp.Installed ? new Messenger(new Handler(SpeakeasyApp.HandleTts)).Binder : null;
+    }
+
+    /// <summary>The speech-recognition service (also training, diagnostics and Bluetooth headsets).</summary>
+    [Service(Name = "com.dorvoza.speakeasy.service.STT", Exported = true)]
+    public class SttService : Service
+    {
+        public override IBinder OnBind(Intent intent) =>
+            SpeakeasyApp.Installed ? new Messenger(new Handler(SpeakeasyApp.HandleStt)).Binder : null;
+    }
+
+    /// <summary>Asks for the speech permissions; the user grants them, and it returns Ok.</summary>
+    [Activity(Name = "com.dorvoza.speakeasy.PermissionRequestActivity", Exported = true)]
+    public class PermissionRequestActivity : Activity
+    {
+        protected override void OnCreate(Bundle savedInstanceState)
+        {
+            base.OnCreate(savedInstanceState);
+            SpeakeasyApp.GrantPermissions();
+            SetResult(Result.Ok);
+            Finish();
+        }
+    }
+}
