@@ -42,7 +42,13 @@ input lines ({address} and {port} stand for the --address and --demo-port values
   back                        press the Back key
   scan <data> [symbology]     pull the trigger of the scanner the app has opened, reading data
   broadcast <action> [key=value ...]   send a broadcast
-  demo                        start the app's demo server (on the loopback port --demo-port gives, else its own)
+  bluetooth <address> printer|headset [name]   put a Bluetooth device in range (unpaired)
+  battery <percent>           the battery reaches a level (BATTERY_CHANGED)
+  wifi <dBm>                  the Wi-Fi signal changes (RSSI_CHANGED)
+  network off|on              the handheld leaves or comes back in range of its network
+  headset plug|unplug         a wired headset is plugged in or out (HEADSET_PLUG)
+  demo [<application file>]   start the app's demo server (on the loopback port --demo-port gives, else its own),
+                              playing the given demo application instead of its own
   wait <text> [seconds]       run until the screen shows text (default 30 s); sleep <ms> runs the app for a while
   say <phrase>                say a phrase into the microphone (the speech services app's recogniser hears it)
   quit";
@@ -195,7 +201,7 @@ input lines ({address} and {port} stand for the --address and --demo-port values
         {
             switch (e.Kind)
             {
-                case "activity": case "toast": case "dialog": case "exit": case "service":
+                case "activity": case "toast": case "dialog": case "exit": case "service": case "printer":
                     Print("* " + e); break;
             }
         }
@@ -279,6 +285,11 @@ input lines ({address} and {port} stand for the --address and --demo-port values
                     case "back": PressKey(Keycode.Back, 1); break;
                     case "scan": { var p = rest.Split(' '); if (!Devices.HostScanners.TriggerScan(p[0], p.Length > 1 ? p[1] : "CODE128")) Print("! no open scanner took the scan"); break; }
                     case "broadcast": Broadcast(rest); break;
+                    case "bluetooth": BluetoothInRange(rest); break;
+                    case "battery": Android.OS.BatteryManager.SetLevel(int.Parse(rest)); break;
+                    case "wifi": Android.Net.Wifi.WifiManager.SetSignal(int.Parse(rest)); break;
+                    case "network": Android.Net.ConnectivityManager.SetInRange(OnOff(rest, "on", "off")); break;
+                    case "headset": WiredHeadset(OnOff(rest, "plug", "unplug")); break;
                     case "demo": Demo(rest); break;
                     case "wait": Wait(rest); break;
                     case "sleep": RunFor(TimeSpan.FromMilliseconds(int.Parse(rest))); break;
@@ -426,6 +437,29 @@ input lines ({address} and {port} stand for the --address and --demo-port values
             Application.Context.SendBroadcast(intent);
         }
 
+        static bool OnOff(string word, string on, string off) =>
+            word == on ? true : word == off ? false : throw new ArgumentException("expected " + on + " or " + off + ", not " + word);
+
+        /// <summary>Plugs a wired headset in or out and prints the audio stream the volume keys of the foreground
+        /// activity then control (which the app sets from the headsets it sees).</summary>
+        void WiredHeadset(bool plugged)
+        {
+            Android.Media.AudioManager.PlugWiredHeadset(plugged);
+            Pump();
+            Print("* volume keys control the " + Foreground?.VolumeControlStream + " stream");
+        }
+
+        /// <summary>Puts a Bluetooth printer or headset in range of the handheld, not yet paired.</summary>
+        void BluetoothInRange(string rest)
+        {
+            var p = rest.Split(' ', 3, StringSplitOptions.RemoveEmptyEntries);
+            if (p.Length < 2) throw new ArgumentException("bluetooth needs an address and printer or headset");
+            var kind = Android.Bluetooth.BluetoothAdapter.Kind(p[1]);
+            var name = p.Length > 2 ? p[2] : p[1] + " " + p[0].Substring(Math.Max(0, p[0].Length - 5));
+            Android.Bluetooth.BluetoothAdapter.DefaultAdapter.AddDevice(p[0], name, false, kind.DeviceClass, kind.Uuids);
+            Print("* Bluetooth " + p[1] + " " + name + " (" + p[0] + ") in range");
+        }
+
         /// <summary>Starts the app's demo server service (DemoServerPlayer_AndroidEdition.AndroidService) and waits
         /// until it has loaded its application.</summary>
         Type DemoProgram => app.GetType("Demo_Server.Program") ?? throw new InvalidOperationException("the app has no demo server");
@@ -435,7 +469,9 @@ input lines ({address} and {port} stand for the --address and --demo-port values
             var program = DemoProgram;
             var service = app.GetType("DemoServerPlayer_AndroidEdition.AndroidService");
             var loaded = (EventWaitHandle)service.GetField("LoadedEvent").GetValue(null);
-            Application.Context.StartService(new Intent(Application.Context, service));
+            var start = new Intent(Application.Context, service);
+            if (rest.Length > 0) start.PutExtra((string)service.GetField("XmlFileParameter").GetValue(null), Path.GetFullPath(rest));
+            Application.Context.StartService(start);
             RunFor(TimeSpan.FromSeconds(30), () => loaded.WaitOne(0));
             Print("* demo server on port " + program.GetField("Port").GetValue(null));
         }
