@@ -1,9 +1,11 @@
 // Stand-in for the Java side of the Dordario handheld device library (jp.dordario.ht.devicelibrary
 // ScannerLibrary): open/close, per-symbology settings kept, other settings kept as fields by the
-// object model's get/set rule, and a scan that the host triggers kept as the current result,
+// object model's get/set rule, and a scan that the host triggers, of a symbology not switched off
+// (setSymbologyEnable), kept as the current result,
 // announced by the "device.scanner.EVENT" broadcast and handed out by getScanResult.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Text;
 using Java.Interop;
 
@@ -45,11 +47,16 @@ namespace Devices.Dordario
 		[JavaMethod ("isScannerOpen", "()Z")]
 		bool IsScannerOpen () { lock (gate) return open; }
 
-		/// <summary>A scan of data by the host: kept as the current result and broadcast.</summary>
+		/// <summary>The library's symbology ids: the index of each name.</summary>
+		static readonly string [] Symbologies = { "", "Aztec", "Codabar", "CodablockF", "Code128", "Code32", "Code39", "Code93", "CompositeAB", "DataMatrix",
+			"EAN13", "EAN8", "EAN128", "ReducedSpace", "HanXin", "Interleaved2of5", "ISBT128", "Maxicode", "MicroPDF417", "MSI", "PDF417", "QRCode", "UPCA", "UPCE" };
+
+		/// <summary>A scan of data by the host, of a symbology not switched off: kept as the current result and broadcast.</summary>
 		public bool Scan (string data, string symbologyName)
 		{
+			int id = Array.FindIndex (Symbologies, n => string.Equals (n, new string ((symbologyName ?? "").Where (char.IsLetterOrDigit).ToArray ()), StringComparison.OrdinalIgnoreCase));
 			lock (gate) {
-				if (!open || data == null)
+				if (!open || data == null || id > 0 && symbology.TryGetValue (("enable", id), out var on) && on == 0)
 					return false;
 				lastData = Encoding.UTF8.GetBytes (data);
 				lastSymbology = symbologyName ?? "";

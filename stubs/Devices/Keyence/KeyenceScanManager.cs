@@ -1,7 +1,7 @@
 // Stand-in for the Java side of the Keyence handheld SDK (com.keyence.autoid.sdk): the ScanManager keeps
 // a copy of each parameter object given to setConfig and hands it back through getConfig, keeps the data
 // listeners the app adds, and delivers a read that the host triggers as a DecodeResult through each
-// listener's onDataReceived while the reader is unlocked. DeviceInfo reports the host's model.
+// listener's onDataReceived while the reader is unlocked and CodeType does not switch its code type off. DeviceInfo reports the host's model.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -172,7 +172,7 @@ namespace Devices.Keyence
 		{
 			JavaInstance[] targets;
 			lock (gate) {
-				if (locked || released || data == null)
+				if (locked || released || data == null || SwitchedOff (codeType))
 					return false;
 				reading = false;
 				targets = listeners.ToArray ();
@@ -185,6 +185,14 @@ namespace Devices.Keyence
 			foreach (var l in targets)
 				Call (l, "onDataReceived", "(L" + Scan + "DecodeResult;)V", result);
 			return targets.Length > 0;
+		}
+
+		/// <summary>Whether the kept CodeType settings switch the code type off (its field, letters and digits alike).</summary>
+		bool SwitchedOff (string codeType)
+		{
+			var name = new string ((codeType ?? "").Where (char.IsLetterOrDigit).ToArray ());
+			return config.TryGetValue (Params + "CodeType", out var types)
+				&& types.Any (t => string.Equals (t.Key, name, StringComparison.OrdinalIgnoreCase) && t.Value is bool on && !on);
 		}
 
 		// Settings are copied through nested parameter objects; strings, arrays and enum constants are shared.

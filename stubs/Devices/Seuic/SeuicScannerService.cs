@@ -1,8 +1,11 @@
 // Stand-in for the Seuic scanner service on the handheld: it takes the client's enable
 // broadcast (com.android.scanner.ENABLED), its service settings (prefix, suffix, sound...) and
 // numbered decoder parameters, and sends each read the host triggers as the
-// com.android.server.scannerservice.broadcast intent (scannerdata, codetype) while enabled.
+// com.android.server.scannerservice.broadcast intent (scannerdata, codetype) while enabled and its
+// symbology's enable parameter is not 0.
+using System;
 using System.Collections.Generic;
+using System.Linq;
 using Android.Content;
 
 namespace Devices.Seuic
@@ -50,9 +53,18 @@ namespace Devices.Seuic
 			}
 		}
 
+		/// <summary>The decoder parameter numbers that switch a symbology on (1) or off (0), by symbology name.</summary>
+		static readonly Dictionary<string, int> EnableParameters = new Dictionary<string, int> (StringComparer.OrdinalIgnoreCase) {
+			["UPCA"] = 257, ["UPCE"] = 258, ["EAN8"] = 260, ["EAN13"] = 261, ["CODE128"] = 289, ["GS1128"] = 293, ["CODE39"] = 305,
+			["CODE93"] = 321, ["CODE11"] = 337, ["ITF"] = 353, ["I2OF5"] = 353, ["CODABAR"] = 401, ["MSI"] = 513, ["QRCODE"] = 545,
+			["MICROQR"] = 549, ["DATAMATRIX"] = 561, ["PDF417"] = 705, ["MICROPDF417"] = 721, ["MAXICODE"] = 737, ["AZTEC"] = 753,
+		};
+
 		public override bool TriggerScan (string data, string symbology)
 		{
 			if (!Enabled)
+				return false;
+			if (EnableParameters.TryGetValue (new string ((symbology ?? "").Where (char.IsLetterOrDigit).ToArray ()), out var number) && GetParameter (number) == 0)
 				return false;
 			var intent = new Intent (ActionScan);
 			intent.PutExtra ("scannerdata", (GetSetting ("prefix") ?? "") + data + (GetSetting ("suffix") ?? ""));
