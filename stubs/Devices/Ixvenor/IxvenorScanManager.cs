@@ -1,6 +1,7 @@
 // Stand-in for the Java side of the Ixvenor device SDK's scanner (android.device.ScanManager):
 // open/close, output mode, trigger mode and int parameters kept, and a scan that the host
-// triggers is broadcast, while the scanner is open in intent output mode, as the SDK does:
+// triggers is broadcast, while the scanner is open in intent output mode and the symbology's enable
+// parameter is not 0, as the SDK does:
 // action android.intent.ACTION_DECODE_DATA with the text, bytes, length and code type id.
 using System;
 using System.Collections.Generic;
@@ -25,6 +26,14 @@ namespace Devices.Ixvenor
 			{ "GS1128", 42 }, { "HANXIN", 49 }, { "INTERLEAVED2OF5", 4 }, { "MATRIX2OF5", 3 }, { "MAXICODE", 24 },
 			{ "MICROPDF", 29 }, { "MSI", 14 }, { "PDF417", 22 }, { "QRCODE", 31 }, { "TRIOPTIC39", 25 },
 			{ "UPCA", 9 }, { "UPCE", 10 }, { "UPCE1", 47 },
+		};
+
+		// The int parameters that switch a symbology on (1) or off (0), by symbology name.
+		static readonly Dictionary<string, int> enableIds = new Dictionary<string, int> (StringComparer.OrdinalIgnoreCase) {
+			{ "AZTEC", 2840 }, { "CHINESE2OF5", 276 }, { "CODABAR", 768 }, { "CODE11", 522 }, { "CODE128", 1032 }, { "CODE39", 256 },
+			{ "CODE93", 1024 }, { "DISCRETE2OF5", 512 }, { "DATAMATRIX", 2816 }, { "EAN13", 1296 }, { "EAN8", 1304 }, { "HANXIN", 2626 },
+			{ "INTERLEAVED2OF5", 528 }, { "MATRIX2OF5", 520 }, { "MAXICODE", 2824 }, { "MICROPDF", 2568 }, { "MSI", 1544 }, { "PDF417", 2560 },
+			{ "QRCODE", 2832 }, { "TRIOPTIC39", 264 }, { "UPCA", 1280 }, { "UPCE", 1288 }, { "UPCE1", 1292 },
 		};
 
 		readonly object gate = new object ();
@@ -94,11 +103,12 @@ namespace Devices.Ixvenor
 			return values;
 		}
 
-		/// <summary>A scan by the host: broadcast with its data while open in intent output mode.</summary>
+		/// <summary>A scan by the host: broadcast with its data while open in intent output mode, unless its symbology is switched off.</summary>
 		public bool Scan (string data, string symbology)
 		{
 			lock (gate)
-				if (!open || outputMode != OutputIntent || data == null)
+				if (!open || outputMode != OutputIntent || data == null
+				    || enableIds.TryGetValue (Key (symbology), out var enable) && parameters.TryGetValue (enable, out var on) && on == 0)
 					return false;
 			var bytes = Encoding.UTF8.GetBytes (data);
 			var intent = new Intent (DecodeAction);
@@ -116,11 +126,16 @@ namespace Devices.Ixvenor
 				return 0;
 			if (int.TryParse (symbology, out var id))
 				return id;
+			return codeTypes.TryGetValue (Key (symbology), out var type) ? type : 0;
+		}
+
+		static string Key (string symbology)
+		{
 			var key = new StringBuilder ();
-			foreach (var c in symbology)
+			foreach (var c in symbology ?? "")
 				if (char.IsLetterOrDigit (c))
 					key.Append (c);
-			return codeTypes.TryGetValue (key.ToString (), out var type) ? type : 0;
+			return key.ToString ();
 		}
 	}
 }

@@ -2,7 +2,7 @@
 // and its listener) and the built-in barcode reader service behind it. Initialize connects at
 // once; the reader keeps the parameters the app broadcasts (ACTION_CHANGEPARAMETER), and a scan
 // the host triggers (HostScanners, vendor "Lorvolin") reaches the reader's listeners while the
-// reader is enabled and "pref_key_barcode_reader" is not switched off.
+// reader is enabled and neither "pref_key_barcode_reader" nor the symbology's parameter is switched off.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -147,11 +147,20 @@ namespace Android.Scanner.Lorvolin.ToughPad.Barcode
 					&& string.Equals (v, "false", StringComparison.OrdinalIgnoreCase));
 		}
 
+		/// <summary>Whether the symbology's parameter (pref_key_ and its name, underscores aside) is "false".</summary>
+		bool SymbologySwitchedOff (string symbology)
+		{
+			var name = "prefkey" + new string ((symbology ?? "").Where (char.IsLetterOrDigit).ToArray ());
+			lock (Parameters)
+				return Parameters.TryGetValue ("DefaultProfile", out var p) && p.Any (kv => string.Equals (kv.Key.Replace ("_", ""), name, StringComparison.OrdinalIgnoreCase)
+					&& string.Equals (kv.Value, "false", StringComparison.OrdinalIgnoreCase));
+		}
+
 		internal bool TriggerScan (string data, string symbology)
 		{
 			List<IBarcodeListener> targets;
 			lock (listeners) {
-				if (!enabled || !ReaderSwitchedOn ())
+				if (!enabled || !ReaderSwitchedOn () || SymbologySwitchedOff (symbology))
 					return false;
 				targets = listeners.ToList ();
 				pressed = false;
