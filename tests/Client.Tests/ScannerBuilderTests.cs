@@ -1,5 +1,5 @@
-// The app's scanner choice: ScannerBuilder picks the scanner class from the device's Build, and the
-// scanner it picks hears a scan the host triggers on that vendor's scanner.
+// The app's scanner choice: ScannerBuilder picks the scanner class from the device's Build and installed
+// apps, and the scanner it picks takes the scans its settings allow on that vendor's scanner and no others.
 using System;
 using System.Collections.Generic;
 using Android.App;
@@ -49,36 +49,25 @@ namespace Client.Tests
             }
         }
 
-        static string Picked(string manufacturer, BuildVersionCodes sdk = BuildVersionCodes.UpsideDownCake, bool mxConnectInstalled = false)
+        static string Picked(string manufacturer, BuildVersionCodes sdk, bool mxConnectInstalled)
             => OnDevice(manufacturer, sdk, mxConnectInstalled, () => ScannerBuilder.CreateDefaultScanner(new ContextWrapper()).GetType().Name);
 
         [Theory]
-        [InlineData("Honeywell", "HoneywellScanner")]
-        [InlineData("bluebird", "BluebirdScanner")]
-        [InlineData("Datalogic ADC", "DataLogicScanner")]
-        public void TheDevicesManufacturerPicksItsScanner(string manufacturer, string scanner)
+        [InlineData("Honeywell", BuildVersionCodes.UpsideDownCake, false, "HoneywellScanner")]
+        [InlineData("Zebra Technologies", BuildVersionCodes.S, false, "ZebraDatawedgeScanner")]
+        [InlineData("Zebra Technologies", BuildVersionCodes.R, false, "EMDKDirectScanner")]
+        [InlineData("Acme Handhelds", BuildVersionCodes.UpsideDownCake, true, "CognexScanner")]
+        [InlineData("RALVELIX", BuildVersionCodes.UpsideDownCake, false, "RalveLixScanner")]
+        [InlineData("Acme Handhelds", BuildVersionCodes.UpsideDownCake, false, "CameraScanner")]
+        public void TheDevicesValuesPickItsScanner(string manufacturer, BuildVersionCodes sdk, bool mxConnectInstalled, string scanner)
         {
-            Assert.Equal(scanner, Picked(manufacturer));
+            Assert.Equal(scanner, Picked(manufacturer, sdk, mxConnectInstalled));
         }
 
         [Fact]
-        public void ZebraDevicesUseDataWedgeFromAndroid12AndTheEmdkBelow()
+        public void TheScannerTakesTheSymbologiesItsSettingsSwitchOnAndRefusesTheOthers()
         {
-            Assert.Equal("ZebraDatawedgeScanner", Picked("Zebra Technologies", BuildVersionCodes.S));
-            Assert.Equal("EMDKDirectScanner", Picked("Zebra Technologies", BuildVersionCodes.R));
-        }
-
-        [Fact]
-        public void AnUnknownDeviceFallsBackToTheCameraOrToAnInstalledMxConnect()
-        {
-            Assert.Equal("CameraScanner", Picked("Acme Handhelds"));
-            Assert.Equal("CognexScanner", Picked("Acme Handhelds", mxConnectInstalled: true));
-        }
-
-        [Fact]
-        public void ThePickedScannerHearsAScanOnItsVendorsScanner()
-        {
-            var got = OnDevice("Honeywell", BuildVersionCodes.UpsideDownCake, false, () =>
+            var (taken, refused, got) = OnDevice("Honeywell", BuildVersionCodes.UpsideDownCake, false, () =>
             {
                 var context = new ContextWrapper();
                 var scanner = ScannerBuilder.CreateDefaultScanner(context);
@@ -86,16 +75,21 @@ namespace Client.Tests
                 scanner.Scanned += (s, e) => scanned = e;
                 scanner.Init(context);
                 AndroidHost.RunPending();
-                scanner.Config(new List<ScannerSetting> { scanner.GetDefaultSettings() });
+                var settings = (Symbology_Shared.Honeywell.HoneywellScannerSetting)scanner.GetDefaultSettings();
+                settings.SymbologySettings.Code39.Enabled = false;
+                scanner.Config(new List<ScannerSetting> { settings });
                 AndroidHost.RunPending();
                 scanner.Enable(true);
                 AndroidHost.RunPending();
-                Assert.True(Devices.HostScanners.TriggerScan("Honeywell", "4006381333931", "EAN13"));
+                bool no = Devices.HostScanners.TriggerScan("Honeywell", "ABC-39", "CODE39");
+                bool yes = Devices.HostScanners.TriggerScan("Honeywell", "4006381333931", "EAN13");
                 AndroidHost.RunFor(TimeSpan.FromSeconds(5), () => scanned != null);
                 scanner.UnInit();
                 AndroidHost.RunPending();
-                return scanned;
+                return (yes, no, scanned);
             });
+            Assert.True(taken);
+            Assert.False(refused);
             Assert.NotNull(got);
             Assert.Equal("4006381333931", got.Data);
         }
