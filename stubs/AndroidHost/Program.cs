@@ -35,7 +35,7 @@ namespace AndroidHostProgram
         public const string Help = @"usage: AndroidHost --data <folder> [--address <host address>] [--demo-port <port>] [--manufacturer M] [--model M] [--brand B] [--app <app.dll>]
 input lines ({address} and {port} stand for the --address and --demo-port values; # starts a comment):
   screen                      print the foreground activity's visible views, dialogs, toasts and web page text
-  tap <id name | text>        tap a dialog button or item, a view (by id name, else by its text), or a web page link
+  tap <id name | text>        tap a dialog button or item, a view (by id name, else by its text or the text it draws, e.g. a key), or a web page link
   type <id name | focus> <text>   put text into a view
   keys <text>                 type text on the hardware keyboard; key <Keycode> [count] presses one key (Enter, Tab, F1...)
   back                        press the Back key
@@ -321,6 +321,26 @@ input lines ({address} and {port} stand for the --address and --demo-port values
             ScreenViews().FirstOrDefault(v => IdName(v) == name)
             ?? ScreenViews().FirstOrDefault(v => v is TextView t && string.Equals(t.Text?.Trim(), name, StringComparison.OrdinalIgnoreCase));
 
+        /// <summary>The texts a view of the app draws itself (e.g. an on-screen keyboard's key), as the screen shows them.</summary>
+        static List<string> DrawnTexts(View v)
+        {
+            if (v is ViewGroup || v is TextView || v is ImageView || v is WebView || v.GetType().Assembly == typeof(View).Assembly) return null;
+            var canvas = new Android.Graphics.Canvas();
+            try { v.Draw(canvas); } catch (Exception) { return null; }
+            var texts = canvas.Operations.Where(o => o.Kind == "text" && !string.IsNullOrWhiteSpace(o.Text)).Select(o => o.Text.Trim()).ToList();
+            return texts.Count > 0 ? texts : null;
+        }
+
+        /// <summary>A touch of a view that draws its own content: down and up at its middle, as a finger gives them.</summary>
+        void Touch(View v)
+        {
+            long now = SystemClock.UptimeMillis();
+            v.DispatchTouchEvent(MotionEvent.Obtain(now, now, MotionEventActions.Down, v.Width / 2f, v.Height / 2f, 0));
+            Pump();
+            v.DispatchTouchEvent(MotionEvent.Obtain(now, SystemClock.UptimeMillis(), MotionEventActions.Up, v.Width / 2f, v.Height / 2f, 0));
+            Pump();
+        }
+
         void Tap(string name)
         {
             if (TopDialog is AlertDialog a)
@@ -333,6 +353,8 @@ input lines ({address} and {port} stand for the --address and --demo-port values
             }
             var view = Find(name);
             if (view != null) { if (!view.PerformClick() && !view.Enabled) Print("! " + name + " is disabled"); return; }
+            var drawn = ScreenViews().FirstOrDefault(v => DrawnTexts(v)?[0] is string t && string.Equals(t, name, StringComparison.OrdinalIgnoreCase));
+            if (drawn != null) { Touch(drawn); return; }
             foreach (var w in ScreenViews().OfType<WebView>())
                 if (PageScripts.Tap(w, name)) return;
             Print("! nothing to tap named " + name);
@@ -467,7 +489,7 @@ input lines ({address} and {port} stand for the --address and --demo-port values
         static void Walk(View v, int depth, System.Text.StringBuilder sb)
         {
             if (v == null || v.Visibility != ViewStates.Visible) return;
-            string line = v is WebView w ? ViewDumpWeb(w) : ViewDump.Describe(v);
+            string line = v is WebView w ? ViewDumpWeb(w) : ViewDump.Describe(v) ?? (DrawnTexts(v) is List<string> t ? v.GetType().Name + " [" + string.Join(" ", t) + "]" : null);
             if (line != null) sb.Append(new string(' ', depth * 2)).AppendLine(line.Replace("\n", "\n" + new string(' ', depth * 2 + 2)));
             if (v is ViewGroup g && v is not WebView)
                 foreach (var c in g.Children.ToList()) Walk(c, line != null ? depth + 1 : depth, sb);
