@@ -352,7 +352,20 @@ input lines ({address} and {port} stand for the --address and --demo-port values
                     if (string.Equals(items[i], name, StringComparison.OrdinalIgnoreCase)) { a.ClickItem(i); return; }
             }
             var view = Find(name);
-            if (view != null) { if (!view.PerformClick() && !view.Enabled) Print("! " + name + " is disabled"); return; }
+            if (view != null)
+            {
+                if (view.PerformClick()) return;
+                if (!view.Enabled) { Print("! " + name + " is disabled"); return; }
+                // A row of a list (a view in it that takes no click itself): the list's item click, as Android gives it.
+                var row = view;
+                while (row?.Parent is View p && p is not AdapterView) row = p;
+                if (row?.Parent is AdapterView list)
+                {
+                    int pos = list.IndexOfChild(row), headers = (list as ListView)?.HeaderViewsCount ?? 0;
+                    list.PerformItemClick(row, pos, pos >= headers && pos - headers < list.Count ? list.RawAdapter.GetItemId(pos - headers) : -1);
+                }
+                return;
+            }
             var drawn = ScreenViews().FirstOrDefault(v => DrawnTexts(v)?[0] is string t && string.Equals(t, name, StringComparison.OrdinalIgnoreCase));
             if (drawn != null) { Touch(drawn); return; }
             foreach (var w in ScreenViews().OfType<WebView>())
