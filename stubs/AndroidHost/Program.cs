@@ -369,10 +369,23 @@ input lines ({address} and {port} stand for the --address and --demo-port values
                     if (string.Equals(items[i], name, StringComparison.OrdinalIgnoreCase)) { a.ClickItem(i); return; }
             }
             var view = Find(name);
-            if (view != null) { view.PerformClick(); return; }
+            if (view != null) { if (!view.PerformClick() && view.Enabled) TapRow(view); return; }
             foreach (var w in ScreenViews().OfType<WebView>())
                 if (PageScripts.Tap(w, name)) return;
             Print("! nothing to tap named " + name);
+        }
+
+        /// <summary>A row of a list, or a choice of a spinner, that has no click handler of its own is
+        /// tapped through its list, as Android's touch handling does (a spinner selects it).</summary>
+        static void TapRow(View view)
+        {
+            for (var parent = view.Parent as View; parent != null; parent = parent.Parent as View)
+                if (parent is AdapterView list)
+                {
+                    int position = list.GetPositionForView(view);
+                    list.PerformItemClick(list.GetChildAt(position), position, list.GetItemIdAtPosition(position));
+                    return;
+                }
         }
 
         void TypeInto(string id, string text)

@@ -88,7 +88,7 @@ namespace VelocityAndroid
             conProUseCustomSwitch.Checked = conProSetting.UseCustomEncryption;
             // Set after the switches, because checking the SSL switch clears this field; a key
             // loaded before that would be wiped.
-            conProEncryptionKeyField.Text = conProSetting.EncryptionKey;
+            conProEncryptionKeyField.Text = conProSetting.UnObfuscatedEncryptionKey;
 
             // set cursor to end of text in edit text field
             conProAddressField.SetSelection(conProAddressField.Text.Length);
@@ -119,7 +119,7 @@ namespace VelocityAndroid
                 ReconnectString = conProReconnectStrField.Text,
                 UseSslTlsEncryption = conProUseSSLSwitch.Checked,
                 UseCustomEncryption = conProUseCustomSwitch.Checked,
-                EncryptionKey = conProEncryptionKeyField.Text
+                EncryptionKey = HostProfileUtils.ObfuscateString(conProEncryptionKeyField.Text)
             };
 
             return conProSetting;
