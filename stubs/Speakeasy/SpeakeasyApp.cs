@@ -3,15 +3,17 @@
 // answer the binds with a Messenger and the client's ServiceMessages with the replies the client's
 // handlers read; its PermissionRequestActivity grants the speech permissions. Speaking goes to 004's
 // Vocalizer engine (VocalizerTtsApi over ve); a phrase the host says (SpeakeasyApp.Say) is matched
-// against the grammars the client loaded (the bundle's grammars/NAME.bnf, parsed by 004's
-// GrammarParser and matched by its GrammarMatcher, or a dynamic phrase list) and reported as a speech result only when one holds it.
-// Voice training records the words the host says; Bluetooth discovery finds the headsets in range.
+// against the grammars the client loaded (the bundle's grammars/NAME.bnf, parsed and matched by 004's
+// GrammarFromFile, or a dynamic phrase list) and reported as a speech result only when one holds it.
+// Voice training records the words the host says; Bluetooth headsets in range are found and paired
+// through the device's Bluetooth adapter.
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
 using Android.App;
+using Android.Bluetooth;
 using Android.Content;
 using Android.Content.PM;
 using Android.OS;
@@ -32,12 +34,6 @@ namespace Speakeasy
         /// <summary>Raised with each phrase the text-to-speech service speaks and the milliseconds of audio the engine made.</summary>
         public static event Action<string, int> Spoken;
 
-        /// <summary>The Bluetooth headsets in range (name, address), asked at each discovery.</summary>
-        public static Func<IEnumerable<(string Name, string Address)>> HeadsetsInRange = () => Enumerable.Empty<(string, string)>();
-
-        /// <summary>Headsets paired through the app, by address.</summary>
-        public static readonly HashSet<string> Paired = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
-
         // ---- the recogniser's state ----------------------------------------------------------------
         sealed class LoadedGrammar
         {
@@ -54,7 +50,6 @@ namespace Speakeasy
         static readonly Dictionary<string, List<string>> dynamicGrammars = new Dictionary<string, List<string>>();
         static readonly Dictionary<string, string> defaults = new Dictionary<string, string> { ["minConfidence"] = "4000", ["beginEnergy"] = "-2400" };
         static Dictionary<string, string> settings = new Dictionary<string, string>(defaults);
-        static readonly List<int> energies = new List<int>();
 
         // voice profiles: name -> the words trained (and how many takes of each)
         static readonly Dictionary<string, Dictionary<string, int>> profiles = new Dictionary<string, Dictionary<string, int>>();
@@ -135,6 +130,8 @@ namespace Speakeasy
                 case ServiceMessageType.STT_Init:
                     var path = First(m, "BundlePath");
                     if (!string.IsNullOrEmpty(path)) bundlePath = ContentResolver.LocalPath(Android.Net.Uri.Parse(path));
+                    // a session's speech starts: it needs a headset
+                    OfferPairing();
                     break;
                 case ServiceMessageType.STT_StartListening:
                     listening = true;
@@ -184,7 +181,6 @@ namespace Speakeasy
                 case ServiceMessageType.ShowCalibrateFullProgram:
                 case ServiceMessageType.ShowCalibrateMicrophone:
                     calibrating = true;
-                    energies.Clear();
                     break;
                 case ServiceMessageType.CloseCalibrateFullProgram:
                 case ServiceMessageType.CloseCalibrateMicrophone:
@@ -236,22 +232,94 @@ namespace Speakeasy
                     break;
 
                 // Bluetooth headsets
+                case ServiceMessageType.ReportBTAvailable:
+                    OfferPairing();
+                    break;
                 case ServiceMessageType.AdminEnableBluetooth:
-                    Reply(to, ServiceMessageType.BTEnableAdapterResult, D("BTAdapterState", bool.TrueString));
+                    var adapter = BluetoothAdapter.DefaultAdapter;
+                    adapter?.Enable();
+                    Reply(to, ServiceMessageType.BTEnableAdapterResult, D("BTAdapterState", (adapter?.IsEnabled ?? false).ToString()));
                     break;
                 case ServiceMessageType.AdminDiscoverBluetooth:
-                    foreach (var (name, address) in HeadsetsInRange())
-                        Reply(to, ServiceMessageType.BTDeviceFound, D("BTDeviceName", name), D("BTDeviceAddress", address));
-                    Reply(to, ServiceMessageType.BTDiscoveryFinished);
+                    Discover(true);
+                    break;
+                case ServiceMessageType.AdminCancelDiscovery:
+                case ServiceMessageType.AdminDisableBluetooth:
+                    BluetoothAdapter.DefaultAdapter?.CancelDiscovery();
                     break;
                 case ServiceMessageType.BTPairHeadset:
-                    var pair = First(m, "PairBTHeadsetAddress");
-                    bool inRange = HeadsetsInRange().Any(h => string.Equals(h.Address, pair, StringComparison.OrdinalIgnoreCase));
-                    if (inRange) Paired.Add(pair);
-                    Reply(to, ServiceMessageType.BTPairRequired, D("BTPairingState", inRange.ToString()));
-                    if (inRange) Reply(to, ServiceMessageType.HeadsetIsConnected);
+                    var device = BluetoothAdapter.DefaultAdapter?.GetRemoteDevice(First(m, "PairBTHeadsetAddress"));
+                    pairing = device?.Address;
+                    // the result comes with the bond state change; a device already paired answers at once
+                    if (device != null && !device.CreateBond()) Paired(device.BondState == Bond.Bonded);
                     break;
             }
+        }
+
+        // ---- Bluetooth headsets ----------------------------------------------------------------------
+        static BroadcastReceiver bluetooth;
+        static bool browsing;
+        static int headsetsFound;
+        static string pairing;
+
+        static bool IsHeadset(BluetoothDevice d) => d.BluetoothClass.MajorDeviceClass == MajorDeviceClass.AudioVideo;
+
+        /// <summary>When no headset is paired, looks for one in range and offers to pair it.</summary>
+        static void OfferPairing()
+        {
+            if (BluetoothAdapter.DefaultAdapter?.BondedDevices.Any(IsHeadset) == false) Discover(false);
+        }
+
+        /// <summary>Runs a discovery: each headset found goes to the browse list (browsing), else at the end the
+        /// client is told the adapter is on when a headset was found, which makes it offer to pair one.</summary>
+        static void Discover(bool browse)
+        {
+            var adapter = BluetoothAdapter.DefaultAdapter;
+            if (adapter == null) return;
+            if (bluetooth == null)
+            {
+                bluetooth = new Receiver(OnBluetooth);
+                var filter = new IntentFilter(BluetoothDevice.ActionFound);
+                filter.AddAction(BluetoothAdapter.ActionDiscoveryFinished);
+                filter.AddAction(BluetoothDevice.ActionBondStateChanged);
+                Application.Context.RegisterReceiver(bluetooth, filter);
+            }
+            browsing = browse;
+            headsetsFound = 0;
+            adapter.StartDiscovery();
+        }
+
+        static void OnBluetooth(Intent intent)
+        {
+            var device = intent.GetParcelableExtra(BluetoothDevice.ExtraDevice) as BluetoothDevice;
+            switch (intent.Action)
+            {
+                case BluetoothDevice.ActionFound when device != null && IsHeadset(device):
+                    headsetsFound++;
+                    if (browsing) Reply(sttClient, ServiceMessageType.BTDeviceFound, D("BTDeviceName", device.Name), D("BTDeviceAddress", device.Address));
+                    break;
+                case BluetoothAdapter.ActionDiscoveryFinished:
+                    if (browsing) Reply(sttClient, ServiceMessageType.BTDiscoveryFinished);
+                    else if (headsetsFound > 0) Reply(sttClient, ServiceMessageType.BTEnableAdapterResult, D("BTAdapterState", bool.TrueString));
+                    break;
+                case BluetoothDevice.ActionBondStateChanged when device != null && device.Address == pairing && device.BondState != Bond.Bonding:
+                    Paired(device.BondState == Bond.Bonded);
+                    break;
+            }
+        }
+
+        static void Paired(bool paired)
+        {
+            pairing = null;
+            Reply(sttClient, ServiceMessageType.BTPairRequired, D("BTPairingState", paired.ToString()));
+            if (paired) Reply(sttClient, ServiceMessageType.HeadsetIsConnected);
+        }
+
+        sealed class Receiver : BroadcastReceiver
+        {
+            readonly Action<Intent> onReceive;
+            public Receiver(Action<Intent> onReceive) { this.onReceive = onReceive; }
+            public override void OnReceive(Context context, Intent intent) => onReceive(intent);
         }
 
         /// <summary>The user granted the speech permissions (PermissionRequestActivity).</summary>
@@ -301,8 +369,12 @@ namespace Speakeasy
             var words = Normalize(phrase).Split(' ', StringSplitOptions.RemoveEmptyEntries);
             if (sttClient == null) return "nobody is listening";
             int energy = Energy(phrase);
-            energies.Add(energy);
             if (calibrating) Reply(sttClient, ServiceMessageType.SPK_EVENT_ENERGY, ("energy", new[] { energy.ToString() }));
+            return Recognise(words) + (calibrating ? "; energy " + energy + " to speech diagnostics" : "");
+        }
+
+        static string Recognise(string[] words)
+        {
 
             if (trainingWord != null)
             {

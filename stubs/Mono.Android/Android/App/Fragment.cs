@@ -96,7 +96,9 @@ namespace Android.App
         public void SetStyle(DialogFragmentStyle style, int theme) => Theme = theme;
         public virtual Dialog OnCreateDialog(Bundle savedInstanceState) => new Dialog(Activity);
         public virtual void OnCancel(IDialogInterface dialog) { }
-        public virtual void OnDismiss(IDialogInterface dialog) { if (FragmentManager != null) FragmentManager.RemoveNow(this); }
+        /// <summary>As on Android, the fragment is removed by a transaction that runs after the dismissal, so code
+        /// that follows the dismissal (an OnDismiss override, an item click that dismisses) still has its activity.</summary>
+        public virtual void OnDismiss(IDialogInterface dialog) { var fm = FragmentManager; if (fm != null) new Handler(Looper.MainLooper).Post(() => fm.RemoveNow(this)); }
 
         public virtual void Show(FragmentManager manager, string tag) => manager.BeginTransaction().Add(this, tag).Commit();
         public virtual int Show(FragmentTransaction transaction, string tag) => transaction.Add(this, tag).Commit();

@@ -201,6 +201,10 @@ namespace Android.Content
             if (uri.Scheme == SchemeFile || uri.Scheme == null) return uri.Path;
             if (uri.Scheme == SchemeContent && uri.Authority != null && Authorities.TryGetValue(uri.Authority, out var root))
                 return Path.Combine(root, (uri.Path ?? "").TrimStart('/'));
+            // FileProvider's content://AUTHORITY/FOLDERKEY/NAME: the folder is mapped under AUTHORITY/FOLDERKEY
+            var parts = (uri.Path ?? "").TrimStart('/').Split('/', 2);
+            if (uri.Scheme == SchemeContent && parts.Length == 2 && Authorities.TryGetValue(uri.Authority + "/" + parts[0], out root))
+                return Path.Combine(root, parts[1]);
             return null;
         }
 
