@@ -1,0 +1,90 @@
+// Voice: what the speech services app sends reaches the app's screens through its message routing
+// (the bound service connection, SessionService.HandleSpeakeasyMessage, MainActivity).
+using System;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using Android.OS;
+using Dorvoza.Speakeasy;
+using Dorvoza.TE.AndroidPlatform;
+using Dorvoza.Velocity.Session;
+using IOCRegistry;
+using Xunit;
+
+namespace Client.Tests
+{
+    [Collection("AndroidHost")]
+    public class VoiceTests
+    {
+        /// <summary>Input lines for the host; before the line after the sign-on screen is printed, it waits for that
+        /// print and runs the action.</summary>
+        sealed class Lines : TextReader
+        {
+            readonly string[] lines;
+            readonly Func<bool> ready;
+            readonly Action action;
+            readonly int actionBefore;
+            int next;
+
+            public Lines(string[] lines, int actionBefore, Func<bool> ready, Action action)
+            {
+                this.lines = lines; this.actionBefore = actionBefore; this.ready = ready; this.action = action;
+            }
+
+            public override string ReadLine()
+            {
+                if (next == actionBefore)
+                {
+                    var until = DateTime.UtcNow.AddSeconds(60);
+                    while (!ready() && DateTime.UtcNow < until) Thread.Sleep(50);
+                    action();
+                }
+                return next < lines.Length ? lines[next++] : null;
+            }
+        }
+
+        [Fact]
+        public void SpeechResultsFromTheSpeechServiceAreTypedIntoTheSession()
+        {
+            var data = Path.Combine(Path.GetTempPath(), "voice-test-" + Guid.NewGuid().ToString("N"));
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            var port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            // A deployed profile for the demo server with voice through the speech services app.
+            var files = Directory.CreateDirectory(Path.Combine(data, "external", "Android", "data", "com.dorvoza.velocity", "files")).FullName;
+            using (var zip = ZipFile.Open(Path.Combine(files, "voice.wldep"), ZipArchiveMode.Create))
+            using (var writer = new StreamWriter(zip.CreateEntry("hosts/hostprofile.xml").Open()))
+                writer.Write("<HostProfile><Version>12</Version><Name>Voice</Name><Address>localhost</Address><Port>" + port +
+                    "</Port><EmulationType>VT220</EmulationType><VoiceProvider>1</VoiceProvider></HostProfile>");
+
+            var output = new StringWriter();
+            string Output() { lock (output) return output.ToString(); }
+            // What the speech recognition service sends when it recognises "admin" in the sign-on grammar.
+            void SendSpeechResult()
+            {
+                var provider = typeof(VelocityAndroid.MainActivity).Assembly.GetType("VelocityAndroid.Voice.SpeakeasyProvider");
+                var instance = typeof(GlobalRegistry).GetMethods().First(m => m.Name == "Get" && m.IsGenericMethod && m.GetParameters().Length == 0)
+                    .MakeGenericMethod(provider).Invoke(null, null);
+                var stt = (ServiceConnection)provider.GetField("sttServiceConnection", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(instance);
+                var message = new Message { What = (int)ServiceMessageType.SpeechResults };
+                message.Data.PutStringArrayList("com.dorvoza.velocity.MsgParam.GrammarName", new[] { "signon" });
+                message.Data.PutStringArrayList("com.dorvoza.velocity.MsgParam.SpeechResults", new[] { RecognitionResult.SerializeToXML(
+                    new RecognitionResult { Result = "admin", SpeechResult = "admin", Grammar = "signon", ResultConfidence = 9000 }) });
+                stt.inboundMessenger.Send(message);
+            }
+            var input = new Lines(new[] { "wait Voice", "tap Voice", "tap No thanks", "wait Sign On", "screen", "wait User Name: admin 20", "screen" },
+                5, () => Output().Contains("User Name:"), SendSpeechResult);
+            int rc = AndroidHostProgram.Program.Run(new[] { "--data", data, "--address", "localhost", "--demo-port", port.ToString() }, input, output);
+
+            var text = Output();
+            var screens = text.Split("> screen").Skip(1).Select(s => s.Split("\n> ")[0]).ToList();
+            Assert.True(rc == 0 && screens.Count == 2, text);
+            Assert.DoesNotContain("admin", screens[0]);
+            Assert.Contains("User Name: admin", screens[1]);
+        }
+    }
+}
