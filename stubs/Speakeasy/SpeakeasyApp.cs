@@ -2,16 +2,20 @@
 // to for voice: its text-to-speech service (.service.TTS) and speech-recognition service (.service.STT)
 // answer the binds with a Messenger and the client's ServiceMessages with the replies the client's
 // handlers read; its PermissionRequestActivity grants the speech permissions. Speaking goes to 004's
-// Vocalizer engine (VocalizerTtsApi over ve); a phrase the host says (SpeakeasyApp.Say) is matched
-// against the grammars the client loaded (the bundle's grammars/NAME.bnf, parsed and matched by 004's
-// GrammarFromFile, or a dynamic phrase list) and reported as a speech result only when one holds it.
+// Vocalizer engine (VocalizerTtsApi over ve); a phrase the host says (SpeakeasyApp.Say) goes to 004's
+// recogniser (SpeechToText over vocon): the bundle's grammars/NAME.bnf the client loaded are compiled
+// into its contexts, the host's microphone plays the phrase as audio and tells the vocon stand-in what
+// it says (vocon_StandInHear), and the recogniser's results come back through ISpeechToTextEvents;
+// a dynamic phrase list is matched here. A speech result goes to the client only when a grammar holds it.
 // Voice training records the words the host says; Bluetooth headsets in range are found and paired
 // through the device's Bluetooth adapter.
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
+using System.Runtime.InteropServices;
 using Android.App;
 using Android.Bluetooth;
 using Android.Content;
@@ -38,7 +42,7 @@ namespace Speakeasy
         sealed class LoadedGrammar
         {
             public string Name;
-            public GrammarFromFile File;          // a bundle grammar, evaluated by the engine's grammar matcher
+            public ContextFileLanguageItem Context; // a bundle grammar, compiled and matched by the recogniser
             public List<string> Phrases;          // a dynamic grammar
         }
 
@@ -335,21 +339,93 @@ namespace Speakeasy
             if (entry == null) return null;
             var source = new MemoryStream();
             using (var stream = entry.Open()) stream.CopyTo(source);
-            source.Position = 0;
-            return new LoadedGrammar { Name = name, File = new GrammarFromFile(name, source) };
+            var context = new ContextFileLanguageItem(new LanguageConv { pszLong = "eng-USA", pszShort = "en" });
+            context.AddGrammar(name, new MemoryStream(source.ToArray()));
+            context.AddOriginalGrammar(name, new MemoryStream(source.ToArray()));
+            return new LoadedGrammar { Name = name, Context = context };
         }
 
         static string Normalize(string s) => string.Join(" ", (s ?? "").ToLowerInvariant().Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries));
 
-        /// <summary>The grammar's result for the words, or null when the grammar does not hold them.</summary>
-        static string Match(LoadedGrammar g, string[] words, out string startRule)
+        // ---- the recogniser: 004's SpeechToText over the vocon stand-in, fed by the host's microphone ----
+        [DllImport("libvocon3200_asr.so", EntryPoint = "vocon_StandInHear")]
+        static extern int StandInHear([MarshalAs(UnmanagedType.LPUTF8Str)] string phrase);
+
+        static readonly HostMicrophone microphone = new HostMicrophone();
+        static readonly RecognitionEvents recognitionEvents = new RecognitionEvents();
+        static bool recogniserReady;
+
+        /// <summary>The recogniser's results for the phrase said into the microphone, over the contexts given.</summary>
+        static RecognitionResult[] Hear(string phrase, List<ContextLanguageItem> contexts)
         {
-            startRule = "";
-            if (g.Phrases != null)
-                return g.Phrases.FirstOrDefault(p => p == string.Join(" ", words));
-            startRule = g.File.Document.FindStartRule()?.Name ?? "";
-            var result = g.File.Eval(words);
-            return string.IsNullOrEmpty(result) ? null : result;
+            var stt = SpeechToText.Instance;
+            if (!recogniserReady)
+            {
+                // the engine's data files: the stand-in engine has no speech data to read from them
+                stt.LoadData(new AcousticModel { Name = "acmod", Model = new MemoryStream() },
+                    new AcousticModel { Name = "clc", Model = new MemoryStream() }, new AcousticModel { Name = "asrconfig", Model = new MemoryStream() });
+                stt.Init(microphone, null, new BlockingCollection<ServiceMessage>(), () => microphone.Done);
+                recogniserReady = stt.Available;
+                if (!recogniserReady) return null;
+            }
+            recognitionEvents.Results = null;
+            StandInHear(phrase);
+            microphone.Say(phrase);
+            stt.RecognitionStart(recognitionEvents, contexts);
+            return recognitionEvents.Results;
+        }
+
+        /// <summary>Receives the recogniser's results; an utterance is over once they came.</summary>
+        sealed class RecognitionEvents : ISpeechToTextEvents
+        {
+            public RecognitionResult[] Results;
+            public void SendSpeechResults(RecognitionResult[] results) { Results = results; microphone.Done = true; }
+            public void SendAllSpeechResults(RecognitionResult[] results) { }
+            public void SendCalibrationResults(bool success, ServiceMessageType SpeakeasyMsgType) { }
+            public void SendEnergyLevel(LH_FX_SIGNAL_LEVELS value) { }
+            public void SendUserWordTainingResult(string word, bool result) { }
+        }
+
+        /// <summary>
+        /// The headset's microphone: 16-bit mono audio of the phrase said last, a tone as long as the
+        /// phrase's sounds after a short silence, then silence. Done once the recogniser answered or
+        /// the audio has run out long after the phrase.
+        /// </summary>
+        sealed class HostMicrophone : IAudioIn
+        {
+            int rate = 16000, position, speechStart, speechEnd;
+            public bool Done;
+            public int BufferPrimingDuration { get; set; }
+            public int FeedRate { get; set; }
+            public bool IsRecording => State == AudioChannel.State.Started;
+            public int BufferSize => rate / 10 * 2;
+            public AudioChannel.State State { get; set; } = AudioChannel.State.Closed;
+
+            public void Say(string phrase)
+            {
+                Done = false;
+                position = 0;
+                speechStart = rate / 5;
+                speechEnd = speechStart + rate * Math.Max(300, 80 * phrase.Count(char.IsLetterOrDigit)) / 1000;
+            }
+
+            public AUDIOIN_ERROR Open(AudioDevice device, int sampleRate) { rate = sampleRate; State = AudioChannel.State.Open; return AUDIOIN_ERROR.AUDIOIN_OK; }
+            public AUDIOIN_ERROR Close() { State = AudioChannel.State.Closed; return AUDIOIN_ERROR.AUDIOIN_OK; }
+            public AUDIOIN_ERROR Start() { State = AudioChannel.State.Started; return AUDIOIN_ERROR.AUDIOIN_OK; }
+            public AUDIOIN_ERROR Stop() { State = AudioChannel.State.Stopped; return AUDIOIN_ERROR.AUDIOIN_OK; }
+
+            public AUDIOIN_ERROR Read(byte[] audioBuffer, int offset, int bytesToRead, out int bytesRead)
+            {
+                bytesRead = bytesToRead & ~1;
+                for (int i = 0; i < bytesRead; i += 2, position++)
+                {
+                    short sample = position >= speechStart && position < speechEnd ? (short)(8000 * Math.Sin(2 * Math.PI * 220 * position / rate)) : (short)0;
+                    audioBuffer[offset + i] = (byte)sample;
+                    audioBuffer[offset + i + 1] = (byte)(sample >> 8);
+                }
+                if (position > speechEnd + rate * 8) Done = true;
+                return AUDIOIN_ERROR.AUDIOIN_OK;
+            }
         }
 
         /// <summary>The signal level of a phrase as the recogniser measures it: louder for more voiced sound.</summary>
@@ -387,21 +463,22 @@ namespace Speakeasy
             }
             if (!listening || words.Length == 0) return "not listening";
 
-            foreach (var g in Enumerable.Reverse(active))
+            // the bundle grammars go to the recogniser (latest first), the dynamic phrase lists are matched here
+            var said = string.Join(" ", words);
+            var contexts = Enumerable.Reverse(active).Where(g => g.Context != null).Select(g => (ContextLanguageItem)g.Context).ToList();
+            var rr = (contexts.Count > 0 ? Hear(said, contexts) : null)?.FirstOrDefault();
+            var listGrammar = rr == null ? Enumerable.Reverse(active).FirstOrDefault(g => g.Phrases != null && g.Phrases.Contains(said)) : null;
+            if (listGrammar != null) rr = new RecognitionResult { Result = said, SpeechResult = said, Grammar = listGrammar.Name, StartRule = "", IsDynamic = true, ResultConfidence = 7000 };
+            if (rr != null)
             {
-                var result = Match(g, words, out var startRule);
-                if (result == null) continue;
+                var name = rr.IsDynamic ? listGrammar?.Name ?? "" : rr.Grammar;
                 // confidence: higher for the words the active voice profile has been trained on
                 var trained = activeProfile != null ? profiles[activeProfile] : null;
                 int known = words.Count(w => trained != null && trained.TryGetValue(w, out var takes) && takes > 0);
-                var rr = new RecognitionResult
-                {
-                    Result = result, SpeechResult = string.Join(" ", words), Grammar = g.Name, StartRule = startRule,
-                    IsDynamic = g.Phrases != null, ResultConfidence = (uint)(7000 + 3000 * known / words.Length),
-                };
+                rr.ResultConfidence += (uint)(3000 * known / words.Length);
                 Reply(sttClient, diagnostics ? ServiceMessageType.SPKS_EVENT_RESULTS : ServiceMessageType.SpeechResults,
-                    D("GrammarName", g.Name), D("SpeechResults", RecognitionResult.SerializeToXML(rr)));
-                return "grammar " + g.Name + " holds it: result \"" + result + "\", confidence " + rr.ResultConfidence;
+                    D("GrammarName", name), D("SpeechResults", RecognitionResult.SerializeToXML(rr)));
+                return "grammar " + name + " holds it: result \"" + rr.Result + "\", confidence " + rr.ResultConfidence;
             }
             return "no grammar loaded (" + string.Join(", ", active.Select(g => g.Name)) + ") holds it";
         }

@@ -146,7 +146,8 @@ namespace Dorvoza.Speakeasy
             {
                 return null;
             }
-            return m_pContextsInUse.FirstOrDefault(item => string.Equals(item.GetName(), grammarName, StringComparison.OrdinalIgnoreCase));
+            // the context's own name is its compiled buffer's (NAME.fcf); the grammar keeps the name
+            return m_pContextsInUse.FirstOrDefault(item => string.Equals(item.GetGrammar()?.GetName() ?? item.GetName(), grammarName, StringComparison.OrdinalIgnoreCase));
         }
     }
 }
