@@ -21,7 +21,7 @@ namespace Client.Tests
     public class ScreenRecognitionTests
     {
         /// <summary>A 40-column screen given as text lines, white on black, with no host fields.</summary>
-        private sealed class TextScreen : IScreenData
+        internal sealed class TextScreen : IScreenData
         {
             private readonly string[] _lines;
 
