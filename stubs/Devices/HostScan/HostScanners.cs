@@ -56,7 +56,8 @@ namespace Devices
 		}
 
 		/// <summary>Starts the intent-driven scanner services (Cognex, Seuic, Bluebird, DataWedge, Lorvolin
-		/// parameters), which answer the app's broadcasts from then on; Cognex MX Connect only where its package is installed.</summary>
+		/// parameters), which answer the app's broadcasts from then on; Cognex MX Connect only where its package is installed,
+		/// the RalveLix scanner service app (engine question, bound engine service) only on a RalveLix device.</summary>
 		public static void InstallIntentServices ()
 		{
 			bool mxConnect;
@@ -68,6 +69,8 @@ namespace Devices
 			Bluebird.BluebirdBarcodeService.Instance.Install ();
 			DataWedge.DataWedgeService.Instance.Install ();
 			Android.Scanner.Lorvolin.ToughPad.Barcode.BarcodeReaderManager.InstallParameterReceiver ();
+			if (string.Equals (Android.OS.Build.Manufacturer, "RALVELIX", StringComparison.OrdinalIgnoreCase))
+				RalveLix.RalveLixScannerService.Instance.Install ();
 		}
 	}
 }

@@ -1,6 +1,7 @@
 // Stand-in for the Java side of the RalveLix scanner SDK (com.m3.sdk.scannerlib BarcodeManager):
 // it keeps the listeners the app adds and hands a scan that the host triggers to each of them
-// through BarcodeListener.onBarcode, as the SDK does.
+// through BarcodeListener.onBarcode, as the SDK does, when the device's scanner service
+// (RalveLixScannerService) reads that symbology with the settings the app gave it.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -43,9 +44,13 @@ namespace Devices.RalveLix
 			HostScanners.Unregister ("RalveLix");
 		}
 
-		/// <summary>A scan by the host: each listener gets onBarcode(data) and onBarcode(data, codeType).</summary>
+		/// <summary>A scan by the host: each listener gets onBarcode(data) and onBarcode(data, codeType), unless the
+		/// scanner service is switched off or has the symbology switched off.</summary>
 		public bool Scan (string data, string codeType)
 		{
+			if (!RalveLixScannerService.Instance.Reads (codeType))
+				return false;
+			data = RalveLixScannerService.Instance.Output (data);
 			JavaInstance[] targets;
 			lock (listeners) targets = listeners.ToArray ();
 			foreach (var l in targets) {
