@@ -75,6 +75,7 @@ namespace AndroidHostProgram
             engine.SetGlobalFunction("__bridge", new Func<string, string, string, string>((i, m, a) => Bridge(view, i, m, a)));
             engine.SetGlobalFunction("__tokens", new Func<string, string>(Tokens));
             engine.SetGlobalFunction("__text", new Func<string, string>(WebView.HtmlText));
+            engine.SetGlobalFunction("alert", new Action<string>(m => Alert(view, m)));
             engine.Execute(Document);
 
             // The page's display rules from its style elements and stylesheets, in document order.
@@ -170,6 +171,16 @@ namespace AndroidHostProgram
                 }
             }
             return JsonSerializer.Serialize(list);
+        }
+
+        /// <summary>A page's alert(): the WebChromeClient's OnJsAlert first, else the WebView's own alert dialog,
+        /// which the user closes with OK.</summary>
+        static void Alert(WebView view, string message)
+        {
+            var result = new JsResult();
+            if (view.WebChromeClient?.OnJsAlert(view, view.Url, message, result) == true) return;
+            Android.App.AndroidHost.Record("dialog", message + " / [OK]");
+            result.Confirm();
         }
 
         static string Bridge(WebView view, string iface, string method, string argsJson)
