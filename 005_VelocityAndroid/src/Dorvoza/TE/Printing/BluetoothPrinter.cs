@@ -1,11 +1,9 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using Android.Bluetooth;
 using Android.Content;
 using ClientLibrary;
 using IOCRegistry.Client.Handlers;
-using IOCRegistry.Client.Interfaces;
 
 namespace Dorvoza.TE.Printing
 {
@@ -13,14 +11,12 @@ namespace Dorvoza.TE.Printing
     /// Prints a session's print jobs to the client's preferred Bluetooth printer over its serial
     /// port profile: the data of a job is gathered and sent when the job completes.
     /// </summary>
-    public class BluetoothPrinter : IPlatformPrint
+    public class BluetoothPrinter : PrintJobPrinter
     {
         private static readonly Java.Util.UUID SerialPortProfile = Java.Util.UUID.FromString("00001101-0000-1000-8000-00805f9b34fb");
         private readonly Client _client;
         private readonly DisplayToastId _displayToast;
         private readonly Context _context;
-        private readonly List<byte> _job = new List<byte>();
-        private readonly object _lock = new object();
 
         public BluetoothPrinter(Client client, DisplayToastId displayToast, Context context)
         {
@@ -29,53 +25,17 @@ namespace Dorvoza.TE.Printing
             _context = context;
         }
 
-        public int ActivePrintSession { get; private set; }
+        /// <summary>
+        /// A job can start when a printer is chosen.
+        /// </summary>
+        protected override bool IsAvailable => !string.IsNullOrEmpty(_client?.PreferredBluetoothPrinterMac);
 
         /// <summary>
-        /// A job can start when a printer is chosen and no other session's job is open.
+        /// Connects to the printer, sends the job and disconnects: the number of bytes sent, or -1
+        /// when the printer could not be reached (the user is told).
         /// </summary>
-        public bool CreatePrintJob(int sessionId)
+        protected override int Send(byte[] data)
         {
-            lock (_lock)
-            {
-                if (string.IsNullOrEmpty(_client?.PreferredBluetoothPrinterMac) || (ActivePrintSession != 0 && ActivePrintSession != sessionId))
-                {
-                    return false;
-                }
-                ActivePrintSession = sessionId;
-                _job.Clear();
-                return true;
-            }
-        }
-
-        public void AddPrintJobData(int sessionId, byte[] data)
-        {
-            lock (_lock)
-            {
-                if (sessionId == ActivePrintSession && data != null)
-                {
-                    _job.AddRange(data);
-                }
-            }
-        }
-
-        /// <summary>
-        /// Connects to the printer, sends the job and disconnects; finished gets the number of bytes
-        /// sent, or -1 when the printer could not be reached (the user is told).
-        /// </summary>
-        public void CompletePrintJob(int sessionId, Action<int> finished)
-        {
-            byte[] data;
-            lock (_lock)
-            {
-                if (sessionId != ActivePrintSession)
-                {
-                    return;
-                }
-                data = _job.ToArray();
-                _job.Clear();
-                ActivePrintSession = 0;
-            }
             int sent = -1;
             BluetoothSocket socket = null;
             try
@@ -103,10 +63,10 @@ namespace Dorvoza.TE.Printing
             {
                 _displayToast?.Invoke("printer_not_available", false, true);
             }
-            finished?.Invoke(sent);
+            return sent;
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
         }
     }
