@@ -18,7 +18,7 @@ using Force.Crc32;
 
 namespace ConnectProServer
 {
-    public class Server
+    public class Server : StandInServers.LoopbackServer
     {
         const int HeaderLength = 10;            // "*HS4" and the packet size in six digits
         const int HashHexLength = 32;
@@ -27,22 +27,17 @@ namespace ConnectProServer
         const byte ActionData = 1, ActionClose = 2, FlagCrc = 1;
         static readonly byte[] HashPad = new byte[16];
 
-        readonly TcpListener listener;
         readonly string hostAddress;
         readonly int hostPort;
         readonly byte[] hashedKey;
-        Thread acceptThread;
 
-        public Server(int port, string hostAddress, int hostPort, string encryptionKey = null)
+        public Server(int port, string hostAddress, int hostPort, string encryptionKey = null) : base(port)
         {
-            listener = new TcpListener(IPAddress.Loopback, port);
             this.hostAddress = hostAddress;
             this.hostPort = hostPort;
             if (!string.IsNullOrEmpty(encryptionKey))
                 hashedKey = SHA1.HashData(Encoding.UTF8.GetBytes(encryptionKey));
         }
-
-        public int Port => ((IPEndPoint)listener.LocalEndpoint).Port;
 
         public static void Main(string[] args)
         {
@@ -57,37 +52,14 @@ namespace ConnectProServer
             server.Start();
             Console.WriteLine("ConnectPro stand-in listening on loopback port " + server.Port + ", relaying to " + args[1]
                 + (server.hashedKey != null ? ", encryption key set" : ""));
-            server.acceptThread.Join();
+            server.Join();
         }
 
-        public void Start()
-        {
-            listener.Start();
-            acceptThread = new Thread(() =>
-            {
-                try
-                {
-                    while (true)
-                    {
-                        TcpClient client = listener.AcceptTcpClient();
-                        new Thread(() => Serve(client)) { IsBackground = true }.Start();
-                    }
-                }
-                catch (SocketException) { }
-                catch (ObjectDisposedException) { }
-            }) { IsBackground = true };
-            acceptThread.Start();
-        }
-
-        public void Stop()
-        {
-            listener.Stop();
-        }
 
         /// <summary>
         /// One client: its handshake, the return handshake, then the relay to the telnet host.
         /// </summary>
-        void Serve(TcpClient client)
+        protected override void Serve(TcpClient client)
         {
             TcpClient host = null;
             using (client)

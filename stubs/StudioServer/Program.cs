@@ -15,7 +15,7 @@ using System.Threading;
 
 namespace StudioServer
 {
-    public class Server
+    public class Server : StandInServers.LoopbackServer
     {
         // Frame bytes and delimiters (StudioConstants).
         const byte STX = 0x02, ETX = 0x03, ETB = 0x17;
@@ -29,15 +29,9 @@ namespace StudioServer
         public const string EmptyAnswer = "Nothing was entered";
         public const string EntryAnswer = "You entered: ";
 
-        readonly TcpListener listener;
-        Thread acceptThread;
-
-        public Server(int port)
+        public Server(int port) : base(port)
         {
-            listener = new TcpListener(IPAddress.Loopback, port);
         }
-
-        public int Port => ((IPEndPoint)listener.LocalEndpoint).Port;
 
         public static void Main(string[] args)
         {
@@ -45,38 +39,15 @@ namespace StudioServer
             var server = new Server(port);
             server.Start();
             Console.WriteLine("Studio stand-in listening on loopback port " + server.Port);
-            server.acceptThread.Join();
+            server.Join();
         }
 
-        public void Start()
-        {
-            listener.Start();
-            acceptThread = new Thread(() =>
-            {
-                try
-                {
-                    while (true)
-                    {
-                        TcpClient client = listener.AcceptTcpClient();
-                        new Thread(() => Serve(client)) { IsBackground = true }.Start();
-                    }
-                }
-                catch (SocketException) { }
-                catch (ObjectDisposedException) { }
-            }) { IsBackground = true };
-            acceptThread.Start();
-        }
-
-        public void Stop()
-        {
-            listener.Stop();
-        }
 
         /// <summary>
         /// One connection: the link starts with the one-byte length frame; once the client's
         /// terminal information says it speaks the UTF-8 version, lengths go as decimal digits.
         /// </summary>
-        void Serve(TcpClient client)
+        protected override void Serve(TcpClient client)
         {
             using (client)
             {
