@@ -3,8 +3,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using Xunit;
 
 namespace Client.Tests
@@ -22,10 +20,7 @@ namespace Client.Tests
             // The configuration password that guards profile creation, from the global preferences file.
             var files = Directory.CreateDirectory(Path.Combine(data, "external", "Android", "data", "com.dorvoza.velocity", "files")).FullName;
             File.WriteAllText(Path.Combine(files, "global.wlxgp"), "<GlobalPreferences><ConfigPassword>secret</ConfigPassword></GlobalPreferences>");
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            var port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            var port = AppTests.FreePort();
 
             var output = new StringWriter();
             var input = new StringReader(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "examples", "demo-signon.txt")));

@@ -4,8 +4,6 @@ using System;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Threading;
 using Android.OS;
 using Dorvoza.Speakeasy;
@@ -50,10 +48,7 @@ namespace Client.Tests
         public void SpeechResultsFromTheSpeechServiceAreTypedIntoTheSession()
         {
             var data = Path.Combine(Path.GetTempPath(), "voice-test-" + Guid.NewGuid().ToString("N"));
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            var port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            var port = AppTests.FreePort();
             // A deployed profile for the demo server with voice through the speech services app.
             var files = Directory.CreateDirectory(Path.Combine(data, "external", "Android", "data", "com.dorvoza.velocity", "files")).FullName;
             using (var zip = ZipFile.Open(Path.Combine(files, "voice.wldep"), ZipArchiveMode.Create))
