@@ -66,7 +66,8 @@ namespace Dorvoza.TE.Printing
                 _job.Clear();
                 ActivePrintSession = 0;
             }
-            finished?.Invoke(Send(data));
+            int sent = Send(data);
+            finished?.Invoke(sent);
         }
 
         public abstract void Dispose();
