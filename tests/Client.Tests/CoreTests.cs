@@ -128,6 +128,19 @@ namespace Client.Tests
         }
 
         [Fact]
+        public void HandlerSubscribedTwiceIsCalledOnce()
+        {
+            int calls = 0;
+            IOCRegistry.Client.Handlers.DisplayToastId toast = (id, longDisplay, fromBackground) => calls++;
+            GlobalRegistry.Subscribe(toast);
+            GlobalRegistry.Subscribe(toast);
+            GlobalRegistry.Get<IOCRegistry.Client.Handlers.DisplayToastId>()?.Invoke("enhanced_logging_local_done", true, true);
+            GlobalRegistry.Unsubscribe(toast);
+            Assert.Equal(1, calls);
+            Assert.Null(GlobalRegistry.Get<IOCRegistry.Client.Handlers.DisplayToastId>());
+        }
+
+        [Fact]
         public void SequenceParserSplitsOutASequenceWithParameters()
         {
             var parser = new SequenceParser();

@@ -6,7 +6,7 @@ namespace IOCRegistry
 {
     /// <summary>
     /// Process-wide container: one instance per registered type, and subscribed handler delegates
-    /// combined per delegate type.
+    /// combined per delegate type, each handler held once.
     /// </summary>
     public static class GlobalRegistry
     {
@@ -59,6 +59,10 @@ namespace IOCRegistry
             lock (_lock)
             {
                 _items.TryGetValue(typeof(T), out object current);
+                if (current is Delegate held && held.GetInvocationList().Contains(handler))
+                {
+                    return;
+                }
                 _items[typeof(T)] = (T)Delegate.Combine((Delegate)current, handler);
             }
         }

@@ -199,7 +199,7 @@ namespace VelocityAndroid
                     throw new SetCertificateException(ErrorCode.KEY_FORMAT, ex.Message, ex);
                 }
             }
-            catch(System.IO.FileNotFoundException ex)
+            catch(Java.IO.FileNotFoundException ex)
             {
                 throw new SetCertificateException(ErrorCode.ACCESS_ERROR, $"error importing {uri}", ex);
             }
