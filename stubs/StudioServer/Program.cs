@@ -98,7 +98,7 @@ namespace StudioServer
         /// </summary>
         static byte[] Screen(string entry)
         {
-            var screen = new StringBuilder("\x1b[2J\x1b[1;1H" + Title);
+            var screen = new StringBuilder("\x1b[J\x1b[1;1H" + Title);
             if (entry != null)
                 screen.Append("\x1b[2;1H" + (entry.Length == 0 ? EmptyAnswer : EntryAnswer + entry));
             screen.Append("\x1b[4;1H" + Prompt);
