@@ -131,7 +131,7 @@ namespace Devices.DataWedge
 			lock (gate) {
 				if (!DataWedgeEnabled || !pluginEnabled || !profileEnabled || !intentOutput || intentAction == null)
 					return false;
-				var label = (symbology ?? "").ToLowerInvariant ().Replace ("label-type-", "");
+				var label = (symbology ?? "").ToLowerInvariant ().Replace ("label-type-", "").Replace ("_", "");
 				if (decoders.TryGetValue (label, out var on) && string.Equals (on, "false", StringComparison.OrdinalIgnoreCase))
 					return false;
 				action = intentAction;

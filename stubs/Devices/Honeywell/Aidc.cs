@@ -65,7 +65,7 @@ namespace Android.Scanner.Honeywell.AIDC
 
 		// Symbology names the host may give, with the reader's one-character code ID for each.
 		static readonly Dictionary<string, string> codeIds = new Dictionary<string, string> (StringComparer.OrdinalIgnoreCase) {
-			{ "CODE128", "j" }, { "GS1_128", "I" }, { "CODE39", "b" }, { "DATAMATRIX", "w" }, { "UPCA", "c" },
+			{ "CODE128", "j" }, { "GS1128", "I" }, { "CODE39", "b" }, { "DATAMATRIX", "w" }, { "UPCA", "c" },
 			{ "UPCE", "E" }, { "EAN8", "D" }, { "EAN13", "d" }, { "AZTEC", "z" }, { "CODABAR", "a" },
 			{ "CODE11", "h" }, { "CODE93", "i" }, { "PDF417", "r" }, { "QRCODE", "s" }, { "QR", "s" },
 			{ "MAXICODE", "x" }, { "MICROPDF", "R" }, { "MSI", "g" }, { "INTERLEAVED2OF5", "e" }, { "I25", "e" },
@@ -202,7 +202,7 @@ namespace Android.Scanner.Honeywell.AIDC
 				if (closed || !claimed || GetStringProperty ("TRIG_CONTROL_MODE") == "disable")
 					return false;
 				codeId = symbology != null && symbology.Length == 1 ? symbology
-					: symbology != null && codeIds.TryGetValue (symbology.Replace (" ", "").Replace ("-", ""), out var id) ? id : "";
+					: symbology != null && codeIds.TryGetValue (symbology.Replace (" ", "").Replace ("-", "").Replace ("_", ""), out var id) ? id : "";
 				if (enableProperty.TryGetValue (codeId, out var prop) && !IsTrue (prop, true))
 					return false;
 				text = (GetStringProperty ("DPR_PREFIX") ?? "") + data + (GetStringProperty ("DPR_SUFFIX") ?? "");

@@ -187,13 +187,19 @@ namespace Devices.Keyence
 			return targets.Length > 0;
 		}
 
-		/// <summary>Whether the kept CodeType settings switch the code type off (its field, letters and digits alike).</summary>
+		/// <summary>Whether the kept CodeType settings switch the code type off (its field, letters and digits alike);
+		/// EAN/JAN-13 and -8 are code type upcEanJan, each also switched by its support option there.</summary>
 		bool SwitchedOff (string codeType)
 		{
 			var name = new string ((codeType ?? "").Where (char.IsLetterOrDigit).ToArray ());
-			return config.TryGetValue (Params + "CodeType", out var types)
-				&& types.Any (t => string.Equals (t.Key, name, StringComparison.OrdinalIgnoreCase) && t.Value is bool on && !on);
+			if (name.Equals ("EAN13", StringComparison.OrdinalIgnoreCase) || name.Equals ("EAN8", StringComparison.OrdinalIgnoreCase))
+				return Off ("CodeType", "upcEanJan") || Off ("codeParams/UpcEanJan", "eanJan" + name.Substring (3) + "Support");
+			return Off ("CodeType", name);
 		}
+
+		bool Off (string parameters, string field)
+			=> config.TryGetValue (Params + parameters, out var fields)
+				&& fields.Any (t => string.Equals (t.Key, field, StringComparison.OrdinalIgnoreCase) && t.Value is bool on && !on);
 
 		// Settings are copied through nested parameter objects; strings, arrays and enum constants are shared.
 		static Dictionary<string, object> CopyFields (JavaInstance obj)

@@ -147,10 +147,16 @@ namespace Android.Scanner.Lorvolin.ToughPad.Barcode
 					&& string.Equals (v, "false", StringComparison.OrdinalIgnoreCase));
 		}
 
+		// Symbologies whose parameter goes by another name (EAN-13 and EAN-8 are EAN/JAN).
+		static readonly Dictionary<string, string> parameterNames = new Dictionary<string, string> (StringComparer.OrdinalIgnoreCase) {
+			{ "EAN13", "EAN13JAN13" }, { "EAN8", "EAN8JAN8" },
+		};
+
 		/// <summary>Whether the symbology's parameter (pref_key_ and its name, underscores aside) is "false".</summary>
 		bool SymbologySwitchedOff (string symbology)
 		{
-			var name = "prefkey" + new string ((symbology ?? "").Where (char.IsLetterOrDigit).ToArray ());
+			var name = new string ((symbology ?? "").Where (char.IsLetterOrDigit).ToArray ());
+			name = "prefkey" + (parameterNames.TryGetValue (name, out var parameter) ? parameter : name);
 			lock (Parameters)
 				return Parameters.TryGetValue ("DefaultProfile", out var p) && p.Any (kv => string.Equals (kv.Key.Replace ("_", ""), name, StringComparison.OrdinalIgnoreCase)
 					&& string.Equals (kv.Value, "false", StringComparison.OrdinalIgnoreCase));
