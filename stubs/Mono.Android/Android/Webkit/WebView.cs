@@ -1,5 +1,6 @@
 // Stand-in for Android's android.webkit WebView and its clients: a WebView loads a page the way the app's clients
-// answer it (ShouldOverrideUrlLoading, ShouldInterceptRequest), else from the app's assets, a file, or over HTTP;
+// answer it (ShouldOverrideUrlLoading, ShouldInterceptRequest), else from the app's assets, a file, or over HTTP(S)
+// (a server's request for a client certificate goes to OnReceivedClientCertRequest);
 // it keeps the URL, the page's HTML and its text, the history, the JavaScript interfaces added to it and the
 // scripts run in it (a host may plug a script engine in), and calls OnPageStarted/OnPageFinished on the main queue.
 using System;
@@ -7,6 +8,8 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Security.Cryptography;
+using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Text.RegularExpressions;
 using Android.App;
@@ -102,22 +105,35 @@ namespace Android.Webkit
         public void Cancel() => Cancelled = true;
     }
 
+    /// <summary>A server's request for a client certificate; the answer goes to the WebView that asked.</summary>
     public class ClientCertRequest : Java.Lang.Object
     {
-        public ClientCertRequest(string host, int port) { Host = host; Port = port; }
+        public ClientCertRequest(string host, int port, string[] issuers = null)
+        {
+            Host = host; Port = port;
+            if (issuers?.Length > 0) Principals = issuers.Select(i => (Java.Security.IPrincipal)new Javax.Security.Auth.X500.X500Principal(i)).ToArray();
+        }
+        internal Action<ClientCertRequest> Answer;
         public string Host { get; }
         public int Port { get; }
         public string[] KeyTypes { get; } = { "RSA", "EC" };
-        public Java.Security.IPrincipal[] Principals => null;
+        public Java.Security.IPrincipal[] Principals { get; }
         public string[] GetKeyTypes() => (string[])KeyTypes.Clone();
         /// <summary>The acceptable issuers the server named (none: any issuer).</summary>
         public Java.Security.IPrincipal[] GetPrincipals() => Principals;
         public Java.Security.IPrivateKey Key { get; private set; }
         public Java.Security.Cert.X509Certificate[] Chain { get; private set; }
         public bool? Answered { get; private set; }
-        public void Proceed(Java.Security.IPrivateKey privateKey, Java.Security.Cert.X509Certificate[] chain) { Key = privateKey; Chain = chain; Answered = true; }
-        public void Ignore() => Answered = false;
-        public void Cancel() => Answered = false;
+        public void Proceed(Java.Security.IPrivateKey privateKey, Java.Security.Cert.X509Certificate[] chain) { Key = privateKey; Chain = chain; Answered = true; Answer?.Invoke(this); }
+        public void Ignore() { Answered = false; Answer?.Invoke(this); }
+        public void Cancel() { Answered = false; Answer?.Invoke(this); }
+        /// <summary>The certificate with its key that the TLS handshake presents (null: go on without one).</summary>
+        internal X509Certificate2 Certificate()
+        {
+            if (Answered != true || Chain?.Length > 0 != true || Key is not Java.Security.NetPrivateKey k) return null;
+            var leaf = X509CertificateLoader.LoadCertificate(Chain[0].GetEncoded());
+            return k.Key is RSA r ? leaf.CopyWithPrivateKey(r) : leaf.CopyWithPrivateKey((ECDsa)k.Key);
+        }
     }
 
     public class PermissionRequest : Java.Lang.Object
@@ -267,6 +283,8 @@ namespace Android.Webkit
         readonly List<string> scripts = new List<string>();
         readonly StringBuilder committed = new StringBuilder();
         readonly Dictionary<string, string> resources = new Dictionary<string, string>();
+        readonly Dictionary<string, ClientCertRequest> certAnswers = new Dictionary<string, ClientCertRequest>();
+        ClientCertRequest certAsked;
         int historyIndex = -1;
         WebViewClient client;
         WebChromeClient chrome;
@@ -375,6 +393,16 @@ namespace Android.Webkit
         {
             if (client != null && Url != null && client.ShouldOverrideUrlLoading(this, new ResourceRequest(url, true))) return;
             var html = Fetch(url, true, out var error);
+            var asked = certAsked;
+            certAsked = null;
+            if (asked != null)
+            {
+                // The server asked for a client certificate: the load waits for the client's answer, then goes on
+                // with the certificate it chose or without one (the answer holds for that host and port).
+                asked.Answer = r => { lock (certAnswers) certAnswers[r.Host + ":" + r.Port] = r; AndroidHost.RunOnMainThread(() => Navigate(url, addToHistory)); };
+                if (client != null) client.OnReceivedClientCertRequest(this, asked); else asked.Cancel();
+                return;
+            }
             if (error != null)
             {
                 Url = url;
@@ -384,6 +412,7 @@ namespace Android.Webkit
                 PageHtml = "<html><head><title>Webpage not available</title></head><body><h2>Webpage not available</h2><p>The webpage at " +
                     System.Net.WebUtility.HtmlEncode(url) + " could not be loaded because:</p><p>" + System.Net.WebUtility.HtmlEncode(error.Description) + "</p></body></html>";
                 resources.Clear();
+                if (addToHistory) Remember(url, url);
                 Finish(url);
                 return;
             }
@@ -401,18 +430,20 @@ namespace Android.Webkit
             var m = Regex.Match(PageHtml, "<title[^>]*>(.*?)</title>", RegexOptions.IgnoreCase | RegexOptions.Singleline);
             Title = m.Success ? System.Net.WebUtility.HtmlDecode(m.Groups[1].Value.Trim()) : url;
             chrome?.OnReceivedTitle(this, Title);
-            if (addToHistory)
-            {
-                if (historyIndex < history.Count - 1) history.RemoveRange(historyIndex + 1, history.Count - historyIndex - 1);
-                history.Add(historyUrl ?? url); historyIndex = history.Count - 1;
-                client?.DoUpdateVisitedHistory(this, url, false);
-            }
+            if (addToHistory) Remember(url, historyUrl ?? url);
             resources.Clear();
             foreach (Match s in Regex.Matches(PageHtml, "<script[^>]*\\bsrc\\s*=\\s*[\"']([^\"']+)[\"']", RegexOptions.IgnoreCase))
                 Subresource(s.Groups[1].Value);
             foreach (Match s in Regex.Matches(PageHtml, "<link[^>]*\\bhref\\s*=\\s*[\"']([^\"']+)[\"']", RegexOptions.IgnoreCase))
                 Subresource(s.Groups[1].Value);
             Finish(url);
+        }
+
+        void Remember(string url, string historyUrl)
+        {
+            if (historyIndex < history.Count - 1) history.RemoveRange(historyIndex + 1, history.Count - historyIndex - 1);
+            history.Add(historyUrl); historyIndex = history.Count - 1;
+            client?.DoUpdateVisitedHistory(this, url, false);
         }
 
         void Finish(string url)
@@ -462,7 +493,17 @@ namespace Android.Webkit
                 if (url.StartsWith("about:")) return "";
                 if (url.StartsWith("http://") || url.StartsWith("https://"))
                 {
-                    using var http = new System.Net.Http.HttpClient { Timeout = TimeSpan.FromSeconds(30) };
+                    var handler = new System.Net.Http.SocketsHttpHandler();
+                    var uri = new System.Uri(url);
+                    // Called as the handshake starts (no server certificate yet) and when the server asks for a client certificate.
+                    handler.SslOptions.LocalCertificateSelectionCallback = (sender, host, local, remote, issuers) =>
+                    {
+                        if (remote == null) return null;
+                        lock (certAnswers) if (certAnswers.TryGetValue(uri.Host + ":" + uri.Port, out var answer)) return answer.Certificate();
+                        if (main) certAsked = new ClientCertRequest(uri.Host, uri.Port, issuers);
+                        return null;
+                    };
+                    using var http = new System.Net.Http.HttpClient(handler) { Timeout = TimeSpan.FromSeconds(30) };
                     http.DefaultRequestHeaders.UserAgent.ParseAdd(Settings.UserAgentString);
                     var cookie = CookieManager.Instance.GetCookie(url);
                     if (!string.IsNullOrEmpty(cookie)) http.DefaultRequestHeaders.Add("Cookie", cookie);
