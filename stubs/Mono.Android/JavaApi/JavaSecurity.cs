@@ -581,13 +581,10 @@ namespace Android.Security
 {
     public interface IKeyChainAliasCallback : IJavaObject { void Alias(string alias); }
 
-    /// <summary>The device's installed client credentials (the host installs them); the user's pick is the host's choice.</summary>
+    /// <summary>The device's installed client credentials (the host installs them); the user picks one in a chooser dialog.</summary>
     public static class KeyChain
     {
         static readonly Dictionary<string, Java.Security.KeyStore.PrivateKeyEntry> installed = new Dictionary<string, Java.Security.KeyStore.PrivateKeyEntry>();
-        /// <summary>The alias the user picks when asked (null: the user cancels; unset: the only one installed, or the one suggested).</summary>
-        public static string UserChoice { get; set; }
-        public static bool UserChoiceSet { get; set; }
 
         /// <summary>Installs a credential from PKCS#12 bytes (what the user does in the system settings).</summary>
         public static void Install(string alias, byte[] pkcs12, string password)
@@ -610,14 +607,20 @@ namespace Android.Security
             lock (installed) return installed.TryGetValue(alias, out var e) ? e.GetCertificateChain().OfType<Java.Security.Cert.X509Certificate>().ToArray() : null;
         }
 
-        /// <summary>Asks the user for an alias; the answer comes to the callback on another thread, as on Android.</summary>
+        /// <summary>Asks the user for an alias in a chooser listing the installed ones; the one tapped (null: denied or
+        /// backed out of) comes to the callback on another thread, as on Android.</summary>
         public static void ChoosePrivateKeyAlias(Android.App.Activity activity, IKeyChainAliasCallback response, string[] keyTypes, Java.Security.IPrincipal[] issuers, string host, int port, string alias)
         {
-            string pick;
-            lock (installed)
-                pick = UserChoiceSet ? UserChoice : alias != null && installed.ContainsKey(alias) ? alias : installed.Count == 1 ? installed.Keys.First() : null;
-            Android.App.AndroidHost.Record("keychain", "choose certificate for " + (host ?? "(any)") + ": " + (pick ?? "none"));
-            System.Threading.Tasks.Task.Run(() => response.Alias(pick));
+            string[] aliases;
+            lock (installed) aliases = installed.Keys.OrderBy(a => a).ToArray();
+            void Answer(string pick) { Android.App.AndroidHost.Record("keychain", "certificate chosen for " + (host ?? "(any)") + ": " + (pick ?? "none")); System.Threading.Tasks.Task.Run(() => response.Alias(pick)); }
+            Android.App.AndroidHost.RunOnMainThread(() =>
+            {
+                var chooser = new Android.App.AlertDialog.Builder(activity).SetTitle("Choose certificate for " + (host ?? "(any)"))
+                    .SetItems(aliases, (s, e) => { ((Android.Content.IDialogInterface)s).Dismiss(); Answer(aliases[e.Which]); }).SetNegativeButton("Deny", (s, e) => Answer(null)).Create();
+                chooser.CancelEvent += (s, e) => Answer(null);
+                chooser.Show();
+            });
         }
         public static void ChoosePrivateKeyAlias(Android.App.Activity activity, IKeyChainAliasCallback response, string[] keyTypes, Java.Security.IPrincipal[] issuers, Android.Net.Uri uri, string alias) =>
             ChoosePrivateKeyAlias(activity, response, keyTypes, issuers, uri?.Host, uri?.Port ?? -1, alias);
