@@ -97,6 +97,21 @@ namespace Client.Tests
         }
 
         [Fact]
+        public async Task ScriptTimerCallbackRunsThroughTheSessionsScriptCore()
+        {
+            try
+            {
+                var session = await CreateSession(new HostProfile { Name = "Demo", Address = IPAddress.Loopback.ToString(), Port = AppTests.FreePort(), EmulationType = "VT220" });
+                session.SessionContext.ScriptCore.Execute("var fired = 'no'; setTimeout(function () { fired = 'yes'; }, 20);");
+                Assert.Equal("yes", RunUntil(session, "", "fired", "yes"));
+            }
+            finally
+            {
+                GlobalRegistry.Remove<IPlatformContext>();
+            }
+        }
+
+        [Fact]
         public async Task ScriptSubscribesPublishesAndReceivesItsMessageThroughTheBroker()
         {
             int port = AppTests.FreePort();

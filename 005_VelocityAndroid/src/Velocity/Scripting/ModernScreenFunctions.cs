@@ -87,7 +87,7 @@ namespace Velocity.Scripting
             // web view is missing.
             this._session.ViewPort?.WebView?.EvaluateJavascript($"document.getElementById({Dorvoza.TE.Util.JavaScriptUtil.EncodeJsString(elementId)}).innerText", new Action<string>((s) =>
             {
-                resultDelegate.Call(null, new object[] { s });
+                resultDelegate.Call(Undefined.Value, new object[] { s });
             }));
 
         }

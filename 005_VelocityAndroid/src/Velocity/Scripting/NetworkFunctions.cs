@@ -514,11 +514,11 @@ namespace Velocity.Scripting
         {
             if (func != null)
             {
-                // Callbacks run with a null this.
+                // Callbacks run with an undefined this, as a plain call does.
                 GlobalRegistry.Get<IPlatformContext>()?.RunOnMainThread(() => {
                     try
                     {
-                        func.Call(null, args);
+                        func.Call(Undefined.Value, args);
                     }
                     catch (Exception ex)
                     {

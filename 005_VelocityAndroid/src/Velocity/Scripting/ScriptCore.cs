@@ -251,7 +251,7 @@ public class ScriptCore : IScriptCore, IDisposable
                 Logger?.Debug("Timer", $"firing timer {timerId}");
                 try
                 {
-                    func.Call(null);
+                    func.Call(Undefined.Value);
 
                     // this isn't a browser environment, but I suppose promises can only use this pattern to cause callbacks to execute
                     while (_scriptEngine.ExecuteNextEventQueueAction()) ;
@@ -464,7 +464,7 @@ public class ScriptCore : IScriptCore, IDisposable
     }
 
     /// <summary>
-    /// A name that does not resolve is silently ignored. The function is called with a null this.
+    /// A name that does not resolve is silently ignored. The function is called with an undefined this, as a plain call is.
     /// Args are passed only when they are a Jurassic array; otherwise it is called with none.
     /// </summary>
     public void CallFunction(FunctionRef funcRef)
@@ -483,11 +483,11 @@ public class ScriptCore : IScriptCore, IDisposable
                     {
                         args[i] = argsArray[(int)i];
                     }
-                    func.Call(null, args);
+                    func.Call(Undefined.Value, args);
                 }
                 else
                 {
-                    func.Call(null);
+                    func.Call(Undefined.Value);
                 }
             }
             catch (Exception exception)

@@ -318,7 +318,7 @@ namespace Velocity.Scripting
                     {
                         // The result callback runs when the web view finishes, after this method
                         // has already returned true.
-                        resultDelegate.Call(null, result);
+                        resultDelegate.Call(Undefined.Value, result);
                     });
 
                 return true;
