@@ -174,13 +174,12 @@ namespace AndroidHostProgram
         }
 
         /// <summary>A page's alert(): the WebChromeClient's OnJsAlert first, else the WebView's own alert dialog,
-        /// which the user closes with OK.</summary>
+        /// which stays until the user closes it with OK.</summary>
         static void Alert(WebView view, string message)
         {
             var result = new JsResult();
             if (view.WebChromeClient?.OnJsAlert(view, view.Url, message, result) == true) return;
-            Android.App.AndroidHost.Record("dialog", message + " / [OK]");
-            result.Confirm();
+            new Android.App.AlertDialog.Builder(view.Context).SetMessage(message).SetPositiveButton("OK", (s, e) => result.Confirm()).Show();
         }
 
         static string Bridge(WebView view, string iface, string method, string argsJson)

@@ -39,7 +39,7 @@ namespace AndroidHostProgram
        [--usb <vendor id>:<product id>[,...]]   USB devices attached to the device (hex ids)
 input lines ({address} and {port} stand for the --address and --demo-port values; # starts a comment):
   screen                      print the foreground activity's visible views, dialogs, toasts and web page text
-  tap <id name | text>        tap a dialog button or item, a view (by id name, else by its text or the text it draws, e.g. a key), or a web page link
+  tap <id name | text>        tap a dialog button (text or button1/2/3: positive/negative/neutral) or item, else a view (by id name, else by its text or the text it draws, e.g. a key), or a web page link
   type <id name | focus> <text>   put text into a view
   keys <text>                 type text on the hardware keyboard; key <Keycode> [count] presses one key (Enter, Tab, F1...)
   back                        press the Back key
@@ -274,8 +274,9 @@ input lines ({address} and {port} stand for the --address and --demo-port values
         {
             foreach (var a in manager.Activities.Reverse())
                 Try(() => { if (a.LifecycleState == ActivityLifecycleState.Resumed) a.PerformPause(); if (a.LifecycleState != ActivityLifecycleState.Stopped) a.PerformStop(); a.PerformDestroy(); });
+            // Then the process ends: what is still queued (e.g. a service connection's callback for an activity
+            // that has unbound and is destroyed) is not delivered.
             foreach (var s in manager.RunningServices) Try(s.OnDestroy);
-            Pump();
         }
 
         void Try(Action a)
@@ -353,7 +354,8 @@ input lines ({address} and {port} stand for the --address and --demo-port values
         {
             var d = TopDialog;
             var views = d != null ? DialogViews(d) : Enumerable.Empty<View>();
-            return Foreground == null ? views : views.Concat(Visible(Foreground.Window.DecorView));
+            // A showing dialog is modal: the views behind it take no touch.
+            return d != null || Foreground == null ? views : Visible(Foreground.Window.DecorView);
         }
 
         static string IdName(View v) => v.Id != View.NoId ? Android.Content.Res.ResourceTable.NameOf(v.Id) : null;
@@ -387,7 +389,7 @@ input lines ({address} and {port} stand for the --address and --demo-port values
             if (TopDialog is AlertDialog a)
             {
                 foreach (var b in a.Buttons)
-                    if (string.Equals(b.Value, name, StringComparison.OrdinalIgnoreCase)) { a.ClickButton(b.Key); return; }
+                    if (string.Equals(b.Value, name, StringComparison.OrdinalIgnoreCase) || name == "button" + -b.Key) { a.ClickButton(b.Key); return; }
                 var items = a.Items ?? new string[0];
                 for (int i = 0; i < items.Count; i++)
                     if (string.Equals(items[i], name, StringComparison.OrdinalIgnoreCase)) { a.ClickItem(i); return; }
