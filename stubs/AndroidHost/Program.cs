@@ -787,6 +787,8 @@ input lines ({address} and {port} stand for the --address and --demo-port values
         {
             if (v == null || v.Visibility != ViewStates.Visible) return;
             string line = v is WebView w ? ViewDumpWeb(w) : ViewDump.Describe(v) ?? (DrawnTexts(v) is List<string> t ? v.GetType().Name + " [" + string.Join(" ", t) + "]" : null);
+            // A fixed width on its layout parameters (e.g. an energy bar the app sizes), not one a weight gives.
+            if (line != null && v is not WebView && v.LayoutParameters is { Width: >= 0 } lp && lp is not LinearLayout.LayoutParams { Weight: > 0 }) line += " (width " + lp.Width + ")";
             if (line != null) sb.Append(new string(' ', depth * 2)).AppendLine(line.Replace("\n", "\n" + new string(' ', depth * 2 + 2)));
             if (v is ViewGroup g && v is not WebView)
                 foreach (var c in g.Children.ToList()) Walk(c, line != null ? depth + 1 : depth, sb);

@@ -337,7 +337,8 @@ namespace Android.Views
         public void Invalidate(Rect dirty) => Invalidate();
         public void PostInvalidate() => Post(Invalidate);
         public void PostInvalidateDelayed(long delay) => PostDelayed(Invalidate, delay);
-        public virtual void RequestLayout() { }
+        /// <summary>Asks for a layout pass: up the parents to the window, which lays its views out on the main queue.</summary>
+        public virtual void RequestLayout() => Parent?.RequestLayout();
         public void ForceLayout() { }
         public void RefreshDrawableState() { }
         public virtual void InvalidateDrawable(Drawable drawable) => Invalidate();
@@ -534,7 +535,22 @@ namespace Android.Views
         public void MeasureChild(View c, int w, int h) => c.Measure(w, h);
         protected virtual LayoutParams GenerateDefaultLayoutParams() => new LayoutParams(LayoutParams.WrapContent, LayoutParams.WrapContent);
         public virtual LayoutParams GenerateLayoutParams(IAttributeSet attrs) => new MarginLayoutParams(Context, attrs);
-        protected override void OnLayout(bool changed, int l, int t, int r, int b) { }
+        /// <summary>Lays each child out inside the padding at its margins: a fixed size is its own, match_parent
+        /// is what is left of this view's size, wrap_content is what the child measures within that.</summary>
+        protected override void OnLayout(bool changed, int l, int t, int r, int b)
+        {
+            foreach (var c in children.ToList())
+            {
+                var p = c.LayoutParameters ?? GenerateDefaultLayoutParams();
+                var m = p as MarginLayoutParams;
+                int left = PaddingLeft + (m?.LeftMargin ?? 0), top = PaddingTop + (m?.TopMargin ?? 0);
+                int w = Math.Max(0, r - l - left - PaddingRight - (m?.RightMargin ?? 0)), h = Math.Max(0, b - t - top - PaddingBottom - (m?.BottomMargin ?? 0));
+                c.Measure(Spec(p.Width, w), Spec(p.Height, h));
+                c.Layout(left, top, left + c.MeasuredWidth, top + c.MeasuredHeight);
+            }
+        }
+        static int Spec(int size, int available) => size >= 0 ? MeasureSpec.MakeMeasureSpec(size, MeasureSpecMode.Exactly)
+            : MeasureSpec.MakeMeasureSpec(available, size == LayoutParams.MatchParent ? MeasureSpecMode.Exactly : MeasureSpecMode.AtMost);
         public override bool DispatchTouchEvent(MotionEvent e)
         {
             if (!OnInterceptTouchEvent(e))

@@ -68,7 +68,21 @@ namespace Android.Views
             public DecorParent(Window w) { Window = w; }
             public readonly Window Window;
             public IViewParent Parent => null;
-            public void RequestLayout() { }
+            bool layoutPending;
+            /// <summary>Lays the window's views out to the display on the main queue, once for the requests made until then.</summary>
+            public void RequestLayout()
+            {
+                if (layoutPending) return;
+                layoutPending = true;
+                new Android.OS.Handler(Android.OS.Looper.MainLooper).Post(() =>
+                {
+                    var m = Resources.System.DisplayMetrics;
+                    var decor = Window.decor;
+                    decor.Measure(View.MeasureSpec.MakeMeasureSpec(m.WidthPixels, MeasureSpecMode.Exactly), View.MeasureSpec.MakeMeasureSpec(m.HeightPixels, MeasureSpecMode.Exactly));
+                    decor.Layout(0, 0, decor.MeasuredWidth, decor.MeasuredHeight);
+                    layoutPending = false;
+                });
+            }
             public void RequestDisallowInterceptTouchEvent(bool disallowIntercept) { }
         }
 
