@@ -38,7 +38,7 @@ namespace AndroidHostProgram
        [--sdk <level>]             the device's Android API level (Build.VERSION.SdkInt; default 34)
        [--usb <vendor id>:<product id>[,...]]   USB devices attached to the device (hex ids)
 input lines ({address} and {port} stand for the --address and --demo-port values; # starts a comment):
-  screen                      print the foreground activity's visible views, dialogs, toasts and web page text
+  screen                      print the foreground activity's visible views (and fixed layout widths), dialogs, toasts and web page text
   tap <id name | text>        tap a dialog button or item, a view (by id name, else by its text or the text it draws, e.g. a key), or a web page link
   type <id name | focus> <text>   put text into a view
   keys <text>                 type text on the hardware keyboard; key <Keycode> [count] presses one key (Enter, Tab, F1...)
