@@ -1,6 +1,7 @@
 // Stand-in for Android's android.view View and ViewGroup: a view tree keeping id, text-bearing children,
-// visibility, enabled/focus state, tags, layout parameters (a ViewGroup lays its children out by them) and listeners; the host taps, types and presses keys
-// through PerformClick, DispatchKeyEvent and DispatchTouchEvent, and prints it with ViewDump.
+// visibility, enabled/focus state, tags, layout parameters (a ViewGroup lays its children out by them) and
+// listeners; the host taps, types and presses keys through PerformClick, DispatchKeyEvent and DispatchTouchEvent,
+// and prints it with ViewDump.
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,6 +1,7 @@
 // Stand-in for Android's android.view Window, WindowManager, LayoutInflater and MenuInflater: an activity's window
-// holds its content view and the focused view and lays its views out to the display when they ask; LayoutInflater builds views from the app's layout XML
-// (Resources/layout/*.xml), ids of @+id/name resolved through ResourceTable (the app's designer class).
+// holds its content view and the focused view and lays its views out to the display when they ask; LayoutInflater
+// builds views from the app's layout XML (Resources/layout/*.xml), ids of @+id/name resolved through ResourceTable
+// (the app's designer class).
 using System;
 using System.Collections.Generic;
 using System.IO;
