@@ -38,7 +38,7 @@ namespace AndroidHostProgram
        [--sdk <level>]             the device's Android API level (Build.VERSION.SdkInt; default 34)
        [--usb <vendor id>:<product id>[,...]]   USB devices attached to the device (hex ids)
 input lines ({address} and {port} stand for the --address and --demo-port values; # starts a comment):
-  screen                      print the foreground activity's visible views, dialogs, toasts and web page text
+  screen                      print the foreground activity's visible views (and fixed layout widths), dialogs, toasts and web page text
   tap <id name | text>        tap a dialog button (text or button1/2/3: positive/negative/neutral) or item, else a view (by id name, else by its text or the text it draws, e.g. a key), or a web page link
   type <id name | focus> <text>   put text into a view
   keys <text>                 type text on the hardware keyboard; key <Keycode> [count] presses one key (Enter, Tab, F1...)
@@ -789,6 +789,8 @@ input lines ({address} and {port} stand for the --address and --demo-port values
         {
             if (v == null || v.Visibility != ViewStates.Visible) return;
             string line = v is WebView w ? ViewDumpWeb(w) : ViewDump.Describe(v) ?? (DrawnTexts(v) is List<string> t ? v.GetType().Name + " [" + string.Join(" ", t) + "]" : null);
+            // A fixed width on its layout parameters (e.g. an energy bar the app sizes), not one a weight gives.
+            if (line != null && v is not WebView && v.LayoutParameters is { Width: >= 0 } lp && lp is not LinearLayout.LayoutParams { Weight: > 0 }) line += " (width " + lp.Width + ")";
             if (line != null) sb.Append(new string(' ', depth * 2)).AppendLine(line.Replace("\n", "\n" + new string(' ', depth * 2 + 2)));
             if (v is ViewGroup g && v is not WebView)
                 foreach (var c in g.Children.ToList()) Walk(c, line != null ? depth + 1 : depth, sb);
