@@ -26,7 +26,7 @@ namespace AndroidHostProgram
         /// <summary>Runs a script in the view's page; its value as JSON (as WebView.evaluateJavascript reports it).</summary>
         public static string Evaluate(WebView view, string script)
         {
-            var page = Get(view, true);
+            var page = Get(view);
             try
             {
                 var value = page.Engine.Evaluate(script);
@@ -43,12 +43,12 @@ namespace AndroidHostProgram
         }
 
         /// <summary>Runs the page's scripts once it has loaded, as the browser does.</summary>
-        public static void PageLoaded(WebView view) => Get(view, true);
+        public static void PageLoaded(WebView view) => Get(view);
 
         /// <summary>The visible text of the view's page, as its scripts have left the document.</summary>
         public static string PageText(WebView view)
         {
-            var page = Get(view, true);
+            var page = Get(view);
             return WebView.HtmlText(TypeConverter.ToString(page.Engine.Evaluate("__render()")));
         }
 
@@ -58,11 +58,10 @@ namespace AndroidHostProgram
             return m.Success ? (m.Groups[1].Success ? m.Groups[1].Value : m.Groups[2].Value) : null;
         }
 
-        static Page Get(WebView view, bool create)
+        static Page Get(WebView view)
         {
             var html = view.PageHtml ?? "";
             if (pages.TryGetValue(view, out var p) && ReferenceEquals(p.Html, html)) return p;
-            if (!create) return null;
             p = new Page { Html = html, Engine = new ScriptEngine() };
             Load(view, p);
             pages.AddOrUpdate(view, p);
@@ -125,7 +124,7 @@ namespace AndroidHostProgram
         /// followed (resolved against the page's URL, as WebView does). False if the page has no such element.</summary>
         public static bool Tap(WebView view, string name)
         {
-            var page = Get(view, true);
+            var page = Get(view);
             string href;
             try { href = page.Engine.CallGlobalFunction("__tap", name) is string h ? h : null; }
             catch (Exception e) { Android.Util.Log.Warn("WebView", "script error: " + e.Message); return true; }

@@ -416,9 +416,6 @@ input lines ({address} and {port} stand for the --address and --demo-port values
             Print("! nothing to tap named " + name);
         }
 
-        /// <summary>A row of a list, or a choice of a spinner, that has no click handler of its own is
-        /// tapped through its list, as Android's touch handling does (a spinner selects it).</summary>
-
         void TypeInto(string id, string text)
         {
             View view;
