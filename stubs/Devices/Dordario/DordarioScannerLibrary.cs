@@ -5,7 +5,6 @@
 // announced by the "device.scanner.EVENT" broadcast and handed out by getScanResult.
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Text;
 using Java.Interop;
 
@@ -54,7 +53,7 @@ namespace Devices.Dordario
 		/// <summary>A scan of data by the host, of a symbology not switched off: kept as the current result and broadcast.</summary>
 		public bool Scan (string data, string symbologyName)
 		{
-			int id = Array.FindIndex (Symbologies, n => string.Equals (n, new string ((symbologyName ?? "").Where (char.IsLetterOrDigit).ToArray ()), StringComparison.OrdinalIgnoreCase));
+			int id = Array.FindIndex (Symbologies, n => string.Equals (n, HostScanners.Key (symbologyName), StringComparison.OrdinalIgnoreCase));
 			lock (gate) {
 				if (!open || data == null || id > 0 && symbology.TryGetValue (("enable", id), out var on) && on == 0)
 					return false;

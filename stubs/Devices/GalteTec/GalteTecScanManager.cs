@@ -146,9 +146,9 @@ namespace Devices.GalteTec
 				return false;
 			if (IntSetting ("TriggerOn") == 0 && IntSetting ("TriggerEnable") == 0)
 				return false;
-			int symbol = Array.FindIndex (Symbols, n => string.Equals (n, new string ((symbologyName ?? "").Where (char.IsLetterOrDigit).ToArray ()), StringComparison.OrdinalIgnoreCase));
+			int symbol = Array.FindIndex (Symbols, n => string.Equals (n, HostScanners.Key (symbologyName), StringComparison.OrdinalIgnoreCase));
 			lock (gate) {
-				if (symbol > 0 && symbology.TryGetValue (("Enable", symbol), out var on) && Convert.ToInt32 (on) == 0)
+				if (symbol > 0 && symbology.TryGetValue (("Enable", symbol), out var on) && on == 0)
 					return false;
 				settings ["TriggerOn"] = 0;
 			}

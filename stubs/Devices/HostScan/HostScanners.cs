@@ -55,6 +55,9 @@ namespace Devices
 			return e != null && e.Trigger (data, symbology);
 		}
 
+		/// <summary>A symbology name as the scanner stand-ins look it up: its letters and digits (QR_CODE: QRCODE).</summary>
+		public static string Key (string symbology) => new string ((symbology ?? "").Where (char.IsLetterOrDigit).ToArray ());
+
 		/// <summary>Starts the intent-driven scanner services (Cognex, Seuic, Bluebird, DataWedge, Lorvolin
 		/// parameters), which answer the app's broadcasts from then on; Cognex MX Connect only where its package is installed,
 		/// the RalveLix scanner service app (engine question, bound engine service) only on a RalveLix device.</summary>

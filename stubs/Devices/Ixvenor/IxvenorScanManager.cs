@@ -108,7 +108,7 @@ namespace Devices.Ixvenor
 		{
 			lock (gate)
 				if (!open || outputMode != OutputIntent || data == null
-				    || enableIds.TryGetValue (Key (symbology), out var enable) && parameters.TryGetValue (enable, out var on) && on == 0)
+				    || enableIds.TryGetValue (HostScanners.Key (symbology), out var enable) && parameters.TryGetValue (enable, out var on) && on == 0)
 					return false;
 			var bytes = Encoding.UTF8.GetBytes (data);
 			var intent = new Intent (DecodeAction);
@@ -126,16 +126,7 @@ namespace Devices.Ixvenor
 				return 0;
 			if (int.TryParse (symbology, out var id))
 				return id;
-			return codeTypes.TryGetValue (Key (symbology), out var type) ? type : 0;
-		}
-
-		static string Key (string symbology)
-		{
-			var key = new StringBuilder ();
-			foreach (var c in symbology ?? "")
-				if (char.IsLetterOrDigit (c))
-					key.Append (c);
-			return key.ToString ();
+			return codeTypes.TryGetValue (HostScanners.Key (symbology), out var type) ? type : 0;
 		}
 	}
 }

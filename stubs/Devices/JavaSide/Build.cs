@@ -15,9 +15,9 @@ namespace Devices
 		[JavaMethod ("getString", "(Ljava/lang/String;)Ljava/lang/String;")]
 		static string GetString (string property)
 		{
-			lock (SystemProperties.Values)
-				if (property != null && SystemProperties.Values.TryGetValue (property, out var value) && value != "")
-					return value;
+			var value = SystemProperties.Get (property);
+			if (value != "")
+				return value;
 			var answer = property switch {
 				"ro.product.manufacturer" => AndroidBuild.Manufacturer,
 				"ro.product.model" => AndroidBuild.Model,

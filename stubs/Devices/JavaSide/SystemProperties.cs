@@ -12,7 +12,7 @@ namespace Devices
 		public static readonly Dictionary<string, string> Values = new Dictionary<string, string> ();
 
 		[JavaMethod ("get", "(Ljava/lang/String;)Ljava/lang/String;")]
-		static string Get (string key)
+		internal static string Get (string key)
 		{
 			lock (Values)
 				return key != null && Values.TryGetValue (key, out var value) ? value : "";

@@ -191,7 +191,7 @@ namespace Devices.Keyence
 		/// EAN/JAN-13 and -8 are code type upcEanJan, each also switched by its support option there.</summary>
 		bool SwitchedOff (string codeType)
 		{
-			var name = new string ((codeType ?? "").Where (char.IsLetterOrDigit).ToArray ());
+			var name = HostScanners.Key (codeType);
 			if (name.Equals ("EAN13", StringComparison.OrdinalIgnoreCase) || name.Equals ("EAN8", StringComparison.OrdinalIgnoreCase))
 				return Off ("CodeType", "upcEanJan") || Off ("codeParams/UpcEanJan", "eanJan" + name.Substring (3) + "Support");
 			return Off ("CodeType", name);

@@ -155,7 +155,7 @@ namespace Android.Scanner.Lorvolin.ToughPad.Barcode
 		/// <summary>Whether the symbology's parameter (pref_key_ and its name, underscores aside) is "false".</summary>
 		bool SymbologySwitchedOff (string symbology)
 		{
-			var name = new string ((symbology ?? "").Where (char.IsLetterOrDigit).ToArray ());
+			var name = Devices.HostScanners.Key (symbology);
 			name = "prefkey" + (parameterNames.TryGetValue (name, out var parameter) ? parameter : name);
 			lock (Parameters)
 				return Parameters.TryGetValue ("DefaultProfile", out var p) && p.Any (kv => string.Equals (kv.Key.Replace ("_", ""), name, StringComparison.OrdinalIgnoreCase)

@@ -94,18 +94,16 @@ namespace Devices.RalveLix
 		{
 			if (GetSetting ("Scanner") is false)
 				return false;
-			var name = Normalize (symbology);
+			var name = HostScanners.Key (symbology);
 			foreach (var type in SymbologyConstants.Select (FindType).Where (t => t != null))
 				foreach (var f in type.GetFields (BindingFlags.Public | BindingFlags.Static))
-					if (f.FieldType == typeof (int) && Normalize (f.Name) == name && GetParameter ((int) f.GetValue (null)) == 0)
+					if (f.FieldType == typeof (int) && string.Equals (HostScanners.Key (f.Name), name, StringComparison.OrdinalIgnoreCase) && GetParameter ((int) f.GetValue (null)) == 0)
 						return false;
 			return true;
 		}
 
 		/// <summary>The data of a read as the service outputs it, with the prefix and postfix set.</summary>
 		public string Output (string data) => (GetSetting ("Prefix") as string) + data + (GetSetting ("Postfix") as string);
-
-		static string Normalize (string name) => new string ((name ?? "").Where (char.IsLetterOrDigit).Select (char.ToUpperInvariant).ToArray ());
 
 		static Type FindType (string name) =>
 			AppDomain.CurrentDomain.GetAssemblies ().Where (a => !a.IsDynamic).Select (a => a.GetType (name)).FirstOrDefault (t => t != null);

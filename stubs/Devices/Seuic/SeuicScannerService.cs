@@ -5,7 +5,6 @@
 // symbology's enable parameter is not 0.
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using Android.Content;
 
 namespace Devices.Seuic
@@ -64,7 +63,7 @@ namespace Devices.Seuic
 		{
 			if (!Enabled)
 				return false;
-			if (EnableParameters.TryGetValue (new string ((symbology ?? "").Where (char.IsLetterOrDigit).ToArray ()), out var number) && GetParameter (number) == 0)
+			if (EnableParameters.TryGetValue (HostScanners.Key (symbology), out var number) && GetParameter (number) == 0)
 				return false;
 			var intent = new Intent (ActionScan);
 			intent.PutExtra ("scannerdata", (GetSetting ("prefix") ?? "") + data + (GetSetting ("suffix") ?? ""));

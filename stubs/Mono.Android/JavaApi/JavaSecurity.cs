@@ -33,6 +33,12 @@ namespace Java.Security
         public string Algorithm => Key is RSA ? "RSA" : Key is ECDsa ? "EC" : Key is DSA ? "DSA" : Key.SignatureAlgorithm;
         public string Format => "PKCS#8";
         public byte[] GetEncoded() => Key.ExportPkcs8PrivateKey();
+        /// <summary>The certificate joined with this key, as TLS presents it (the certificate alone: one read from a PKCS#12 file already carries its key).</summary>
+        internal X509Certificate2 With(Cert.Certificate certificate)
+        {
+            var leaf = X509CertificateLoader.LoadCertificate(certificate.GetEncoded());
+            return Key is RSA r ? leaf.CopyWithPrivateKey(r) : leaf.CopyWithPrivateKey((ECDsa)Key);
+        }
     }
 
     public sealed class NetPublicKey : Java.Lang.Object, IPublicKey
@@ -200,10 +206,7 @@ namespace Java.Security
             var col = new X509Certificate2Collection();
             if (e is PrivateKeyEntry pk)
             {
-                // The certificate alone: one read from a PKCS#12 file already carries its key.
-                var leaf = X509CertificateLoader.LoadCertificate(((Cert.X509Certificate)pk.Certificate).Net.RawData);
-                var k = ((NetPrivateKey)pk.PrivateKey).Key;
-                col.Add(k is RSA r ? leaf.CopyWithPrivateKey(r) : leaf.CopyWithPrivateKey((ECDsa)k));
+                col.Add(((NetPrivateKey)pk.PrivateKey).With(pk.Certificate));
                 foreach (var c in pk.GetCertificateChain().Skip(1)) col.Add(((Cert.X509Certificate)c).Net);
             }
             else if (e is TrustedCertificateEntry t) col.Add(((Cert.X509Certificate)t.TrustedCertificate).Net);
@@ -455,11 +458,7 @@ namespace Javax.Net.Ssl
             ClientCertificates.Clear();
             foreach (var k in (km ?? new IKeyManager[0]).OfType<KeyManagerFactory.KeyManager>())
                 foreach (var e in k.Store?.KeyEntries ?? Enumerable.Empty<Java.Security.KeyStore.PrivateKeyEntry>())
-                {
-                    var leaf = X509CertificateLoader.LoadCertificate(((Java.Security.Cert.X509Certificate)e.Certificate).Net.RawData);
-                    var key = ((Java.Security.NetPrivateKey)e.PrivateKey).Key;
-                    ClientCertificates.Add(key is RSA r ? leaf.CopyWithPrivateKey(r) : leaf.CopyWithPrivateKey((ECDsa)key));
-                }
+                    ClientCertificates.Add(((Java.Security.NetPrivateKey)e.PrivateKey).With(e.Certificate));
             TrustManager = tm?.OfType<IX509TrustManager>().FirstOrDefault();
         }
         public SSLSocketFactory SocketFactory => new SSLSocketFactory(this);

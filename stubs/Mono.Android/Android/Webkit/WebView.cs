@@ -8,7 +8,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -128,12 +127,8 @@ namespace Android.Webkit
         public void Ignore() { Answered = false; Answer?.Invoke(this); }
         public void Cancel() { Answered = false; Answer?.Invoke(this); }
         /// <summary>The certificate with its key that the TLS handshake presents (null: go on without one).</summary>
-        internal X509Certificate2 Certificate()
-        {
-            if (Answered != true || Chain?.Length > 0 != true || Key is not Java.Security.NetPrivateKey k) return null;
-            var leaf = X509CertificateLoader.LoadCertificate(Chain[0].GetEncoded());
-            return k.Key is RSA r ? leaf.CopyWithPrivateKey(r) : leaf.CopyWithPrivateKey((ECDsa)k.Key);
-        }
+        internal X509Certificate2 Certificate() =>
+            Answered == true && Chain?.Length > 0 && Key is Java.Security.NetPrivateKey k ? k.With(Chain[0]) : null;
     }
 
     public class PermissionRequest : Java.Lang.Object
