@@ -335,6 +335,7 @@ static int parse_grammar(const char *src, grammar_t *g)
     return 1;
 }
 
+#ifdef VOCON_ASR
 typedef unsigned long long mask_t;
 typedef struct { const grammar_t *g; char **words; int nwords; int depth; } match_t;
 enum { T_END, T_WORD, T_REF, T_OPEN, T_CLOSE, T_LOPT, T_ROPT, T_BAR, T_DIRECTIVE };
@@ -465,7 +466,6 @@ static mask_t m_alt(match_t *m, const char **pp, mask_t in)
     return r;
 }
 
-#ifdef VOCON_ASR
 /* Whether the words are a sentence of the grammar's start rule. */
 static int grammar_holds(const grammar_t *g, char **words, int nwords)
 {
@@ -715,7 +715,6 @@ EXPORT LH_ERROR lh_RecAddCtx(LH_OBJECT hRec, LH_OBJECT hCtx)
     if (!r || !c) return LH_E_ARG;
     if (r->nctx >= MAX_CTX) return 7; /* LH_E_LIMIT */
     r->ctxs[r->nctx++] = c;
-    r->count++;
     return LH_OK;
 }
 
@@ -726,7 +725,6 @@ EXPORT LH_ERROR lh_RecRemoveCtx(LH_OBJECT hRec, LH_OBJECT hCtx)
     if (!r || !c) return LH_E_ARG;
     for (int i = 0; i < r->nctx; i++)
         if (r->ctxs[i] == c) { memmove(&r->ctxs[i], &r->ctxs[i + 1], (size_t)(r->nctx - i - 1) * sizeof c); r->nctx--; break; }
-    if (r->count > 0) r->count--;
     return LH_OK;
 }
 
