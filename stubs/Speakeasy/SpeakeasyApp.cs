@@ -52,8 +52,6 @@ namespace Speakeasy
         static List<LoadedGrammar> active = new List<LoadedGrammar>();
         static List<LoadedGrammar> cached;
         static readonly Dictionary<string, List<string>> dynamicGrammars = new Dictionary<string, List<string>>();
-        static readonly Dictionary<string, string> defaults = new Dictionary<string, string> { ["minConfidence"] = "4000", ["beginEnergy"] = "-2400" };
-        static Dictionary<string, string> settings = new Dictionary<string, string>(defaults);
 
         // voice profiles: name -> the words trained (and how many takes of each)
         static readonly Dictionary<string, Dictionary<string, int>> profiles = new Dictionary<string, Dictionary<string, int>>();
@@ -190,15 +188,17 @@ namespace Speakeasy
                 case ServiceMessageType.CloseCalibrateMicrophone:
                     calibrating = false;
                     break;
+                // the recogniser's settings (004's VoiceConfig)
                 case ServiceMessageType.UseSttSettings:
-                    foreach (var kv in m.Data) settings[kv.Key] = kv.Value.FirstOrDefault() ?? "";
+                    foreach (var kv in m.Data)
+                        if (int.TryParse(kv.Value.FirstOrDefault(), out var value)) SpeechToText.VoiceConfig.ChangeSetting(kv.Key, value, false);
                     break;
                 case ServiceMessageType.GetSttSettings:
                     Reply(to, ServiceMessageType.SPK_EVENT_SETTINGS_VALUE,
-                        m.Data.Keys.Select(k => (k, (IEnumerable<string>)new[] { settings.TryGetValue(k, out var v) ? v : "" })).ToArray());
+                        m.Data.Keys.Select(k => (k, (IEnumerable<string>)new[] { SpeechToText.VoiceConfig.GetSetting(k).ToString() })).ToArray());
                     break;
                 case ServiceMessageType.AdminResetSttToDefaults:
-                    settings = new Dictionary<string, string>(defaults);
+                    SpeechToText.VoiceConfig.SetDefaultSettings();
                     break;
 
                 // voice training
