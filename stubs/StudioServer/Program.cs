@@ -8,10 +8,8 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Net;
 using System.Net.Sockets;
 using System.Text;
-using System.Threading;
 using Dorvoza.Studio.Common;
 using Dorvoza.Studio.Network;
 
