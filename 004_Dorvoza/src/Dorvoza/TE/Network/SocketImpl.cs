@@ -75,6 +75,8 @@ namespace Dorvoza.TE.Network
                 foreach (var address in addresses)
                 {
                     var remoteEP = new IPEndPoint(address, hostPort);
+                    connectDone.Reset();
+                    connectionError = null;
 
                     try
                     {
@@ -91,8 +93,6 @@ namespace Dorvoza.TE.Network
                         while (!connectSuccess && DateTime.Now.Subtract(start).TotalSeconds < 30)
                         {
                             connectSuccess = connectDone.WaitOne(200);
-                            // connectDone and connectionError are never reset, so after one
-                            // address fails the next attempt sees the old signal or error at once.
                             if (connectionError != null)
                             {
                                 // Callback was hit with an exception?
@@ -117,6 +117,9 @@ namespace Dorvoza.TE.Network
                         else
                         {
                             this._state.WorkSocket.Close();
+                            // The closed attempt's callback still comes; wait for it so that its
+                            // error is not taken for the next address's.
+                            connectDone.WaitOne();
                         }
 
                         // Connection timed-out; try next address
