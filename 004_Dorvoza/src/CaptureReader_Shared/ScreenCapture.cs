@@ -1054,10 +1054,7 @@ namespace CaptureReader_Shared
                 hFile.Write(rowData);
                 hFile.Write(attrData);
                 bool hasScripting = false;
-                // Counts chars, but scriptData holds bytes (4 per cell). Only the first half of
-                // the bytes is checked.
-                uint cchRow = NumColumns * MAX_SCRIPT_CHARS;
-                for (int i = 0; i < cchRow; i++)
+                for (int i = 0; i < scriptData.Length; i++)
                 {
                     if (scriptData[i] != '\0')
                     {
