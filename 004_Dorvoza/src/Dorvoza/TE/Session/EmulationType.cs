@@ -75,8 +75,9 @@ namespace Dorvoza.TE.Session
                     return ScreenCapture.EmulationType.EMULATION_TYPE_3270;
                 case VT100:
                 case VT220:
-                // XTERM and ORACLE SIM are not listed here and map to EMULATION_TYPE_NONE, though
-                // the constructor accepts them.
+                case XTERM:
+                // ORACLE SIM is not listed here and maps to EMULATION_TYPE_NONE, though the
+                // constructor accepts it.
                 case HP:
                     return ScreenCapture.EmulationType.EMULATION_TYPE_VTHP;
                 case WEB:
