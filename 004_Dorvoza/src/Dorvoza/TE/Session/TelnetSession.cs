@@ -1347,259 +1347,263 @@ namespace Dorvoza.TE.Session
 
             // Re-entrancy guard: callbacks raised inside this method (beeps, events, viewport
             // updates) can call back into it, and a nested run would drain the native action queue
-            // out from under the outer loop. The flag is cleared only at the end, so an exception
-            // in between leaves every later call returning immediately.
+            // out from under the outer loop. The flag is cleared on every way out, an exception
+            // included.
             inCheckForPendingActions = true;
-
-            IPlatformPrint printer = GlobalRegistry.Get<IPlatformPrint>();
-
-            // Drains the native action queue until it reports 0; each action code is read once, so
-            // an unhandled code in the default branch is dropped rather than retried.
-            while ((actionType = nativeInterface.GetNextPendingAction(SessionID)) != 0)
+            try
             {
-                switch (actionType)
+                IPlatformPrint printer = GlobalRegistry.Get<IPlatformPrint>();
+
+                // Drains the native action queue until it reports 0; each action code is read once, so
+                // an unhandled code in the default branch is dropped rather than retried.
+                while ((actionType = nativeInterface.GetNextPendingAction(SessionID)) != 0)
                 {
-                    case 1:
-                        Logger.Debug("MonitorForUpdates", "Action_BeepStandard requested");
+                    switch (actionType)
+                    {
+                        case 1:
+                            Logger.Debug("MonitorForUpdates", "Action_BeepStandard requested");
 
-                        if (!OnBeep(actionType))
-                        {
-                            BeepSupport.StandardBeep();
-                        }
-                        break;
+                            if (!OnBeep(actionType))
+                            {
+                                BeepSupport.StandardBeep();
+                            }
+                            break;
 
-                    case 2:
-                        Logger.Debug("MonitorForUpdates", "Action_BeepError requested");
+                        case 2:
+                            Logger.Debug("MonitorForUpdates", "Action_BeepError requested");
 
-                        if (!OnBeep(actionType))
-                        {
-                            BeepSupport.ErrorBeep();
-                        }
-                        break;
+                            if (!OnBeep(actionType))
+                            {
+                                BeepSupport.ErrorBeep();
+                            }
+                            break;
 
-                    case 3:
-                        Logger.Debug("MonitorForUpdates", "Action_BeepScan requested");
+                        case 3:
+                            Logger.Debug("MonitorForUpdates", "Action_BeepScan requested");
 
-                        if (!OnBeep(actionType))
-                        {
-                            BeepSupport.ScanBeep();
-                        }
-                        break;
+                            if (!OnBeep(actionType))
+                            {
+                                BeepSupport.ScanBeep();
+                            }
+                            break;
 
-                    case 4:
-                        Logger.Debug("MonitorForUpdates", "Action_BeepComm requested");
+                        case 4:
+                            Logger.Debug("MonitorForUpdates", "Action_BeepComm requested");
 
-                        if (!OnBeep(actionType))
-                        {
-                            BeepSupport.CommBeep();
-                        }
-                        break;
+                            if (!OnBeep(actionType))
+                            {
+                                BeepSupport.CommBeep();
+                            }
+                            break;
 
-                    case 5:
-                        Logger.Debug("MonitorForUpdates", "Action_BeepCustomNoVolume requested");
+                        case 5:
+                            Logger.Debug("MonitorForUpdates", "Action_BeepCustomNoVolume requested");
 
-                        int duration = nativeInterface.GetActionParam(SessionID, 0);
-                        int frequency = nativeInterface.GetActionParam(SessionID, 1);
+                            int duration = nativeInterface.GetActionParam(SessionID, 0);
+                            int frequency = nativeInterface.GetActionParam(SessionID, 1);
 
-                        BeepSupport.Beep(duration, frequency);
-                        break;
+                            BeepSupport.Beep(duration, frequency);
+                            break;
 
-                    case 6:
-                        Logger.Debug("MonitorForUpdates", "Action_BeepCustomWithVolume requested");
+                        case 6:
+                            Logger.Debug("MonitorForUpdates", "Action_BeepCustomWithVolume requested");
 
-                        int duration1 = nativeInterface.GetActionParam(SessionID, 0);
-                        int frequency1 = nativeInterface.GetActionParam(SessionID, 1);
-                        int volume = nativeInterface.GetActionParam(SessionID, 2);
+                            int duration1 = nativeInterface.GetActionParam(SessionID, 0);
+                            int frequency1 = nativeInterface.GetActionParam(SessionID, 1);
+                            int volume = nativeInterface.GetActionParam(SessionID, 2);
                         
-                        BeepSupport.Beep(duration1, frequency1, (double)volume);
-                        break;
+                            BeepSupport.Beep(duration1, frequency1, (double)volume);
+                            break;
 
-                    case 10:
-                        Logger.Debug("MonitorForUpdates", "Action_DisplayChar requested");
+                        case 10:
+                            Logger.Debug("MonitorForUpdates", "Action_DisplayChar requested");
 
-                        char ch;
-                        int row, col;
-                        if (nativeInterface.GetDisplayChar(SessionID, out ch, out row, out col))
-                        {
-                            // The list is created lazily so that a pass with no display-char
-                            // actions leaves it null, which later selects between a full redraw
-                            // and a per-character update.
-                            if (null == charsToUpdate)
+                            char ch;
+                            int row, col;
+                            if (nativeInterface.GetDisplayChar(SessionID, out ch, out row, out col))
                             {
-                                charsToUpdate = new List<UpdateCharPos>();
-                            }
-                            charsToUpdate.Add(new UpdateCharPos(ch, row, col));
-                        }
-                        break;
-
-                    case 11:
-                        if (!KeyclicksEnabled)
-                        {
-                            KeyclicksEnabled = true;
-                            if (null != KeyclicksChanged)
-                            {
-                                KeyclicksChanged();
-                            }
-                        }
-                        break;
-
-                    case 12:
-                        if (KeyclicksEnabled)
-                        {
-                            KeyclicksEnabled = false;
-                            if (null != KeyclicksChanged)
-                            {
-                                KeyclicksChanged();
-                            }
-                        }
-                        break;
-
-                    case 13:
-                        Logger.Debug("MonitorForUpdates", "Action_CreatePrintJob requested");
-
-                        if (null != printer)
-                        {
-                            if (PrinterTypes.NONE != HostProfile.PrinterType)
-                            {
-                                if (!printer.CreatePrintJob(SessionID))
+                                // The list is created lazily so that a pass with no display-char
+                                // actions leaves it null, which later selects between a full redraw
+                                // and a per-character update.
+                                if (null == charsToUpdate)
                                 {
-                                    GlobalRegistry.Get<DisplayToastId>()?.Invoke("unable_to_create_printer_job", false, false);
+                                    charsToUpdate = new List<UpdateCharPos>();
+                                }
+                                charsToUpdate.Add(new UpdateCharPos(ch, row, col));
+                            }
+                            break;
+
+                        case 11:
+                            if (!KeyclicksEnabled)
+                            {
+                                KeyclicksEnabled = true;
+                                if (null != KeyclicksChanged)
+                                {
+                                    KeyclicksChanged();
                                 }
                             }
-                        }
-                        else
+                            break;
+
+                        case 12:
+                            if (KeyclicksEnabled)
+                            {
+                                KeyclicksEnabled = false;
+                                if (null != KeyclicksChanged)
+                                {
+                                    KeyclicksChanged();
+                                }
+                            }
+                            break;
+
+                        case 13:
+                            Logger.Debug("MonitorForUpdates", "Action_CreatePrintJob requested");
+
+                            if (null != printer)
+                            {
+                                if (PrinterTypes.NONE != HostProfile.PrinterType)
+                                {
+                                    if (!printer.CreatePrintJob(SessionID))
+                                    {
+                                        GlobalRegistry.Get<DisplayToastId>()?.Invoke("unable_to_create_printer_job", false, false);
+                                    }
+                                }
+                            }
+                            else
+                            {
+                                GlobalRegistry.Get<DisplayToastId>()?.Invoke("printer_not_available", false, false);
+                            }
+                            break;
+
+                        case 14:
+                            Logger.Debug("MonitorForUpdates", "Action_AddDataToPrintJob requested");
+
+                            int length = nativeInterface.GetActionParam(SessionID, 0);
+                            byte[] printerData = nativeInterface.FetchQueuedPrintData(SessionID, length);
+                            if (null != printer)
+                            {
+                                printer.AddPrintJobData(SessionID, printerData);
+                            }
+                            break;
+
+                        case 15:
+                            Logger.Debug("MonitorForUpdates", "Action_CompletePrintJob requested");
+
+                            if (null != printer)
+                            {
+                                printer.CompletePrintJob(SessionID, null);
+                            }
+                            break;
+
+                        default:
+                            break;
+                    }
+                }
+
+                // Screen, cursor, message and XWAIT checks run only for the active session with a
+                // view; inactive sessions still drain beeps, keyclicks and print jobs above.
+                if (Active && ViewPort != null)
+                {
+                    if (nativeInterface.DetectScreenUpdate(SessionID))
+                    {
+                        // The "screen" script scope is exited before the redraw and re-entered after
+                        // it, so handlers registered for the previous screen are cleaned up before the
+                        // new screen content is shown.
+                        if (null != SessionContext.ScriptCore)
                         {
-                            GlobalRegistry.Get<DisplayToastId>()?.Invoke("printer_not_available", false, false);
+                            SessionContext.ScriptCore.ExitScope("screen");
+                            SessionContext.ScriptCore.CleanRegistry("screen");
                         }
-                        break;
 
-                    case 14:
-                        Logger.Debug("MonitorForUpdates", "Action_AddDataToPrintJob requested");
+                        Logger.Debug(LogTag, "MonitorForUpdates.onProgressUpdate(): calling updateScreen()");
+                        //
+                        // Need to tell the UI to update it!
+                        //
 
-                        int length = nativeInterface.GetActionParam(SessionID, 0);
-                        byte[] printerData = nativeInterface.FetchQueuedPrintData(SessionID, length);
-                        if (null != printer)
+                        ITelnetViewPort telnetViewPort = ViewPort as ITelnetViewPort;
+
+                        telnetViewPort.UpdateScreenWithDataFromHost(this);
+
+                        if (CapturingScreenLogs)
                         {
-                            printer.AddPrintJobData(SessionID, printerData);
+                            EnhancedLogUtils.TotalSize_Bytes += CaptureScreen(telnetViewPort.GetCurrentScreen());
+                            EnhancedLogUtils.CheckLimit();
                         }
-                        break;
-
-                    case 15:
-                        Logger.Debug("MonitorForUpdates", "Action_CompletePrintJob requested");
-
-                        if (null != printer)
+                        else if (CapturingScreens)
                         {
-                            printer.CompletePrintJob(SessionID, null);
+                            CaptureScreen(telnetViewPort.GetCurrentScreen());
                         }
-                        break;
 
-                    default:
-                        break;
+                        if (null != SessionContext.ScriptCore)
+                        {
+                            SessionContext.ScriptCore.EnterScope("screen");
+                        }
+                    }
+                    else if (charsToUpdate != null)
+                    {
+                        ITelnetViewPort telnetViewPort = ViewPort as ITelnetViewPort;
+                        if (telnetViewPort != null)
+                        {
+                            telnetViewPort.UpdateScreenWithCharactersFromEmulator(this, charsToUpdate);
+                        }
+                    }
+
+                    //
+                    // Check for a cursor update
+                    //
+
+                    int newRow = CursorRow;
+                    int newCol = CursorColumn;
+
+                    // The cursor position is pushed only when it differs from the last one sent; Init
+                    // sets both to -1 so the first pass always sends it.
+                    if (updatedRow != newRow || updatedColumn != newCol)
+                    {
+                        Logger.Debug(LogTag, "Cursor moved.");
+                        (ViewPort as ITelnetViewPort).UpdateScreenWithNewCursorPosition(newRow, newCol);
+                        updatedRow = newRow;
+                        updatedColumn = newCol;
+                    }
+
+                    //
+                    // Check for a message
+                    //
+                    if (nativeInterface.DetectMessageFromHost(SessionID))
+                    {
+                        string msg = nativeInterface.GetMessageFromHost(SessionID);
+
+                        if (!string.IsNullOrEmpty(msg))
+                        {
+                            Logger.Debug(LogTag, "  msg = *" + msg + "*");
+                            SessionContext.SessionEventManager.InvokeEvent("display.message", msg);
+                        }
+                    }
+
+                    //
+                    // Check for a XWAIT input inhibited
+                    //
+
+                    ShowXWait(nativeInterface.InputIsInhibited(SessionID, true));
+
+                    //
+                    // Check for messages from emulator
+                    //
+
+                    if (nativeInterface.DetectMessageFromEmulator(SessionID))
+                    {
+                        string msg = nativeInterface.GetMessageIdFromEmulator(SessionID);
+
+                        if (!string.IsNullOrEmpty(msg))
+                        {
+                            Logger.Debug(LogTag, "  msgID = " + msg);
+                            SessionContext.SessionEventManager.InvokeEvent("diplay.message.id", msg);
+                        }
+                    }
                 }
             }
-
-            // Screen, cursor, message and XWAIT checks run only for the active session with a
-            // view; inactive sessions still drain beeps, keyclicks and print jobs above.
-            if (Active && ViewPort != null)
+            finally
             {
-                if (nativeInterface.DetectScreenUpdate(SessionID))
-                {
-                    // The "screen" script scope is exited before the redraw and re-entered after
-                    // it, so handlers registered for the previous screen are cleaned up before the
-                    // new screen content is shown.
-                    if (null != SessionContext.ScriptCore)
-                    {
-                        SessionContext.ScriptCore.ExitScope("screen");
-                        SessionContext.ScriptCore.CleanRegistry("screen");
-                    }
-
-                    Logger.Debug(LogTag, "MonitorForUpdates.onProgressUpdate(): calling updateScreen()");
-                    //
-                    // Need to tell the UI to update it!
-                    //
-
-                    ITelnetViewPort telnetViewPort = ViewPort as ITelnetViewPort;
-
-                    telnetViewPort.UpdateScreenWithDataFromHost(this);
-
-                    if (CapturingScreenLogs)
-                    {
-                        EnhancedLogUtils.TotalSize_Bytes += CaptureScreen(telnetViewPort.GetCurrentScreen());
-                        EnhancedLogUtils.CheckLimit();
-                    }
-                    else if (CapturingScreens)
-                    {
-                        CaptureScreen(telnetViewPort.GetCurrentScreen());
-                    }
-
-                    if (null != SessionContext.ScriptCore)
-                    {
-                        SessionContext.ScriptCore.EnterScope("screen");
-                    }
-                }
-                else if (charsToUpdate != null)
-                {
-                    ITelnetViewPort telnetViewPort = ViewPort as ITelnetViewPort;
-                    if (telnetViewPort != null)
-                    {
-                        telnetViewPort.UpdateScreenWithCharactersFromEmulator(this, charsToUpdate);
-                    }
-                }
-
-                //
-                // Check for a cursor update
-                //
-
-                int newRow = CursorRow;
-                int newCol = CursorColumn;
-
-                // The cursor position is pushed only when it differs from the last one sent; Init
-                // sets both to -1 so the first pass always sends it.
-                if (updatedRow != newRow || updatedColumn != newCol)
-                {
-                    Logger.Debug(LogTag, "Cursor moved.");
-                    (ViewPort as ITelnetViewPort).UpdateScreenWithNewCursorPosition(newRow, newCol);
-                    updatedRow = newRow;
-                    updatedColumn = newCol;
-                }
-
-                //
-                // Check for a message
-                //
-                if (nativeInterface.DetectMessageFromHost(SessionID))
-                {
-                    string msg = nativeInterface.GetMessageFromHost(SessionID);
-
-                    if (!string.IsNullOrEmpty(msg))
-                    {
-                        Logger.Debug(LogTag, "  msg = *" + msg + "*");
-                        SessionContext.SessionEventManager.InvokeEvent("display.message", msg);
-                    }
-                }
-
-                //
-                // Check for a XWAIT input inhibited
-                //
-
-                ShowXWait(nativeInterface.InputIsInhibited(SessionID, true));
-
-                //
-                // Check for messages from emulator
-                //
-
-                if (nativeInterface.DetectMessageFromEmulator(SessionID))
-                {
-                    string msg = nativeInterface.GetMessageIdFromEmulator(SessionID);
-
-                    if (!string.IsNullOrEmpty(msg))
-                    {
-                        Logger.Debug(LogTag, "  msgID = " + msg);
-                        SessionContext.SessionEventManager.InvokeEvent("diplay.message.id", msg);
-                    }
-                }
+                inCheckForPendingActions = false;
             }
-
-            inCheckForPendingActions = false;
         }
 
         public override bool CapturingScreens
