@@ -641,6 +641,7 @@ EXPORT LH_ERROR lh_AudioSourceAdvance(LH_OBJECT h, LH_AUDIOCHAIN_EVENT_INFO *pEv
     }
     if (o->time_ms >= NO_SPEECH_TIMEOUT_MS && !o->reported_timeout) {
         o->reported_timeout = 1;
+        o->started = 0; /* the pass is over, as after a result: ready to be started again */
         if (pEvent) { pEvent->type = EVENT_NO_SPEECH | EVENT_TIMEOUT; pEvent->timeMs = o->time_ms; pEvent->hGeneratingObject = h; }
         if (pFinished) *pFinished = AUDIOCHAIN_FINISHED_TIMEOUT;
         return LH_OK;

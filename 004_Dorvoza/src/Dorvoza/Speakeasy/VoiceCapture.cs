@@ -745,7 +745,7 @@ namespace Dorvoza.Speakeasy
                 WriteAudioLog();
 
                 // Prepare to call the advance function.
-                if (ProcessAudioData(eFinished, ulFrequency, bPushToTalkOn))
+                if (ProcessAudioData(ref eFinished, ulFrequency, bPushToTalkOn))
                 {
                     return true;
                 }
@@ -761,7 +761,7 @@ namespace Dorvoza.Speakeasy
             return false;
         }
 
-        private unsafe bool ProcessAudioData(LH_AUDIOCHAIN_FINISHED_INFO eFinished, int ulFrequency, bool bPushToTalkOn)
+        private unsafe bool ProcessAudioData(ref LH_AUDIOCHAIN_FINISHED_INFO eFinished, int ulFrequency, bool bPushToTalkOn)
         {
             #region VoconHandles
             var pVocon = (VoconHandles*)hVocon.AddrOfPinnedObject().ToPointer();
@@ -771,7 +771,7 @@ namespace Dorvoza.Speakeasy
             LH_BOOL bMoreEvents = LH_BOOL.LH_FALSE;
 
             // The loop drains engine events while the engine reports none pending. eFinished is
-            // passed by value here, so the caller's copy is not updated by AudioSourceAdvance.
+            // the caller's, so the end of the pass that AudioSourceAdvance reports ends ReadAudio.
             while (bMoreEvents == LH_BOOL.LH_FALSE && eFinished == LH_AUDIOCHAIN_FINISHED_INFO.LH_AUDIOCHAIN_NOT_FINISHED)
             {
                 if (ExitFor != null && ExitFor())
@@ -786,8 +786,9 @@ namespace Dorvoza.Speakeasy
                 }
 
                 // Call the nuance audio function
+                fixed (LH_AUDIOCHAIN_FINISHED_INFO* pFinished = &eFinished)
                 LHS_CHECK_FUNC(SpeechToText.RecogObjects.VoconAsr.AudioSourceAdvance(pVocon->g_hAudioSource,
-                    &recEvent, &eFinished, &bMoreEvents), "VoconAsr.AudioSourceAdvance");
+                    &recEvent, pFinished, &bMoreEvents), "VoconAsr.AudioSourceAdvance");
 
                 // Handle any occurring events
                 if (recEvent.type != 0)
