@@ -81,5 +81,16 @@ namespace Client.Tests
             Assert.DoesNotContain("admin", screens[0]);
             Assert.Contains("User Name: admin", screens[1]);
         }
+
+        [Fact]
+        public void AResultAttributeOfTheGrammarGivesItsValueForThePhraseSaid()
+        {
+            // A recognised phrase's result as VoiceCapture makes it: its grammar's words through the rule's attribute.
+            var grammar = new GrammarFromFile("signon", new MemoryStream(System.Text.Encoding.UTF8.GetBytes(
+                "#BNF+EM V2.1;\n!grammar signon;\n!start <user>;\n<user>: admin {result = 'administrator'} | guest;\n")));
+            var eval = System.Threading.Tasks.Task.Run(() => grammar.Eval("admin"));
+            Assert.True(eval.Wait(10000), "the attribute's result never came");
+            Assert.Equal("administrator", eval.Result);
+        }
     }
 }

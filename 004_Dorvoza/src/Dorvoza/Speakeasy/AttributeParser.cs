@@ -115,9 +115,10 @@ public class AttributeParser
     #region Public methods
 
     /// <summary>
-    /// Accepted form is "@=" followed by terms up to ';' or the end of the string, e.g. "@=
-    /// previous.@ + #1 'x';". It relies on the terminating NUL that fixed supplies for a string.
-    /// The leading '@' and '=' are optional because ExpectToken results are ignored.
+    /// Accepted form is "@=" or "result =" followed by terms up to ';' or the end of the string,
+    /// e.g. "@= previous.@ + #1 'x';". It relies on the terminating NUL that fixed supplies for a
+    /// string. The leading '@' or "result" (skipped as the grammar parser accepts it) and '=' are
+    /// optional because ExpectToken results are ignored.
     /// </summary>
     public unsafe AttributeExpr Parse(string buffer)
     {
@@ -131,7 +132,8 @@ public class AttributeParser
 
             ParseWhiteSpace(ref pszCurrent);
 
-            ExpectToken(ref pszCurrent, '@');
+            if (!ExpectToken(ref pszCurrent, '@') && StringFunctions.strnicmp(pszCurrent, "result", 6))
+                pszCurrent += 6;
 
             ParseWhiteSpace(ref pszCurrent);
             ExpectToken(ref pszCurrent, '=');
