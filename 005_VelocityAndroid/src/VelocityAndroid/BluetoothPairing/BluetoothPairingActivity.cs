@@ -440,11 +440,10 @@ namespace VelocityAndroid.BluetoothPairing
                     catch (Exception ex)
                     {
                         _logger.Debug(TAG, ex.Message);
-                        DisplayMessage(Resource.String.bluetooth_pairing_nfc_failure);
                     }
 
                 }
-                // Reached after the catch too, so a failure there shows the toast twice.
+                // Reached after the catch too, so a failure there shows the toast once.
                 DisplayMessage(Resource.String.bluetooth_pairing_nfc_failure);
              
             }
