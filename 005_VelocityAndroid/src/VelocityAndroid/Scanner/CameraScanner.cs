@@ -169,13 +169,12 @@ namespace VelocityAndroid.Scanner
             {
                 // if enabled, send our scanned data.
                 OnScanned(scanType, result.Text);
+                return;
             }
 
             // can't wait with the camera scanner, so just queue it until
             // buffered mode is active.
             _pendingScanType = scanType;
-            // The scan is always stored, even when it was just sent while enabled. If buffered
-            // input resumes later, ReadyForBufferedScan can deliver the same data a second time.
             _pendingScanData = result.Text;
         }
 
