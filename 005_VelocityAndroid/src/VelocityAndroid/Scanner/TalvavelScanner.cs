@@ -1457,8 +1457,7 @@ namespace VelocityAndroid.Scanner
 
             _readerManager.Get_Symbology(param);
 
-            // The Plessey parameter set is built without setting Enable, so that field keeps its
-            // device value.
+            param.Enable = ToEnableState(settings.Enable);
             param.UnconventionalStop = ToEnableState(settings.UnconventionalStop);
             param.TransmitCheckDigit = ToEnableState(settings.TransmitCheckDigit);
             param.Length1 = settings.Length1;
