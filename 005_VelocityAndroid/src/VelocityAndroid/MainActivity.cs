@@ -408,9 +408,7 @@ namespace VelocityAndroid
                             Intent intent = new Intent(Intent.ActionView);
                             intent.SetDataAndType(path, "application/pdf");
                             intent.AddFlags(ActivityFlags.NoHistory | ActivityFlags.NoAnimation);
-                            // SetFlags replaces the NoHistory and NoAnimation flags added on the
-                            // previous line, so only GrantReadUriPermission stays in effect.
-                            intent.SetFlags(ActivityFlags.GrantReadUriPermission);
+                            intent.AddFlags(ActivityFlags.GrantReadUriPermission);
                             this.StartActivity(intent);
                         }
                         else
