@@ -41,8 +41,11 @@ namespace RFID
             var filter = reader.ReadBits(3);
             var partition = reader.ReadBits(3);
 
-            // Partition is a 3-bit value (0 to 7) but the table has 7 rows, so 7 throws
-            // IndexOutOfRangeException.
+            // Partition is a 3-bit value (0 to 7) but the table has 7 rows; 7 is not defined.
+            if (partition >= (ulong)_lookupPartition.Length)
+            {
+                throw new ArgumentException("Not an SGTIN-96 value, partition must be 0 to 6", nameof(identifier));
+            }
             var (bitsCompany, digitsCompany, bitsShortItem, digitsShortItem) = _lookupPartition[partition];
 
             var company = reader.ReadBits(bitsCompany);

@@ -76,6 +76,8 @@ namespace Client.Tests
 		[Theory]
 		[InlineData (NotGs1)]
 		[InlineData ("3074257BF7194E4000001A")]
+		// header 0x30, filter 3, partition 7 (no such partition).
+		[InlineData ("307C257BF7194E4000001A85")]
 		[InlineData (null)]
 		public void RejectsWhatIsNotAnSgtin96 (string epc)
 		{
