@@ -284,7 +284,7 @@ namespace Dorvoza.TE.AndroidPlatform
         /// means no certificate was chosen. Every path either proceeds or cancels, then clears the
         /// pending state.
         /// </summary>
-        public void Alias(string alias)
+        public override void Alias(string alias)
         {
             if (_pendingCertRequest != null && _activityForPendingCertRequest != null)
             {

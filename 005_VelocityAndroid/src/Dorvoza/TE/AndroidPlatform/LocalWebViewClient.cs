@@ -858,7 +858,7 @@ function(insertFunction, matchContent){
     protected ClientCertRequest _pendingCertRequest;
     protected Activity _activityForPendingCertRequest;
 
-    public void Alias(string alias)
+    public virtual void Alias(string alias)
     {
       if (_pendingCertRequest != null && _activityForPendingCertRequest != null)
       {
