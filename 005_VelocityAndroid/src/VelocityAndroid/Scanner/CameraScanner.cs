@@ -8,8 +8,8 @@ using Symbology_Shared.Camera;
 namespace VelocityAndroid.Scanner
 {
     /// <summary>
-    /// The camera cannot hold a scan back while input is disabled. The last result is kept and
-    /// replayed once buffered input resumes.
+    /// The camera cannot hold a scan back while input is disabled. A result that was not sent is
+    /// kept and sent once buffered input resumes.
     /// </summary>
     class CameraScanner : BaseScanner
     {
