@@ -97,7 +97,7 @@ namespace Devices.DataWedge
 						break;
 					case "BARCODE":
 						foreach (var key in p.KeySet ().Where (k => k.StartsWith ("decoder_", StringComparison.Ordinal)))
-							decoders [key.Substring ("decoder_".Length)] = p.Get (key)?.ToString ();
+							decoders [HostScanners.Key (key.Substring ("decoder_".Length))] = p.Get (key)?.ToString ();
 						if (p.GetString ("scanner_input_enabled") is string input)
 							pluginEnabled = input.Equals ("true", StringComparison.OrdinalIgnoreCase);
 						break;
@@ -131,7 +131,7 @@ namespace Devices.DataWedge
 			lock (gate) {
 				if (!DataWedgeEnabled || !pluginEnabled || !profileEnabled || !intentOutput || intentAction == null)
 					return false;
-				var label = (symbology ?? "").ToLowerInvariant ().Replace ("label-type-", "").Replace ("_", "");
+				var label = HostScanners.Key ((symbology ?? "").ToLowerInvariant ().Replace ("label-type-", ""));
 				if (decoders.TryGetValue (label, out var on) && string.Equals (on, "false", StringComparison.OrdinalIgnoreCase))
 					return false;
 				action = intentAction;
