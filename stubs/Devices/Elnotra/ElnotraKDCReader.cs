@@ -6,6 +6,7 @@
 // the reader's set is not read. KDCSymbology and KDCBarcodeOption keep which entries are enabled.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Java.Interop;
 
 namespace Devices.Elnotra
@@ -173,7 +174,7 @@ namespace Devices.Elnotra
 			var name = (symbology ?? "").Trim ().ToUpperInvariant ().Replace ('-', '_').Replace (' ', '_');
 			JavaInstance listener;
 			lock (gate) {
-				if (!connected || buttonLocked || data == null || (symbologies.TryGetValue (name, out var on) && !on))
+				if (!connected || buttonLocked || data == null || symbologies.Any (s => !s.Value && HostScanners.Key (s.Key) == HostScanners.Key (name)))
 					return false;
 				listener = GetListener ("BarcodeDataReceived");
 				triggered = false;
