@@ -2,7 +2,7 @@
 // and its listener) and the built-in barcode reader service behind it. Initialize connects at
 // once; the reader keeps the parameters the app broadcasts (ACTION_CHANGEPARAMETER), and a scan
 // the host triggers (HostScanners, vendor "Lorvolin") reaches the reader's listeners while the
-// reader is enabled and neither "pref_key_barcode_reader" nor the symbology's parameter is switched off.
+// reader is enabled and neither "pref_key_barcode_reader" nor the symbology's (or its family's) parameter is switched off.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -152,10 +152,15 @@ namespace Android.Scanner.Lorvolin.ToughPad.Barcode
 			{ "EAN13", "EAN13JAN13" }, { "EAN8", "EAN8JAN8" },
 		};
 
-		/// <summary>Whether the symbology's parameter (pref_key_ and its name, underscores aside) is "false".</summary>
+		// The UPC/EAN/JAN family, switched off as a whole by pref_key_upc_ean_jan.
+		static readonly string [] upcEanJan = { "UPCA", "UPCE", "UPCE1", "EAN8", "EAN13", "BOOKLANDEAN", "ISSNEAN" };
+
+		/// <summary>Whether the symbology's parameter (pref_key_ and its name, underscores aside), or its family's, is "false".</summary>
 		bool SymbologySwitchedOff (string symbology)
 		{
 			var name = Devices.HostScanners.Key (symbology);
+			if (upcEanJan.Contains (name, StringComparer.OrdinalIgnoreCase) && SymbologySwitchedOff ("UPC_EAN_JAN"))
+				return true;
 			name = "prefkey" + (parameterNames.TryGetValue (name, out var parameter) ? parameter : name);
 			lock (Parameters)
 				return Parameters.TryGetValue ("DefaultProfile", out var p) && p.Any (kv => string.Equals (kv.Key.Replace ("_", ""), name, StringComparison.OrdinalIgnoreCase)
