@@ -8,8 +8,8 @@ using Symbology_Shared.Camera;
 namespace VelocityAndroid.Scanner
 {
     /// <summary>
-    /// The camera cannot hold a scan back while input is disabled. The last result is kept and
-    /// replayed once buffered input resumes.
+    /// The camera cannot hold a scan back while input is disabled. A result that was not sent is
+    /// kept and sent once buffered input resumes.
     /// </summary>
     class CameraScanner : BaseScanner
     {
@@ -169,13 +169,12 @@ namespace VelocityAndroid.Scanner
             {
                 // if enabled, send our scanned data.
                 OnScanned(scanType, result.Text);
+                return;
             }
 
             // can't wait with the camera scanner, so just queue it until
             // buffered mode is active.
             _pendingScanType = scanType;
-            // The scan is always stored, even when it was just sent while enabled. If buffered
-            // input resumes later, ReadyForBufferedScan can deliver the same data a second time.
             _pendingScanData = result.Text;
         }
 
