@@ -6,7 +6,8 @@
 // recogniser (SpeechToText over vocon): the bundle's grammars/NAME.bnf the client loaded are compiled
 // into its contexts, the host's microphone plays the phrase as audio and tells the vocon stand-in what
 // it says (vocon_StandInHear), and the recogniser's results come back through ISpeechToTextEvents;
-// a dynamic phrase list is matched here. A speech result goes to the client only when a grammar holds it.
+// a dynamic phrase list is matched here. The results of a phrase a grammar holds go to speech diagnostics, and to
+// the session those whose confidence, with the share the voice profile's training adds, is at least minConfidence.
 // Voice training records the words the host says; Bluetooth headsets in range are found and paired
 // through the device's Bluetooth adapter.
 using System;
@@ -355,7 +356,7 @@ namespace Speakeasy
         static readonly RecognitionEvents recognitionEvents = new RecognitionEvents();
         static bool recogniserReady;
 
-        /// <summary>The recogniser's results for the phrase said into the microphone, over the contexts given.</summary>
+        /// <summary>The recogniser's results (all of them) for the phrase said into the microphone, over the contexts given.</summary>
         static RecognitionResult[] Hear(string phrase, List<ContextLanguageItem> contexts)
         {
             var stt = SpeechToText.Instance;
@@ -379,8 +380,9 @@ namespace Speakeasy
         sealed class RecognitionEvents : ISpeechToTextEvents
         {
             public RecognitionResult[] Results;
-            public void SendSpeechResults(RecognitionResult[] results) { Results = results; microphone.Done = true; }
-            public void SendAllSpeechResults(RecognitionResult[] results) { }
+            // the confident ones are chosen once the training share is added (Recognise)
+            public void SendSpeechResults(RecognitionResult[] results) { }
+            public void SendAllSpeechResults(RecognitionResult[] results) { Results = results; microphone.Done = true; }
             public void SendCalibrationResults(bool success, ServiceMessageType SpeakeasyMsgType) { }
             public void SendEnergyLevel(LH_FX_SIGNAL_LEVELS value) { }
             public void SendUserWordTainingResult(string word, bool result) { }
@@ -466,19 +468,25 @@ namespace Speakeasy
             // the bundle grammars go to the recogniser (latest first), the dynamic phrase lists are matched here
             var said = string.Join(" ", words);
             var contexts = Enumerable.Reverse(active).Where(g => g.Context != null).Select(g => (ContextLanguageItem)g.Context).ToList();
-            var rr = (contexts.Count > 0 ? Hear(said, contexts) : null)?.FirstOrDefault();
+            var results = contexts.Count > 0 ? Hear(said, contexts) : null;
+            var rr = results?.FirstOrDefault();
             var listGrammar = rr == null ? Enumerable.Reverse(active).FirstOrDefault(g => g.Phrases != null && g.Phrases.Contains(said)) : null;
-            if (listGrammar != null) rr = new RecognitionResult { Result = said, SpeechResult = said, Grammar = listGrammar.Name, StartRule = "", IsDynamic = true, ResultConfidence = 7000 };
+            if (listGrammar != null) results = new[] { rr = new RecognitionResult { Result = said, SpeechResult = said, Grammar = listGrammar.Name, StartRule = "", IsDynamic = true, ResultConfidence = 7000 } };
             if (rr != null)
             {
                 var name = rr.IsDynamic ? listGrammar?.Name ?? "" : rr.Grammar;
-                // confidence: higher for the words the active voice profile has been trained on
+                // confidence: higher for the words the active voice profile has been trained on; speech diagnostics
+                // lists every result, the session gets those at or above minConfidence
                 var trained = activeProfile != null ? profiles[activeProfile] : null;
                 int known = words.Count(w => trained != null && trained.TryGetValue(w, out var takes) && takes > 0);
-                rr.ResultConfidence += (uint)(3000 * known / words.Length);
-                Reply(sttClient, diagnostics ? ServiceMessageType.SPKS_EVENT_RESULTS : ServiceMessageType.SpeechResults,
-                    D("GrammarName", name), D("SpeechResults", RecognitionResult.SerializeToXML(rr)));
-                return "grammar " + name + " holds it: result \"" + rr.Result + "\", confidence " + rr.ResultConfidence;
+                foreach (var r in results) r.ResultConfidence += (uint)(3000 * known / words.Length);
+                int minConfidence = SpeechToText.VoiceConfig.GetSetting(VoiceConfig.MIN_CONFIDENCE_OPTION);
+                var sent = diagnostics ? results : results.Where(r => r.ResultConfidence >= minConfidence).ToArray();
+                if (sent.Length > 0)
+                    Reply(sttClient, diagnostics ? ServiceMessageType.SPKS_EVENT_RESULTS : ServiceMessageType.SpeechResults,
+                        D("GrammarName", name), D("SpeechResults", sent.Select(RecognitionResult.SerializeToXML).ToArray()));
+                return "grammar " + name + " holds it: result \"" + rr.Result + "\", confidence " + rr.ResultConfidence
+                    + (rr.ResultConfidence >= minConfidence ? "" : ", below minConfidence " + minConfidence + (diagnostics ? "" : ": refused"));
             }
             return "no grammar loaded (" + string.Join(", ", active.Select(g => g.Name)) + ") holds it";
         }
