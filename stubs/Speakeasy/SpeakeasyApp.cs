@@ -356,7 +356,8 @@ namespace Speakeasy
         static readonly RecognitionEvents recognitionEvents = new RecognitionEvents();
         static bool recogniserReady;
 
-        /// <summary>The recogniser's results (all of them) for the phrase said into the microphone, over the contexts given.</summary>
+        /// <summary>The recogniser's results (all of them) for the phrase said into the microphone, over the contexts
+        /// given; null when it detected no speech.</summary>
         static RecognitionResult[] Hear(string phrase, List<ContextLanguageItem> contexts)
         {
             var stt = SpeechToText.Instance;
@@ -389,13 +390,14 @@ namespace Speakeasy
         }
 
         /// <summary>
-        /// The headset's microphone: 16-bit mono audio of the phrase said last, a tone as long as the
-        /// phrase's sounds after a short silence, then silence. Done once the recogniser answered or
-        /// the audio has run out long after the phrase.
+        /// The headset's microphone: 16-bit mono audio of the phrase said last, a square tone as long as the
+        /// phrase's sounds after a short silence, then silence; the tone's mean absolute value is the phrase's
+        /// energy above the level of silence (-5400) the vocon stand-in measures. Done once the recogniser
+        /// answered or the audio has run out long after the phrase.
         /// </summary>
         sealed class HostMicrophone : IAudioIn
         {
-            int rate = 16000, position, speechStart, speechEnd;
+            int rate = 16000, position, speechStart, speechEnd, level;
             public bool Done;
             public int BufferPrimingDuration { get; set; }
             public int FeedRate { get; set; }
@@ -409,6 +411,7 @@ namespace Speakeasy
                 position = 0;
                 speechStart = rate / 5;
                 speechEnd = speechStart + rate * Math.Max(300, 80 * phrase.Count(char.IsLetterOrDigit)) / 1000;
+                level = Energy(phrase) + 5400;
             }
 
             public AUDIOIN_ERROR Open(AudioDevice device, int sampleRate) { rate = sampleRate; State = AudioChannel.State.Open; return AUDIOIN_ERROR.AUDIOIN_OK; }
@@ -421,7 +424,7 @@ namespace Speakeasy
                 bytesRead = bytesToRead & ~1;
                 for (int i = 0; i < bytesRead; i += 2, position++)
                 {
-                    short sample = position >= speechStart && position < speechEnd ? (short)(8000 * Math.Sin(2 * Math.PI * 220 * position / rate)) : (short)0;
+                    short sample = position >= speechStart && position < speechEnd ? (short)(position * 440 / rate % 2 == 0 ? level : -level) : (short)0;
                     audioBuffer[offset + i] = (byte)sample;
                     audioBuffer[offset + i + 1] = (byte)(sample >> 8);
                 }
@@ -430,11 +433,12 @@ namespace Speakeasy
             }
         }
 
-        /// <summary>The signal level of a phrase as the recogniser measures it: louder for more voiced sound.</summary>
+        /// <summary>The signal level of a phrase as the recogniser measures it: louder for more voiced sound, a single
+        /// letter just above the default absolute threshold (beginEnergy -2500).</summary>
         static int Energy(string phrase)
         {
             int voiced = phrase.Count(char.IsLetterOrDigit);
-            return Math.Min(1800, -5400 + 400 * voiced);
+            return Math.Min(1800, -2400 + 200 * voiced);
         }
 
         /// <summary>
@@ -448,7 +452,7 @@ namespace Speakeasy
             if (sttClient == null) return "nobody is listening";
             int energy = Energy(phrase);
             if (calibrating) Reply(sttClient, ServiceMessageType.SPK_EVENT_ENERGY, ("energy", new[] { energy.ToString() }));
-            return Recognise(words) + (calibrating ? "; energy " + energy + " to speech diagnostics" : "");
+            return Recognise(words) + "; energy " + energy + (calibrating ? " to speech diagnostics" : "");
         }
 
         static string Recognise(string[] words)
@@ -469,6 +473,7 @@ namespace Speakeasy
             var said = string.Join(" ", words);
             var contexts = Enumerable.Reverse(active).Where(g => g.Context != null).Select(g => (ContextLanguageItem)g.Context).ToList();
             var results = contexts.Count > 0 ? Hear(said, contexts) : null;
+            if (contexts.Count > 0 && results == null) return "no speech detected (beginEnergy " + SpeechToText.VoiceConfig.GetSetting(VoiceConfig.BEGIN_ENERGY_OPTION) + ")";
             var rr = results?.FirstOrDefault();
             var listGrammar = rr == null ? Enumerable.Reverse(active).FirstOrDefault(g => g.Phrases != null && g.Phrases.Contains(said)) : null;
             if (listGrammar != null) results = new[] { rr = new RecognitionResult { Result = said, SpeechResult = said, Grammar = listGrammar.Name, StartRule = "", IsDynamic = true, ResultConfidence = 7000 } };

@@ -8,9 +8,11 @@
  * !repeat( ); {tags} and other ! directives are skipped) and writes the grammar's text as the
  * compiled grammar; lh_XlfToCtxRun passes it on and lh_CreateCtx keeps the parsed rules in the
  * context. Dynamic list contexts keep the count of terminals they are given.
- * Audio: it consumes the audio it is supplied frame by frame (10 ms); frames whose mean level is
- * above SPEECH_LEVEL are speech; speech of MIN_SPEECH_MS starts an utterance (BOS event) and
- * END_SILENCE_MS of silence after it ends it. It cannot hear words in audio, so what was said
+ * Audio: it consumes the audio it is supplied frame by frame (10 ms); the level of the audio supplied
+ * is its mean absolute sample value above SILENCE_LEVEL, on the scale of the absolute threshold the
+ * fx is given (LH_FX_PARAM_ABSOLUTE_THRESHOLD); frames whose level is above that threshold are
+ * speech; speech of MIN_SPEECH_MS starts an utterance (BOS event) and END_SILENCE_MS of silence
+ * after it ends it. It cannot hear words in audio, so what was said
  * comes from a stand-in-only export of libvocon3200_asr.so that the host's microphone calls with
  * the phrase it plays: vocon_StandInHear(const char *szPhrase) (UTF-8). At the end of the
  * utterance the recogniser reports one RESULT event per context added to it; each n-best result
@@ -40,7 +42,8 @@ typedef int LH_BOOL;
 #define VOCON_MAGIC 0x564F434Eu
 #define MAX_CFG 32
 #define NO_SPEECH_TIMEOUT_MS 5000
-#define SPEECH_LEVEL 1000      /* mean absolute sample value of speech */
+#define SILENCE_LEVEL -5400    /* the level of silence, the bottom of the absolute threshold's scale */
+#define LH_FX_PARAM_ABSOLUTE_THRESHOLD 729611185u
 #define MIN_SPEECH_MS 60
 #define END_SILENCE_MS 300
 #define MATCH_CONF 7000
@@ -586,7 +589,7 @@ EXPORT LH_ERROR lh_AudioSourceSupplyData(LH_OBJECT h, void *pBuffer, int size)
     long long sum = 0;
     int n = size / 2;
     for (int i = 0; s && i < n; i++) sum += s[i] < 0 ? -s[i] : s[i];
-    o->energy = n ? (int)(sum / n) : 0;
+    o->energy = SILENCE_LEVEL + (n ? (int)(sum / n) : 0);
     o->pending_bytes += (size_t)size;
     return LH_OK;
 }
@@ -614,7 +617,10 @@ EXPORT LH_ERROR lh_AudioSourceAdvance(LH_OBJECT h, LH_AUDIOCHAIN_EVENT_INFO *pEv
     if (o->pending_bytes >= fb) {
         o->pending_bytes -= fb;
         o->time_ms += 10;
-        if (o->energy > SPEECH_LEVEL) {
+        int threshold = SILENCE_LEVEL; /* the absolute threshold of the fx the source feeds */
+        for (int i = 0; o->consumer && i < o->consumer->ncfg; i++)
+            if (o->consumer->cfg_ids[i] == LH_FX_PARAM_ABSOLUTE_THRESHOLD) threshold = o->consumer->cfg_vals[i];
+        if (o->energy > threshold) {
             o->speech_ms += 10;
             o->silence_ms = 0;
             if (!o->in_speech && o->speech_ms >= MIN_SPEECH_MS) {
