@@ -78,9 +78,23 @@ input lines ({address} and {port} stand for the --address and --demo-port values
         }
     }
 
-    /// <summary>The main thread's SynchronizationContext: awaits in main-thread code resume on the main queue.</summary>
+    /// <summary>The main thread's SynchronizationContext: awaits in main-thread code resume on the main queue; while
+    /// main-thread code waits on a handle, the host goes on with what it gives (a slice of the wait at a time).</summary>
     sealed class MainThreadContext : SynchronizationContext
     {
+        readonly Action whileWaiting;
+        public MainThreadContext(Action whileWaiting) { this.whileWaiting = whileWaiting; SetWaitNotificationRequired(); }
+        public override int Wait(IntPtr[] waitHandles, bool waitAll, int millisecondsTimeout)
+        {
+            if (!AndroidHost.IsMainThread) return WaitHelper(waitHandles, waitAll, millisecondsTimeout);
+            long end = millisecondsTimeout < 0 ? long.MaxValue : System.Environment.TickCount64 + millisecondsTimeout;
+            while (true)
+            {
+                int r = WaitHelper(waitHandles, waitAll, (int)Math.Clamp(end - System.Environment.TickCount64, 0, 20));
+                if (r != WaitHandle.WaitTimeout || System.Environment.TickCount64 >= end) return r;
+                whileWaiting();
+            }
+        }
         public override void Post(SendOrPostCallback d, object state) => new Handler(Looper.MainLooper).Post(() => d(state));
         public override void Send(SendOrPostCallback d, object state)
         {
@@ -101,6 +115,9 @@ input lines ({address} and {port} stand for the --address and --demo-port values
         HostActivityManager manager;
         Assembly app;
         int toastsShown;
+        BlockingCollection<string> lines;
+        bool pumping, mainThreadWaits;
+        Func<bool> runUntil;
 
         public Host(TextWriter output) { this.output = output; }
 
@@ -138,7 +155,7 @@ input lines ({address} and {port} stand for the --address and --demo-port values
 
             AndroidHost.SetMainThread();
             var previousContext = SynchronizationContext.Current;
-            SynchronizationContext.SetSynchronizationContext(new MainThreadContext());
+            SynchronizationContext.SetSynchronizationContext(new MainThreadContext(WhileMainThreadWaits));
             try
             {
                 if (restrictions != null) LoadRestrictions(restrictions);
@@ -229,7 +246,7 @@ input lines ({address} and {port} stand for the --address and --demo-port values
         // ---- the main loop ------------------------------------------------------------------------
         void Loop(TextReader input)
         {
-            var lines = new BlockingCollection<string>();
+            lines = new BlockingCollection<string>();
             var reader = new Thread(() =>
             {
                 try { string l; while ((l = input.ReadLine()) != null) lines.Add(l); }
@@ -251,23 +268,43 @@ input lines ({address} and {port} stand for the --address and --demo-port values
         /// <summary>Runs the main queue's due messages; an exception a message throws is printed (the app would crash).</summary>
         void Pump()
         {
+            // A message that waits holds the main thread: the queue waits behind it.
+            if (mainThreadWaits) return;
             while (true)
             {
-                try { AndroidHost.RunPending(); return; }
+                try { pumping = true; AndroidHost.RunPending(); return; }
                 catch (Exception e) { Print("! " + e.GetType().Name + ": " + e.Message + "\n" + e.StackTrace); }
+                finally { pumping = false; }
             }
+        }
+
+        /// <summary>A message of the app waits on the main thread (e.g. for the answer of the KeyChain chooser, which on
+        /// Android is another app): while that chooser shows, the input lines go on, one at a time, to it.</summary>
+        void WhileMainThreadWaits()
+        {
+            if (!pumping || mainThreadWaits || Android.Security.KeyChain.Chooser == null || lines == null) return;
+            // The line that is running (e.g. a wait for the chooser) sees the screen first.
+            runUntil?.Invoke();
+            // Input that ends (or quit) while the app waits ends the process, as the host's end does.
+            if (!lines.TryTake(out var line)) { if (lines.IsCompleted) System.Environment.Exit(0); return; }
+            mainThreadWaits = true;
+            try { if (!Execute(line)) System.Environment.Exit(0); }
+            finally { mainThreadWaits = false; }
         }
 
         void RunFor(TimeSpan time, Func<bool> until = null)
         {
             var end = DateTime.UtcNow + time;
+            var outer = runUntil;
+            runUntil = until;
             while (DateTime.UtcNow < end)
             {
                 Pump();
-                if (until != null && until()) return;
+                if (until != null && until()) break;
                 Thread.Sleep(20);
             }
             Pump();
+            runUntil = outer;
         }
 
         void Shutdown()
@@ -755,8 +792,9 @@ input lines ({address} and {port} stand for the --address and --demo-port values
             var m = Regex.Match(rest, "^(.*?)(?:\\s+(\\d+))?$");
             var text = m.Groups[1].Value;
             var seconds = m.Groups[2].Success ? int.Parse(m.Groups[2].Value) : 30;
-            RunFor(TimeSpan.FromSeconds(seconds), () => Screen().Contains(text));
-            if (!Screen().Contains(text)) Print("! timeout waiting for " + text);
+            bool seen = false;
+            RunFor(TimeSpan.FromSeconds(seconds), () => seen |= Screen().Contains(text));
+            if (!seen && !Screen().Contains(text)) Print("! timeout waiting for " + text);
         }
 
         // ---- the screen ---------------------------------------------------------------------------

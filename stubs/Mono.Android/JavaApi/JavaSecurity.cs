@@ -606,19 +606,23 @@ namespace Android.Security
             lock (installed) return installed.TryGetValue(alias, out var e) ? e.GetCertificateChain().OfType<Java.Security.Cert.X509Certificate>().ToArray() : null;
         }
 
+        /// <summary>The chooser showing: the system's KeyChain app, which takes taps also while the app's main thread waits for its answer.</summary>
+        public static Android.App.Dialog Chooser { get; private set; }
+
         /// <summary>Asks the user for an alias in a chooser listing the installed ones; the one tapped (null: denied or
         /// backed out of) comes to the callback on another thread, as on Android.</summary>
         public static void ChoosePrivateKeyAlias(Android.App.Activity activity, IKeyChainAliasCallback response, string[] keyTypes, Java.Security.IPrincipal[] issuers, string host, int port, string alias)
         {
             string[] aliases;
             lock (installed) aliases = installed.Keys.OrderBy(a => a).ToArray();
-            void Answer(string pick) { Android.App.AndroidHost.Record("keychain", "certificate chosen for " + (host ?? "(any)") + ": " + (pick ?? "none")); System.Threading.Tasks.Task.Run(() => response.Alias(pick)); }
+            void Answer(string pick) { Chooser = null; Android.App.AndroidHost.Record("keychain", "certificate chosen for " + (host ?? "(any)") + ": " + (pick ?? "none")); System.Threading.Tasks.Task.Run(() => response.Alias(pick)); }
             Android.App.AndroidHost.RunOnMainThread(() =>
             {
                 var chooser = new Android.App.AlertDialog.Builder(activity).SetTitle("Choose certificate for " + (host ?? "(any)"))
                     .SetItems(aliases, (s, e) => { ((Android.Content.IDialogInterface)s).Dismiss(); Answer(aliases[e.Which]); }).SetNegativeButton("Deny", (s, e) => Answer(null)).Create();
                 chooser.CancelEvent += (s, e) => Answer(null);
                 chooser.Show();
+                Chooser = chooser;
             });
         }
         public static void ChoosePrivateKeyAlias(Android.App.Activity activity, IKeyChainAliasCallback response, string[] keyTypes, Java.Security.IPrincipal[] issuers, Android.Net.Uri uri, string alias) =>
