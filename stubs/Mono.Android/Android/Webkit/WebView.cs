@@ -1,6 +1,7 @@
 // Stand-in for Android's android.webkit WebView and its clients: a WebView loads a page the way the app's clients
 // answer it (ShouldOverrideUrlLoading, ShouldInterceptRequest), else from the app's assets, a file, or over HTTP(S)
-// (a server's request for a client certificate goes to OnReceivedClientCertRequest);
+// with the headers LoadUrl was given (a server's request for a client certificate goes to OnReceivedClientCertRequest,
+// a server certificate the system does not trust to OnReceivedSslError);
 // it keeps the URL, the page's HTML and its text, the history, the JavaScript interfaces added to it and the
 // scripts run in it (a host may plug a script engine in), and calls OnPageStarted/OnPageFinished on the main queue.
 using System;
@@ -45,13 +46,13 @@ namespace Android.Webkit
 
     internal sealed class ResourceRequest : Java.Lang.Object, IWebResourceRequest
     {
-        public ResourceRequest(string url, bool main, string method = "GET") { Url = Android.Net.Uri.Parse(url); IsForMainFrame = main; Method = method; }
+        public ResourceRequest(string url, bool main, string method = "GET", IDictionary<string, string> headers = null) { Url = Android.Net.Uri.Parse(url); IsForMainFrame = main; Method = method; RequestHeaders = new Dictionary<string, string>(headers ?? new Dictionary<string, string>()); }
         public Android.Net.Uri Url { get; }
         public bool IsForMainFrame { get; }
         public bool IsRedirect => false;
         public bool HasGesture => false;
         public string Method { get; }
-        public IDictionary<string, string> RequestHeaders { get; } = new Dictionary<string, string>();
+        public IDictionary<string, string> RequestHeaders { get; }
     }
 
     public class WebResourceResponse : Java.Lang.Object
@@ -86,12 +87,13 @@ namespace Android.Webkit
     }
     public enum SslErrorType { Notyetvalid = 0, Expired = 1, Idmismatch = 2, Untrusted = 3, Date = 4, Invalid = 5 }
 
-    /// <summary>The decision on an SSL error (kept for the host to print).</summary>
+    /// <summary>The decision on an SSL error; it goes to the WebView that asked.</summary>
     public class SslErrorHandler : Handler
     {
+        internal Action<bool> Answer;
         public bool? Proceeded { get; private set; }
-        public void Proceed() => Proceeded = true;
-        public void Cancel() => Proceeded = false;
+        public void Proceed() { Proceeded = true; Answer?.Invoke(true); }
+        public void Cancel() { Proceeded = false; Answer?.Invoke(false); }
     }
 
     public class HttpAuthHandler : Handler
@@ -279,7 +281,10 @@ namespace Android.Webkit
         readonly StringBuilder committed = new StringBuilder();
         readonly Dictionary<string, string> resources = new Dictionary<string, string>();
         readonly Dictionary<string, ClientCertRequest> certAnswers = new Dictionary<string, ClientCertRequest>();
+        /// <summary>The server certificate the client let the load go on with, by host and port.</summary>
+        readonly Dictionary<string, byte[]> sslProceeded = new Dictionary<string, byte[]>();
         ClientCertRequest certAsked;
+        SslError sslAsked;
         int historyIndex = -1;
         WebViewClient client;
         WebChromeClient chrome;
@@ -372,7 +377,7 @@ namespace Android.Webkit
         {
             if (url == null) return;
             if (url.StartsWith("javascript:", StringComparison.OrdinalIgnoreCase)) { RunScript(Android.Net.Uri.Decode(url.Substring(11)), null); return; }
-            AndroidHost.RunOnMainThread(() => Navigate(url, true));
+            AndroidHost.RunOnMainThread(() => Navigate(url, true, additionalHttpHeaders));
         }
         public void PostUrl(string url, byte[] postData) => AndroidHost.RunOnMainThread(() => Navigate(url, true));
         public virtual void LoadData(string data, string mimeType, string encoding)
@@ -384,34 +389,54 @@ namespace Android.Webkit
             AndroidHost.RunOnMainThread(() => Show(baseUrl ?? "about:blank", data ?? "", true, historyUrl));
 
         /// <summary>Loads a URL as a link tap would (the client may take it over), e.g. when the host taps a link.</summary>
-        public void Navigate(string url, bool addToHistory)
+        public void Navigate(string url, bool addToHistory, IDictionary<string, string> headers = null)
         {
             if (client != null && Url != null && client.ShouldOverrideUrlLoading(this, new ResourceRequest(url, true))) return;
-            var html = Fetch(url, true, out var error);
+            var html = Fetch(url, true, out var error, headers);
             var asked = certAsked;
             certAsked = null;
             if (asked != null)
             {
                 // The server asked for a client certificate: the load waits for the client's answer, then goes on
                 // with the certificate it chose or without one (the answer holds for that host and port).
-                asked.Answer = r => { lock (certAnswers) certAnswers[r.Host + ":" + r.Port] = r; AndroidHost.RunOnMainThread(() => Navigate(url, addToHistory)); };
+                asked.Answer = r => { lock (certAnswers) certAnswers[r.Host + ":" + r.Port] = r; AndroidHost.RunOnMainThread(() => Navigate(url, addToHistory, headers)); };
                 if (client != null) client.OnReceivedClientCertRequest(this, asked); else asked.Cancel();
                 return;
             }
-            if (error != null)
+            var ssl = sslAsked;
+            sslAsked = null;
+            if (ssl != null)
             {
-                Url = url;
-                client?.OnPageStarted(this, url, null);
-                client?.OnReceivedError(this, new ResourceRequest(url, true), error);
-                // As WebView does, the page showing is its own error page.
-                PageHtml = "<html><head><title>Webpage not available</title></head><body><h2>Webpage not available</h2><p>The webpage at " +
-                    System.Net.WebUtility.HtmlEncode(url) + " could not be loaded because:</p><p>" + System.Net.WebUtility.HtmlEncode(error.Description) + "</p></body></html>";
-                resources.Clear();
-                if (addToHistory) Remember(url, url);
-                Finish(url);
+                // The system does not trust the server's certificate: the load waits for the client's answer, then
+                // goes on with that certificate (for that host and port) after Proceed, or shows the error page.
+                var host = new System.Uri(url).Authority;
+                var handler = new SslErrorHandler();
+                var refused = "net::ERR_CERT_" + ssl.PrimaryError switch
+                    { SslErrorType.Untrusted => "AUTHORITY_INVALID", SslErrorType.Idmismatch => "COMMON_NAME_INVALID", SslErrorType.Invalid => "INVALID", _ => "DATE_INVALID" };
+                handler.Answer = proceed => AndroidHost.RunOnMainThread(() =>
+                {
+                    if (!proceed) { Failed(url, addToHistory, new WebResourceError(ClientError.FailedSslHandshake, refused)); return; }
+                    lock (sslProceeded) sslProceeded[host] = ssl.Certificate.X509Certificate.GetEncoded();
+                    Navigate(url, addToHistory, headers);
+                });
+                if (client != null) client.OnReceivedSslError(this, handler, ssl); else handler.Cancel();
                 return;
             }
-            Show(url, html, addToHistory);
+            if (error != null) Failed(url, addToHistory, error);
+            else Show(url, html, addToHistory);
+        }
+
+        void Failed(string url, bool addToHistory, WebResourceError error)
+        {
+            Url = url;
+            client?.OnPageStarted(this, url, null);
+            client?.OnReceivedError(this, new ResourceRequest(url, true), error);
+            // As WebView does, the page showing is its own error page.
+            PageHtml = "<html><head><title>Webpage not available</title></head><body><h2>Webpage not available</h2><p>The webpage at " +
+                System.Net.WebUtility.HtmlEncode(url) + " could not be loaded because:</p><p>" + System.Net.WebUtility.HtmlEncode(error.Description) + "</p></body></html>";
+            resources.Clear();
+            if (addToHistory) Remember(url, url);
+            Finish(url);
         }
 
         void Show(string url, string html, bool addToHistory, string historyUrl = null)
@@ -471,10 +496,10 @@ namespace Android.Webkit
         }
 
         /// <summary>The page's content: from the client's ShouldInterceptRequest, the app's assets, a file, or over HTTP.</summary>
-        string Fetch(string url, bool main, out WebResourceError error)
+        string Fetch(string url, bool main, out WebResourceError error, IDictionary<string, string> headers = null)
         {
             error = null;
-            var intercepted = client?.ShouldInterceptRequest(this, new ResourceRequest(url, main));
+            var intercepted = client?.ShouldInterceptRequest(this, new ResourceRequest(url, main, "GET", headers));
             if (intercepted != null)
             {
                 if (intercepted.StatusCode >= 400) client?.OnReceivedHttpError(this, new ResourceRequest(url, main), intercepted);
@@ -498,10 +523,19 @@ namespace Android.Webkit
                         if (main) certAsked = new ClientCertRequest(uri.Host, uri.Port, issuers);
                         return null;
                     };
+                    handler.SslOptions.RemoteCertificateValidationCallback = (sender, certificate, chain, errors) =>
+                    {
+                        if (errors == System.Net.Security.SslPolicyErrors.None) return true;
+                        var server = X509CertificateLoader.LoadCertificate(certificate.GetRawCertData());
+                        lock (sslProceeded) if (sslProceeded.TryGetValue(uri.Authority, out var allowed) && allowed.SequenceEqual(server.RawData)) return true;
+                        if (main) sslAsked = new SslError(SslErrorOf(errors, chain, server), new Android.Net.Http.SslCertificate(new Java.Security.Cert.X509Certificate(server)), url);
+                        return false;
+                    };
                     using var http = new System.Net.Http.HttpClient(handler) { Timeout = TimeSpan.FromSeconds(30) };
                     http.DefaultRequestHeaders.UserAgent.ParseAdd(Settings.UserAgentString);
                     var cookie = CookieManager.Instance.GetCookie(url);
                     if (!string.IsNullOrEmpty(cookie)) http.DefaultRequestHeaders.Add("Cookie", cookie);
+                    foreach (var h in headers ?? new Dictionary<string, string>()) http.DefaultRequestHeaders.TryAddWithoutValidation(h.Key, h.Value);
                     var resp = http.GetAsync(url).GetAwaiter().GetResult();
                     var body = resp.Content.ReadAsStringAsync().GetAwaiter().GetResult();
                     if (!resp.IsSuccessStatusCode)
@@ -521,6 +555,19 @@ namespace Android.Webkit
             catch (IOException e) { error = new WebResourceError(ClientError.FileNotFound, "net::ERR_FILE_NOT_FOUND " + e.Message); }
             catch (Java.IO.FileNotFoundException e) { error = new WebResourceError(ClientError.FileNotFound, "net::ERR_FILE_NOT_FOUND " + e.Message); }
             return null;
+        }
+
+        /// <summary>The error WebView reports for a server certificate: the most serious one it has (a fault that is
+        /// not one of the others, an unknown issuer, a name that does not match, then dates).</summary>
+        static SslErrorType SslErrorOf(System.Net.Security.SslPolicyErrors errors, X509Chain chain, X509Certificate2 certificate)
+        {
+            var status = chain?.ChainStatus.Aggregate(X509ChainStatusFlags.NoError, (all, s) => all | s.Status) ?? X509ChainStatusFlags.NoError;
+            const X509ChainStatusFlags unknownIssuer = X509ChainStatusFlags.UntrustedRoot | X509ChainStatusFlags.PartialChain;
+            if ((status & ~(unknownIssuer | X509ChainStatusFlags.NotTimeValid)) != 0 || errors.HasFlag(System.Net.Security.SslPolicyErrors.RemoteCertificateNotAvailable)) return SslErrorType.Invalid;
+            if ((status & unknownIssuer) != 0) return SslErrorType.Untrusted;
+            if (errors.HasFlag(System.Net.Security.SslPolicyErrors.RemoteCertificateNameMismatch)) return SslErrorType.Idmismatch;
+            if ((status & X509ChainStatusFlags.NotTimeValid) == 0) return SslErrorType.Invalid;
+            return DateTime.Now > certificate.NotAfter ? SslErrorType.Expired : SslErrorType.Notyetvalid;
         }
 
         static string Read(Stream s, string encoding)

@@ -588,7 +588,7 @@ function(insertFunction, matchContent){
       };
 
       var activity = GetActivity(view) as MainActivity;
-      activity?.TelemetryService.TrackEvent("InvalidCertificateInstance", metrics);
+      activity?.TelemetryService?.TrackEvent("InvalidCertificateInstance", metrics);
     }
 
     private bool ValidateAddedCert(SslError error, List<byte[]> sslCerts)
