@@ -1,4 +1,5 @@
 using Renci.SshNet;
+using System;
 using System.Net;
 using Dorvoza.TE.Session;
 
@@ -46,8 +47,8 @@ namespace Dorvoza.TE.Network
 
         public int Send(byte[] buffer, int offset, int length)
         {
-            // Reports zero bytes sent, rather than throwing, once the SSH session has closed.
-            if (!_ssh.IsConnected)
+            // Reports zero bytes sent, rather than throwing, once the shell has ended.
+            if (ShellEnded)
                 return 0;
 
             _shellStream.Write(buffer, offset, length);
@@ -57,11 +58,36 @@ namespace Dorvoza.TE.Network
 
         public int Receive(byte[] buffer)
         {
-            // Returns -1 once the session is closed, which is separate from a zero-length read.
-            if (!_ssh.IsConnected)
-                return -1;
+            // Returns -1 once the shell has ended and all it sent has been read, which is separate
+            // from a zero-length read (nothing yet). The end is read before the data, so that data
+            // the host sent just before it is not lost.
+            bool ended = ShellEnded;
+            int read = _shellStream.Read(buffer, 0, buffer.Length);
+            return read == 0 && ended ? -1 : read;
+        }
 
-            return _shellStream.Read(buffer, 0, buffer.Length);
+        /// <summary>
+        /// Whether the SSH connection is gone or the host has ended the shell. SSH.NET's shell
+        /// stream raises no event of its own when the host closes the shell's channel: it disposes
+        /// itself, and from then on its Flush throws ObjectDisposedException. Send flushes what it
+        /// writes, so a Flush here has nothing to send while the shell is open.
+        /// </summary>
+        private bool ShellEnded
+        {
+            get
+            {
+                if (!_ssh.IsConnected)
+                    return true;
+                try
+                {
+                    _shellStream.Flush();
+                    return false;
+                }
+                catch (ObjectDisposedException)
+                {
+                    return true;
+                }
+            }
         }
 
         /// <summary>
