@@ -422,8 +422,9 @@ input lines ({address} and {port} stand for the --address and --demo-port values
             if (id == "focus")
             {
                 var d = TopDialog;
-                view = (d?.CurrentFocus as TextView) ?? (d != null ? DialogViews(d).OfType<EditText>().FirstOrDefault() : null)
-                    ?? (Foreground?.CurrentFocus as TextView) ?? Visible(Foreground?.Window.DecorView).OfType<EditText>().FirstOrDefault();
+                // A showing dialog takes the typing alone, as it takes the touches.
+                view = d != null ? (d.CurrentFocus as TextView) ?? DialogViews(d).OfType<EditText>().FirstOrDefault()
+                    : (Foreground?.CurrentFocus as TextView) ?? Visible(Foreground?.Window.DecorView).OfType<EditText>().FirstOrDefault();
             }
             else view = ScreenViews().FirstOrDefault(v => IdName(v) == id);
             if (view is not TextView tv) { Print("! no text view " + id); return; }
