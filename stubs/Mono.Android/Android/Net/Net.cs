@@ -309,11 +309,12 @@ namespace Android.Net.Wifi
         public string MacAddress => "02:00:00:00:00:00";
         public SupplicantState SupplicantState => ConnectivityManager.InRange ? SupplicantState.Completed : SupplicantState.Disconnected;
         public bool HiddenSSID => false;
-        /// <summary>This machine's first IPv4 address, little-endian as Android gives it.</summary>
+        /// <summary>This machine's first IPv4 address, little-endian as Android gives it; 0 while out of range of the network.</summary>
         public int IpAddress
         {
             get
             {
+                if (!ConnectivityManager.InRange) return 0;
                 foreach (var n in System.Net.NetworkInformation.NetworkInterface.GetAllNetworkInterfaces())
                 {
                     if (n.OperationalStatus != System.Net.NetworkInformation.OperationalStatus.Up || n.NetworkInterfaceType == System.Net.NetworkInformation.NetworkInterfaceType.Loopback) continue;
