@@ -200,6 +200,7 @@ namespace Android.App
             {
                 foreach (var s in (f.DataSchemes ?? new string[0]).Concat(f.DataScheme == null ? new string[0] : new[] { f.DataScheme })) filter.AddDataScheme(s);
                 foreach (var m in (f.DataMimeTypes ?? new string[0]).Concat(f.DataMimeType == null ? new string[0] : new[] { f.DataMimeType })) filter.AddDataType(m);
+                foreach (var p in (f.DataPathPatterns ?? new string[0]).Concat(f.DataPathPattern == null ? new string[0] : new[] { f.DataPathPattern })) filter.AddDataPathPattern(p);
             }
             return filter;
         }

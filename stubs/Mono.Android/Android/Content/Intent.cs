@@ -167,17 +167,20 @@ namespace Android.Content
         readonly List<string> categories = new List<string>();
         readonly List<string> schemes = new List<string>();
         readonly List<string> types = new List<string>();
+        readonly List<string> pathPatterns = new List<string>();
 
         public IntentFilter() { }
         public IntentFilter(string action) { AddAction(action); }
         public IntentFilter(string action, string dataType) { AddAction(action); AddDataType(dataType); }
-        public IntentFilter(IntentFilter o) { actions.AddRange(o.actions); categories.AddRange(o.categories); schemes.AddRange(o.schemes); types.AddRange(o.types); Priority = o.Priority; }
+        public IntentFilter(IntentFilter o) { actions.AddRange(o.actions); categories.AddRange(o.categories); schemes.AddRange(o.schemes); types.AddRange(o.types); pathPatterns.AddRange(o.pathPatterns); Priority = o.Priority; }
 
         public int Priority { get; set; }
         public void AddAction(string action) { if (action != null && !actions.Contains(action)) actions.Add(action); }
         public void AddCategory(string category) { if (!categories.Contains(category)) categories.Add(category); }
         public void AddDataScheme(string scheme) => schemes.Add(scheme);
         public void AddDataType(string type) => types.Add(type);
+        /// <summary>A manifest pathPattern the data's path must match (. any character, * repeats it, \ escapes).</summary>
+        public void AddDataPathPattern(string pattern) => pathPatterns.Add(pattern);
         public bool HasAction(string action) => actions.Contains(action);
         public bool HasCategory(string category) => categories.Contains(category);
         public int CountActions() => actions.Count;
@@ -192,6 +195,7 @@ namespace Android.Content
             if (schemes.Count > 0 && (intent.Data == null || !schemes.Contains(intent.Data.Scheme))) return false;
             if (types.Count > 0 && (intent.Type == null || !types.Any(t => TypeMatches(t, intent.Type)))) return false;
             if (types.Count == 0 && intent.Type != null) return false;
+            if (pathPatterns.Count > 0 && !pathPatterns.Any(p => System.Text.RegularExpressions.Regex.IsMatch(intent.Data?.Path ?? "", "^(?:" + p + ")$"))) return false;
             return true;
         }
 
