@@ -645,7 +645,8 @@ EXPORT LH_ERROR lh_AudioSourceAdvance(LH_OBJECT h, LH_AUDIOCHAIN_EVENT_INFO *pEv
             o->speech_ms = 0;
         }
     }
-    if (o->time_ms >= NO_SPEECH_TIMEOUT_MS && !o->reported_timeout) {
+    /* no speech in the pass: an utterance that has begun is not cut off */
+    if (o->time_ms >= NO_SPEECH_TIMEOUT_MS && !o->reported_timeout && !o->in_speech) {
         o->reported_timeout = 1;
         o->started = 0; /* the pass is over, as after a result: ready to be started again */
         if (pEvent) { pEvent->type = EVENT_NO_SPEECH | EVENT_TIMEOUT; pEvent->timeMs = o->time_ms; pEvent->hGeneratingObject = h; }
