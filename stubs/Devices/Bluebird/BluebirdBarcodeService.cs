@@ -92,7 +92,7 @@ namespace Devices.Bluebird
 			lock (parameters) {
 				if (!open)
 					return false;
-				if (!int.TryParse (symbology, out id) && !symbologies.TryGetValue ((symbology ?? "").Replace (" ", "").Replace ("_", ""), out id))
+				if (!int.TryParse (symbology, out id) && !symbologies.TryGetValue (HostScanners.Key (symbology), out id))
 					id = 0;
 				if (parameters.TryGetValue (id, out var on) && on == "0")
 					return false;

@@ -202,7 +202,7 @@ namespace Android.Scanner.Honeywell.AIDC
 				if (closed || !claimed || GetStringProperty ("TRIG_CONTROL_MODE") == "disable")
 					return false;
 				codeId = symbology != null && symbology.Length == 1 ? symbology
-					: symbology != null && codeIds.TryGetValue (symbology.Replace (" ", "").Replace ("-", "").Replace ("_", ""), out var id) ? id : "";
+					: symbology != null && codeIds.TryGetValue (Devices.HostScanners.Key (symbology), out var id) ? id : "";
 				if (enableProperty.TryGetValue (codeId, out var prop) && !IsTrue (prop, true))
 					return false;
 				text = (GetStringProperty ("DPR_PREFIX") ?? "") + data + (GetStringProperty ("DPR_SUFFIX") ?? "");

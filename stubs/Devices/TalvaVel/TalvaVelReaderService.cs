@@ -53,7 +53,7 @@ namespace Devices.TalvaVel
 		// ---- the host's side ----
 
 		/// <summary>
-		/// A scan of the given data as a symbology of the BcDecodeType constant named codeType (underscores aside). It is
+		/// A scan of the given data as a symbology of the BcDecodeType constant named codeType (its letters and digits). It is
 		/// delivered when the reader is bound and active and that symbology is enabled in the default
 		/// profile: to the reader callback if one is set, else as the PASS_DATA_2_APP broadcast.
 		/// </summary>
@@ -61,7 +61,7 @@ namespace Devices.TalvaVel
 		{
 			JavaInstance cb;
 			Android.Content.Context ctx;
-			codeType = codeType?.Replace ("_", "");
+			codeType = HostScanners.Key (codeType);
 			lock (gate) {
 				if (manager == null || !IsActive (DefaultProfile) || !IsEnabled (DefaultProfile, codeType))
 					return false;

@@ -430,8 +430,8 @@ namespace VelocityAndroid.BluetoothPairing
                         if (zebraRecord != null && zebraRecord.Count > 0)
                         {
                             var payload = Encoding.UTF8.GetString(zebraRecord[0].GetPayload());
-                            // Fewer than 12 characters after the marker throws, and the catch
-                            // below shows the failure toast.
+                            // Fewer than 12 characters after the marker throws, and the failure
+                            // toast after the catch shows.
                             var macAddress = payload.Substring(payload.ToUpper().IndexOf("&MB=") + 4, 12);
                             _pairingTask = DoPairing(macAddress);
                             return;
@@ -443,7 +443,7 @@ namespace VelocityAndroid.BluetoothPairing
                     }
 
                 }
-                // Reached after the catch too, so a failure there shows the toast once.
+                // Reached by a tag with no address and after the catch, each showing the toast once.
                 DisplayMessage(Resource.String.bluetooth_pairing_nfc_failure);
              
             }
