@@ -465,6 +465,7 @@ input lines ({address} and {port} stand for the --address and --demo-port values
             }
             else view = ScreenViews().FirstOrDefault(v => IdName(v) == id);
             if (view is not TextView tv) { Print("! no text view " + id); return; }
+            if (!tv.Enabled) { Print("! " + id + " is disabled"); return; }
             tv.RequestFocus();
             // Into a field the text is typed as the soft keyboard commits it, replacing what the field held.
             if (tv is EditText et) { et.SetSelection(0, et.Text.Length); new Android.Views.InputMethods.BaseInputConnection(et, true).CommitText(text, 1); }

@@ -473,7 +473,9 @@ namespace Speakeasy
             var said = string.Join(" ", words);
             var contexts = Enumerable.Reverse(active).Where(g => g.Context != null).Select(g => (ContextLanguageItem)g.Context).ToList();
             var results = contexts.Count > 0 ? Hear(said, contexts) : null;
-            if (contexts.Count > 0 && results == null) return "no speech detected (beginEnergy " + SpeechToText.VoiceConfig.GetSetting(VoiceConfig.BEGIN_ENERGY_OPTION) + ")";
+            int beginEnergy = SpeechToText.VoiceConfig.GetSetting(VoiceConfig.BEGIN_ENERGY_OPTION);
+            // with no grammar at the recogniser, a phrase is heard as it hears one: above the absolute threshold
+            if (contexts.Count > 0 ? results == null : Energy(said) <= beginEnergy) return "no speech detected (beginEnergy " + beginEnergy + ")";
             var rr = results?.FirstOrDefault();
             var listGrammar = rr == null ? Enumerable.Reverse(active).FirstOrDefault(g => g.Phrases != null && g.Phrases.Contains(said)) : null;
             if (listGrammar != null) results = new[] { rr = new RecognitionResult { Result = said, SpeechResult = said, Grammar = listGrammar.Name, StartRule = "", IsDynamic = true, ResultConfidence = 7000 } };
@@ -483,7 +485,9 @@ namespace Speakeasy
                 // confidence: higher for the words the active voice profile has been trained on; speech diagnostics
                 // lists every result, the session gets those at or above minConfidence
                 var trained = activeProfile != null ? profiles[activeProfile] : null;
-                int known = words.Count(w => trained != null && trained.TryGetValue(w, out var takes) && takes > 0);
+                // a term of several words is trained as a whole, as the client sends it
+                int known = trained != null && trained.TryGetValue(said, out var termTakes) && termTakes > 0 ? words.Length
+                    : words.Count(w => trained != null && trained.TryGetValue(w, out var takes) && takes > 0);
                 foreach (var r in results) r.ResultConfidence += (uint)(3000 * known / words.Length);
                 int minConfidence = SpeechToText.VoiceConfig.GetSetting(VoiceConfig.MIN_CONFIDENCE_OPTION);
                 var sent = diagnostics ? results : results.Where(r => r.ResultConfidence >= minConfidence).ToArray();

@@ -285,6 +285,7 @@ namespace Android.Webkit
         readonly Dictionary<string, byte[]> sslProceeded = new Dictionary<string, byte[]>();
         ClientCertRequest certAsked;
         SslError sslAsked;
+        bool downloaded;
         int historyIndex = -1;
         WebViewClient client;
         WebChromeClient chrome;
@@ -393,6 +394,8 @@ namespace Android.Webkit
         {
             if (client != null && Url != null && client.ShouldOverrideUrlLoading(this, new ResourceRequest(url, true))) return;
             var html = Fetch(url, true, out var error, headers);
+            // A download leaves the page, its address and the history as they were.
+            if (downloaded) { downloaded = false; return; }
             var asked = certAsked;
             certAsked = null;
             if (asked != null)
@@ -541,9 +544,13 @@ namespace Android.Webkit
                     if (!resp.IsSuccessStatusCode)
                         client?.OnReceivedHttpError(this, new ResourceRequest(url, main), new WebResourceResponse(resp.Content.Headers.ContentType?.MediaType, "UTF-8", (int)resp.StatusCode, resp.ReasonPhrase, null, new MemoryStream(Encoding.UTF8.GetBytes(body))));
                     var cd = resp.Content.Headers.ContentDisposition;
-                    if (cd != null && cd.DispositionType == "attachment" && download != null)
+                    var type = resp.Content.Headers.ContentType?.MediaType;
+                    // What the WebView cannot show (an attachment, or a page that is not text, markup or an image) goes to the download listener.
+                    bool shown = type == null || type.StartsWith("text/") || type.StartsWith("image/") || type.Contains("xml") || type.Contains("json");
+                    if ((cd != null && cd.DispositionType == "attachment" || main && !shown) && download != null)
                     {
-                        download.OnDownloadStart(url, Settings.UserAgentString, cd.ToString(), resp.Content.Headers.ContentType?.MediaType, resp.Content.Headers.ContentLength ?? -1);
+                        download.OnDownloadStart(url, Settings.UserAgentString, cd?.ToString(), type, resp.Content.Headers.ContentLength ?? -1);
+                        downloaded = main;
                         return PageHtml;
                     }
                     return body;

@@ -868,7 +868,7 @@ namespace Android.Widget
             switch (v)
             {
                 case CompoundButton cb: return tag + v.GetType().Name + " [" + (cb.Checked ? "x" : " ") + "] " + cb.Text + (v.Enabled ? "" : " (disabled)");
-                case EditText et: return tag + "EditText \"" + ((et.InputType & Android.Text.InputTypes.TextVariationPassword) == Android.Text.InputTypes.TextVariationPassword ? new string('*', et.Text.Length) : et.Text) + "\"" + (string.IsNullOrEmpty(et.Hint) ? "" : " hint=\"" + et.Hint + "\"") + (et.Error != null ? " error=\"" + et.Error + "\"" : "") + (et.IsFocused ? " (focus)" : "");
+                case EditText et: return tag + "EditText \"" + ((et.InputType & Android.Text.InputTypes.TextVariationPassword) == Android.Text.InputTypes.TextVariationPassword ? new string('*', et.Text.Length) : et.Text) + "\"" + (string.IsNullOrEmpty(et.Hint) ? "" : " hint=\"" + et.Hint + "\"") + (et.Error != null ? " error=\"" + et.Error + "\"" : "") + (et.IsFocused ? " (focus)" : "") + (v.Enabled ? "" : " (disabled)");
                 case Button b: return tag + "Button [" + b.Text + "]" + (v.Enabled ? "" : " (disabled)");
                 case TextView t: return string.IsNullOrEmpty(t.Text) && id == null ? null : tag + "Text \"" + t.Text + "\"";
                 case ProgressBar p: return id == null ? null : tag + v.GetType().Name + " " + (p.Indeterminate ? "busy" : p.Progress + "/" + p.Max);
