@@ -545,11 +545,11 @@ namespace Android.Webkit
                         client?.OnReceivedHttpError(this, new ResourceRequest(url, main), new WebResourceResponse(resp.Content.Headers.ContentType?.MediaType, "UTF-8", (int)resp.StatusCode, resp.ReasonPhrase, null, new MemoryStream(Encoding.UTF8.GetBytes(body))));
                     var cd = resp.Content.Headers.ContentDisposition;
                     var type = resp.Content.Headers.ContentType?.MediaType;
-                    // What the WebView cannot show (an attachment, or a page that is not text, markup or an image) goes to the download listener.
+                    // What the WebView cannot show (an attachment, or a page that is not text, markup or an image) goes to the download listener (no Content-Disposition: "", as WebView passes).
                     bool shown = type == null || type.StartsWith("text/") || type.StartsWith("image/") || type.Contains("xml") || type.Contains("json");
                     if ((cd != null && cd.DispositionType == "attachment" || main && !shown) && download != null)
                     {
-                        download.OnDownloadStart(url, Settings.UserAgentString, cd?.ToString(), type, resp.Content.Headers.ContentLength ?? -1);
+                        download.OnDownloadStart(url, Settings.UserAgentString, cd?.ToString() ?? "", type, resp.Content.Headers.ContentLength ?? -1);
                         downloaded = main;
                         return PageHtml;
                     }
