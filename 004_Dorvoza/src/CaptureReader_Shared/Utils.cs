@@ -129,15 +129,15 @@ namespace CaptureReader_Shared
             // first cell's attribute always differs and emits any flags it sets.
             uint num = TerminalDisplay.TB_MAKE_ATTR(255U, 255U, 0U);
             pszScreenBuffer.Append("SESSION 1 RECV ");
-            // Screens with more than 80 rows take the first mode pair; all others take the second
+            // Screens with more than 80 columns take the first mode pair; all others take the second
             // sequence.
-            if (pcCaptured.NumRows > 80U)
+            if (pcCaptured.NumColumns > 80U)
             {
                 pszScreenBuffer.Append("\u001b[?40h\u001b[?3h");
             }
             else
             {
-                pszScreenBuffer.Append("\u001b[?3r");
+                pszScreenBuffer.Append("\u001b[?3l");
             }
             pszScreenBuffer.Append("\u001b[0m");
             pszScreenBuffer.Append("\u001b[1;1H");
