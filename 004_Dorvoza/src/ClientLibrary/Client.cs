@@ -546,8 +546,8 @@ namespace ClientLibrary
         {
             HostProfiles_Shared.NeuronsSettings settings = hp.NeuronsSettings;
             // Blank or whitespace addresses mean no broker, so nothing is executed.
-            // NeuronsSettings itself must not be null here.
-            if (!string.IsNullOrWhiteSpace(settings.MQTT_Address))
+            // Missing NeuronsSettings also means no broker.
+            if (settings != null && !string.IsNullOrWhiteSpace(settings.MQTT_Address))
             {
                 StringBuilder sb = new StringBuilder();
                 string protocol = settings.MQTT_Protocol.ToString().ToLower();
