@@ -47,8 +47,10 @@ namespace ClientLibrary.Forms.Connections
                 // scheme, host and port of the proxy are kept.
                 var listUrlBuilder = new UriBuilder(proxyUri) { Path = FormsListEndpoint };
 
+                cancellationToken.ThrowIfCancellationRequested();
                 _logger.Info(Tag, "Attempting to fetch forms from: " + listUrlBuilder);
                 var formsList = await _formListFetcher.FetchFormsList(listUrlBuilder.ToString());
+                cancellationToken.ThrowIfCancellationRequested();
                 foreach (var formItem in formsList)
                 {
                     // Each form's Url is rewritten to point at the proxy, e.g. Id "42" gives
@@ -58,7 +60,7 @@ namespace ClientLibrary.Forms.Connections
                 }
                 formsResponse.Forms = formsList;
             }
-            catch (Exception ex)
+            catch (Exception ex) when (!(ex is OperationCanceledException && cancellationToken.IsCancellationRequested))
             {
                 _logger.Warn(Tag, "Fetch forms Proxy request failed to send to: " + proxyAddress, ex);
                 _client.FormsManager.SetError(sessionId, FormsManagerError.General);
