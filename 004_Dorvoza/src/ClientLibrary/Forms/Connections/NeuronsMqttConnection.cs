@@ -293,6 +293,11 @@ namespace ClientLibrary.Forms.Connections
                 _client.FormsManager.SetError(_client?.LastActiveSession ?? 0, FormsManagerError.General);
                 return null;
             }
+            finally
+            {
+                // The using block disposed the client, so the next Connect builds a new one.
+                _mqttClient = null;
+            }
         }
 
         private MqttClientOptions BuildMqttOptions()
