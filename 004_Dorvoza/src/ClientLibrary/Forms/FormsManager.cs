@@ -68,7 +68,7 @@ namespace ClientLibrary.Forms
             int lastSessionId = _client?.LastActiveSession ?? 0;
             SetError(lastSessionId, FormsManagerError.Undefined);
             var platformProfile = _client?.GetSession(lastSessionId)?.HostProfile;
-            var settings = platformProfile.NeuronsSettings;
+            var settings = platformProfile?.NeuronsSettings;
             if (settings == null)
             {
                 _logger.Warn(Tag, "Missing settings for connecting to the Quamenia Neurons server");
