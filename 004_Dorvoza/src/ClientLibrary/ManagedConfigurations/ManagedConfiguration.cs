@@ -179,9 +179,9 @@ namespace ClientLibrary.ManagedConfigurations
 		/// </summary>
 		private bool IsHostProfilePortValid() => HostProfilePort != DefaultPort || HostProfileEmulation == "WEB";
 		/// <summary>
-		/// Accepts only 1 to 3 sessions, so a value of 4, the default, is never applied.
+		/// Accepts 1 to 4 sessions, including the default of 4.
 		/// </summary>
-		public bool IsMaxSessionsConfigValid() => GlobalMaxSessions > 0 && GlobalMaxSessions < 4;
+		public bool IsMaxSessionsConfigValid() => GlobalMaxSessions > 0 && GlobalMaxSessions <= 4;
 		public bool IsPasswordConfigValid() => !string.IsNullOrEmpty(GlobalPassword);
 
 		/// <summary>
