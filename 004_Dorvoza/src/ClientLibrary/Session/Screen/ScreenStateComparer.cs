@@ -25,7 +25,8 @@ namespace ClientLibrary.Session.Screen
 			bool isKeyStroke = IsKeyStroke(_lastCursorCol, screenData.CursorColumn, _lastCursorRow, screenData.CursorRow);
 			// Only a cursor that jumps more than one row, or moves more than one column on the
 			// same row, is checked against the matrix.
-			bool isNewScreen = !IsNextLine(_lastCursorRow, screenData.CursorRow) && !isKeyStroke;
+			bool isNewScreen = !isKeyStroke
+				&& (!IsNextLine(_lastCursorRow, screenData.CursorRow) || _lastCursorRow == screenData.CursorRow);
 			if (isNewScreen)
 			{
 				isNewScreen = IsNewScreen(_lastScreenMatrix, screenData.Matrix);
