@@ -83,8 +83,8 @@ public class XmlParser
     }
 
     /// <summary>
-    /// Leaves the reader positioned on the last attribute rather than on the element; callers still
-    /// read IsEmptyElement correctly because it reports on the owning element.
+    /// Leaves the reader positioned on the last attribute rather than on the element; callers move
+    /// back to the element before reading IsEmptyElement, which is false on an attribute.
     /// </summary>
     private Dictionary<string, string> ParseAttributes(XmlReader xmlReader)
     {
@@ -210,6 +210,9 @@ public class XmlParser
         var modes = ReadAttribute(attributes, XmlAttributes.MODES);
         ParseMode(layout, modes);
 
+        xmlReader.MoveToElement();
+        if (xmlReader.IsEmptyElement) return layout;
+
         // Reads up to the matching layout end tag so the caller resumes after this layout; buttons
         // elsewhere in the subtree are skipped.
         while (xmlReader.Read())
@@ -239,6 +242,9 @@ public class XmlParser
             Width = System.Convert.ToInt32(ReadAttribute(attributes, XmlAttributes.GRID_W)),
             Height = System.Convert.ToInt32(ReadAttribute(attributes, XmlAttributes.GRID_H))
         };
+
+        xmlReader.MoveToElement();
+        if (xmlReader.IsEmptyElement) return button;
 
         while (xmlReader.Read())
         {
