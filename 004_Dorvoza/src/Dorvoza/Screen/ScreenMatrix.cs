@@ -132,7 +132,7 @@ namespace Dorvoza.Screen
                 charArray[row * Columns + col] = update;
                 // Clearing the script slots keeps old combining characters from showing with the
                 // new one.
-                for (int i = 0; i < MaxScriptChars-1; i++)
+                for (int i = 0; scriptArray != null && i < MaxScriptChars; i++)
                 {
                     scriptArray[(row*Columns+col)*MaxScriptChars+i] = '\0';
                 }
