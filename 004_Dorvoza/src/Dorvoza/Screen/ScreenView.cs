@@ -468,8 +468,8 @@ namespace Dorvoza.Screen
                 if (this.TempNativeMode == true && this._session.NativeMode == true)
                 {
                     this._logger.Debug("TerminalEmulation", "Switch back to template Mode");
-                    this.SetRenderer(false);
                     this.TempNativeMode = false;
+                    this.SetRenderer(false);
                 }
             }
 
@@ -1500,7 +1500,7 @@ namespace Dorvoza.Screen
             ////
             // then check global template
             ////
-            var globals = Engine.FindGlobalScreenTemplate().FindComponents<ShortcutComponent>(true);
+            var globals = Engine.FindGlobalScreenTemplate()?.FindComponents<ShortcutComponent>(true) ?? Enumerable.Empty<ShortcutComponent>();
             foreach (var shortcut in globals)
             {
                 if (shortcut.IsVoiceEnabled && shortcut.VoiceRecognitionPhrase == speechResult)
