@@ -140,9 +140,10 @@ public class AttributeParser
 
             ParseWhiteSpace(ref pszCurrent);
             // Each pass tries every term kind once in a fixed order; a character that none of them
-            // consumes and that is not whitespace makes the loop repeat forever.
+            // consumes and that is not whitespace is skipped.
             while (*pszCurrent != '\0')
             {
+                var pszStart = pszCurrent;
                 var @operator = ParseOperator(ref pszCurrent);
                 if (@operator != null) attrExpr.AddChild(@operator);
 
@@ -165,6 +166,8 @@ public class AttributeParser
                     break;
 
                 ParseWhiteSpace(ref pszCurrent);
+                if (pszCurrent == pszStart)
+                    pszCurrent++;
             }
 
             return attrExpr;
