@@ -13,7 +13,7 @@ namespace Dorvoza.Speakeasy
 		/// <summary>
 		/// The trailing NULs pad the signature to the 28 bytes written and compared below.
 		/// </summary>
-		static readonly byte[] FILE_SIGNATURE = Encoding.UTF8.GetBytes("Dorvoza STT2 Collection\0\0\0\0");
+		static readonly byte[] FILE_SIGNATURE = Encoding.UTF8.GetBytes("Dorvoza STT2 Collection\0\0\0\0\0");
 		const int FILE_SIGNATURE_LENGTH = 28;
 		const uint FILE_VERSION = 1;
 		const uint FILE_MAX_SIZE = 1000000;
