@@ -114,6 +114,7 @@ namespace Dorvoza.Speakeasy
 
 		public void DeleteAllSuppFiles()
 		{
+			m_pFirstSuppFile = null;
 			m_pLastSuppFile = null;
 			m_nNumSuppFiles = 0;
 		}
