@@ -117,13 +117,13 @@ namespace Dorvoza.Speakeasy
                 *ppHeapInst = (void*)(heapHandle).ToPointer();
                 // Each delegate is stored in a static field before its pointer is taken, so the
                 // pointer stays valid while the field holds it.
-                mallocDelegate = new FuncPtr_malloc(win32_malloc);
+                mallocDelegate ??= new FuncPtr_malloc(win32_malloc);
                 pHeapInterface->pmalloc = Marshal.GetFunctionPointerForDelegate<FuncPtr_malloc>(mallocDelegate);
-                callocDelegate = new FuncPtr_calloc(win32_calloc);
+                callocDelegate ??= new FuncPtr_calloc(win32_calloc);
                 pHeapInterface->pcalloc = Marshal.GetFunctionPointerForDelegate<FuncPtr_calloc>(callocDelegate);
-                reallocDelegate = new FuncPtr_realloc(win32_realloc);
+                reallocDelegate ??= new FuncPtr_realloc(win32_realloc);
                 pHeapInterface->prealloc = Marshal.GetFunctionPointerForDelegate<FuncPtr_realloc>(reallocDelegate);
-                freeDelegate = new FuncPtr_free(win32_free);
+                freeDelegate ??= new FuncPtr_free(win32_free);
                 pHeapInterface->pfree = Marshal.GetFunctionPointerForDelegate<FuncPtr_free>(freeDelegate);
                 return PH_ERROR.PH_OK;
             }
