@@ -7,8 +7,8 @@ namespace Dorvoza.Speakeasy
 	public class GrammarItem_Repeat : GrammarNode
 	{
 		public GrammarNode Expr { get; set; }
-		public uint Minimum { get; set; }
-		public uint Maximum { get; set; }
+		public uint Minimum { get => m_nMinimum; set => m_nMinimum = value; }
+		public uint Maximum { get => m_nMaximum; set => m_nMaximum = value; }
 
 		protected bool m_bStartedWithParenthesis;
 		protected bool m_bStartedWithBracket;
@@ -45,6 +45,16 @@ namespace Dorvoza.Speakeasy
 		public void SetPreviousResult(string pszNewResult)
 		{
 			m_cPreviousResult = pszNewResult;
+		}
+
+		private static T[] Tail<T>(T[] pArray, uint nStart)
+		{
+			if(pArray == null)
+				return null;
+			int nFrom = System.Math.Min((int)nStart, pArray.Length);
+			T[] pTail = new T[pArray.Length - nFrom];
+			System.Array.Copy(pArray, nFrom, pTail, 0, pTail.Length);
+			return pTail;
 		}
 
 		/// <summary>
@@ -101,17 +111,20 @@ namespace Dorvoza.Speakeasy
 
 				// The rest of the list is matched by recursing with one fewer repetition required
 				// and allowed. A maximum of zero stays zero, so it stays unbounded.
-				if(nMaximum != 1)
+				if(nMaximum != 1 && (nCurUsed > 0 || nMinimum > 1))
 				{
+					string[] pszRestInList = Tail(pszInList, nCurUsed);
+					uint[] nRestInListID = Tail(nInListID, nCurUsed);
+					GrammarItem_Terminal[] pRestOutList = Tail(pOutList, nCurUsed);
 					for(uint nRestPossibility = 0; ; nRestPossibility++)
 					{
 						string cRestResult = null;
 						if(!FindMatch(
 							nMinimum <= 1 ? 1 : nMinimum - 1,				//	nMinimum
 							nMaximum == 0 ? 0 : nMaximum - 1,				//	nMaximum
-							pszInList,                              //	pszInList
-							nInListID,								//	nInListID
-							pOutList,                               //	pOutList
+							pszRestInList,                          //	pszInList
+							nRestInListID,							//	nInListID
+							pRestOutList,                           //	pOutList
 							nListSizeMin > nCurUsed ? nListSizeMin - nCurUsed : 0,	//	nListSizeMin
 							nListSizeMax - nCurUsed,				//	nListSizeMax
 							ref nListSizeUsed,						//	nListSizeUsed
@@ -130,6 +143,8 @@ namespace Dorvoza.Speakeasy
 						if(nCurrentPossibility >= nPossibility)
 						{
 							nListSizeUsed = nCurUsed + nRestUsed;
+							if(pRestOutList != null)
+								System.Array.Copy(pRestOutList, 0, pOutList, (int)nCurUsed, (int)nRestUsed);
 							// A space is added only between two non-empty pieces, so an empty
 							// piece adds no stray separator.
 							if(!string.IsNullOrEmpty(cResult) && !string.IsNullOrEmpty(cRestResult))
@@ -185,8 +200,11 @@ namespace Dorvoza.Speakeasy
 				if(nPos > nListSize)
 					return false;
 
-				if(m_pFirstChild.CreateRandomPossibility(pOutList, nListSize - nPos, ref nListSizeUsed) == false)
+				GrammarItem_Terminal[] pRandOutList = Tail(pOutList, nPos);
+				if(m_pFirstChild.CreateRandomPossibility(pRandOutList, nListSize - nPos, ref nListSizeUsed) == false)
 					return false;
+				if(pRandOutList != null)
+					System.Array.Copy(pRandOutList, 0, pOutList, (int)nPos, (int)nListSizeUsed);
 
 				nPos += nListSizeUsed;
 			}
