@@ -130,7 +130,7 @@ namespace Dorvoza.Speakeasy
 				if (WalkNodes(lastNode, lastContext))
 				{
 					var firstContext = context.Trailing(context.Remaining - 1);
-					if (WalkNodes(startNode.m_pFirstChild, firstContext))
+					if (WalkNodes(startNode.m_pFirstChild, firstContext) && firstContext.Remaining == 0)
 					{
 						firstContext.Update(context);
 						lastContext.Update(context);
