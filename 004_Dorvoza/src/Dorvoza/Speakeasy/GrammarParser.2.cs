@@ -51,10 +51,11 @@ namespace Dorvoza.Speakeasy
 				GrammarDocument grammarDocument = new GrammarDocument();
 				grammarDocument.Declaration = ParseDecl(ref ptr2);
 				// Each pass tries a comment, then a statement, then whitespace. Input that none of
-				// these consumes would leave the pointer unmoved and loop forever, so any new
-				// construct needs its own parse step here.
+				// these consumes is reported as an error, so any new construct needs its own parse
+				// step here.
 				while (*ptr2 != 0)
 				{
+					char* ptrPassStart = ptr2;
 					GrammarNode grammarNode = ParseComment(ref ptr2);
 					if (grammarNode != null)
 					{
@@ -66,6 +67,10 @@ namespace Dorvoza.Speakeasy
 						grammarDocument.AddChild(grammarNode2);
 					}
 					ParseWhiteSpace(ref ptr2);
+					if (ptr2 == ptrPassStart)
+					{
+						throw new GrammarParsingException(CreateParsingFileError.RuleBadChar, GetLineNumber(), GetPosition(ptr2), StringFunctions.strncpy(ptr2, 80));
+					}
 				}
 				return grammarDocument;
 			}
@@ -84,12 +89,17 @@ namespace Dorvoza.Speakeasy
 				GrammarNode result = null;
 				while (*ptr2 != 0)
 				{
+					char* ptrPassStart = ptr2;
 					GrammarNode grammarNode = ParseStatement(ref ptr2);
 					if (grammarNode != null)
 					{
 						result = grammarNode;
 					}
 					ParseWhiteSpace(ref ptr2);
+					if (ptr2 == ptrPassStart)
+					{
+						throw new GrammarParsingException(CreateParsingFileError.RuleBadChar, GetLineNumber(), GetPosition(ptr2), StringFunctions.strncpy(ptr2, 80));
+					}
 				}
 				return result;
 			}
@@ -176,7 +186,7 @@ namespace Dorvoza.Speakeasy
 		}
 
 		/// <summary>
-		/// Collects a sequence of items up to ')', '|', ',', ';' or end of text. A single item is
+		/// Collects a sequence of items up to ')', '|', ',', ';', '*', '+' or end of text. A single item is
 		/// returned unwrapped and an empty sequence gives null.
 		/// </summary>
 		private unsafe GrammarNode ParseExpression(ref char* pszSourceCurrent)
@@ -188,7 +198,7 @@ namespace Dorvoza.Speakeasy
 			// Each pass tries every item kind in a fixed order. Nested expressions and inline
 			// directives are tried before rule refs and terminals, so a '(' or '!' is never read
 			// as the start of a word.
-			while (*pszSourceCurrent != 0 && *pszSourceCurrent != ')' && *pszSourceCurrent != '|' && *pszSourceCurrent != ',' && *pszSourceCurrent != ';')
+			while (*pszSourceCurrent != 0 && *pszSourceCurrent != ')' && *pszSourceCurrent != '|' && *pszSourceCurrent != ',' && *pszSourceCurrent != ';' && *pszSourceCurrent != '*' && *pszSourceCurrent != '+')
 			{
 				GrammarNode grammarNode = ParseNestedExpr(ref pszSourceCurrent);
 				if (grammarNode != null)
@@ -209,9 +219,13 @@ namespace Dorvoza.Speakeasy
 					// followed by '|'. In that case the expression stays wrapped even with one
 					// child.
 					char* pszSourceCurrent2 = pszSourceCurrent;
+					uint nSavedLine = m_nCurrentLine;
+					char* pszSavedLineStart = m_pszCurrentLineStart;
 					ParseWhiteSpace(ref pszSourceCurrent2);
 					ParseAttribute(ref pszSourceCurrent2);
 					ParseWhiteSpace(ref pszSourceCurrent2);
+					m_nCurrentLine = nSavedLine;
+					m_pszCurrentLineStart = pszSavedLineStart;
 					if (*pszSourceCurrent2 == '|')
 					{
 						flag = true;
