@@ -15,7 +15,7 @@ namespace Dorvoza.Speakeasy
       protected UInt32                 m_nStartLine;
       protected UInt32                 m_nStartCharacterPos;
       protected UInt32                 m_dwUniqueID;
-      protected static UInt32          s_dwNextUniqueID;
+      protected static UInt32          s_dwNextUniqueID = 1;
       public GrammarDocument     m_pDocument;
       public GrammarNode         m_pParent;
       public GrammarNode         m_pFirstChild;
@@ -36,8 +36,8 @@ namespace Dorvoza.Speakeasy
          // The counter is static and not locked, so nodes built on different threads at the same
          // time can get the same ID.
          m_dwUniqueID = s_dwNextUniqueID;
-         // IDs wrap to 1 just before the top of the range, so 0 is only used by the very first
-         // node. 0 marks "no parent" in the stream, and values near 0xFFFFFFFF stay clear of the
+         // IDs start at 1 and wrap to 1 just before the top of the range, so 0 is never used.
+         // 0 marks "no parent" in the stream, and values near 0xFFFFFFFF stay clear of the
          // terminal ID markers.
          if ( ++s_dwNextUniqueID >= (0xFFFFFFFF-15) )
          {
@@ -640,7 +640,7 @@ namespace Dorvoza.Speakeasy
       protected string     m_szAction;       // Ascii, optional--if in the grammar an ID or action was set on a terminal...
       public bool         Optional { get; set; }
       public bool         Quoted { get; set; }
-      public string       Text { get; set; }
+      public string       Text { get => m_szString; set => m_szString = value; }
  
       public string GetString() { return m_szString; }
       /// <summary>
@@ -778,7 +778,7 @@ namespace Dorvoza.Speakeasy
          pnMapData.Write( m_dwID );
 
          // Write the action string...
-         pnMapData.Write( m_szAction );
+         pnMapData.Write( m_szAction ?? string.Empty );
 
          return base.WriteToBuffer( pnMapData );
       }
