@@ -201,6 +201,7 @@ namespace Dorvoza.Speakeasy
         static public GrammarRule ReadFromBuffer(byte[] mapData)
         {
             GrammarRule list = null;
+            GrammarRule last = null;
             var io = new BinaryReader(new MemoryStream(mapData));
 
             while (io.PeekChar() != -1)
@@ -210,24 +211,33 @@ namespace Dorvoza.Speakeasy
                 if (dwVersion < 256 || dwVersion > 257) // 0x100 || 0x101
                     return null;
 
-                // Name, internal name, line and character position are read only to advance the
-                // stream and are not kept.
-                io.ReadString();
-                io.ReadString();
-                io.ReadUInt32();
-                io.ReadUInt32();
+                // Name, internal name, line and character position build the new rule.
+                var szName = io.ReadString();
+                var szInternalName = io.ReadString();
+                var nLine = io.ReadUInt32();
+                var nPos = io.ReadUInt32();
+                var pRule = new GrammarRule(nLine, nPos, szName, szInternalName);
 
                 // Only version 257 records carry the slot flag byte, so version 256 data must skip
                 // this read to stay aligned.
                 if (dwVersion >= 257) // 101
-                    io.ReadBoolean();
+                    pRule.SetIsSlot(io.ReadBoolean());
 
                 var pNewDocument = new GrammarDocument();
                 var pNewChild = GrammarNode.ReadFromBuffer(io, pNewDocument);
                 if (pNewChild != null)
-                    pNewDocument.AddChild(pNewChild);
+                {
+                    pRule.m_pDocument = pNewDocument;
+                    pRule.AddItem(pNewChild);
+                }
                 else
                     return null;
+
+                if (list == null)
+                    list = pRule;
+                else
+                    last.m_pNext = pRule;
+                last = pRule;
             }
 
             return list;
