@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 namespace Dorvoza.Speakeasy
 {
     /// <summary>
@@ -8,6 +10,7 @@ namespace Dorvoza.Speakeasy
     {
         private bool _followRuleRefs = true;
         private bool _abort;
+        private readonly HashSet<GrammarRule> _activeRules = new HashSet<GrammarRule>();
 
         public GrammarWalker Config(GrammarWalkerSetting setting, bool value)
         {
@@ -21,15 +24,25 @@ namespace Dorvoza.Speakeasy
         {
             if (_abort)
                 return;
-            // When enabled, a rule reference is followed into the referenced rule, so a rule that
-            // refers back to itself directly or indirectly recurses without end.
+            // When enabled, a rule reference is followed into the referenced rule, unless that rule
+            // is already being walked further up, so a rule that refers back to itself is not re-entered.
             if (_followRuleRefs)
             {
                 var item = startNode as GrammarItem_RuleRef;
                 if (item != null)
                 {
                     GrammarRule rule = startNode.m_pDocument.FindRule(item.Name);
-                    WalkNodes(rule, nodeWalker, nodeType);
+                    if (_activeRules.Add(rule))
+                    {
+                        try
+                        {
+                            WalkNodes(rule, nodeWalker, nodeType);
+                        }
+                        finally
+                        {
+                            _activeRules.Remove(rule);
+                        }
+                    }
                 }
             }
 

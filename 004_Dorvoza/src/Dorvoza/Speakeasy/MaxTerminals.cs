@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Security;
 
 namespace Dorvoza.Speakeasy
@@ -10,6 +11,7 @@ namespace Dorvoza.Speakeasy
     public class MaxTerminals
     {
         static bool _followRuleRefs = true;
+        [ThreadStatic] static HashSet<GrammarRule> _activeRules;
 
         /********************************************************************************\
          *
@@ -21,13 +23,26 @@ namespace Dorvoza.Speakeasy
             if (startNode == null)
                 return 0;
 
-            // Follows rule references by name; a name with no matching rule counts as zero, and a
-            // cyclic reference recurses without end.
+            // Follows rule references by name; a name with no matching rule counts as zero, and so
+            // does a reference back to a rule that is already being counted.
             if (_followRuleRefs)
             {
                 var item = startNode as GrammarItem_RuleRef; ;
                 if (item != null)
-                    return CountMaxTerminals(startNode.m_pDocument.FindRule(item.Name));
+                {
+                    var rule = startNode.m_pDocument.FindRule(item.Name);
+                    _activeRules ??= new HashSet<GrammarRule>();
+                    if (rule == null || !_activeRules.Add(rule))
+                        return 0;
+                    try
+                    {
+                        return CountMaxTerminals(rule);
+                    }
+                    finally
+                    {
+                        _activeRules.Remove(rule);
+                    }
+                }
             }
 
             var pRepeat = startNode as GrammarItem_Repeat;
