@@ -67,7 +67,7 @@ namespace Dorvoza.Speakeasy
 		public SentenceContext Last(int count = 1)
 		{
 			var ctx = new SentenceContext();
-			var startIndex = Sentence.Length - count;
+			var startIndex = System.Math.Max(Sentence.Length - count, 0);
 			ctx.Sentence = Slice(Sentence, startIndex, count);
 			return ctx;
 		}
