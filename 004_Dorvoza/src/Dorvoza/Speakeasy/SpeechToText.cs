@@ -191,12 +191,15 @@ namespace Dorvoza.Speakeasy
                     else
                     {
                         VoiceLogger.dbg_logMsg(3, "StartRecognition() halted, InitObjects() failed to initialize engine");
+                        voiceCapture = null;
                     }
                 }
             }
             catch (Exception e)
             {
                 VoiceLogger.dbg_logMsg(1, "Error occured in STT SpeechToText.Init " + e.ToString());
+                if (!Available)
+                    voiceCapture = null;
                 // RecognitionStop returns at once unless Available is set, so a failure before
                 // init finishes stops nothing.
                 RecognitionStop();
