@@ -22,6 +22,11 @@ namespace Dorvoza.Speakeasy
         private static readonly Dictionary<int, FileManagerEntry> _fileManager = new Dictionary<int, FileManagerEntry>();
 
         /// <summary>
+        /// Streams opened by this class itself, which it closes when the engine finishes with them.
+        /// </summary>
+        private static readonly HashSet<Stream> _ownedStreams = new HashSet<Stream>();
+
+        /// <summary>
         /// The delegates live in static fields so the garbage collector keeps them alive while the
         /// native engine still holds function pointers made from them.
         /// </summary>
@@ -254,6 +259,7 @@ namespace Dorvoza.Speakeasy
                 FileName = szFilePath,
                 DataStream = fileStream
             };
+            _ownedStreams.Add(fileStream);
 
             *ppIStreamInst = new IntPtr(inst).ToPointer(); // Assign the file instance
             // Assign the instances IStreamInterface function pointers of 'fread' 'fseek' 'ferror' 'ffinished' to the functions found in this class. 
@@ -785,10 +791,14 @@ namespace Dorvoza.Speakeasy
                 return 0;
             }
 
-            // Only entries flagged DiscardOnFinish are dropped here. The stream itself is not
-            // closed in this method.
+            // Only entries flagged DiscardOnFinish are dropped here. Only streams opened by this
+            // class are closed; caller-supplied streams stay open.
             if(manager.DiscardOnFinish)
+            {
                 _fileManager.Remove(key.ToInt32());
+                if (_ownedStreams.Remove(manager.DataStream))
+                    manager.DataStream.Close();
+            }
 
                 
             return 0;
