@@ -121,9 +121,9 @@ internal class VPlatformData : IDisposable
             }
 
             // The whole requested size is copied out. Bytes past the ones read come from the new,
-            // zero-filled array. The return value counts bytes, not elements.
+            // zero-filled array. The return value counts whole elements, not bytes.
             Marshal.Copy(byteBuffer, 0, pBuffer, bytes);
-            return (ulong)read;
+            return cElementBytes == 0 ? 0 : (ulong)read / cElementBytes;
         }
         catch (IOException)
         {
