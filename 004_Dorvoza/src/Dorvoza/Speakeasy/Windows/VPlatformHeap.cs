@@ -56,6 +56,11 @@ internal class VPlatformHeap : IDisposable
 
     private unsafe static void* Realloc(void* pHeapInst, void* pointer, int size)
     {
+        if (pointer == null)
+        {
+            return Malloc(pHeapInst, size);
+        }
+
         // ReAllocHGlobal may move the block, so the engine must use the returned pointer.
         return Marshal.ReAllocHGlobal((IntPtr)pointer, (IntPtr)size).ToPointer();
     }
