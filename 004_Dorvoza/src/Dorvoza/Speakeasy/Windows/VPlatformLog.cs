@@ -37,21 +37,21 @@ internal class VPlatformLog : IDisposable
 
     private unsafe void Error(void* hLog, uint u32ErrorID, ulong cKeyValues, byte** aszKeys, byte** aszValues)
     {
-        // Assumes a logDelegate was supplied; a null one throws here inside the native callback.
+        // A null logDelegate drops the line.
         // Example line: "ERROR 12 a=1, b=2".
-        _logDelegate!($"ERROR {u32ErrorID} {LogKeyValues(cKeyValues, aszKeys, aszValues)}");
+        _logDelegate?.Invoke($"ERROR {u32ErrorID} {LogKeyValues(cKeyValues, aszKeys, aszValues)}");
     }
 
     private unsafe void Diagnostic(void* hLog, int s32Level, byte* szMessage)
     {
         // Example line: "3: text", with the level first.
-        _logDelegate!($"{s32Level}: {InteropHelpers.PtrToString((IntPtr)szMessage)}");
+        _logDelegate?.Invoke($"{s32Level}: {InteropHelpers.PtrToString((IntPtr)szMessage)}");
     }
 
     private unsafe void Event(void* hLog, uint u32EventID, ulong cKeyValues, byte** aszKeys, byte** aszValues)
     {
         // Example line: "EVENT 7 a=1".
-        _logDelegate!($"EVENT {u32EventID} {LogKeyValues(cKeyValues, aszKeys, aszValues)}");
+        _logDelegate?.Invoke($"EVENT {u32EventID} {LogKeyValues(cKeyValues, aszKeys, aszValues)}");
     }
 
     private unsafe VPlatformLog(Action<string>? logDelegate)
