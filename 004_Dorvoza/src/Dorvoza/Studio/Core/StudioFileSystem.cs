@@ -464,6 +464,6 @@ namespace Dorvoza.Studio.Core
 
 		private int sessionId;
 		private const string _logTag = "StudioFileSystem";
-		private static string _baseDirectory;
+		private string _baseDirectory;
 	}
 }
