@@ -170,9 +170,10 @@ public class StudioPacketStreamer
             {
                 bool bFinalPacket = true;
                 int packetLength = length - index;
-                if (packetLength > StudioPacketStreamer.SPS_MAX_PACKET_SIZE)
+                int maxSegmentLength = ProtocolVersion == StudioProtocol.Utf8Version ? StudioPacketStreamer.SPS_MAX_PACKET_SIZE : byte.MaxValue;
+                if (packetLength > maxSegmentLength)
                 {
-                    packetLength = StudioPacketStreamer.SPS_MAX_PACKET_SIZE;
+                    packetLength = maxSegmentLength;
                     bFinalPacket = false;
                 }
 
