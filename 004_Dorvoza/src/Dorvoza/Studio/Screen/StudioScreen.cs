@@ -333,7 +333,7 @@ public class StudioScreen : Dorvoza.Velocity.Session.IScreenInfo
                 }
 
                 // double wide. do nothing.
-                if (newPoint > 0 && _screenBuffer[newPoint] == TextCharacter.DoubleWideEndCharacter)
+                if (newPoint > 0 && newPoint < _screenBuffer.Length && _screenBuffer[newPoint] == TextCharacter.DoubleWideEndCharacter)
                 {
                     return -1;
                 }
@@ -735,5 +735,6 @@ public class StudioScreen : Dorvoza.Velocity.Session.IScreenInfo
         _screenBuffer = new char[ScreenRows * ScreenCols];
         _attrBuffer = new int[ScreenRows * ScreenCols];
         _scriptBuffer = null;
+        _scriptBufferDepth = 0;
     }
 }
