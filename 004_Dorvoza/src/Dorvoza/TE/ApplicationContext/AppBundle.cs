@@ -258,9 +258,9 @@ namespace Dorvoza.TE.ApplicationContext
       string path = folder == null ?
       file :
       Path.Combine(folder, file);
-      // Unlike FindEntry, only '\' is tried as the fallback, and only on platforms whose separator
-      // is not '\'.
-      ZipArchiveEntry bundleFile = _bundleArchive.GetEntry(path);
+      // The entry is looked up through FindEntry, so entries stored with either '/' or '\' are
+      // found.
+      ZipArchiveEntry bundleFile = FindEntry(path);
 
       // Full path with '/' separator not found. Translate to '\'
       if (bundleFile == null && Path.DirectorySeparatorChar != '\\')
@@ -284,7 +284,7 @@ namespace Dorvoza.TE.ApplicationContext
     {
       string path = folder == null ? file : Path.Combine(folder, file);
       string dest = Path.Combine(outFolder, file);
-      ZipArchiveEntry bundleFile = _bundleArchive.GetEntry(path);
+      ZipArchiveEntry bundleFile = FindEntry(path);
 
       if (bundleFile == null)
         return false;
