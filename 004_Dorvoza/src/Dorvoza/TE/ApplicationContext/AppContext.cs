@@ -54,9 +54,9 @@ namespace Dorvoza.TE.ApplicationContext
     {
       PlatformContext = pc;
       Stream bundleStream = PlatformContext?.GetDefaultBundleStream();
-      // If no bundlesPath is given, PlatformContext is used without a null check, unlike the lines
-      // around it.
-      BundlesPath = bundlesPath ?? PlatformContext.ExternalStoragePath;
+      // If no bundlesPath is given, the platform context's external storage path is used, when
+      // available.
+      BundlesPath = bundlesPath ?? PlatformContext?.ExternalStoragePath;
 
       if (BundlesPath != null)
       {
@@ -94,7 +94,7 @@ namespace Dorvoza.TE.ApplicationContext
         var bundles = Directory.EnumerateFiles(BundlesPath, "*.wldep");
         bundleNames.UnionWith(bundles);
       }
-      else
+      else if (BundlesPath != null)
       {
         // A missing bundles folder is created, leaving the set empty apart from MDM bundles.
         Directory.CreateDirectory(BundlesPath);
