@@ -257,10 +257,11 @@ namespace Dorvoza.TE.Network
                                     socketCallbackIntf.SocketTimeout(GetHostAddress() + ":" + GetHostPort());
                                 }
                             }
+                        }
 
-                            // Sending happens only on a pass with no incoming data: first it waits
+                            // Sending happens on every pass: with no incoming data it first waits
                             // up to 50 ms for a buffer, then drains the rest with 1 ms waits.
-                            MemoryStream dataToSend = SendDataTimeout(50);
+                            MemoryStream dataToSend = SendDataTimeout(byteBlockLen > 0 ? 0 : 50);
                             while(dataToSend != null)
                             {
                                 dataToSend.Seek(0, SeekOrigin.Begin);
@@ -273,7 +274,6 @@ namespace Dorvoza.TE.Network
                                 dataToSend = SendDataTimeout(1);
                                 LastActivity = DateTime.Now;
                             }
-                        }
                     } // While (!StopReceived)
                 }
                 else
