@@ -33,7 +33,7 @@ namespace Dorvoza.TE.Network
         /// <summary>
         /// Cancelled on Disconnect so that a pending ReadAsync can end.
         /// </summary>
-        private readonly CancellationTokenSource _cancellationTokenSource = new CancellationTokenSource();
+        private CancellationTokenSource _cancellationTokenSource = new CancellationTokenSource();
 
         public SslSocketImpl(IClientProtocol clientProtocol, ISocketCallback socketCallbackIntf)
         {
@@ -51,7 +51,7 @@ namespace Dorvoza.TE.Network
         // reflect the correct state; therefore, if it returns true, the next
         // Send/BeginSend or Receive/BeginReceive operation might throw a SocketException.
         //
-        public bool IsConnected => _tcpClient.Client != null && _tcpClient.Connected;
+        public bool IsConnected => _tcpClient != null && _tcpClient.Client != null && _tcpClient.Connected;
 
         private ILogger logger = ClientLogger.Instance;
 
@@ -206,9 +206,9 @@ namespace Dorvoza.TE.Network
                         _readTask = _sslStream.ReadAsync(buffer, 0, buffer.Length, _cancellationTokenSource.Token);
                     }
 
-                    // IsCompleted is also true for faulted and cancelled tasks, so those reach
-                    // Result here and throw instead of reaching the checks below.
-                    if (_readTask.IsCompleted)
+                    // Only a read that ran to completion reads Result; faulted and cancelled
+                    // reads are handled by the checks below.
+                    if (_readTask.Status == TaskStatus.RanToCompletion)
                     {
                         // If there is data to be read, return it to the caller.
                         int received = _readTask.Result;
@@ -221,6 +221,7 @@ namespace Dorvoza.TE.Network
                     {
                         // If the read task was faulted, report an error message and return 0 bytes read.
                         logger.Error(Tag, "An exception occured while reading from the SSL stream.", _readTask.Exception);
+                        _readTask = null;
                         return 0;
                     }
                     if (_readTask.IsCanceled)
@@ -228,6 +229,7 @@ namespace Dorvoza.TE.Network
                         // If the read task was cancelled, report an error message and return 0 bytes read.
                         // Cancelled requests occur when the user hits the disconnect or reset host buttons.
                         logger.Error(Tag, "The read task was cancelled.");
+                        _readTask = null;
                         return 0;
                     }
                 }
@@ -291,6 +293,8 @@ namespace Dorvoza.TE.Network
         {
             // Cancels first so a pending read ends before the stream closes.
             _cancellationTokenSource.Cancel();
+            _cancellationTokenSource = new CancellationTokenSource();
+            _readTask = null;
             if (_sslStream != null)
             {
                 _sslStream.Close();
