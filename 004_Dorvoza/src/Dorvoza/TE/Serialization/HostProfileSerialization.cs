@@ -121,7 +121,7 @@ namespace Dorvoza.TE.Serialization
       }
 
       // remove host profiles that their path does not exist, might happen after an uninstall reinstall from stage.
-      if (list.RemoveAll(item => !item.IsHostProfileLocallyCreated() && !bundleNames.Contains(item.Source)) > 0)
+      if (bundleNames != null && list.RemoveAll(item => !item.IsHostProfileLocallyCreated() && !bundleNames.Contains(item.Source)) > 0)
       {
         modified = true;
       }
