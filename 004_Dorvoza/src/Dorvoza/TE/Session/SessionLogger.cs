@@ -52,23 +52,29 @@ namespace Dorvoza.TE.Session
 			// still lowers it, so calls should be paired only after a context is set.
 			if (PlatformContext != null)
 			{
-				_sessionLoggingCount++;
+				lock (_Lock)
+				{
+					_sessionLoggingCount++;
 
-				SetupLogFile();
+					SetupLogFile();
+				}
 			}
 		}
 
 		public void DisableSessionLogging()
 		{
-			_sessionLoggingCount--;
-
-			// The file is closed only when the last enabler disables logging.
-			if (_sessionLoggingCount < 1)
+			lock (_Lock)
 			{
-				if (_file != null)
+				_sessionLoggingCount--;
+
+				// The file is closed only when the last enabler disables logging.
+				if (_sessionLoggingCount < 1)
 				{
-					_file.Close();
-					_file = null;
+					if (_file != null)
+					{
+						_file.Close();
+						_file = null;
+					}
 				}
 			}
 		}
