@@ -134,7 +134,9 @@ namespace Dorvoza.TE.Session
 
         public override void Close()
         {
-            if (connectionStatus == ConnectionStatus.CONNECTED)
+            if (connectionStatus == ConnectionStatus.CONNECT_PENDING ||
+                connectionStatus == ConnectionStatus.RECONNECT ||
+                connectionStatus == ConnectionStatus.CONNECTED)
             {
                 Disconnect(true);
             }
@@ -434,9 +436,10 @@ namespace Dorvoza.TE.Session
 
                         if (tapArgs.ContainsKey("eventHandled"))
                         {
-                            // A handler can stop the tap with "1" or "true". Any other non-boolean
-                            // value makes Convert.ToBoolean throw.
-                            if (tapArgs["eventHandled"] == "1" || Convert.ToBoolean(tapArgs["eventHandled"]))
+                            // A handler can stop the tap with "1" or "true". Any other value lets
+                            // the tap continue.
+                            bool handled;
+                            if (tapArgs["eventHandled"] == "1" || (bool.TryParse(tapArgs["eventHandled"], out handled) && handled))
                             {
                                 return;
                             }
