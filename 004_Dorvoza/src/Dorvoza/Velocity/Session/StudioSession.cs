@@ -81,6 +81,8 @@ namespace Dorvoza.Velocity.Session
 			catch (Exception e)
 			{
 				Logger.Debug(LogTag, " socket connection failed: " + e);
+				connectionStatus = ConnectionStatus.NOT_CONNECTED;
+				SocketConnectError(e.Message);
 			}
 			Logger.Debug(LogTag, " ConnectThread - OUT");
 		}
@@ -825,8 +827,11 @@ namespace Dorvoza.Velocity.Session
 								params_array[param_index] = params_array[param_index] * 10 + ch - '0';
 								break;
 							case ';':
-								param_index++;
-								params_array[param_index] = 0;
+								if (param_index < params_array.Length - 1)
+								{
+									param_index++;
+									params_array[param_index] = 0;
+								}
 								break;
 
 							case 'J':
@@ -1129,7 +1134,7 @@ namespace Dorvoza.Velocity.Session
 		{
 		    var folder = FileSystem.GetDirectoryForFileType(0);
 		    var partialFilePath = Path.Combine(folder, fileName);
-			if (!IsInsideFolder(folder, fileName))
+			if (!IsInsideFolder(folder, fileName) || !File.Exists(partialFilePath))
 			{
 				string failLog = string.Format("Pull screen was unsuccessful.");
 				Logger.Debug(LogTag, failLog);
@@ -1257,6 +1262,11 @@ namespace Dorvoza.Velocity.Session
 				try
 				{
 					String dirName = System.IO.Path.GetDirectoryName(fileName);
+					String baseDir = FileSystem.GetDirectoryForExtension(System.IO.Path.GetExtension(fileName));
+					if (!IsInsideFolder(baseDir, fileName))
+					{
+						throw new IOException("File is not in the session folder.");
+					}
 					if (String.IsNullOrEmpty(dirName))
 					{
 						String extension = System.IO.Path.GetExtension(fileName);
@@ -1265,7 +1275,7 @@ namespace Dorvoza.Velocity.Session
 					else
 					{
 						fileName = Path.GetFileName(fileName);
-						StudioFileSystem.DeleteFile(dirName, fileName);
+						StudioFileSystem.DeleteFile(Path.Combine(baseDir, dirName), fileName);
 					}
 					success = 0;
 				}
