@@ -135,7 +135,7 @@ function(file, head, top){
 
                 if(head) {
                   var after;
-                  for(var pos=0;pos<elements.length;pos++) {
+                  for(var pos=0;elements.length>0;) {
                     if(after) {
                       after = document.head.insertBefore(elements[pos], after.nextSibling);
                     } else if(top) {
@@ -146,7 +146,7 @@ function(file, head, top){
                   }
                 } else {
                   var after;
-                  for(var pos=0;pos<elements.length;pos++) {
+                  for(var pos=0;elements.length>0;) {
                     if(after) {
                       after = document.body.insertBefore(elements[pos], after.nextSibling);
                     } else if(top) {
