@@ -413,7 +413,8 @@ function(insertFunction, matchContent){
             }
             else if(transKey == KeyCodeSpecialRefresh)
             {
-                Refresh();
+                if(_refreshEnabled)
+                    Refresh();
             }
             else if(transKey == NoKeyCode)
             {
