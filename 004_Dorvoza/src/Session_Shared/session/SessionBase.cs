@@ -607,6 +607,12 @@ namespace Session_Shared.session
         /// <returns>true if preconnect will delay connection</returns>
         public bool Preconnect()
         {
+            if (SessionContext.ScriptCore == null)
+            {
+                ClearConnectAfterFlag(ConnectSessionAfter.Preconnect);
+                return false;
+            }
+
             SessionContext.ScriptCore.EnterScope("beforeSession");
 
             if (SessionContext.ScriptCore.HasEvent("Preconnect"))
