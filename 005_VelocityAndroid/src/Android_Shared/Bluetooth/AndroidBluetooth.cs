@@ -45,6 +45,7 @@ namespace Android_Shared.Bluetooth
         // on close only devices that we add to Android Bluetooth but that the user had
         // no previous intention of starting to work with.
         private static bool _discoveredHeadset;
+        private BluetoothDevice _pairingDevice;
         private AndroidMessageContext messenger;
 
         public AndroidBluetooth(AndroidMessageContext messenger)
@@ -113,6 +114,7 @@ namespace Android_Shared.Bluetooth
                     Log.Warn(LOG_TAG, "Could not create bond with Bluetooth Device.");
                     return;
                 }
+                _pairingDevice = device;
             }
             else if (Bond.Bonded == device.BondState)
             {
@@ -192,10 +194,10 @@ namespace Android_Shared.Bluetooth
             }
             Log.Info(LOG_TAG, "Attempting to connect " + device.Name);
 
-            // Any headset connected through here is marked as ours, so it will be unpaired on
+            // Only a headset bonded through PairHeadset is marked as ours, so it will be unpaired on
             // disconnect or in Uninitialize. Discovery is stopped because it competes with the
             // connection.
-            _discoveredHeadset = true;
+            _discoveredHeadset = _pairingDevice != null && _pairingDevice.Address == device.Address;
             CancelDiscoveryHeadset();
 
             // _currentHeadset is static and used by SpeechToTextComposer to retrieve the current instance BluetoothHeadset, 
@@ -350,8 +352,8 @@ namespace Android_Shared.Bluetooth
             {
                 return;
             }
-            // Connecting and Disconnecting are ignored. A disconnect from any headset clears the
-            // current headset, not only the one in use.
+            // Connecting and Disconnecting are ignored. A disconnect from a headset other than the
+            // current one is ignored.
             switch (state)
             {
                 case (int)ProfileState.Connecting:
@@ -363,6 +365,10 @@ namespace Android_Shared.Bluetooth
                 case (int)ProfileState.Disconnecting:
                     break;
                 case (int)ProfileState.Disconnected:
+                    if (_currentHeadset != null && _currentHeadset.Address != device.Address)
+                    {
+                        break;
+                    }
                     Log.Info(LOG_TAG, "Headset disconnected " + device.Name);
                     StartBluetoothAudio(device, false);
 
