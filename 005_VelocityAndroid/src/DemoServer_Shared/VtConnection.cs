@@ -110,7 +110,8 @@ namespace DemoServer_Shared
             while (true)
             {
                 // Blocks on the network read until data arrives.
-                GetKeys();
+                if (keyBuffer.Count == 0)
+                    GetKeys();
                 while (keyBuffer.Count > 0)
                 {
                     char n = keyBuffer.Dequeue();
@@ -134,7 +135,7 @@ namespace DemoServer_Shared
             }
             GetKeys();
             // Returns the oldest buffered character, which may be from an earlier read.
-            return keyBuffer.Dequeue();
+            return keyBuffer.Count > 0 ? keyBuffer.Dequeue() : (char)0;
         }
         /// <summary>
         /// Reads one chunk of up to 8192 bytes, echoes it to the client and queues its decoded
