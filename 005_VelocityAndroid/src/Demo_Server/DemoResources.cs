@@ -58,9 +58,8 @@ namespace Demo_Server
                 Random rGenerator = new Random();
                 this._lastIndex = this._currentIndex;
                 // Re-rolls until the index differs from the last one. With a single value the loop
-                // is skipped and the index stays 0. An empty list makes Next(0) return 0, which
-                // also ends the loop.
-                while (this.Values.Count != 1 && this._lastIndex == this._currentIndex)
+                // is skipped and the index stays 0. An empty list also skips the loop.
+                while (this.Values.Count > 1 && this._lastIndex == this._currentIndex)
                 {
                     this._currentIndex = rGenerator.Next(this.Values.Count);
                 }
