@@ -27,7 +27,7 @@ namespace Dorvoza.Keyboard
 
         private const string MODIFIER_NORMAL = "normal";
         private const string MODIFIER_SHIFT = "shift";
-        private const string MODIFIER_ANY = "*";
+        private const string MODIFIER_ANY = "any";
         private int currentButtonSize;
         private int currentTextSize;
 
@@ -191,19 +191,19 @@ namespace Dorvoza.Keyboard
                 {
                     VirtualKeyInfo vki;
                     // SHIFT and SHIFT_LOCK both pick the shift definition. If the looked-up key is
-                    // absent, the catch returns null rather than falling back to "*".
+                    // absent, the "any" definition is used instead.
                     if (_keyboardLayout.KeyboardLayoutModel.ShiftState == KeyboardShiftState.SHIFTED ||
                         _keyboardLayout.KeyboardLayoutModel.ShiftState == KeyboardShiftState.LOCKED)
                     {
-                        vki = keys[MODIFIER_SHIFT];
+                        keys.TryGetValue(MODIFIER_SHIFT, out vki);
                     }
                     else
                     {
-                        vki = keys[MODIFIER_NORMAL];
+                        keys.TryGetValue(MODIFIER_NORMAL, out vki);
                     }
                     if (vki == null)
                     {
-                        vki = keys[MODIFIER_ANY];
+                        keys.TryGetValue(MODIFIER_ANY, out vki);
                     }
 
                     return vki;
@@ -225,15 +225,15 @@ namespace Dorvoza.Keyboard
                     if (_keyboardLayout.KeyboardLayoutModel.ShiftState == KeyboardShiftState.SHIFTED ||
                         _keyboardLayout.KeyboardLayoutModel.ShiftState == KeyboardShiftState.LOCKED)
                     {
-                        vkis = longPressKeys[MODIFIER_SHIFT];
+                        longPressKeys.TryGetValue(MODIFIER_SHIFT, out vkis);
                     }
                     else
                     {
-                        vkis = longPressKeys[MODIFIER_NORMAL];
+                        longPressKeys.TryGetValue(MODIFIER_NORMAL, out vkis);
                     }
                     if (vkis == null)
                     {
-                        vkis = longPressKeys[MODIFIER_ANY];
+                        longPressKeys.TryGetValue(MODIFIER_ANY, out vkis);
                     }
 
                     return vkis;
