@@ -151,7 +151,13 @@ namespace Dorvoza.TE.AndroidPlatform
             }
             finally
             {
-                mp.Stop();
+                try
+                {
+                    mp.Stop();
+                }
+                catch (Exception)
+                {
+                }
             }
         }
 
