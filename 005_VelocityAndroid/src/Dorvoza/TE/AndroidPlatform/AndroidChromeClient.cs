@@ -111,17 +111,19 @@ namespace Dorvoza.TE.AndroidPlatform
 
             if (resources.Contains(PermissionRequest.ResourceVideoCapture))
             {
-                grantedResources.Add(PermissionRequest.ResourceVideoCapture);
                 // check if access allowed, if not add to list of permissions to request, add may not be required
                 if (ContextCompat.CheckSelfPermission(parentActivity, global::Android.Manifest.Permission.Camera) != Permission.Granted)
                     permissionsToRequest.Add(global::Android.Manifest.Permission.Camera);
+                else
+                    grantedResources.Add(PermissionRequest.ResourceVideoCapture);
             }
             if (resources.Contains(PermissionRequest.ResourceAudioCapture))
             {
-                grantedResources.Add(PermissionRequest.ResourceAudioCapture);
                 // check if access allowed, if not add to list of permissions to request, add may not be required
                 if (ContextCompat.CheckSelfPermission(parentActivity, global::Android.Manifest.Permission.RecordAudio) != Permission.Granted)
                     permissionsToRequest.Add(global::Android.Manifest.Permission.RecordAudio);
+                else
+                    grantedResources.Add(PermissionRequest.ResourceAudioCapture);
             }
 
             // request permissions if needed
