@@ -613,11 +613,13 @@ namespace Dorvoza.TE.AndroidPlatform
             // Note -> might not work on Samsugn G{5,6,7} family unless running Oreo 8.0 (SDK 26)
             try
             {
-                // Reads net.hostname through Build's private getString. If that throws, Device
-                // plus Model is used instead.
+                // Reads net.hostname through Build's private getString. If that throws or reports
+                // "unknown", Device plus Model is used instead.
                 var method = Class.ForName("android.os.Build").GetDeclaredMethod("getString", Class.FromType(typeof(Java.Lang.String)));
                 method.Accessible = true;
                 friendlyName = method.Invoke(null, "net.hostname").ToString();
+                if (friendlyName.Equals("unknown"))
+                    friendlyName = null;
             }
             catch (System.Exception)
             {
