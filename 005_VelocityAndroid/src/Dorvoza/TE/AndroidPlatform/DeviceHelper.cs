@@ -523,6 +523,10 @@ namespace Dorvoza.TE.AndroidPlatform
             {
                 fileContent = null;
             }
+            catch (UnauthorizedAccessException)
+            {
+                fileContent = null;
+            }
             finally
             {
                 // Close errors are ignored so they can't replace the content already read.
