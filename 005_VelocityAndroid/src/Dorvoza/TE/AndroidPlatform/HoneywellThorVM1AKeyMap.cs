@@ -170,7 +170,7 @@ namespace Dorvoza.TE.AndroidPlatform
 		/// </summary>
 		static protected Dictionary<int, int> keyCodeMap_Control = new Dictionary<int, int>()
 		{
-			{ (int)Keycode.DpadLeft, WinKeyDef.KB_CTRL_RIGHT_ARROW_KEY },
+			{ (int)Keycode.DpadLeft, WinKeyDef.KB_CTRL_LEFT_ARROW_KEY },
 			{ (int)Keycode.DpadUp, WinKeyDef.KB_CTRL_UP_ARROW_KEY },
 			{ (int)Keycode.DpadDown, WinKeyDef.KB_CTRL_DOWN_ARROW_KEY },
 			{ (int)Keycode.DpadRight, WinKeyDef.KB_CTRL_RIGHT_ARROW_KEY },
