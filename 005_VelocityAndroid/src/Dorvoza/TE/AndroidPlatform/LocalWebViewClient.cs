@@ -521,7 +521,7 @@ function(insertFunction, matchContent){
         case SslErrorType.Untrusted:
           if(CurrentSession.HostProfile.SSLCertificates != null && CurrentSession.HostProfile.SSLCertificates.Any())
           {
-            isCertValid = ValidateAddedCert(error, CurrentSession.HostProfile.SSLCertificates);
+            isCertValid = !error.HasError(SslErrorType.Idmismatch) && ValidateAddedCert(error, CurrentSession.HostProfile.SSLCertificates);
             if(isCertValid)
             {
               handler.Proceed();
@@ -619,7 +619,7 @@ function(insertFunction, matchContent){
         var certBytes = SslCertificate.SaveState(error.Certificate).GetByteArray("x509-certificate");
         var cert509 = certBytes == null ? null : certificateFactory.GenerateCertificate(new MemoryStream(certBytes)).JavaCast<Java.Security.Cert.X509Certificate>();
         var chain = new Java.Security.Cert.X509Certificate[] { cert509 };
-        trustManager.CheckClientTrusted(chain, cert509.SigAlgName);
+        trustManager.CheckServerTrusted(chain, cert509.PublicKey.Algorithm);
         Android.Util.Log.Info(TAG, "Certificate from " + error.Url + " is trusted.");
         return true;
       }
