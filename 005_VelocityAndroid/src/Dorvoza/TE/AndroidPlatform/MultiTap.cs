@@ -256,6 +256,7 @@ namespace Dorvoza.TE.AndroidPlatform
                             else
                             {
                                 SendCurrentLetter();
+                                CleanOverlap();
                                 return false;
                             }
                         }
