@@ -75,7 +75,7 @@ namespace Dorvoza.Velocity.SessionService
 		/// <summary>
 		/// Returns false only when storage permission is missing below API 33, which makes
 		/// OnStartCommand ask for the intent to be redelivered. Client setup starts once; later
-		/// start commands skip it while Client is set.
+		/// start commands skip it while Client is set or setup is still running.
 		/// </summary>
 		private bool InitService()
 		{
@@ -100,7 +100,7 @@ namespace Dorvoza.Velocity.SessionService
 				}
             }
 
-			if (Client == null)
+			if (Client == null && (SetupClientTask == null || SetupClientTask.IsCompleted))
 			{
 				// Setup runs off the calling thread. The voice provider connects only after setup
 				// ends, even if it threw, and on the captured synchronization context.
