@@ -2,6 +2,7 @@ using ClientLibrary.Logging;
 using Jurassic;
 using Jurassic.Library;
 using System;
+using System.Globalization;
 using Dorvoza.ComponentModel;
 
 namespace Velocity.Scripting
@@ -167,7 +168,7 @@ namespace Velocity.Scripting
         [JSFunction(Name = "backgroundColor")]
         public void SetBackgroundColor(int red, int green, int blue, double alpha)
         {
-            int? color = ComponentStyle.ToArgbInt($"rgba({red},{green},{blue},{alpha})");
+            int? color = ComponentStyle.ToArgbInt($"rgba({red},{green},{blue},{alpha.ToString(CultureInfo.InvariantCulture)})");
             if (!color.HasValue)
             {
                 return;
@@ -181,7 +182,7 @@ namespace Velocity.Scripting
         [JSFunction(Name = "fontColor")]
         public void SetFontColor(int red, int green, int blue, double alpha)
         {
-            int? color = ComponentStyle.ToArgbInt($"rgba({red},{green},{blue},{alpha})");
+            int? color = ComponentStyle.ToArgbInt($"rgba({red},{green},{blue},{alpha.ToString(CultureInfo.InvariantCulture)})");
             if (!color.HasValue)
             {
                 return;
