@@ -119,7 +119,7 @@ namespace Velocity.Scripting
                 CallWithExceptionHandling(MessageHandler, message);
 
                 // used for subscriptions that have their own callback instead of the onMessage callback
-                _filterCallbacks.ForEach(item =>
+                new List<MqttSubscription>(_filterCallbacks).ForEach(item =>
                 {
                     // A message runs onMessage and also every per-subscription callback whose
                     // filter matches. With overlapping filters such as "a/#" and "a/+", both
@@ -234,7 +234,7 @@ namespace Velocity.Scripting
                         // arrive right after the suback then already find their handler.
                         if (sub.Callback != null)
                         {
-                            _filterCallbacks.Add(sub);
+                            _scriptCore.SyncContext.Post(_ => _filterCallbacks.Add(sub), null);
                         }
                         await _client.SubscribeAsync(sub.Filter, (MqttQualityOfServiceLevel)sub.Qos);
                     }
@@ -467,7 +467,7 @@ namespace Velocity.Scripting
 
                 // Callbacks are removed by exact filter string, not by topic matching.
                 // Unsubscribing "a/+" leaves a callback registered for "a/#".
-                _filterCallbacks.RemoveAll(item => item.Filter.Equals(sub.Filter));
+                _scriptCore.SyncContext.Post(_ => _filterCallbacks.RemoveAll(item => item.Filter.Equals(sub.Filter)), null);
 
                 ObjectInstance eventObj = _scriptCore.GetScriptEngine<ScriptEngine>().Object.Construct();
                 eventObj["result"] = result;
