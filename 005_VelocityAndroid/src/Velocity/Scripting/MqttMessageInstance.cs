@@ -110,9 +110,10 @@ namespace Velocity.Scripting
             }
             else if (payloadProp is TypedArrayInstance)
             {
-                // A typed array contributes its whole underlying buffer, not only the part the
-                // view covers.
-                m.Payload = (payloadProp as TypedArrayInstance).Buffer;
+                // A typed array contributes only the part of its underlying buffer that the view
+                // covers.
+                TypedArrayInstance view = payloadProp as TypedArrayInstance;
+                m.Payload = view.Buffer.Slice(view.ByteOffset, view.ByteOffset + view.ByteLength);
             }
             else
             {
