@@ -436,7 +436,7 @@ namespace Velocity.Scripting
                         || HttpMethod.Patch == webReqArgs.Method)
                     {
                         httpRequestMessage.Content = new StringContent(webReqArgs.Data);
-                        httpRequestMessage.Content.Headers.ContentType = new System.Net.Http.Headers.MediaTypeHeaderValue(webReqArgs.ContentType);
+                        httpRequestMessage.Content.Headers.ContentType = System.Net.Http.Headers.MediaTypeHeaderValue.Parse(webReqArgs.ContentType);
                     }
                     else
                     {
