@@ -63,9 +63,11 @@ namespace Velocity.Scripting
         [JSFunction(Name = "getCursorPosition")]
         public ObjectInstance GetCursorPosition()
         {
-            // Unlike the other readers, this one has no null check on _screenData.
+            // Like the other readers, with no screen data this returns an object without a position.
             var scriptEngine = _scriptCore.GetScriptEngine<ScriptEngine>();
             ObjectInstance cursor = scriptEngine.Object.Construct();
+            if (_screenData == null)
+                return cursor;
             cursor["row"] = _screenData.CursorRow;
             cursor["column"] = _screenData.CursorColumn;
             return cursor;
