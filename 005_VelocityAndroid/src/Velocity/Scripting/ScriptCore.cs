@@ -43,13 +43,19 @@ public class ScriptCore : IScriptCore, IDisposable
         }
         public override void Send(SendOrPostCallback d, object state)
         {
-            // Send waits on this event, which the main thread sets once the callback has returned.
+            // Send waits on this event, which the main thread sets once the callback has finished.
             var resetEvent = new System.Threading.ManualResetEvent(false);
 
             _platformContext.RunOnMainThread(() =>
             {
-                d(state);
-                resetEvent.Set();
+                try
+                {
+                    d(state);
+                }
+                finally
+                {
+                    resetEvent.Set();
+                }
             });
 
             resetEvent.WaitOne();
