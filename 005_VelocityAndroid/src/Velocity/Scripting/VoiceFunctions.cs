@@ -228,8 +228,8 @@ namespace Velocity.Scripting
             _apiCalled?.Invoke("Voice.createGrammar");
             // A null or empty name is ignored with no voice call.
             if (string.IsNullOrEmpty(grammarName)) return;
-            // Only the first token is passed, and calling with no tokens throws an index error.
-            _session.SessionContext.VoiceContext?.UseFeature("voice.feature.SpeechToText.CreateGrammar", grammarName, tokens[0]);
+            // All the tokens are passed, joined by commas, together with the grammar name.
+            _session.SessionContext.VoiceContext?.UseFeature("voice.feature.SpeechToText.CreateGrammar", grammarName, string.Join(",", tokens));
             _session.SessionContext.VoiceContext?.UseFeature("voice.feature.SpeechToText");
         }
     }
