@@ -122,10 +122,12 @@ namespace VelocityAndroid
             if (_handleResultAction != null)
             {
                 JavascriptIntent activityResult = BuildJSIntent(resultCode, data);
-                _handleResultAction(activityResult);
-                // Cleared after the call, so each callback runs at most once. A later result with
-                // the same code is ignored unless a new launch stored a callback.
+                Action<JavascriptIntent> handler = _handleResultAction;
+                // Cleared before the call, so each callback runs at most once and a callback stored
+                // during the call is kept. A later result with the same code is ignored unless a
+                // new launch stored a callback.
                 _handleResultAction = null;
+                handler(activityResult);
             }
         }
 
