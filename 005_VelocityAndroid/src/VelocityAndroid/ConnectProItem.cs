@@ -109,11 +109,14 @@ namespace VelocityAndroid
                 return null;
             }
 
+            int port;
+            int.TryParse(conProPortField.Text, out port);
+
             ConnectProSetting conProSetting = new ConnectProSetting()
             {
                 Type = (ConnectProType)conProServerTypeSpinner.SelectedItemPosition,
                 Address = conProAddressField.Text,
-                Port = int.Parse(conProPortField.Text),
+                Port = port,
                 TerminateConnectproSession = (TerminateConnectProSession)conProTerminateSpinner.SelectedItemPosition,
                 EnableReconnect = conProReconnectSwitch.Checked,
                 ReconnectString = conProReconnectStrField.Text,
