@@ -51,8 +51,16 @@ namespace VelocityAndroid.EMDK
         /// </summary>
         private async Task SerialTask()
         {
-            var emdk = await EMDKSingleton.Instance.Lock(TAG, _applicationContext);
-            var serialCom = emdk.GetInstance(EMDKManager.FEATURE_TYPE.Serialcomm).JavaCast<SerialComm>();
+            SerialComm serialCom = null;
+            try
+            {
+                var emdk = await EMDKSingleton.Instance.Lock(TAG, _applicationContext);
+                serialCom = emdk?.GetInstance(EMDKManager.FEATURE_TYPE.Serialcomm).JavaCast<SerialComm>();
+            }
+            catch (Exception e)
+            {
+                Log.Warn(TAG, e.ToString());
+            }
             if (serialCom != null)
             {
                 try
@@ -168,6 +176,10 @@ namespace VelocityAndroid.EMDK
                 {
                     Log.Warn(TAG, se);
                 }
+                catch (Exception e)
+                {
+                    Log.Warn(TAG, e.ToString());
+                }
 
                 // Cleared before teardown, so IsSerialEnabled reports false and EnableSerial can
                 // start a new session from this point on.
@@ -248,7 +260,7 @@ namespace VelocityAndroid.EMDK
             var index = 0;
             while (index < length)
             {
-                var transfer = bytes.Skip(index).Take(MaxSize).ToArray();
+                var transfer = bytes.Skip(index).Take(Math.Min(MaxSize, length - index)).ToArray();
                 index += transfer.Length;
                 _transferQueue.Enqueue(transfer);
             }
