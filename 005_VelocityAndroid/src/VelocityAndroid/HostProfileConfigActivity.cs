@@ -86,6 +86,7 @@ namespace VelocityAndroid
 
         static HostProfile configuredHostProfile = null;
         HostProfile initialValuesHostProfile;
+        private bool fieldsFilled;
         private int hostPort = 23;
         private int sshTunnelPort = 22;
         private int maxLogFileSize = 1024;
@@ -102,6 +103,7 @@ namespace VelocityAndroid
         protected override void OnCreate(Android.OS.Bundle bundle)
         {
             base.OnCreate(bundle);
+            fieldsFilled = bundle != null;
             SetContentView(Resource.Layout.HostProfileConfigActivity);
             scrollView = FindViewById<FocusScrollView>(Resource.Id.HostProfileConfigScrollView);
             headerText = FindViewById<TextView>(Resource.Id.hostProfileConfigHeader);
@@ -260,7 +262,21 @@ namespace VelocityAndroid
             if (connected)
             {
                 _client = sessionServiceConnection.Service.Client;
-                this.SetupInitialValues(_client.HostProfileManager.SelectedProfile, _client.HostProfileManager.EditMode);
+                if (!this.fieldsFilled)
+                {
+                    this.fieldsFilled = true;
+                    this.SetupInitialValues(_client.HostProfileManager.SelectedProfile, _client.HostProfileManager.EditMode);
+                }
+                else if (this.initialValuesHostProfile == null && _client.HostProfileManager.SelectedProfile != null)
+                {
+                    // Fields were restored from saved state; only the comparison baseline is rebuilt.
+                    this.initialValuesHostProfile = _client.HostProfileManager.SelectedProfile.Clone();
+                    if (!_client.HostProfileManager.EditMode)
+                    {
+                        this.initialValuesHostProfile.HostID = _client.HostProfileManager.CreateHostID();
+                    }
+                    headerText.Text = this.Resources.GetString(Resource.String.CONFIG_HOST_TITLE_BAR_EDIT);
+                }
             }
         }
 
