@@ -220,7 +220,7 @@ namespace VelocityAndroid
             configuredHostProfile.IsLaunchOnStartup = lanchOnStartupSwitch.Checked;
             configuredHostProfile.UseProxyServer = useProxyServerSwitch.Checked;
             configuredHostProfile.ProxyServerAddress = proxyServerAddressField.Text;
-            configuredHostProfile.ProxyServerPort = proxyServerPort;
+            configuredHostProfile.ProxyServerPort = useProxyServerSwitch.Checked ? proxyServerPort : initialValuesHostProfile.ProxyServerPort;
             configuredHostProfile.BypassProxyForLocalAddresses = bypassProxyForLocalAddressesSwitch.Checked;
 
             // An error with no changes exits silently; errors are reported only when something was
