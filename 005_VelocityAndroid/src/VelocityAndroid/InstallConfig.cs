@@ -146,6 +146,7 @@ namespace VelocityAndroid
                 Android.Database.ICursor? cursor = context.ContentResolver.Query(manifestUriParsed,
                         projection: null, queryArgs: null, cancellationSignal: null);
                 if ( cursor != null) {
+                  try {
                     long sizeInBytes;
                     ISharedPreferences pref = context.GetSharedPreferences(SharedPrefencesKeyName, FileCreationMode.Private);
                     try
@@ -178,6 +179,9 @@ namespace VelocityAndroid
                     } else {
                         Log.Info(Tag, "No Change in Content Uri File Detected, Not Pulling");
                     }
+                  } finally {
+                    cursor.Close();
+                  }
                 }
             } catch (Java.Lang.SecurityException e) {
                 Android.Util.Log.Warn(Tag, e, "problem querying content uri");
