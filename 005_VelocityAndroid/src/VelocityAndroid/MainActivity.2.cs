@@ -183,7 +183,7 @@ namespace VelocityAndroid
             {
                 attachIndex = _client.LastActiveSession;
 
-                if (_client.GetSession(_sessionIndex, true) is null)
+                if (_client.GetSession(attachIndex, true) is null)
                 {
                     attachIndex = _client.GetFirstSessionIndex();
                 }
