@@ -410,7 +410,7 @@ namespace VelocityAndroid
                 // If the out-of-range alert is already showing, speech recognition starts paused.
                 if (_outOfRangeAlert.IsShowing)
                 {
-                    sessionContext.VoiceContext.UseFeature("voice.feature.SpeechToText.Pause");
+                    sessionContext.VoiceContext?.UseFeature("voice.feature.SpeechToText.Pause");
                 }
                 _session.ClearConnectAfterFlag(ConnectSessionAfter.StartVoiceService);
             }

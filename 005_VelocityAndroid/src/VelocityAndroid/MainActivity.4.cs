@@ -718,11 +718,11 @@ namespace VelocityAndroid
 		                    {
 		                    // While out of range, speech to text is paused instead of stopped, and
 		                    // the plain feature name resumes it.
-		                    sessionContext.VoiceContext.UseFeature("voice.feature.SpeechToText.Pause");
+		                    sessionContext.VoiceContext?.UseFeature("voice.feature.SpeechToText.Pause");
 		                    }
                         else
 		                    {
-		                    sessionContext.VoiceContext.UseFeature("voice.feature.SpeechToText");
+		                    sessionContext.VoiceContext?.UseFeature("voice.feature.SpeechToText");
 		                    }
 		            };
 			}
