@@ -897,10 +897,10 @@ namespace VelocityAndroid
                                     {
                                         _leftMouseDownTimer.Stop();
 
-                                        _activeWebView.EvaluateJavascript("window.getSelection().toString();", new Action<string>(result =>
+                                        RunOnUiThread(() => _activeWebView.EvaluateJavascript("window.getSelection().toString();", new Action<string>(result =>
                                         {
                                             ShowPopupContextMenu(result != "\"\"");
-                                        }));
+                                        })));
                                     };
                                 }
                                 _leftMouseDownTimer.Start();
