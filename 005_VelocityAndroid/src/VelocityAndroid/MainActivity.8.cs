@@ -566,8 +566,8 @@ namespace VelocityAndroid
 			});
 			alertDialog.SetPositiveButton(Resources.GetString(Resource.String.execute_ok), (s, e) =>
 			{
-				// An empty entry never sets a result.
-				if (string.IsNullOrEmpty(input.Text)) return;
+				// An empty entry sets a result only for password prompts.
+				if (string.IsNullOrEmpty(input.Text) && !prompt.IsPassword) return;
 
 				prompt.SetResult(input.Text);
 				passwordDialog.Dismiss();
