@@ -600,7 +600,7 @@ namespace VelocityAndroid
         /// <summary>
         /// Maps a session to its flipper child. For example, a web session with SessionID 2 maps to
         /// 3, and a terminal session maps to 0. While the current _session has a form open, it maps
-        /// to SessionID + 4 instead, so SessionID 2 maps to 6. Returns -1 for a null session.
+        /// to SessionID + 5 instead, so SessionID 2 maps to 7. Returns -1 for a null session.
         /// </summary>
         private int ActiveViewIndexForSession(ISession session)
         {
@@ -614,7 +614,7 @@ namespace VelocityAndroid
             if (!_session.IsFormOpen)
                 return id;
 
-            return session.SessionID + 4;
+            return session.SessionID + 5;
         }
 
         /// <summary>
