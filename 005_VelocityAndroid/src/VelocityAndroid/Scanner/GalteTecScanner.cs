@@ -4,6 +4,7 @@ using Android.Runtime;
 using Android.Scanner.GalteTec;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 using VelocityAndroid.Scanner;
@@ -198,7 +199,7 @@ namespace VelocityAndroid.Scanner
                 string input = galteTecNotifications.VibratorFailInterval;
                 string[] parts = input.Split(' '); // split by space
                 string numberPart = parts[0];
-                double seconds = double.Parse(numberPart);
+                double seconds = double.Parse(numberPart, CultureInfo.InvariantCulture);
                 int milliseconds = (int)(seconds * 1000);
 
                 this.Scanner.ADecodeSetVibratorFailInterval(milliseconds);// Convert seconds to milliseconds
@@ -206,7 +207,7 @@ namespace VelocityAndroid.Scanner
                 input = galteTecNotifications.VibratorSuccessInterval;
                  parts = input.Split(' '); // split by space
                 numberPart = parts[0];
-                seconds = double.Parse(numberPart);
+                seconds = double.Parse(numberPart, CultureInfo.InvariantCulture);
                 milliseconds = (int)(seconds * 1000);
 
                 this.Scanner.ADecodeSetVibratorSuccessInterval(milliseconds);// Convert seconds to milliseconds
@@ -681,7 +682,7 @@ namespace VelocityAndroid.Scanner
             string input = galteTecBasic.AutoScanInterval;
             string[] parts = input.Split(' '); // split by space
             string numberPart = parts[0];
-            double seconds = double.Parse(numberPart);
+            double seconds = double.Parse(numberPart, CultureInfo.InvariantCulture);
             int milliseconds = (int)(seconds*1000);
 
             Scanner.ADecodeSetTriggerInterval(milliseconds);// Convert seconds to milliseconds
@@ -701,7 +702,7 @@ namespace VelocityAndroid.Scanner
                 string input = galteTecNotifications.VibratorFailInterval;
                 string[] parts = input.Split(' '); // split by space
                 string numberPart = parts[0];
-                double seconds = double.Parse(numberPart);
+                double seconds = double.Parse(numberPart, CultureInfo.InvariantCulture);
                 int milliseconds = (int)(seconds * 1000);
 
                 this.Scanner.ADecodeSetVibratorFailInterval(milliseconds);// Convert seconds to milliseconds
@@ -709,7 +710,7 @@ namespace VelocityAndroid.Scanner
                 input = galteTecNotifications.VibratorSuccessInterval;
                 parts = input.Split(' '); // split by space
                 numberPart = parts[0];
-                seconds = double.Parse(numberPart);
+                seconds = double.Parse(numberPart, CultureInfo.InvariantCulture);
                 milliseconds = (int)(seconds * 1000);
 
                 this.Scanner.ADecodeSetVibratorSuccessInterval(milliseconds);// Convert seconds to milliseconds
@@ -1136,7 +1137,7 @@ namespace VelocityAndroid.Scanner
             string input = galteTecBasic.AutoScanInterval;
             string[] parts = input.Split(' '); // split by space
             string numberPart = parts[0];
-            double seconds = double.Parse(numberPart);
+            double seconds = double.Parse(numberPart, CultureInfo.InvariantCulture);
             int milliseconds = (int)(seconds * 1000);
 
             Scanner.ADecodeSetTriggerInterval(milliseconds);// Convert seconds to milliseconds
