@@ -819,7 +819,7 @@ namespace VelocityAndroid.Scanner
                 case Postal2DModeEnum.PlanetAndPostnetAndUspsPlusBnB:
                     return "planetAndPostnetAndUspsPlusBnB";
                 case Postal2DModeEnum.PostnetAndUpuAndUspsPlusBnB:
-                    return "postnetAndUspsPlusBnB";
+                    return "postnetAndUpuAndUspsPlusBnB";
                 case Postal2DModeEnum.PlanetAndPostnetAndUpuAndUsps:
                     return "planetAndPostnetAndUpuAndUsps";
                 case Postal2DModeEnum.PlanetAndPostnetAndUpuAndUspsPlusBnB:
