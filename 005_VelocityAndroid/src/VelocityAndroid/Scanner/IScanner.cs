@@ -406,6 +406,8 @@ namespace VelocityAndroid.Scanner
         {
             _firstSettingsHit = true;
             PendingScannerSettings = PickScannerSettings(settings);
+
+            UpdateState(null);
         }
 
         public void Enable(bool enable)
