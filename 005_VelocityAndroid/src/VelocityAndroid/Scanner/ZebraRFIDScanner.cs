@@ -24,6 +24,7 @@ namespace VelocityAndroid.Scanner
         const string TAG = "ZebraRFIDScanner";
         ZebraRFID _zebraRFID;
         object _lock = new object();
+        Task _teardown = Task.CompletedTask;
 
         RfidDataFormats _dataFormat;
         bool _includeFilter;
@@ -82,6 +83,9 @@ namespace VelocityAndroid.Scanner
         internal override void InitializeScanner()
         {
             Android.Util.Log.Debug(TAG, $"ImplInit()");
+            // A teardown still in progress disconnects the reader that all ZebraRFID instances share,
+            // so it must end before a new one connects.
+            _teardown.Wait();
             lock (_lock)
             {
                 var context = AndroidContext.ApplicationContext;
@@ -153,8 +157,8 @@ namespace VelocityAndroid.Scanner
         protected override void UninitializeScanner()
         {
             // Teardown runs on a thread-pool task, so it may still be in progress when this method
-            // returns; the lock keeps it from overlapping a later init or toggle.
-            Task.Run(() =>
+            // returns; the lock keeps it from overlapping a toggle, and a later init waits for it.
+            _teardown = Task.Run(() =>
             {
                 lock (_lock)
                 {
