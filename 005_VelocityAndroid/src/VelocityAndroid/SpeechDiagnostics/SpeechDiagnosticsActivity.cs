@@ -208,9 +208,9 @@ namespace VelocityAndroid.SpeechDiagnostics
 				// Calibration is closed and plain speech-to-text restored before leaving, undoing
 				// the calibration and cached-grammar features turned on when the service
 				// connected.
-				_voiceContext.CloseFeature("voice.feature.Calibration.FullCalibration");
+				_voiceContext?.CloseFeature("voice.feature.Calibration.FullCalibration");
 				UnbindService(_sessionServiceConnection);
-				_voiceContext.UseFeature("voice.feature.SpeechToText");
+				_voiceContext?.UseFeature("voice.feature.SpeechToText");
 			}
 			_client = null;
 		}
