@@ -213,6 +213,7 @@ namespace VelocityAndroid
             catch (ActivityNotFoundException)
             {
                 // Speakeasy not installed. Ho well.
+                CheckForBeta();
             }
         }
 
