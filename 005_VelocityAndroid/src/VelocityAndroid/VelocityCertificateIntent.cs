@@ -209,7 +209,7 @@ namespace VelocityAndroid
             while (aliases.HasMoreElements)
             {
                 var alias = (string)aliases.NextElement();
-                var tempEntry = keyStore.GetEntry(alias, null);
+                var tempEntry = keyStore.GetEntry(alias, pwd != null ? new KeyStore.PasswordProtection(pwd) : null);
                 if (tempEntry is KeyStore.PrivateKeyEntry)
                 {
                     entry = tempEntry;
