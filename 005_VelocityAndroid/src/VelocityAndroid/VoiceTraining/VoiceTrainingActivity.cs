@@ -138,6 +138,7 @@ namespace VelocityAndroid.VoiceTraining
             }
             // If the term list is empty, CurrentWord returns an empty string.
             VoiceTerms = _client.HostProfileManager.SelectedProfile.Voice.VoiceTerms;
+            _wizardFragments.Clear();
             if (string.IsNullOrEmpty(vpName))
             {
                 _wizardFragments.Add(src.VoiceTraining.CreateProfileFragment.NewInstance());
