@@ -59,7 +59,7 @@ namespace VelocityAndroid.src
             this.logger.Debug(TAG, "Beginning close process");
 
             // guard against anything but our exit action
-            if (!intent.Action.Equals(CloseVelocity))
+            if (!CloseVelocity.Equals(intent.Action))
             {
                 this.ResultCode = Result.Canceled;
                 return;
