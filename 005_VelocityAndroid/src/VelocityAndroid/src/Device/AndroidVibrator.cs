@@ -33,7 +33,7 @@ internal static class AndroidVibrator
         if (nums == null || nums.Length == 0 || nums.Length % 2 != 0 || nums.Length > 8)
         {
             // checks time validity
-            if (vibrateTime < 0 || vibrateTime >= 2550)
+            if (vibrateTime <= 0 || vibrateTime >= 2550)
             {
                 // A time out of range with no usable pattern produces no vibration.
                 return;
