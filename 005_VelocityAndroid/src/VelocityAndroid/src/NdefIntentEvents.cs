@@ -73,7 +73,10 @@ namespace VelocityAndroid.src {
                                 if(record.Tnf == NdefRecord.TnfWellKnown) { //well-known is equivalent of ndef text or ndef uri
                                     if(record.GetTypeInfo().SequenceEqual(NdefRecord.RtdUri)) { //uri
                                         recordObject[TYPE] = URI;
-                                        recordObject[URI] = record.ToUri().ToString();
+                                        var recordUri = record.ToUri();
+                                        if(recordUri != null) {
+                                            recordObject[URI] = recordUri.ToString();
+                                        }
                                     }
                                     else if(record.GetTypeInfo().SequenceEqual(NdefRecord.RtdText)) { //text
                                         recordObject[TYPE] = TEXT;
