@@ -559,10 +559,13 @@ namespace VelocityAndroid.src.Scanner
             {
                 _scanLib.SetSymbologyMax((int)SymbologyId.MSI, cfg.MSI.MaxLength);
                 _scanLib.SetSymbologyMin((int)SymbologyId.MSI, cfg.MSI.MinLength);
-                // MSI sets only the send-check-character property, and does so for both reader
-                // kinds.
-                _scanLib.SetSymbologyProperty((int)SymbologyId.MSI,
-                    MsiSendCheckChar, cfg.MSI.SendCheckCharacter ? 1 : 0);
+                // MSI sets only the send-check-character property, and only on the reader that is
+                // not _1dScanner.
+                if (!_1dScanner)
+                {
+                    _scanLib.SetSymbologyProperty((int)SymbologyId.MSI,
+                        MsiSendCheckChar, cfg.MSI.SendCheckCharacter ? 1 : 0);
+                }
             }
 
             // PDF
