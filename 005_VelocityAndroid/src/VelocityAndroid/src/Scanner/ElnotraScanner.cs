@@ -263,7 +263,7 @@ namespace VelocityAndroid.src.Scanner
             UsbManager usbManager = (UsbManager)AndroidContext.GetSystemService(Context.UsbService);
             // The intent is limited to this app's package so that the permission result is
             // delivered only to this app's own receiver.
-            var pendingIntent = PendingIntent.GetBroadcast(AndroidContext, 0, new Intent(ActionUsbPermission).SetPackage(AndroidContext.PackageName), 0);
+            var pendingIntent = PendingIntent.GetBroadcast(AndroidContext, 0, new Intent(ActionUsbPermission).SetPackage(AndroidContext.PackageName), Build.VERSION.SdkInt >= BuildVersionCodes.S ? PendingIntentFlags.Mutable : 0);
             try
             {
                 // The result arrives asynchronously as an ActionUsbPermission broadcast handled by
