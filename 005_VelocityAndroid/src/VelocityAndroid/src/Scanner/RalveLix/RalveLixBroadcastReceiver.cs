@@ -19,12 +19,12 @@ internal class RalveLixBroadcastReceiver(Action<M3ScannerEngineType> createServi
             var scannerModuleType = intent.GetStringExtra("m3scanner_module_type");
             // The extra is upper-cased before matching, so "se4710" also matches. A module in
             // neither list creates no connection.
-            if (_zebraScanners2D.Contains(scannerModuleType.ToUpper()))
+            if (_zebraScanners2D.Contains(scannerModuleType?.ToUpper()))
             {
                 createServiceConnectionAction(M3ScannerEngineType.Zebra2D);
             }
 
-            if (_zebraScanners1D.Contains(scannerModuleType.ToUpper()))
+            if (_zebraScanners1D.Contains(scannerModuleType?.ToUpper()))
             {
                 createServiceConnectionAction(M3ScannerEngineType.Zebra1D);
             }
