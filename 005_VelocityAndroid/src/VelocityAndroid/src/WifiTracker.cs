@@ -171,6 +171,7 @@ namespace VelocityAndroid.src
                     if (connected)
                     {
                         var lastAp = _wifiRoams.LastOrDefault();
+                        bool reconnected = _connectionLost;
                         if (_connectionLost)
                         {
                             _logger.Info(nameof(WifiTracker), "Reconnected to: " + currentBSSID);
@@ -193,9 +194,9 @@ namespace VelocityAndroid.src
                             // reconnection point.
                             _wifiRoams.Clear();
                             _connectionLost = false;
-                            // The AP it reconnected to becomes lastAp's successor, so the roam
-                            // check below sees no change and the reconnection is not also logged
-                            // as a roam.
+                            // The AP it reconnected to starts the new trail, and the roam check
+                            // below does not record it again, so the reconnection is not also
+                            // logged as a roam.
                             _wifiRoams.Add(disconnectDetails.ReconnectedTo);
                         }
                         // lastAp was read before the reconnect handling, so after a reconnect it
@@ -204,7 +205,7 @@ namespace VelocityAndroid.src
                         if (lastAp?.Bssid != currentBSSID && !string.IsNullOrEmpty(currentBSSID))
                         { // the device has roamed to a new AP
                             _changedAp = true;
-                            if (!_connectionLost)
+                            if (!reconnected)
                             {
                                 _logger.Info(nameof(WifiTracker), "Roamed to: " + currentBSSID);
                                 // Only record ROAMING when we are actively connected
@@ -221,8 +222,9 @@ namespace VelocityAndroid.src
                     else
                     {
                         _logger.Info(nameof(WifiTracker), "Disconnected from wifi");
+                        if (!_connectionLost)
+                            _droppedTime = DateTime.UtcNow;
                         _connectionLost = true;
-                        _droppedTime = DateTime.UtcNow;
                     }
                 }
             }
