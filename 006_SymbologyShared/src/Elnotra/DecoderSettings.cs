@@ -134,7 +134,7 @@ namespace Symbology_Shared.Elnotra
 																																										{
 																																											if (this.UpceNumberSystem.Equals(other.UpceNumberSystem))
 																																											{
-																																												return this.UpceVerifyCheckDigit.Equals(other.UpceVerifyCheckDigit);
+																																												return this.UpceVerifyCheckDigit.Equals(other.UpceVerifyCheckDigit) && this.UpceAsUpca.Equals(other.UpceAsUpca) && this.Ean8AsEan13.Equals(other.Ean8AsEan13) && this.UpceAsEan13.Equals(other.UpceAsEan13) && this.UpcaAsEan13.Equals(other.UpcaAsEan13);
 																																											}
 																																										}
 																																									}
