@@ -149,6 +149,7 @@ namespace Symbology_Shared.GalteTec
                 EnableMicroPDF == booklandEanObj.EnableMicroPDF &&
                 EnableMicroQR == booklandEanObj.EnableMicroQR &&
                 EnableMSI == booklandEanObj.EnableMSI &&
+                EnableNetherlandsKixCode == booklandEanObj.EnableNetherlandsKixCode &&
                 EnableOCR == booklandEanObj.EnableOCR &&
                 EnablePDF == booklandEanObj.EnablePDF &&
                 EnableQRCode == booklandEanObj.EnableQRCode &&
