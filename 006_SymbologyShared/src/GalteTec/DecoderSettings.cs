@@ -73,7 +73,7 @@ namespace Symbology_Shared.GalteTec
         }
 
         /// <summary>
-        /// ISBT128 is not compared, so a change to it alone leaves two profiles equal. A null
+        /// ISBT128 is compared like every other member. A null
         /// member on this side throws a NullReferenceException.
         /// </summary>
         public override bool Equals(object obj)
@@ -97,6 +97,7 @@ namespace Symbology_Shared.GalteTec
                    this.GS1DataBarLimited.Equals(decoderSettingsObj.GS1DataBarLimited) &&
                    this.HanXin.Equals(decoderSettingsObj.HanXin) &&
                    this.Interleaved2of5.Equals(decoderSettingsObj.Interleaved2of5) &&
+                   this.ISBT128.Equals(decoderSettingsObj.ISBT128) &&
                    this.Matrix2of5.Equals(decoderSettingsObj.Matrix2of5) &&
                    this.MicroPDF417.Equals(decoderSettingsObj.MicroPDF417) &&
                    this.MSI.Equals(decoderSettingsObj.MSI) &&
