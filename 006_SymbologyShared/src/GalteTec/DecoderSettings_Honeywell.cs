@@ -86,9 +86,8 @@ namespace Symbology_Shared.GalteTec
         }
 
         /// <summary>
-        /// Only some properties take part in the comparison. PDF417, QRCode, ReducedSpaceSymbology,
-        /// Straight2of5, Straight2of5IATA, Telepen and USPlanet are not compared, so changes to
-        /// them go unseen. A null member on this side throws; on the other side it depends on the
+        /// Every property takes part in the comparison. A null member on this side throws; on the
+        /// other side it depends on the
         /// member's Equals.
         /// </summary>
         public override bool Equals(object obj)
@@ -119,8 +118,15 @@ namespace Symbology_Shared.GalteTec
                    this.MicroPDF417.Equals(decoderSettingsObj.MicroPDF417) &&
                    this.MSI.Equals(decoderSettingsObj.MSI) &&
                    this.OCR.Equals(decoderSettingsObj.OCR) &&
+                   this.PDF417.Equals(decoderSettingsObj.PDF417) &&
+                   this.QRCode.Equals(decoderSettingsObj.QRCode) &&
+                   this.ReducedSpaceSymbology.Equals(decoderSettingsObj.ReducedSpaceSymbology) &&
+                   this.Straight2of5.Equals(decoderSettingsObj.Straight2of5) &&
+                   this.Straight2of5IATA.Equals(decoderSettingsObj.Straight2of5IATA) &&
+                   this.Telepen.Equals(decoderSettingsObj.Telepen) &&
                    this.UPCA.Equals(decoderSettingsObj.UPCA) &&
                    this.UPCE.Equals(decoderSettingsObj.UPCE) &&
+                   this.USPlanet.Equals(decoderSettingsObj.USPlanet) &&
                    this.USPostnet.Equals(decoderSettingsObj.USPostnet);
         }
 
