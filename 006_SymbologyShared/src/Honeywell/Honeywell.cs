@@ -457,6 +457,8 @@ namespace Symbology_Shared.Honeywell
                 this.GS1128.Equals(o.GS1128) &&
                 this.Code39.Equals(o.Code39) &&
                 this.Datamatrix.Equals(o.Datamatrix) &&
+                this.DotCode.Equals(o.DotCode) &&
+                this.Gridmatrix.Equals(o.Gridmatrix) &&
                 this.UPCA.Equals(o.UPCA) &&
                 this.UPCE.Equals(o.UPCE) &&
                 this.EAN8.Equals(o.EAN8) &&
