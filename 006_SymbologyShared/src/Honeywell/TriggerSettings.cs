@@ -20,8 +20,7 @@ namespace Symbology_Shared.Honeywell
             this.TriggerScanMode = TriggerScanModes.TRIGGER_SCAN_MODE_ONESHOT;
         }
         /// <summary>
-        /// Only ScanDelay and TriggerScanMode are compared, so settings that differ only in the
-        /// same-symbol timeout fields compare equal.
+        /// ScanDelay, TriggerScanMode and the same-symbol timeout fields are compared.
         /// </summary>
         public override bool Equals(object obj)
         {
@@ -30,7 +29,9 @@ namespace Symbology_Shared.Honeywell
                 return false;
 
             return (this.ScanDelay == o.ScanDelay) &&
-                (this.TriggerScanMode == o.TriggerScanMode);
+                (this.TriggerScanMode == o.TriggerScanMode) &&
+                (this.SameSymbolTimeout == o.SameSymbolTimeout) &&
+                (this.EnableSameSymbolTimeout == o.EnableSameSymbolTimeout);
         }
         public override int GetHashCode()
         {
