@@ -61,9 +61,9 @@ namespace HostProfiles.Utils
                     // for each wild card.
                     if (allowEls.Count == 1 && !allowEls[0].InnerXml.Equals(allowEls[0].InnerText))
                     {
-                        // "//string" searches the whole document, not only this element, so string
-                        // nodes elsewhere are split out too.
-                        foreach (XmlNode whiteEn in allowEls[0].SelectNodes("//string"))
+                        // ".//string" searches only within this element, so string nodes
+                        // elsewhere are left alone.
+                        foreach (XmlNode whiteEn in allowEls[0].SelectNodes(".//string"))
                         {
                             if (!string.IsNullOrEmpty(whiteEn.InnerText))
                             {
@@ -71,8 +71,8 @@ namespace HostProfiles.Utils
                                 XmlNode elemWhite = xmlDoc.CreateElement("WhiteList");
                                 elemWhite.InnerText = whiteEn.InnerText;
 
-                                // Append new whitelist to root element
-                                root.InsertAfter(elemWhite, allowEls[0]);
+                                // Append new whitelist to the old whitelist's parent element
+                                allowEls[0].ParentNode.InsertAfter(elemWhite, allowEls[0]);
                             }
                         }
 
