@@ -84,8 +84,10 @@ namespace HostProfiles_Shared
             return (voice != null &&
                     Language == voice.Language &&
                     VoiceName == voice.VoiceName &&
+                    VoiceRecognitionLanguage == voice.VoiceRecognitionLanguage &&
                     StartingVolume == voice.StartingVolume &&
-                    EnableSTTAudioLogging == voice.EnableSTTAudioLogging);
+                    EnableSTTAudioLogging == voice.EnableSTTAudioLogging &&
+                    EnableVoiceProfiles == voice.EnableVoiceProfiles);
         }
 
         /// <summary>
