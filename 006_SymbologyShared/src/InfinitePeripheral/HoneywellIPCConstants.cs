@@ -72,7 +72,7 @@ namespace Symbology_Shared.InfinitePeripheral
         public static readonly string ENABLE_TLC39 = "T39ENA1.";
         public static readonly string DISABLE_TLC39 = "T39ENA0.";
         public static readonly string ENABLE_UK_POSTAL = "POSTAL7.";
-        public static readonly string DISABLE_UK_POSTAL = "POSTAL0";
+        public static readonly string DISABLE_UK_POSTAL = "POSTAL0.";
         public static readonly string ENABLE_UPC_A = "UPBENA1.";
         public static readonly string DISABLE_UPC_A = "UPBENA0.";
         public static readonly string ENABLE_UPC_E = "UPEEN01.";
