@@ -22,14 +22,13 @@ namespace Symbology_Shared.Seuic
         public bool Inverse { get; set; }
 
         /// <summary>
-        /// Compares only Inverse; the length range and enable state inherited from the base are
-        /// ignored.
+        /// Compares Inverse together with the length range inherited from the base.
         /// </summary>
         public override bool Equals(Object obj)
         {
             if (obj is Aztec other)
             {
-                return Inverse.Equals(other.Inverse);
+                return base.Equals(obj) && Inverse.Equals(other.Inverse);
             }
             return false;
         }
