@@ -14,12 +14,12 @@ namespace Android.Scanner.Elnotra
         {
             // The connector name must match GetGetStateCodeHandler exactly, or a Java subclass
             // cannot route getStateCode back to managed code.
-            [global::Android.Runtime.Register("GetStateCode", "()Lelnotra/kdc/sdk/KVSPServiceInfo$KVSPState;", "GetGetStateCodeHandler")]
+            [global::Android.Runtime.Register("getStateCode", "()Lelnotra/kdc/sdk/KVSPServiceInfo$KVSPState;", "GetGetStateCodeHandler")]
             get
             {
                 // The key is "javaName.signature" and must match the Java method exactly. A
                 // mismatch only fails at runtime, when the method is looked up.
-                const string __id = "GetStateCode.()Lelnotra/kdc/sdk/KVSPServiceInfo$KVSPState;";
+                const string __id = "getStateCode.()Lelnotra/kdc/sdk/KVSPServiceInfo$KVSPState;";
                 var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod(__id, this, null);
                 // TransferLocalRef hands the returned local reference to the wrapper, which
                 // releases it. A null Java result becomes null here, which is why StateCode is
