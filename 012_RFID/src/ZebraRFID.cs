@@ -220,9 +220,9 @@ namespace RFID
 
         public void PerformSoftScan(int duration)
         {
-            // Throws NullReferenceException if the reader is not connected yet, since the handler
+            // Does nothing if the reader is not connected yet, since the handler
             // property is then null.
-            RfidEventHandler.DoSoftRead(duration);
+            RfidEventHandler?.DoSoftRead(duration);
         }
 
         public void Switch(TRIGGER_MODE mode)
