@@ -36,7 +36,7 @@ namespace Dorvoza.ComponentBuilder
 				Token token = iterator.GetToken();
 				// Any token at or before the cursor belongs to the body. Step back onto the first
 				// later token, then skip past the next blank line.
-				if (token.StartRow <= _caretRow && token.StartCol <= _caretColumn) {
+				if (token.StartRow < _caretRow || (token.StartRow == _caretRow && token.StartCol <= _caretColumn)) {
 					iterator.MoveForward();
 					AfterBlankLines(iterator);
 					break;
