@@ -76,7 +76,7 @@ namespace Dorvoza.ComponentBuilder
 		/// Group 1 keeps text up to a hyphen preceded by one to seven spaces, so trailing text
 		/// after the hyphen is not part of the label.
 		/// </summary>
-		Regex findExtraMenuText = new Regex(@"(\p{Nd}+.*\s{1,7}\-.*)");
+		Regex findExtraMenuText = new Regex(@"(\p{Nd}+.*)\s{1,7}\-.*");
 		/// <summary>
 		/// Eight or more spaces are taken as a gap before a second text column; group 1 is the text
 		/// before that gap.
@@ -313,7 +313,16 @@ namespace Dorvoza.ComponentBuilder
 			var filtered = new List<TokenCollection>();
 			foreach (TokenCollection column in ComponentBuilderUtil.FilterTokensWithColumnSiblings(tx, tokens, false))
 			{
-				filtered.Add(column);
+				var sequence = new Token[column.Count];
+				var i = 0;
+				foreach (Token t in column)
+				{
+					sequence[i++] = t;
+				}
+				if (HasSuccessiveNumerics(sequence))
+				{
+					filtered.Add(column);
+				}
 			}
 			return filtered;
 		}
@@ -469,6 +478,7 @@ namespace Dorvoza.ComponentBuilder
 		protected void RecognizeMenuPrompt(ListComponentContainer container, TokenStream tokenStream)
 		{
 			var sl = new SelectChoice(prompts);
+			foundMoreOptions = false;
 			var tx = new TokenTransaction();
 			try
 			{
@@ -506,8 +516,8 @@ namespace Dorvoza.ComponentBuilder
 								foundMoreOptions = true;
 							}
 						}
-						// foundMoreOptions is an instance field, so once set it also skips this
-						// search on later calls.
+						// foundMoreOptions is reset at the start of each call, so this search
+						// runs once per screen unless a marker was already found.
 						if (!foundMoreOptions)
 						{
 							var moreExpr = new SelectList(
