@@ -121,8 +121,8 @@ namespace Dorvoza.ComponentBuilder
                 foreach (string text in row)
                 {
                     html.Append("<td>");
-                    // Cell text goes into the HTML unescaped.
-                    html.Append(text);
+                    // Cell text is HTML-encoded before it goes into the HTML.
+                    html.Append(System.Net.WebUtility.HtmlEncode(text));
                     html.Append("</td>");
                 }
                 html.Append("</tr>");
