@@ -307,6 +307,9 @@ namespace Dorvoza.ComponentBuilder
 
         public int RemoveAll(Predicate<Token> match)
         {
+            this.bottomScreenRow = int.MinValue;
+            this.topScreenRow = int.MaxValue;
+            this.leftScreenRow = int.MinValue;
             return tokens.RemoveAll(match);
         }
     }
