@@ -9,13 +9,13 @@ namespace Dorvoza.Parser.ExprTree
         }
 
         /// <summary>
-        /// The right side is only tried when the left side fails, and then it is tried one token
-        /// further on, not at the same position.
+        /// The right side is only tried when the left side fails, and then it is tried at the
+        /// same position.
         /// </summary>
         public override bool Eval(ITokenStreamIterator tokenStream)
         {
             return Left.Eval(tokenStream) ||
-                Right.Eval(tokenStream.Next());
+                Right.Eval(tokenStream);
         }
     }
 }
