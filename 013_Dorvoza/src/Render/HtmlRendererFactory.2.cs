@@ -569,10 +569,6 @@ namespace Dorvoza.Render
                 return;
             }
 
-            // Changes the shared component by clearing Source, so later renders of this same
-            // button see no image.
-            button.Source = null;
-
             xmlWriter.WriteStartElement("input");
             xmlWriter.WriteAttributeString("type", button.Type);
 
