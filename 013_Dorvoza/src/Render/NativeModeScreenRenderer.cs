@@ -121,7 +121,18 @@ namespace Dorvoza.Render
                     // Column 0 has no span open yet, so closing is skipped there; every later
                     // change of attribute closes the previous span before a new one opens.
                     if (col != 0)
+                    {
+                        // An open double-high span sits inside the attribute span, so it is
+                        // closed first and reopened by the next double-high character.
+                        if (doubleHigh)
+                        {
+                            xmlWriter.WriteString(screenSegment.ToString());
+                            screenSegment.Clear();
+                            xmlWriter.WriteEndElement();
+                            doubleHigh = false;
+                        }
                         CloseAttribute(screenSegment, xmlWriter);
+                    }
 
                     RenderAttribute(currentAttribute, xmlWriter, row);
 
