@@ -42,11 +42,12 @@ namespace Dorvoza.Template.Find
 		/// </summary>
 		internal static readonly ThreadLocal<ScreenReader> MyScreenReader = new ThreadLocal<ScreenReader>();
 
-		private static ExpressionFactoryImpl _expressionFactory;
+		private static readonly object _factoryLock = new object();
+		private static volatile ExpressionFactoryImpl _expressionFactory;
 		private static SimpleContext _context;
 		/// <summary>
 		/// Created on first use together with the shared context, and the Verify functions are
-		/// registered then. The check-then-create step has no lock.
+		/// registered then. The check-then-create step runs under a lock.
 		/// </summary>
 		private static ExpressionFactoryImpl ExpressionFactory
 		{
@@ -54,14 +55,22 @@ namespace Dorvoza.Template.Find
 			{
 				if (_expressionFactory == null)
 				{
-					TreeStore treeStore = new TreeStore(new Builder(new Builder.Feature[] { Builder.Feature.VARARGS }),
-						new Odysseus.EL.Tree.Impl.Cache(1000));
+					lock (_factoryLock)
+					{
+						if (_expressionFactory == null)
+						{
+							TreeStore treeStore = new TreeStore(new Builder(new Builder.Feature[] { Builder.Feature.VARARGS }),
+								new Odysseus.EL.Tree.Impl.Cache(1000));
 
-					CustomTypeConverter converter = new CustomTypeConverter();
-					_expressionFactory = new ExpressionFactoryImpl(treeStore, converter);
+							CustomTypeConverter converter = new CustomTypeConverter();
+							ExpressionFactoryImpl factory = new ExpressionFactoryImpl(treeStore, converter);
 
-					_context = _expressionFactory.createContext();
-					Verify.MapInContext(_context);
+							SimpleContext context = factory.createContext();
+							Verify.MapInContext(context);
+							_context = context;
+							_expressionFactory = factory;
+						}
+					}
 				}
 				return _expressionFactory;
 			}
