@@ -282,6 +282,7 @@ namespace Dorvoza.Template.IO
         private Recognizer ParseRecognizer(XmlReader reader)
         {
             Recognizer cont = new Recognizer();
+            if (reader.IsEmptyElement) { return cont; }
             while (reader.Read())
             {
                 if (reader.NodeType == XmlNodeType.EndElement && reader.Name.Equals(ELEMENT_RECOGNIZER))
@@ -403,6 +404,7 @@ namespace Dorvoza.Template.IO
         private MatchList ParseMatchList(XmlReader reader)
         {
             MatchList cont = new MatchList();
+            if (reader.IsEmptyElement) { return cont; }
             while (reader.Read())
             {
                 if (reader.NodeType == XmlNodeType.EndElement && reader.Name.Equals(ELEMENT_MATCH_LIST)) { break; }
@@ -418,6 +420,7 @@ namespace Dorvoza.Template.IO
         private MatchChoice ParseMatchChoice(XmlReader reader)
         {
             MatchChoice cont = new MatchChoice();
+            if (reader.IsEmptyElement) { return cont; }
             while (reader.Read())
             {
                 if (reader.NodeType == XmlNodeType.EndElement && reader.Name.Equals(ELEMENT_MATCH_CHOICE)) { break; }
@@ -517,6 +520,7 @@ namespace Dorvoza.Template.IO
         private MatchRequired ParseMatchRequired(XmlReader reader)
         {
             MatchRequired cont = new MatchRequired();
+            if (reader.IsEmptyElement) { return cont; }
             while (reader.Read())
             {
                 if (reader.NodeType == XmlNodeType.EndElement && reader.Name.Equals(ELEMENT_MATCH_REQUIRED)) { break; }
@@ -536,6 +540,7 @@ namespace Dorvoza.Template.IO
         private string ParseKeyword(XmlReader reader)
         {
             if (reader.NodeType != XmlNodeType.Element || !reader.Name.Equals(ELEMENT_KEYWORD)) { return null; }
+            if (reader.IsEmptyElement) { return null; }
             if (reader.Read() && reader.NodeType == XmlNodeType.Text) { return reader.Value; }
             return null;
         }
