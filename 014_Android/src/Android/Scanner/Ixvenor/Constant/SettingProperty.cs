@@ -1073,7 +1073,7 @@ namespace Android.Scanner.Ixvenor.Constant
         public const string UISecurityLockscreenShortcuts = "System-security_lockscreen_shortcuts";
 
         [Register("UI_security_manage_device_admin")]
-        public const string UISecurityManageDeviceAdmin = "System-security_show_password";
+        public const string UISecurityManageDeviceAdmin = "System-security_manage_device_admin";
 
         [Register("UI_security_manage_trust_agents")]
         public const string UISecurityManageTrustAgents = "System-security_manage_trust_agents";
