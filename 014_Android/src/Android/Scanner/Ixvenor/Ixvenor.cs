@@ -81,9 +81,9 @@ namespace Android.Scanner.Ixvenor {
 		[Register ("mTAGPrefix")]
 		public static global::System.String? MTAGPrefix {
 			get {
-				// DoNotTransfer leaves the reference returned by GetObjectValue with the caller;
-				// GetString only reads the characters.
-				return global::Android.Runtime.JNIEnv.GetString (_members.StaticFields.GetObjectValue ("mTAGPrefix.Ljava/lang/String;").Handle, JniHandleOwnership.DoNotTransfer);
+				// TransferLocalRef releases the reference returned by GetObjectValue once
+				// GetString has read the characters.
+				return global::Android.Runtime.JNIEnv.GetString (_members.StaticFields.GetObjectValue ("mTAGPrefix.Ljava/lang/String;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				// NewString creates a local reference that has to be freed; the finally below does
