@@ -94,6 +94,19 @@ namespace Client.Tests
         }
 
         [Fact]
+        public void ChangedVoiceRecognitionLanguageMakesTheProfileDiffer()
+        {
+            // The profile editor keeps a clone of the profile it opened and saves only when the
+            // edited profile no longer equals it.
+            var profile = Profile("Dock", "VT220", "h", 23);
+            var initial = profile.Clone();
+
+            profile.Voice.VoiceRecognitionLanguage = "DUB";
+
+            Assert.False(initial.Equals(profile));
+        }
+
+        [Fact]
         public void ScannerSettingsSurviveTheProfileXmlRoundTrip()
         {
             // Host profiles are saved as a List<HostProfile> through XmlSerializer; every vendor's
