@@ -107,6 +107,20 @@ namespace Client.Tests
         }
 
         [Fact]
+        public void ChangedSameSymbolTimeoutMakesTheProfileDiffer()
+        {
+            var profile = Profile("Dock", "VT220", "h", 23);
+            var honeywell = new HoneywellScannerSetting();
+            profile.ScannerSettinglist = new List<ScannerSetting> { honeywell };
+            var initial = profile.Clone();
+
+            honeywell.TriggerSettings.EnableSameSymbolTimeout = true;
+            honeywell.TriggerSettings.SameSymbolTimeout = 500;
+
+            Assert.False(initial.Equals(profile));
+        }
+
+        [Fact]
         public void ScannerSettingsSurviveTheProfileXmlRoundTrip()
         {
             // Host profiles are saved as a List<HostProfile> through XmlSerializer; every vendor's
