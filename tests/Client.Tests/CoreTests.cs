@@ -127,6 +127,52 @@ namespace Client.Tests
             }
         }
 
+        /// <summary>
+        /// Host end of a connection that has screen data ready on every receive, one byte at a
+        /// time, and keeps what the client sends.
+        /// </summary>
+        private class HostSendingWithoutPause : ISocket
+        {
+            public readonly System.Collections.Concurrent.BlockingCollection<byte[]> Sent = new();
+            public bool IsConnected => true;
+            public void Connect() { }
+            public int Receive(byte[] buffer) { System.Threading.Thread.Sleep(1); buffer[0] = (byte)'x'; return 1; }
+            public int Send(byte[] buffer, int offset, int length) { Sent.Add(buffer.Skip(offset).Take(length).ToArray()); return length; }
+            public void Disconnect() { }
+            public IPAddress GetLocalIPAddress() => null;
+        }
+
+        private class EndpointClientSocket : ClientSocket
+        {
+            public EndpointClientSocket(ISocketCallback callback, ISocket endpoint) : base(callback, 8192) { SocketEndpoint = endpoint; }
+
+            public override bool RunClient(string address, int port, HostProfile hostProfile, int sessionId)
+            {
+                base.RunClient(address, port, hostProfile, sessionId);
+                new System.Threading.Thread(Run) { IsBackground = true }.Start();
+                return true;
+            }
+        }
+
+        [Fact]
+        public void ClientSocketSendsWhileTheHostKeepsSending()
+        {
+            var endpoint = new HostSendingWithoutPause();
+            var socket = new EndpointClientSocket(DispatchProxy.Create<ISocketCallback, InlinePlatform>(), endpoint);
+            socket.RunClient(new HostProfile { Address = "host", Port = 23 }, 1);
+            try
+            {
+                socket.Write(new byte[] { 13 }, 1);
+
+                Assert.True(endpoint.Sent.TryTake(out byte[] sent, TimeSpan.FromSeconds(10)), "nothing was sent");
+                Assert.Equal(new byte[] { 13 }, sent);
+            }
+            finally
+            {
+                socket.RequestStop();
+            }
+        }
+
         [Fact]
         public void HandlerSubscribedTwiceIsCalledOnce()
         {
