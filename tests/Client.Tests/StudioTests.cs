@@ -63,5 +63,21 @@ namespace Client.Tests
                 server.Stop();
             }
         }
+
+        [Fact]
+        public void LongPacketOfTheAnsiProtocolReachesTheOtherEndWhole()
+        {
+            var packet = new Dorvoza.Studio.Network.StudioPacket();
+            for (int i = 0; i < 300; i++)
+                packet.Put((byte)('A' + i % 26));
+            var sender = new Dorvoza.Studio.Network.StudioPacketStreamer { ProtocolVersion = Dorvoza.Studio.Network.StudioProtocol.AnsiVersion };
+            var receiver = new Dorvoza.Studio.Network.StudioPacketStreamer { ProtocolVersion = Dorvoza.Studio.Network.StudioProtocol.AnsiVersion };
+            byte[] wire = sender.PreparePacketForNetwork(packet);
+
+            byte[] received = null;
+            receiver.ProcessRawData(wire, wire.Length, p => received = p.GetBytes());
+
+            Assert.Equal(packet.GetBytes(), received);
+        }
     }
 }
