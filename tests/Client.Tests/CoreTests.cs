@@ -241,6 +241,22 @@ namespace Client.Tests
         }
 
         [Fact]
+        public void AnEmptyKeyboardLayoutLeavesTheNextLayoutWhole()
+        {
+            const string xml =
+                "<keyboards version=\"1\">" +
+                "<layout name=\"blank\" percentOfScreen=\"40\" autoReturn=\"true\" modes=\"VT\" />" +
+                "<layout name=\"numeric\" percentOfScreen=\"40\" autoReturn=\"true\" modes=\"VT\">" +
+                "<button x=\"0\" y=\"1\" w=\"2\" h=\"1\"><key content=\"1\" value=\"1\" /></button>" +
+                "</layout></keyboards>";
+
+            KeyboardGroup group = new XmlParser().Parse(new MemoryStream(Encoding.UTF8.GetBytes(xml)));
+
+            Assert.Empty(group.GetLayout("blank").ButtonIterator());
+            Assert.Equal("1", group.GetLayout("numeric").ButtonIterator().Single().KeyIterator().Single().Value);
+        }
+
+        [Fact]
         public void LegacyKeyboardFileHasItsKeyValuesMigrated()
         {
             const string xml =
