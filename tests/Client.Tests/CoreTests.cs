@@ -294,6 +294,15 @@ namespace Client.Tests
         }
 
         [Fact]
+        public void ASpeakeasyRepeatWithItsPlusSuffixIsParsedAndMatched()
+        {
+            var eval = Task.Run(() => new GrammarFromFile("digits", new MemoryStream(Encoding.UTF8.GetBytes(
+                "#BNF+EMV2.1;\n!grammar digits;\n!start <digits>;\n<digits>: !repeat(one+);\n"))).Eval("one", "one"));
+            Assert.True(eval.Wait(10000), "the grammar never finished parsing");
+            Assert.NotEmpty(eval.Result);
+        }
+
+        [Fact]
         public void SpeakeasyGrammarWithoutDeclarationIsRejected()
         {
             Assert.Throws<GrammarParsingException>(() => new GrammarParser().Parse("<command>: go;"));
