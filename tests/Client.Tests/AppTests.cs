@@ -94,5 +94,35 @@ namespace Client.Tests
                 server.Shutdown();
             }
         }
+
+        [Fact]
+        public async Task DemoServerTakesTwoEntriesThatArriveTogether()
+        {
+            var server = StartDemoServer(out int port);
+            try
+            {
+                TcpClient client = null;
+                for (int i = 0; client == null; i++)
+                {
+                    try { client = new TcpClient(); await client.ConnectAsync(IPAddress.Loopback, port); }
+                    catch (SocketException) when (i < 50) { client.Dispose(); client = null; await Task.Delay(20); }
+                }
+                using var connection = client;
+                var stream = client.GetStream();
+                var seen = new StringBuilder();
+                await ReadUntil(stream, seen, "\x1b[5;12H");
+
+                // A user name and a menu choice sent in one packet.
+                seen.Clear();
+                await stream.WriteAsync(Encoding.ASCII.GetBytes("JOE\r1\r"));
+                string next = await ReadUntil(stream, seen, "Qty:");
+                Assert.Contains("MAIN MENU", next);
+                Assert.Contains("RECEIVING", next);
+            }
+            finally
+            {
+                server.Shutdown();
+            }
+        }
     }
 }
