@@ -112,6 +112,40 @@ namespace Client.Tests
         }
 
         [Fact]
+        public async Task ScriptPostsDataWithTheDefaultContentTypeAndGetsTheReply()
+        {
+            int port = AppTests.FreePort();
+            using var listener = new HttpListener();
+            listener.Prefixes.Add("http://" + IPAddress.Loopback + ":" + port + "/");
+            listener.Start();
+            string body = null;
+            _ = Task.Run(async () =>
+            {
+                var context = await listener.GetContextAsync();
+                using (var reader = new System.IO.StreamReader(context.Request.InputStream))
+                    body = reader.ReadToEnd();
+                var reply = System.Text.Encoding.UTF8.GetBytes("stored");
+                context.Response.OutputStream.Write(reply, 0, reply.Length);
+                context.Response.Close();
+            });
+            try
+            {
+                var session = await CreateSession(new HostProfile { Name = "Demo", Address = IPAddress.Loopback.ToString(), Port = AppTests.FreePort(), EmulationType = "VT220" });
+                session.SessionContext.ScriptCore.Execute(
+                    "var state = null; Network.sendWebRequest('http://" + IPAddress.Loopback + ":" + port + "/items', { method: 'POST', data: 'item=4711'," +
+                    " complete: function (response, result) { state = result + ': ' + response.data; } });");
+
+                Assert.Equal("success: stored", RunUntil(session, "", "state", "success: stored"));
+                Assert.Equal("item=4711", body);
+            }
+            finally
+            {
+                GlobalRegistry.Remove<IPlatformContext>();
+                listener.Stop();
+            }
+        }
+
+        [Fact]
         public async Task ScriptSubscribesPublishesAndReceivesItsMessageThroughTheBroker()
         {
             int port = AppTests.FreePort();
