@@ -83,6 +83,33 @@ namespace Client.Tests
         }
 
         [Fact]
+        public void AGrammarAScriptCreatesHoldsEveryTokenGiven()
+        {
+            var data = Path.Combine(Path.GetTempPath(), "voice-test-" + Guid.NewGuid().ToString("N"));
+            var port = AppTests.FreePort();
+            // A deployed profile for the demo server with voice whose script makes the sign-on grammar of two words.
+            var files = Directory.CreateDirectory(Path.Combine(data, "external", "Android", "data", "com.dorvoza.velocity", "files")).FullName;
+            using (var zip = ZipFile.Open(Path.Combine(files, "voice.wldep"), ZipArchiveMode.Create))
+            {
+                using (var writer = new StreamWriter(zip.CreateEntry("hosts/hostprofile.xml").Open()))
+                    writer.Write("<HostProfile><Version>12</Version><Name>Voice</Name><Address>localhost</Address><Port>" + port +
+                        "</Port><EmulationType>VT220</EmulationType><VoiceProvider>1</VoiceProvider></HostProfile>");
+                using (var writer = new StreamWriter(zip.CreateEntry("scripts/session.js").Open()))
+                    writer.Write("var made = false; WLEvent.on('ScreenUpdated', function () {" +
+                        " if (!made && Screen.getText(0, 0, 14).indexOf('DEMO WAREHOUSE') == 0) { made = true; Voice.createGrammar('users', 'guest', 'admin'); } });");
+            }
+
+            var output = new StringWriter();
+            var input = new StringReader("wait Voice\ntap Voice\ntap No thanks\nwait Sign On\nsleep 1000\nsay admin\nwait User Name: admin 20\nscreen\n");
+            int rc = AndroidHostProgram.Program.Run(new[] { "--data", data, "--address", "localhost", "--demo-port", port.ToString(), "--installed", "com.dorvoza.speakeasy" }, input, output);
+
+            var text = output.ToString();
+            Assert.True(rc == 0, text);
+            Assert.Contains("grammar users holds it", text);
+            Assert.Contains("User Name: admin", text.Split("> screen").Last());
+        }
+
+        [Fact]
         public void AResultAttributeOfTheGrammarGivesItsValueForThePhraseSaid()
         {
             // A recognised phrase's result as VoiceCapture makes it: its grammar's words through the rule's attribute.
