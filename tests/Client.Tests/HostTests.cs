@@ -36,5 +36,29 @@ namespace Client.Tests
             Assert.Contains("Select:", screens[1]);
             Assert.DoesNotContain("! timeout", text);
         }
+
+        static string RunHost(string globalPreferences, string lines)
+        {
+            var data = Path.Combine(Path.GetTempPath(), "host-test-" + Guid.NewGuid().ToString("N"));
+            var files = Directory.CreateDirectory(Path.Combine(data, "external", "Android", "data", "com.dorvoza.velocity", "files")).FullName;
+            File.WriteAllText(Path.Combine(files, "global.wlxgp"), globalPreferences);
+            var output = new StringWriter();
+            int rc = AndroidHostProgram.Program.Run(new[] { "--data", data, "--address", "localhost", "--demo-port", AppTests.FreePort().ToString() }, new StringReader(lines), output);
+            Assert.True(rc == 0, output.ToString());
+            return output.ToString();
+        }
+
+        [Fact]
+        public void TerminalProfileSavesWhenAnUnusedConnectProPortWasCleared()
+        {
+            var text = RunHost("<GlobalPreferences><ConfigPassword>secret</ConfigPassword></GlobalPreferences>", string.Join("\n",
+                "wait Host profiles", "tap hamburger-anchor", "tap Create host profile", "type focus secret", "tap OK",
+                "tap Terminal emulation", "type hostProfileConfigNickname Warehouse", "type hostProfileConfigAddress {address}",
+                "type hostProfileConfigEmulatorPort {port}",
+                // ConnectPro chosen, its port cleared, then ConnectPro set back to None.
+                "tap ConnectPro Classic 4.x", "type HostConProPortField", "tap None",
+                "back", "tap OK", "wait Warehouse", "screen"));
+            Assert.True(!text.Contains("\n! ") && text.Split("> screen").Last().Contains("HostProfilesWebActivity"), text);
+        }
     }
 }
