@@ -60,5 +60,20 @@ namespace Client.Tests
                 "back", "tap OK", "wait Warehouse", "screen"));
             Assert.True(!text.Contains("\n! ") && text.Split("> screen").Last().Contains("HostProfilesWebActivity"), text);
         }
+
+        [Fact]
+        public void EditedWebProfileKeepsItsProxyPortWhenTheProxyIsOff()
+        {
+            var text = RunHost("<GlobalPreferences><ConfigPassword>secret</ConfigPassword><RemoveDemoProfile>true</RemoveDemoProfile></GlobalPreferences>", string.Join("\n",
+                "wait Host profiles", "tap hamburger-anchor", "tap Create host profile", "type focus secret", "tap OK",
+                "tap Web client", "wait 8080", "type hostprofile_name_field Shop", "type hostprofile_address_field http://{address}:{port}/",
+                "tap hostprofile_use_proxy_server_switch", "type hostprofile_proxy_server_address_field proxy.example",
+                "type hostprofile_proxy_server_port_field 3128", "back", "tap Save", "wait Shop",
+                // Edit: the proxy is switched off and the profile saved; then opened again.
+                "tap .profile-more", "tap .popup-option-edit", "wait Shop", "tap hostprofile_use_proxy_server_switch", "back", "tap Save",
+                "wait Shop", "tap .profile-more", "tap .popup-option-edit", "wait Shop", "screen"));
+            var screen = text.Split("> screen").Last();
+            Assert.True(!text.Contains("\n! ") && screen.Contains("EditText \"Shop\"") && screen.Contains("#hostprofile_proxy_server_port_field EditText \"3128\""), text);
+        }
     }
 }
