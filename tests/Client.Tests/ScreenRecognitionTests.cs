@@ -117,6 +117,18 @@ namespace Client.Tests
         }
 
         [Fact]
+        public void MenuScreen_DescriptionAfterAHyphenIsNotPartOfTheItemLabel()
+        {
+            var screen = new TextScreen(7, 12, "           MAIN MENU", "", "  1. Receiving   - inbound",
+                "  2. Picking     - outbound", "  3. Inventory", "", "", "  Select => __", "");
+
+            RenderPredicted(screen, out Root root);
+
+            var items = root.FindComponents<MenuItemComponent>();
+            Assert.Equal(new[] { "Receiving", "Picking", "Inventory" }, items.Select(i => i.Label));
+        }
+
+        [Fact]
         public void SignOnScreen_IsRecognisedAndRenderedWithTwoInputFields()
         {
             Assert.Equal(ScreenType.SignOn, Recognize(SignOnScreen));
