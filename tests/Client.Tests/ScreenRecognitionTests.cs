@@ -129,6 +129,17 @@ namespace Client.Tests
         }
 
         [Fact]
+        public void ListScreen_ColumnOfQuantitiesIsNoMenu()
+        {
+            var screen = new TextScreen(6, 0, "        STOCK ON HAND", "", "  12 Boxes", "  40 Bags",
+                "  7 Crates", "", "");
+
+            RenderPredicted(screen, out Root root);
+
+            Assert.Empty(root.FindComponents<MenuItemComponent>());
+        }
+
+        [Fact]
         public void SignOnScreen_IsRecognisedAndRenderedWithTwoInputFields()
         {
             Assert.Equal(ScreenType.SignOn, Recognize(SignOnScreen));
