@@ -214,6 +214,25 @@ namespace Client.Tests
         }
 
         [Fact]
+        public void TemplateButtonWithImage_KeepsItsImageWhenTheScreenIsRenderedAgain()
+        {
+            var template = new ScreenTemplate { Name = "T1" };
+            template.Append(new ButtonComponent(3, 20, "OK", "{ENTER}") { Id = "b", Source = "{images}/ok.png" });
+
+            string Render()
+            {
+                using (var stream = new MemoryStream())
+                {
+                    new HtmlScreenRenderer(RenderMode.Terminal, null).Render(new ScreenReader(MenuScreen), template, null, stream);
+                    return System.Text.Encoding.UTF8.GetString(stream.ToArray());
+                }
+            }
+
+            Assert.Contains("src=\"{images}/ok.png\"", Render());
+            Assert.Contains("src=\"{images}/ok.png\"", Render());
+        }
+
+        [Fact]
         public void MatchExpression_HoldsForTheScreenItDescribesOnly()
         {
             Assert.True(TemplateMatcher.Match(MenuScreen, "orderMatch('MAIN','Receiving') && verifyText('[3,3:1]','1')"));
