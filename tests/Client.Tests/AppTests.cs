@@ -61,20 +61,24 @@ namespace Client.Tests
             return server;
         }
 
+        static async Task<TcpClient> ConnectTo(int port)
+        {
+            // The server starts listening on its accept thread, so the first tries may be refused.
+            for (int i = 0; ; i++)
+            {
+                var client = new TcpClient();
+                try { await client.ConnectAsync(IPAddress.Loopback, port); return client; }
+                catch (SocketException) when (i < 50) { client.Dispose(); await Task.Delay(20); }
+            }
+        }
+
         [Fact]
         public async Task DemoServerSendsTheSignOnScreenAndFollowsTheEntryToTheMenu()
         {
             var server = StartDemoServer(out int port);
             try
             {
-                // The server starts listening on its accept thread, so the first tries may be refused.
-                TcpClient client = null;
-                for (int i = 0; client == null; i++)
-                {
-                    try { client = new TcpClient(); await client.ConnectAsync(IPAddress.Loopback, port); }
-                    catch (SocketException) when (i < 50) { client.Dispose(); client = null; await Task.Delay(20); }
-                }
-                using var connection = client;
+                using var client = await ConnectTo(port);
                 var stream = client.GetStream();
                 var seen = new StringBuilder();
 
@@ -101,13 +105,7 @@ namespace Client.Tests
             var server = StartDemoServer(out int port);
             try
             {
-                TcpClient client = null;
-                for (int i = 0; client == null; i++)
-                {
-                    try { client = new TcpClient(); await client.ConnectAsync(IPAddress.Loopback, port); }
-                    catch (SocketException) when (i < 50) { client.Dispose(); client = null; await Task.Delay(20); }
-                }
-                using var connection = client;
+                using var client = await ConnectTo(port);
                 var stream = client.GetStream();
                 var seen = new StringBuilder();
                 await ReadUntil(stream, seen, "\x1b[5;12H");

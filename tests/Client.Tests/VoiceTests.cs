@@ -44,17 +44,27 @@ namespace Client.Tests
             }
         }
 
-        [Fact]
-        public void SpeechResultsFromTheSpeechServiceAreTypedIntoTheSession()
+        /// <summary>A data folder holding a bundle with a voice profile for the demo server on the port, and the session script if given.</summary>
+        static string DeployVoiceProfile(int port, string script)
         {
             var data = Path.Combine(Path.GetTempPath(), "voice-test-" + Guid.NewGuid().ToString("N"));
-            var port = AppTests.FreePort();
-            // A deployed profile for the demo server with voice through the speech services app.
             var files = Directory.CreateDirectory(Path.Combine(data, "external", "Android", "data", "com.dorvoza.velocity", "files")).FullName;
-            using (var zip = ZipFile.Open(Path.Combine(files, "voice.wldep"), ZipArchiveMode.Create))
+            using var zip = ZipFile.Open(Path.Combine(files, "voice.wldep"), ZipArchiveMode.Create);
             using (var writer = new StreamWriter(zip.CreateEntry("hosts/hostprofile.xml").Open()))
                 writer.Write("<HostProfile><Version>12</Version><Name>Voice</Name><Address>localhost</Address><Port>" + port +
                     "</Port><EmulationType>VT220</EmulationType><VoiceProvider>1</VoiceProvider></HostProfile>");
+            if (script != null)
+                using (var writer = new StreamWriter(zip.CreateEntry("scripts/session.js").Open()))
+                    writer.Write(script);
+            return data;
+        }
+
+        [Fact]
+        public void SpeechResultsFromTheSpeechServiceAreTypedIntoTheSession()
+        {
+            var port = AppTests.FreePort();
+            // A deployed profile for the demo server with voice through the speech services app.
+            var data = DeployVoiceProfile(port, null);
 
             var output = new StringWriter();
             string Output() { lock (output) return output.ToString(); }
@@ -85,19 +95,10 @@ namespace Client.Tests
         [Fact]
         public void AGrammarAScriptCreatesHoldsEveryTokenGiven()
         {
-            var data = Path.Combine(Path.GetTempPath(), "voice-test-" + Guid.NewGuid().ToString("N"));
             var port = AppTests.FreePort();
             // A deployed profile for the demo server with voice whose script makes the sign-on grammar of two words.
-            var files = Directory.CreateDirectory(Path.Combine(data, "external", "Android", "data", "com.dorvoza.velocity", "files")).FullName;
-            using (var zip = ZipFile.Open(Path.Combine(files, "voice.wldep"), ZipArchiveMode.Create))
-            {
-                using (var writer = new StreamWriter(zip.CreateEntry("hosts/hostprofile.xml").Open()))
-                    writer.Write("<HostProfile><Version>12</Version><Name>Voice</Name><Address>localhost</Address><Port>" + port +
-                        "</Port><EmulationType>VT220</EmulationType><VoiceProvider>1</VoiceProvider></HostProfile>");
-                using (var writer = new StreamWriter(zip.CreateEntry("scripts/session.js").Open()))
-                    writer.Write("var made = false; WLEvent.on('ScreenUpdated', function () {" +
-                        " if (!made && Screen.getText(0, 0, 14).indexOf('DEMO WAREHOUSE') == 0) { made = true; Voice.createGrammar('users', 'guest', 'admin'); } });");
-            }
+            var data = DeployVoiceProfile(port, "var made = false; WLEvent.on('ScreenUpdated', function () {" +
+                " if (!made && Screen.getText(0, 0, 14).indexOf('DEMO WAREHOUSE') == 0) { made = true; Voice.createGrammar('users', 'guest', 'admin'); } });");
 
             var output = new StringWriter();
             var input = new StringReader("wait Voice\ntap Voice\ntap No thanks\nwait Sign On\nsleep 1000\nsay admin\nwait User Name: admin 20\nscreen\n");
