@@ -386,7 +386,7 @@ namespace VelocityAndroid
 			// the 200 ms scroll delay, so the scroll happens before the keyboard moves.
 			if (!_session.NativeMode && _session.HostProfile.EmulationType != "WEB")
 			{
-				// Hack (#2): the web browser likes to zoom in when the keyboard
+				// Hack: the web browser likes to zoom in when the keyboard
 				// appears and zoom out when it disappears. This is a bit of a hack
 				// to first zoom out after a small delay to give the jQuery event loop
 				// a chance to catch up, and then start the animation.

@@ -650,7 +650,7 @@ namespace Dorvoza.Parser
                 }
                 if (hasCaret)
                 {
-                    // was added for TN3270 (issue #515)
+                    // was added for TN3270
                     // if inverted followed by digits then a less than symbol,
                     // not a field.
                     Regex redundant = new Regex(@"^\p{Nd}+<[\p{L}\p{Nd}\p{P}]+");

@@ -411,7 +411,7 @@ namespace Dorvoza.TE.AndroidPlatform
             return sb.ToString();
         }
         /// <summary>
-        /// General correction algorithm to solve issue #3512
+        /// Corrects the text of keys whose legend does not match the key code the device reports
         /// </summary>
         /// <param name="text"></param>
         /// <returns></returns>
