@@ -281,8 +281,8 @@ namespace Dorvoza.Template.IO
         /// </summary>
         private Recognizer ParseRecognizer(XmlReader reader)
         {
-            Recognizer cont = new Recognizer();
-            if (reader.IsEmptyElement) { return cont; }
+            Recognizer recognizer = new Recognizer();
+            if (reader.IsEmptyElement) { return recognizer; }
             while (reader.Read())
             {
                 if (reader.NodeType == XmlNodeType.EndElement && reader.Name.Equals(ELEMENT_RECOGNIZER))
@@ -296,11 +296,11 @@ namespace Dorvoza.Template.IO
                     {
                         case ELEMENT_GRAMMAR_MATCHER:
                             matcher = ParseGrammarMatcher(reader);
-                            cont.Add(matcher);
+                            recognizer.Add(matcher);
                             break;
                         case ELEMENT_STREAM_MATCHER:
                             matcher = ParseStreamMatcher(reader);
-                            cont.Add(matcher);
+                            recognizer.Add(matcher);
                             break;
                         default:
                             break;
@@ -308,25 +308,25 @@ namespace Dorvoza.Template.IO
                 }
             }
 
-            return cont;
+            return recognizer;
         }
 
         private GrammarMatcher ParseGrammarMatcher(XmlReader reader)
         {
-            GrammarMatcher cont = new GrammarMatcher();
+            GrammarMatcher grammarMatcher = new GrammarMatcher();
             if (reader.HasAttributes)
             {
                 // Each MoveToAttribute moves the reader off the element. MoveToElement returns it
                 // so that IsEmptyElement and the following Read refer to the element itself.
-                if (reader.MoveToAttribute(ATTR_GRAMMAR)) { cont.Grammar = reader.Value; }
-                if (reader.MoveToAttribute(ATTR_RETURN_FALSE)) { cont.ReturnFalse = reader.Value; }
-                if (reader.MoveToAttribute(ATTR_RETURN_TRUE)) { cont.ReturnTrue = reader.Value; }
+                if (reader.MoveToAttribute(ATTR_GRAMMAR)) { grammarMatcher.Grammar = reader.Value; }
+                if (reader.MoveToAttribute(ATTR_RETURN_FALSE)) { grammarMatcher.ReturnFalse = reader.Value; }
+                if (reader.MoveToAttribute(ATTR_RETURN_TRUE)) { grammarMatcher.ReturnTrue = reader.Value; }
                 reader.MoveToElement();
             }
 
             // A self-closing element has no end tag. Reading on would consume siblings until some
             // later end tag of the same name.
-            if (reader.IsEmptyElement) { return cont; }
+            if (reader.IsEmptyElement) { return grammarMatcher; }
             while (reader.Read())
             {
                 if (reader.NodeType == XmlNodeType.EndElement && reader.Name.Equals(ELEMENT_GRAMMAR_MATCHER))
@@ -338,24 +338,24 @@ namespace Dorvoza.Template.IO
                 if (reader.NodeType == XmlNodeType.Element && reader.Name == ELEMENT_MATCH_REQUIRED)
                 {
                     MatchRequired matchRequired = ParseMatchRequired(reader);
-                    cont.Add(matchRequired);
+                    grammarMatcher.Add(matchRequired);
                 }
             }
 
-            return cont;
+            return grammarMatcher;
         }
 
         private StreamMatcher ParseStreamMatcher(XmlReader reader)
         {
-            StreamMatcher cont = new StreamMatcher();
+            StreamMatcher streamMatcher = new StreamMatcher();
             if (reader.HasAttributes)
             {
-                if (reader.MoveToAttribute(ATTR_RETURN_FALSE)) { cont.ReturnFalse = reader.Value; }
-                if (reader.MoveToAttribute(ATTR_RETURN_TRUE)) { cont.ReturnTrue = reader.Value; }
+                if (reader.MoveToAttribute(ATTR_RETURN_FALSE)) { streamMatcher.ReturnFalse = reader.Value; }
+                if (reader.MoveToAttribute(ATTR_RETURN_TRUE)) { streamMatcher.ReturnTrue = reader.Value; }
                 reader.MoveToElement();
             }
 
-            if (reader.IsEmptyElement) { return cont; }
+            if (reader.IsEmptyElement) { return streamMatcher; }
             while (reader.Read())
             {
                 if (reader.NodeType == XmlNodeType.EndElement && reader.Name.Equals(ELEMENT_STREAM_MATCHER))
@@ -364,11 +364,11 @@ namespace Dorvoza.Template.IO
                 }
                 if (reader.NodeType == XmlNodeType.Element)
                 {
-                    ParseWidget(reader, cont);
+                    ParseWidget(reader, streamMatcher);
                 }
             }
 
-            return cont;
+            return streamMatcher;
         }
 
         /// <summary>
@@ -403,34 +403,34 @@ namespace Dorvoza.Template.IO
 
         private MatchList ParseMatchList(XmlReader reader)
         {
-            MatchList cont = new MatchList();
-            if (reader.IsEmptyElement) { return cont; }
+            MatchList matchList = new MatchList();
+            if (reader.IsEmptyElement) { return matchList; }
             while (reader.Read())
             {
                 if (reader.NodeType == XmlNodeType.EndElement && reader.Name.Equals(ELEMENT_MATCH_LIST)) { break; }
                 if (reader.NodeType == XmlNodeType.Element)
                 {
-                    ParseWidget(reader, cont);
+                    ParseWidget(reader, matchList);
                 }
             }
 
-            return cont;
+            return matchList;
         }
 
         private MatchChoice ParseMatchChoice(XmlReader reader)
         {
-            MatchChoice cont = new MatchChoice();
-            if (reader.IsEmptyElement) { return cont; }
+            MatchChoice matchChoice = new MatchChoice();
+            if (reader.IsEmptyElement) { return matchChoice; }
             while (reader.Read())
             {
                 if (reader.NodeType == XmlNodeType.EndElement && reader.Name.Equals(ELEMENT_MATCH_CHOICE)) { break; }
                 if (reader.NodeType == XmlNodeType.Element)
                 {
-                    ParseWidget(reader, cont);
+                    ParseWidget(reader, matchChoice);
                 }
             }
 
-            return cont;
+            return matchChoice;
         }
 
         /// <summary>
@@ -482,21 +482,21 @@ namespace Dorvoza.Template.IO
 
         private MatchCharacters ParseMatchCharacters(XmlReader reader)
         {
-            MatchCharacters cont = new MatchCharacters();
+            MatchCharacters matchCharacters = new MatchCharacters();
             if (reader.HasAttributes)
             {
-                if (reader.MoveToAttribute(ATTR_FIRST_CHARACTER)) { cont.FirstCharacter = ParseChar(reader.Value); }
-                if (reader.MoveToAttribute(ATTR_LAST_CHARACTER)) { cont.LastCharacter = ParseChar(reader.Value); }
+                if (reader.MoveToAttribute(ATTR_FIRST_CHARACTER)) { matchCharacters.FirstCharacter = ParseChar(reader.Value); }
+                if (reader.MoveToAttribute(ATTR_LAST_CHARACTER)) { matchCharacters.LastCharacter = ParseChar(reader.Value); }
                 reader.MoveToElement();
             }
 
-            if (reader.IsEmptyElement) { return cont; }
+            if (reader.IsEmptyElement) { return matchCharacters; }
             while (reader.Read())
             {
                 if (reader.NodeType == XmlNodeType.EndElement && reader.Name.Equals(ELEMENT_MATCH_CHARACTERS)) { break; }
             }
 
-            return cont;
+            return matchCharacters;
         }
 
         /// <summary>
@@ -519,18 +519,18 @@ namespace Dorvoza.Template.IO
 
         private MatchRequired ParseMatchRequired(XmlReader reader)
         {
-            MatchRequired cont = new MatchRequired();
-            if (reader.IsEmptyElement) { return cont; }
+            MatchRequired matchRequired = new MatchRequired();
+            if (reader.IsEmptyElement) { return matchRequired; }
             while (reader.Read())
             {
                 if (reader.NodeType == XmlNodeType.EndElement && reader.Name.Equals(ELEMENT_MATCH_REQUIRED)) { break; }
                 if (reader.NodeType == XmlNodeType.Element && reader.Name == ELEMENT_KEYWORD)
                 {
                     string keyword = ParseKeyword(reader);
-                    if (keyword != null) { cont.Add(keyword); }
+                    if (keyword != null) { matchRequired.Add(keyword); }
                 }
             }
-            return cont;
+            return matchRequired;
         }
 
         /// <summary>
@@ -547,15 +547,15 @@ namespace Dorvoza.Template.IO
 
         private ScreenGrammar ParseScreenGrammar(XmlReader reader)
         {
-            ScreenGrammar cont = new ScreenGrammar();
+            ScreenGrammar screenGrammar = new ScreenGrammar();
             if (reader.HasAttributes)
             {
-                if (reader.MoveToAttribute(ATTR_NAME)) { cont.Name = reader.Value; }
+                if (reader.MoveToAttribute(ATTR_NAME)) { screenGrammar.Name = reader.Value; }
                 reader.MoveToElement();
             }
 
             // A self-closing grammar keeps its name and has no keywords.
-            if (reader.IsEmptyElement) { return cont; }
+            if (reader.IsEmptyElement) { return screenGrammar; }
             while (reader.Read())
             {
                 if (reader.NodeType == XmlNodeType.EndElement && reader.Name.Equals(ELEMENT_SCREEN_GRAMMAR))
@@ -565,11 +565,11 @@ namespace Dorvoza.Template.IO
                 if (reader.NodeType == XmlNodeType.Element && reader.Name == ELEMENT_KEYWORD)
                 {
                     string keyword = ParseKeyword(reader);
-                    if (keyword != null) { cont.Add(keyword); }
+                    if (keyword != null) { screenGrammar.Add(keyword); }
                 }
             }
 
-            return cont;
+            return screenGrammar;
         }
     }
 }
