@@ -290,12 +290,12 @@ namespace Dorvoza.Render
 
                     if (keyTextLocations != null && keyTextIndex < keyTextLocations.Count)
                     {
-                        int distancce = keyTextLocations[keyTextIndex].DistanceFromPosition(row, col, screenData.ScreenColumns);
+                        int distance = keyTextLocations[keyTextIndex].DistanceFromPosition(row, col, screenData.ScreenColumns);
                         int length = keyTextLocations[keyTextIndex].Length(screenData.ScreenColumns);
 
                         // Distance counts from the start of the zone, so a zone 4 long ends at
                         // distance 3, as the last character is written.
-                        if (distancce == length - 1)
+                        if (distance == length - 1)
                         {
                             xmlWriter.WriteEndElement();
                             keyTextIndex++;
@@ -304,10 +304,10 @@ namespace Dorvoza.Render
 
                     if (cursorZoneLocations != null && cursorZoneIndex < cursorZoneLocations.Count)
                     {
-                        int distancce = cursorZoneLocations[cursorZoneIndex].DistanceFromPosition(row, col, screenData.ScreenColumns);
+                        int distance = cursorZoneLocations[cursorZoneIndex].DistanceFromPosition(row, col, screenData.ScreenColumns);
                         int length = cursorZoneLocations[cursorZoneIndex].Length(screenData.ScreenColumns);
 
-                        if (distancce == length - 1)
+                        if (distance == length - 1)
                         {
                             xmlWriter.WriteEndElement();
                             cursorZoneIndex++;
@@ -319,10 +319,10 @@ namespace Dorvoza.Render
                     //-------------------------------------------------
                     if (selectedTextLocation != null)
                     {
-                        int distancce = selectedTextLocation.DistanceFromPosition(row, col, screenData.ScreenColumns);
+                        int distance = selectedTextLocation.DistanceFromPosition(row, col, screenData.ScreenColumns);
                         int length = selectedTextLocation.Length(screenData.ScreenColumns);
 
-                        if (distancce == length - 1)
+                        if (distance == length - 1)
                         {
                             xmlWriter.WriteStartElement("span");
                             xmlWriter.WriteAttributeString("class", EndSelectedElement);
