@@ -105,24 +105,24 @@ namespace Dorvoza.Screen
 		/// </summary>
 		public static string AsExpression(IEnumerable<ScreenLocation> locations)
 		{
-			var expressioBuilder = new StringBuilder();
+			var expressionBuilder = new StringBuilder();
 
 			if (locations.Any() == false)
 				return null;
 			bool first = true;
-			expressioBuilder.Append("cursorZone(");
+			expressionBuilder.Append("cursorZone(");
 			foreach (ScreenLocation location in locations)
 			{
 				if (first)
 					first = false;
 				else
-					expressioBuilder.Append(",");
-				expressioBuilder.Append('\'');
-				expressioBuilder.Append(location);
-				expressioBuilder.Append('\'');
+					expressionBuilder.Append(",");
+				expressionBuilder.Append('\'');
+				expressionBuilder.Append(location);
+				expressionBuilder.Append('\'');
 			}
-			expressioBuilder.Append(")");
-			return expressioBuilder.ToString();
+			expressionBuilder.Append(")");
+			return expressionBuilder.ToString();
 		}
 	}
 }
