@@ -46,9 +46,9 @@ namespace Dorvoza.ComponentModel
 
             // Example: row 2, column 5 gives 2*65536+5 = 131077, which sorts after any position on
             // row 1.
-            var tlbr = (this.ScreenRow << 16) + this.ScreenCol;
-            var cScreenRow = (c.ScreenRow << 16) + c.ScreenCol;
-            return tlbr - cScreenRow;
+            var position = (this.ScreenRow << 16) + this.ScreenCol;
+            var otherPosition = (c.ScreenRow << 16) + c.ScreenCol;
+            return position - otherPosition;
         }
 
         /// <summary>
