@@ -198,13 +198,13 @@ namespace Dorvoza.Parser
         {
             // The reported size is used, not the image length, so a token whose size differs from
             // its text covers a range set by its size.
-            int half = GetSize();
+            int size = GetSize();
             // When given an invalid range, returns false
             if (length < 1 || column < 0)
                 return false;
             // Closed range overlap check. Example: a token at column 10 with size 5 covers 10 to
             // 14; column 14 with length 1 overlaps, but column 15 does not.
-            return column + length - 1 >= StartCol && !(StartCol + half - 1 < column);
+            return column + length - 1 >= StartCol && !(StartCol + size - 1 < column);
         }
 
         /// <summary>Gets this <see cref="Token" /> if it is marked, otherwise the next marked <see cref="Token" /> in the row, the end-of-line or end-of-file token, or <see langword="null" /> at the end of the stream.</summary>
