@@ -73,12 +73,12 @@ namespace Dorvoza.ComponentBuilder
 							Token lastToken = msgTokens[msgTokens.Length - 1];
 							// The iterator skips past the top border so the body is read next.
 							iterator.MoveAfter(lastToken);
-							foreach (Token cd in msgTokens)
+							foreach (Token token in msgTokens)
 							{
-								tx.Mark(cd);
-								if (title == null && cd.GetSymbol() == Symbol.TEXT)
+								tx.Mark(token);
+								if (title == null && token.GetSymbol() == Symbol.TEXT)
 								{
-									title = cd.GetImage();
+									title = token.GetImage();
 								}
 							}
 							msg = new MessageComponent(msgTokens[0].StartRow,
