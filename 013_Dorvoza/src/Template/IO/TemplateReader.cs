@@ -172,7 +172,7 @@ namespace Dorvoza.Template.IO {
                 // part-way, the groups read so far are returned without being upgraded. A version
                 // above 3 also enters UpdateTemplateVersion, but every step there is guarded by
                 // "<", so nothing changes.
-                if (templates.Version != 3) {
+                if (templates.Version != Templates.Version_Current) {
                     UpdateTemplateVersion(templates);
                 }
             } catch (XmlException) {
