@@ -72,7 +72,7 @@ namespace RFID
                     bitsRead = (bitsRead << bits) | (uint)(_buffer >> (_remaining - bits));
                     // Clears the bits just returned so the buffer keeps only the low _remaining
                     // bits still unread.
-                    _buffer = (byte)(_buffer & ((byte)0xff >> (8 - _remaining + bits)));
+                    _buffer = (byte)(_buffer & (0xff >> (8 - _remaining + bits)));
                     _remaining -= bits;
                     bits = 0;
                 }
