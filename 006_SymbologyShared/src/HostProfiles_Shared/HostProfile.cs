@@ -1082,11 +1082,11 @@ namespace HostProfiles_Shared
 		{
 			// Matches the exact type only, not subclasses. Only the first such entry is converted,
 			// and the replacement is appended at the end of the list.
-			var pmss = this.ScannerSettinglist.FirstOrDefault(p => p.GetType() == typeof(GalteTecScannerSettings)) as GalteTecScannerSettings;
-			if (pmss != null) //was previously added to V9 host profiles
+			var galteTecSettings = this.ScannerSettinglist.FirstOrDefault(p => p.GetType() == typeof(GalteTecScannerSettings)) as GalteTecScannerSettings;
+			if (galteTecSettings != null) //was previously added to V9 host profiles
 			{
-				this.ScannerSettinglist.Remove(pmss);
-				this.ScannerSettinglist.Add(new GalteTecScannerSettingsAll(pmss));
+				this.ScannerSettinglist.Remove(galteTecSettings);
+				this.ScannerSettinglist.Add(new GalteTecScannerSettingsAll(galteTecSettings));
 			}
 			Version = 10;
 		}
