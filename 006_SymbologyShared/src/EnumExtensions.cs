@@ -29,11 +29,11 @@ namespace Symbology_Shared
 
                 // Only the first EnumMemberAttribute counts; a member without one keeps its own
                 // name.
-                var enummbr = attrs.OfType<EnumMemberAttribute>().FirstOrDefault();
+                var enumMember = attrs.OfType<EnumMemberAttribute>().FirstOrDefault();
 
-                if (enummbr != null)
+                if (enumMember != null)
                 {
-                    return enummbr.Value;
+                    return enumMember.Value;
                 }
             }
 
