@@ -27,7 +27,7 @@ namespace Dorvoza.Parser
 			// The character is built from the letter index; for example c = 3 gives 3 + 65 - 1 =
 			// 67, which is 'C', so the key is "Ctrl-C".
 			for (int c = 1; c <= 26; c++) // A=1 ... Z=26
-				scparam.SetConversion(String.Format("Ctrl-{0}", (char)(c + (int)'A' - 1)), Symbol.SHORTCUT);
+				scparam.SetConversion(String.Format("Ctrl-{0}", (char)(c + 'A' - 1)), Symbol.SHORTCUT);
 			return scparam;
 		}
 
