@@ -11,7 +11,7 @@ namespace Dorvoza.Parser
     {
         public IList<TokenSet> Match(TokenStream tokenStream, INode expr)
         {
-            List<TokenSet> toks = new List<TokenSet>();
+            List<TokenSet> tokenSets = new List<TokenSet>();
 
             var stream = tokenStream.Iterator();
             while (stream.HasNext())
@@ -24,14 +24,14 @@ namespace Dorvoza.Parser
                 if (result)
                 {
                     Token[] currentTokens = exprContext.GetTokens();
-                    toks.Add(new TokenSet(expr, currentTokens));
+                    tokenSets.Add(new TokenSet(expr, currentTokens));
                 }
 
                 // The last token is never used as a start because HasNext is checked first.
                 stream.MoveForward();
             }
 
-            return toks;
+            return tokenSets;
         }
     }
 }
