@@ -27,9 +27,7 @@ namespace Dorvoza.Parser
                 stream.MoveForward();
             }
 
-            var result = exprContext.GetTokens();
-
-            return new TokenSet(grammarNode, result);
+            return new TokenSet(grammarNode, exprContext.GetTokens());
         }
 
         /// <summary>
