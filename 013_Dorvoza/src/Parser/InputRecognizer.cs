@@ -19,9 +19,9 @@ namespace Dorvoza.Parser
             // Match screen input fields in token stream
             StreamMatcher m = new StreamMatcher();
             // Keyword words alone are not enough; at least one FIELD token must also be present.
-            SymbolGroup stokens = new SymbolGroup(Symbol.FIELD);
-            m.Match(tokenStream, stokens);
-            int nfields = stokens.Matches;
+            SymbolGroup fieldSymbols = new SymbolGroup(Symbol.FIELD);
+            m.Match(tokenStream, fieldSymbols);
+            int nfields = fieldSymbols.Matches;
             // Did not find fields
             if (nfields == 0)
                 return false;

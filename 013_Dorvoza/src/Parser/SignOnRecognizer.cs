@@ -37,9 +37,9 @@ namespace Dorvoza.Parser
             StreamMatcher m = new StreamMatcher();
             // The field count is gathered here but no rule below uses it, so a sign-on screen
             // needs no input fields.
-            SymbolGroup stokens = new SymbolGroup(Symbol.FIELD);
-            m.Match(tokenStream, stokens);
-            int nfields = stokens.Matches;
+            SymbolGroup fieldSymbols = new SymbolGroup(Symbol.FIELD);
+            m.Match(tokenStream, fieldSymbols);
+            int nfields = fieldSymbols.Matches;
             // Return true to signal we found a sign-on screen
             return true;
         }
