@@ -20,23 +20,23 @@ namespace CaptureReader_Shared
             uint num = TerminalDisplay.TB_FG_COLOR(nOldAttr);
             uint num2 = TerminalDisplay.TB_BG_COLOR(nOldAttr);
             uint num3 = TerminalDisplay.TB_ATTR(nOldAttr);
-            bool flag = (num3 & 1U) != 0U;
-            bool flag2 = (num3 & 256U) > 0U;
-            bool flag3 = (num3 & 16U) != 0U;
-            bool flag4 = (num3 & 2U) != 0U;
-            bool flag5 = (num3 & 8U) != 0U;
-            bool flag6 = (num3 & 4U) != 0U;
-            bool flag7 = (num3 & 128U) > 0U;
+            bool flag = (num3 & TerminalDisplay.BOLD) != 0U;
+            bool flag2 = (num3 & TerminalDisplay.FAINT) > 0U;
+            bool flag3 = (num3 & TerminalDisplay.ITALIC) != 0U;
+            bool flag4 = (num3 & TerminalDisplay.UNDERLINE) != 0U;
+            bool flag5 = (num3 & TerminalDisplay.BLINK) != 0U;
+            bool flag6 = (num3 & TerminalDisplay.INVERT) != 0U;
+            bool flag7 = (num3 & TerminalDisplay.CROSSED_OUT) > 0U;
             uint num4 = TerminalDisplay.TB_FG_COLOR(nNewAttr);
             uint num5 = TerminalDisplay.TB_BG_COLOR(nNewAttr);
             uint num6 = TerminalDisplay.TB_ATTR(nNewAttr);
-            bool flag8 = (num6 & 1U) > 0U;
-            bool flag9 = (num6 & 256U) > 0U;
-            bool flag10 = (num6 & 16U) > 0U;
-            bool flag11 = (num6 & 2U) > 0U;
-            bool flag12 = (num6 & 8U) > 0U;
-            bool flag13 = (num6 & 4U) > 0U;
-            bool flag14 = (num6 & 128U) > 0U;
+            bool flag8 = (num6 & TerminalDisplay.BOLD) > 0U;
+            bool flag9 = (num6 & TerminalDisplay.FAINT) > 0U;
+            bool flag10 = (num6 & TerminalDisplay.ITALIC) > 0U;
+            bool flag11 = (num6 & TerminalDisplay.UNDERLINE) > 0U;
+            bool flag12 = (num6 & TerminalDisplay.BLINK) > 0U;
+            bool flag13 = (num6 & TerminalDisplay.INVERT) > 0U;
+            bool flag14 = (num6 & TerminalDisplay.CROSSED_OUT) > 0U;
             stringBuilder.Clear();
             if (num != num4)
             {
@@ -174,11 +174,11 @@ namespace CaptureReader_Shared
                     // A NUL cell or one with bit 32 set prints as a space; bit 64 prints as an
                     // asterisk; otherwise the base character and its two script characters are
                     // appended, skipping any that are NUL.
-                    if (array[0] == '\0' || (TerminalDisplay.TB_ATTR(attr) & 32U) != 0U)
+                    if (array[0] == '\0' || (TerminalDisplay.TB_ATTR(attr) & TerminalDisplay.HIDDEN) != 0U)
                     {
                         pszScreenBuffer.Append(" ");
                     }
-                    else if ((TerminalDisplay.TB_ATTR(attr) & 64U) != 0U)
+                    else if ((TerminalDisplay.TB_ATTR(attr) & TerminalDisplay.PASSWORD) != 0U)
                     {
                         pszScreenBuffer.Append("*");
                     }
