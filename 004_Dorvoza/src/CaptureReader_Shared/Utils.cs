@@ -17,106 +17,106 @@ namespace CaptureReader_Shared
             {
                 return "";
             }
-            uint num = TerminalDisplay.TB_FG_COLOR(nOldAttr);
-            uint num2 = TerminalDisplay.TB_BG_COLOR(nOldAttr);
-            uint num3 = TerminalDisplay.TB_ATTR(nOldAttr);
-            bool flag = (num3 & TerminalDisplay.BOLD) != 0U;
-            bool flag2 = (num3 & TerminalDisplay.FAINT) > 0U;
-            bool flag3 = (num3 & TerminalDisplay.ITALIC) != 0U;
-            bool flag4 = (num3 & TerminalDisplay.UNDERLINE) != 0U;
-            bool flag5 = (num3 & TerminalDisplay.BLINK) != 0U;
-            bool flag6 = (num3 & TerminalDisplay.INVERT) != 0U;
-            bool flag7 = (num3 & TerminalDisplay.CROSSED_OUT) > 0U;
-            uint num4 = TerminalDisplay.TB_FG_COLOR(nNewAttr);
-            uint num5 = TerminalDisplay.TB_BG_COLOR(nNewAttr);
-            uint num6 = TerminalDisplay.TB_ATTR(nNewAttr);
-            bool flag8 = (num6 & TerminalDisplay.BOLD) > 0U;
-            bool flag9 = (num6 & TerminalDisplay.FAINT) > 0U;
-            bool flag10 = (num6 & TerminalDisplay.ITALIC) > 0U;
-            bool flag11 = (num6 & TerminalDisplay.UNDERLINE) > 0U;
-            bool flag12 = (num6 & TerminalDisplay.BLINK) > 0U;
-            bool flag13 = (num6 & TerminalDisplay.INVERT) > 0U;
-            bool flag14 = (num6 & TerminalDisplay.CROSSED_OUT) > 0U;
+            uint oldFg = TerminalDisplay.TB_FG_COLOR(nOldAttr);
+            uint oldBg = TerminalDisplay.TB_BG_COLOR(nOldAttr);
+            uint oldFlags = TerminalDisplay.TB_ATTR(nOldAttr);
+            bool oldBold = (oldFlags & TerminalDisplay.BOLD) != 0U;
+            bool oldFaint = (oldFlags & TerminalDisplay.FAINT) > 0U;
+            bool oldItalic = (oldFlags & TerminalDisplay.ITALIC) != 0U;
+            bool oldUnderline = (oldFlags & TerminalDisplay.UNDERLINE) != 0U;
+            bool oldBlink = (oldFlags & TerminalDisplay.BLINK) != 0U;
+            bool oldInvert = (oldFlags & TerminalDisplay.INVERT) != 0U;
+            bool oldCrossedOut = (oldFlags & TerminalDisplay.CROSSED_OUT) > 0U;
+            uint newFg = TerminalDisplay.TB_FG_COLOR(nNewAttr);
+            uint newBg = TerminalDisplay.TB_BG_COLOR(nNewAttr);
+            uint newFlags = TerminalDisplay.TB_ATTR(nNewAttr);
+            bool newBold = (newFlags & TerminalDisplay.BOLD) > 0U;
+            bool newFaint = (newFlags & TerminalDisplay.FAINT) > 0U;
+            bool newItalic = (newFlags & TerminalDisplay.ITALIC) > 0U;
+            bool newUnderline = (newFlags & TerminalDisplay.UNDERLINE) > 0U;
+            bool newBlink = (newFlags & TerminalDisplay.BLINK) > 0U;
+            bool newInvert = (newFlags & TerminalDisplay.INVERT) > 0U;
+            bool newCrossedOut = (newFlags & TerminalDisplay.CROSSED_OUT) > 0U;
             stringBuilder.Clear();
-            if (num != num4)
+            if (oldFg != newFg)
             {
                 // Colours 0 to 7 map to SGR 30 to 37; colours 8 to 15 map to the bright range 90
                 // to 97, e.g. colour 9 gives 9 - 8 + 90 = 91. Any value above 15 emits nothing, so
                 // the previous colour stays in effect.
-                if (num4 <= 7U)
+                if (newFg <= 7U)
                 {
-                    stringBuilder.AppendFormat("\u001b[{0}m", num4 + 30U);
+                    stringBuilder.AppendFormat("\u001b[{0}m", newFg + 30U);
                 }
-                else if (num4 <= 15U)
+                else if (newFg <= 15U)
                 {
-                    stringBuilder.AppendFormat("\u001b[{0}m", num4 - 8U + 90U);
+                    stringBuilder.AppendFormat("\u001b[{0}m", newFg - 8U + 90U);
                 }
             }
-            if (num2 != num5)
+            if (oldBg != newBg)
             {
                 // Same mapping for background: 0 to 7 give 40 to 47, 8 to 15 give 100 to 107, e.g.
                 // 12 gives 104.
-                if (num5 <= 7U)
+                if (newBg <= 7U)
                 {
-                    stringBuilder.AppendFormat("\u001b[{0}m", num5 + 40U);
+                    stringBuilder.AppendFormat("\u001b[{0}m", newBg + 40U);
                 }
-                else if (num5 <= 15U)
+                else if (newBg <= 15U)
                 {
-                    stringBuilder.AppendFormat("\u001b[{0}m", num5 - 8U + 100U);
+                    stringBuilder.AppendFormat("\u001b[{0}m", newBg - 8U + 100U);
                 }
             }
             // Bit 1 and bit 256 share one reset code, 22, so they are handled as one group:
             // turning either on wins over turning the other off, and 22 is sent only when both are
             // now off.
-            if (flag8 && !flag)
+            if (newBold && !oldBold)
             {
                 stringBuilder.Append("\u001b[1m");
             }
-            else if (flag9 && !flag2)
+            else if (newFaint && !oldFaint)
             {
                 stringBuilder.Append("\u001b[2m");
             }
-            else if (!flag8 && !flag9 && (flag || flag2))
+            else if (!newBold && !newFaint && (oldBold || oldFaint))
             {
                 stringBuilder.Append("\u001b[22m");
             }
-            if (flag10 && !flag3)
+            if (newItalic && !oldItalic)
             {
                 stringBuilder.Append("\u001b[3m");
             }
-            else if (!flag10 && flag3)
+            else if (!newItalic && oldItalic)
             {
                 stringBuilder.Append("\u001b[23m");
             }
-            if (flag11 && !flag4)
+            if (newUnderline && !oldUnderline)
             {
                 stringBuilder.Append("\u001b[4m");
             }
-            else if (!flag11 && flag4)
+            else if (!newUnderline && oldUnderline)
             {
                 stringBuilder.Append("\u001b[24m");
             }
-            if (flag12 && !flag5)
+            if (newBlink && !oldBlink)
             {
                 stringBuilder.Append("\u001b[5m");
             }
-            else if (!flag12 && flag5)
+            else if (!newBlink && oldBlink)
             {
                 stringBuilder.Append("\u001b[25m");
             }
-            if (flag13 && !flag6)
+            if (newInvert && !oldInvert)
             {
                 stringBuilder.Append("\u001b[7m");
             }
-            else if (!flag13 && flag6)
+            else if (!newInvert && oldInvert)
             {
                 stringBuilder.Append("\u001b[27m");
             }
-            if (flag14 && !flag7)
+            if (newCrossedOut && !oldCrossedOut)
             {
                 stringBuilder.Append("\u001b[9m");
             }
-            else if (!flag14 && flag7)
+            else if (!newCrossedOut && oldCrossedOut)
             {
                 stringBuilder.Append("\u001b[29m");
             }
@@ -127,7 +127,7 @@ namespace CaptureReader_Shared
         {
             // Starts from a colour pair of 255 and 255, which matches no colour 0 to 15, so the
             // first cell's attribute always differs and emits any flags it sets.
-            uint num = TerminalDisplay.TB_MAKE_ATTR(255U, 255U, 0U);
+            uint lastAttr = TerminalDisplay.TB_MAKE_ATTR(255U, 255U, 0U);
             pszScreenBuffer.Append("SESSION 1 RECV ");
             // Screens with more than 80 columns take the first mode pair; all others take the second
             // sequence.
@@ -142,30 +142,30 @@ namespace CaptureReader_Shared
             pszScreenBuffer.Append("\u001b[0m");
             pszScreenBuffer.Append("\u001b[1;1H");
             pszScreenBuffer.Append("\u001b[2J");
-            uint num2 = 0U;
-            while (num2 < pcCaptured.NumRows)
+            uint row = 0U;
+            while (row < pcCaptured.NumRows)
             {
-                if (num2 > 0U)
+                if (row > 0U)
                 {
                     pszScreenBuffer.Append("\r\n");
                 }
-                uint num3 = pcCaptured.NumColumns;
+                uint usedColumns = pcCaptured.NumColumns;
                 // Trims trailing NUL or whitespace cells whose flag bits are all zero, so padding
                 // is not sent while styled blanks are kept. A row of only plain blanks yields no
                 // cells.
-                while (num3 > 0U && (pcCaptured.GetChar(num2, num3 - 1U) == '\0' || char.IsWhiteSpace(pcCaptured.GetChar(num2, num3 - 1U))) && TerminalDisplay.TB_ATTR(pcCaptured.GetAttr(num2, num3 - 1U)) == 0U)
+                while (usedColumns > 0U && (pcCaptured.GetChar(row, usedColumns - 1U) == '\0' || char.IsWhiteSpace(pcCaptured.GetChar(row, usedColumns - 1U))) && TerminalDisplay.TB_ATTR(pcCaptured.GetAttr(row, usedColumns - 1U)) == 0U)
                 {
-                    num3--;
+                    usedColumns--;
                 }
-                uint num4 = 0U;
-                while (num4 < num3)
+                uint col = 0U;
+                while (col < usedColumns)
                 {
-                    uint attr = pcCaptured.GetAttr(num2, num4);
-                    pszScreenBuffer.Append(Utils.GetEscForAttribute(attr, num));
-                    num = attr;
-                    char ch = pcCaptured.GetChar(num2, num4);
-                    char[] script = pcCaptured.GetScript(num2, num4);
-                    char[] array = new char[]
+                    uint attr = pcCaptured.GetAttr(row, col);
+                    pszScreenBuffer.Append(Utils.GetEscForAttribute(attr, lastAttr));
+                    lastAttr = attr;
+                    char ch = pcCaptured.GetChar(row, col);
+                    char[] script = pcCaptured.GetScript(row, col);
+                    char[] cellChars = new char[]
                     {
                         ch,
                         script[0],
@@ -174,7 +174,7 @@ namespace CaptureReader_Shared
                     // A NUL cell or one with bit 32 set prints as a space; bit 64 prints as an
                     // asterisk; otherwise the base character and its two script characters are
                     // appended, skipping any that are NUL.
-                    if (array[0] == '\0' || (TerminalDisplay.TB_ATTR(attr) & TerminalDisplay.HIDDEN) != 0U)
+                    if (cellChars[0] == '\0' || (TerminalDisplay.TB_ATTR(attr) & TerminalDisplay.HIDDEN) != 0U)
                     {
                         pszScreenBuffer.Append(" ");
                     }
@@ -184,7 +184,7 @@ namespace CaptureReader_Shared
                     }
                     else
                     {
-                        char[] array2 = array;
+                        char[] array2 = cellChars;
                         foreach (char c in array2)
                         {
                             if (c > '\0')
@@ -193,9 +193,9 @@ namespace CaptureReader_Shared
                             }
                         }
                     }
-                    num4 += 1U;
+                    col += 1U;
                 }
-                num2 += 1U;
+                row += 1U;
             }
             pszScreenBuffer.Append("\u001b[0m");
             // Cursor position is stored 0-based and the escape sequence is 1-based, e.g. row 0,
