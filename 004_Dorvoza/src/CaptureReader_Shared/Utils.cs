@@ -184,8 +184,7 @@ namespace CaptureReader_Shared
                     }
                     else
                     {
-                        char[] array2 = cellChars;
-                        foreach (char c in array2)
+                        foreach (char c in cellChars)
                         {
                             if (c > '\0')
                             {
