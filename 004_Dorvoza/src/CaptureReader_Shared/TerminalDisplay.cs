@@ -8,19 +8,19 @@ namespace CaptureReader_Shared
         /// Attribute word layout: bits 0-7 foreground, bits 8-15 background, bits 16-31 display
         /// flags, with the top four flag bits (CS0-CS3) used as character set.
         /// </summary>
-        public static uint TB_FG_COLOR(uint x) { return (uint)(x & 0xFF); }
-        public static uint TB_BG_COLOR(uint x) { return (uint)((x >> 8) & 0xFF); }
-        public static uint TB_ATTR(uint x) { return (uint)((x >> 16) & 0xFFFF); }
+        public static uint TB_FG_COLOR(uint x) { return x & 0xFF; }
+        public static uint TB_BG_COLOR(uint x) { return (x >> 8) & 0xFF; }
+        public static uint TB_ATTR(uint x) { return (x >> 16) & 0xFFFF; }
         /// <summary>
         /// The result stays shifted: CS0 reads as 0x1000, not as 1.
         /// </summary>
-        public static uint TB_CS(uint x) { return (uint)((x >> 16) & 0xF000); }
+        public static uint TB_CS(uint x) { return (x >> 16) & 0xF000; }
         /// <summary>
         /// Shifts a left by 16 and keeps only the low 28 bits of x. Example: a = 1, x = 0x12345678
         /// gives 0x12345678 | 0x10000.
         /// </summary>
-        public static uint TB_SET_CS(uint a, uint x) { return (uint)((a << 16) |  (x & 0xFFFFFFF)); }
-        public static uint TB_MAKE_ATTR(uint bg, uint fg, uint attr) { return (uint)(((attr & 0xFFFF) << 16) | ((bg & 0xFF) << 8) | (fg & 0xFF)); }
+        public static uint TB_SET_CS(uint a, uint x) { return (a << 16) |  (x & 0xFFFFFFF); }
+        public static uint TB_MAKE_ATTR(uint bg, uint fg, uint attr) { return ((attr & 0xFFFF) << 16) | ((bg & 0xFF) << 8) | (fg & 0xFF); }
 
         /// <summary>
         /// Bit flags for the upper 16 bits of an attribute word; they can be combined, for example
