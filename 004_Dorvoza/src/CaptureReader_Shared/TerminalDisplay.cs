@@ -17,7 +17,7 @@ namespace CaptureReader_Shared
         public static uint TB_CS(uint x) { return (x >> 16) & 0xF000; }
         /// <summary>
         /// Shifts a left by 16 and keeps only the low 28 bits of x. Example: a = 1, x = 0x12345678
-        /// gives 0x12345678 | 0x10000.
+        /// gives 0x2345678 | 0x10000, the top four bits of x being dropped.
         /// </summary>
         public static uint TB_SET_CS(uint a, uint x) { return (a << 16) |  (x & 0xFFFFFFF); }
         public static uint TB_MAKE_ATTR(uint bg, uint fg, uint attr) { return ((attr & 0xFFFF) << 16) | ((bg & 0xFF) << 8) | (fg & 0xFF); }
