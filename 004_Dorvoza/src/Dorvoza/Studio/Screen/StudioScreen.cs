@@ -265,13 +265,13 @@ public class StudioScreen : Dorvoza.Velocity.Session.IScreenInfo
             }
         }
 
-        int num5 = maxFieldWidth - text.Length;
-        if ((col + num5) > ScreenCols)
+        int padding = maxFieldWidth - text.Length;
+        if ((col + padding) > ScreenCols)
         {
-            num5 = ScreenCols - col;
+            padding = ScreenCols - col;
         }
 
-        if (num5 > 0)
+        if (padding > 0)
         {
             for (int j = 0; j < (maxFieldWidth - counter); j++)
             {
@@ -492,8 +492,8 @@ public class StudioScreen : Dorvoza.Velocity.Session.IScreenInfo
     public void ClearEndOfLine()
     {
         int firstVal = (CursorRow * ScreenCols) + CursorColumn;
-        int num2 = ScreenCols - CursorColumn;
-        for (int i = 0; i < num2; i++)
+        int columnsLeft = ScreenCols - CursorColumn;
+        for (int i = 0; i < columnsLeft; i++)
         {
             _screenBuffer[firstVal + i] = ' ';
             _attrBuffer[firstVal + i] = (int)DefaultTextAttrib;
@@ -572,14 +572,14 @@ public class StudioScreen : Dorvoza.Velocity.Session.IScreenInfo
 
         if (removeUnderscores && builder.Length > 0)
         {
-            int num5 = builder.Length;
-            while ((num5 = num5 - 1) >= 0)
+            int pos = builder.Length;
+            while ((pos = pos - 1) >= 0)
             {
-                if (builder[num5] != '_')
+                if (builder[pos] != '_')
                 {
                     break;
                 }
-                builder[num5] = ' ';
+                builder[pos] = ' ';
             }
         }
 
@@ -642,9 +642,9 @@ public class StudioScreen : Dorvoza.Velocity.Session.IScreenInfo
             writer.Write(MonoWidth);
             writer.Write(_scriptBufferDepth);
             writer.Write(_screenBuffer);
-            foreach (int num in _attrBuffer)
+            foreach (int attr in _attrBuffer)
             {
-                writer.Write(num);
+                writer.Write(attr);
             }
             if (_scriptBufferDepth > 0)
             {
