@@ -256,8 +256,7 @@ public class StudioScreen : Dorvoza.Velocity.Session.IScreenInfo
         int counter = 0;
         for (int i = index; i < text.Length; i++)
         {
-            char str2 = text[i];
-            int tempCount = AddCharToScreen(str2, row, col);
+            int tempCount = AddCharToScreen(text[i], row, col);
             if (tempCount > 0)
             {
                 counter += tempCount;
