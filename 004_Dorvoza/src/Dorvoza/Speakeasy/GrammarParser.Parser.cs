@@ -177,9 +177,7 @@ namespace Dorvoza.Speakeasy
 				}
 				else
 				{
-					uint lineNumber = GetLineNumber();
-					char* str = pszSourceCurrent;
-					throw new GrammarParsingException(CreateParsingFileError.RuleSemicolonMissing, lineNumber, GetPosition(str), StringFunctions.strncpy(pszSourceCurrent, 80));
+					throw new GrammarParsingException(CreateParsingFileError.RuleSemicolonMissing, GetLineNumber(), GetPosition(pszSourceCurrent), StringFunctions.strncpy(pszSourceCurrent, 80));
 				}
 			}
 			return grammarNode;
@@ -411,9 +409,7 @@ namespace Dorvoza.Speakeasy
 			ParseWhiteSpace(ref pszSourceCurrent);
 			if (*pszSourceCurrent != '(')
 			{
-				uint lineNumber = GetLineNumber();
-				char* str = pszSourceCurrent;
-				throw new GrammarParsingException(CreateParsingFileError.RuleLeftParenExpected, lineNumber, GetPosition(str), StringFunctions.strncpy(pszSourceCurrent, 80));
+				throw new GrammarParsingException(CreateParsingFileError.RuleLeftParenExpected, GetLineNumber(), GetPosition(pszSourceCurrent), StringFunctions.strncpy(pszSourceCurrent, 80));
 			}
 			pszSourceCurrent++;
 			GrammarItem_Optional grammarItem_Optional = new GrammarItem_Optional(GetLineNumber(), GetPosition(pszSourceCurrent));
@@ -466,9 +462,7 @@ namespace Dorvoza.Speakeasy
 			ParseWhiteSpace(ref pszSourceCurrent);
 			if (*pszSourceCurrent != '(')
 			{
-				uint lineNumber = GetLineNumber();
-				char* str = pszSourceCurrent;
-				throw new GrammarParsingException(CreateParsingFileError.RuleLeftParenExpected, lineNumber, GetPosition(str), StringFunctions.strncpy(pszSourceCurrent, 80));
+				throw new GrammarParsingException(CreateParsingFileError.RuleLeftParenExpected, GetLineNumber(), GetPosition(pszSourceCurrent), StringFunctions.strncpy(pszSourceCurrent, 80));
 			}
 			pszSourceCurrent++;
 			GrammarItem_Repeat grammarItem_Repeat = new GrammarItem_Repeat(GetLineNumber(), GetPosition(pszSourceCurrent), bStartedWithParenthesis: true, bStartedWithBracket: false);
@@ -531,9 +525,7 @@ namespace Dorvoza.Speakeasy
 			ParseWhiteSpace(ref pszSourceCurrent);
 			if (*pszSourceCurrent != '(')
 			{
-				uint lineNumber = GetLineNumber();
-				char* str = pszSourceCurrent;
-				throw new GrammarParsingException(CreateParsingFileError.RuleLeftParenExpected, lineNumber, GetPosition(str), StringFunctions.strncpy(pszSourceCurrent, 80));
+				throw new GrammarParsingException(CreateParsingFileError.RuleLeftParenExpected, GetLineNumber(), GetPosition(pszSourceCurrent), StringFunctions.strncpy(pszSourceCurrent, 80));
 			}
 			pszSourceCurrent++;
 			GrammarItem_Id grammarItem_Id = new GrammarItem_Id(GetLineNumber(), GetPosition(pszSourceCurrent));
@@ -569,9 +561,7 @@ namespace Dorvoza.Speakeasy
 			ParseWhiteSpace(ref pszSourceCurrent);
 			if (*pszSourceCurrent != '(')
 			{
-				uint lineNumber = GetLineNumber();
-				char* str = pszSourceCurrent;
-				throw new GrammarParsingException(CreateParsingFileError.RuleLeftParenExpected, lineNumber, GetPosition(str), StringFunctions.strncpy(pszSourceCurrent, 80));
+				throw new GrammarParsingException(CreateParsingFileError.RuleLeftParenExpected, GetLineNumber(), GetPosition(pszSourceCurrent), StringFunctions.strncpy(pszSourceCurrent, 80));
 			}
 			pszSourceCurrent++;
 			GrammarItem_Tag grammarItem_Tag = new GrammarItem_Tag(GetLineNumber(), GetPosition(pszSourceCurrent));
@@ -711,15 +701,11 @@ namespace Dorvoza.Speakeasy
 				// The text between the braces is limited to 100 chars.
 				if (num - 2 > 100)
 				{
-					uint lineNumber = GetLineNumber();
-					char* str = pszSourceCurrent;
-					throw new GrammarParsingException(CreateParsingFileError.ResultTooLong, lineNumber, GetPosition(str), StringFunctions.strncpy(pszSourceCurrent, 80));
+					throw new GrammarParsingException(CreateParsingFileError.ResultTooLong, GetLineNumber(), GetPosition(pszSourceCurrent), StringFunctions.strncpy(pszSourceCurrent, 80));
 				}
 				if (pszSourceCurrent[num - 1] != '}')
 				{
-					uint lineNumber2 = GetLineNumber();
-					char* str2 = pszSourceCurrent;
-					throw new GrammarParsingException(CreateParsingFileError.ResultBadChar, lineNumber2, GetPosition(str2), StringFunctions.strncpy(pszSourceCurrent, 80));
+					throw new GrammarParsingException(CreateParsingFileError.ResultBadChar, GetLineNumber(), GetPosition(pszSourceCurrent), StringFunctions.strncpy(pszSourceCurrent, 80));
 				}
 				// The content is trimmed of whitespace, then one trailing ';', then whitespace
 				// again. So "{ @x = 1 ; }" keeps "@x = 1".
@@ -743,9 +729,7 @@ namespace Dorvoza.Speakeasy
 				}
 				if (ptr2 <= ptr || (*ptr != '@' && !StringFunctions.strnicmp(ptr, "result", 6)))
 				{
-					uint lineNumber3 = GetLineNumber();
-					char* str3 = pszSourceCurrent;
-					throw new GrammarParsingException(CreateParsingFileError.ResultBadStart, lineNumber3, GetPosition(str3), StringFunctions.strncpy(pszSourceCurrent, 80));
+					throw new GrammarParsingException(CreateParsingFileError.ResultBadStart, GetLineNumber(), GetPosition(pszSourceCurrent), StringFunctions.strncpy(pszSourceCurrent, 80));
 				}
 				// Skips the '@' (1 char) or "result" (6 chars), then any spaces, before the
 				// required '='.
@@ -756,9 +740,7 @@ namespace Dorvoza.Speakeasy
 				}
 				if (ptr2 <= ptr3 || *ptr3 != '=')
 				{
-					uint lineNumber4 = GetLineNumber();
-					char* str4 = pszSourceCurrent;
-					throw new GrammarParsingException(CreateParsingFileError.ResultNoEqual, lineNumber4, GetPosition(str4), StringFunctions.strncpy(pszSourceCurrent, 80));
+					throw new GrammarParsingException(CreateParsingFileError.ResultNoEqual, GetLineNumber(), GetPosition(pszSourceCurrent), StringFunctions.strncpy(pszSourceCurrent, 80));
 				}
 				GrammarItem_Attribute grammarItem_Attribute = new GrammarItem_Attribute(GetLineNumber(), GetPosition(pszSourceCurrent));
 				// The stored result still includes the leading '@' or "result".
@@ -813,9 +795,7 @@ namespace Dorvoza.Speakeasy
 			int num = checked(StringFunctions.strcspn(pszSourceCurrent, pszTerminalSpecialChars));
 			if (num > 100)
 			{
-				uint lineNumber = GetLineNumber();
-				char* str = pszSourceCurrent;
-				throw new GrammarParsingException(CreateParsingFileError.TerminalTooLong, lineNumber, GetPosition(str), StringFunctions.strncpy(pszSourceCurrent, 80));
+				throw new GrammarParsingException(CreateParsingFileError.TerminalTooLong, GetLineNumber(), GetPosition(pszSourceCurrent), StringFunctions.strncpy(pszSourceCurrent, 80));
 			}
 			if (num > 0)
 			{
@@ -878,21 +858,15 @@ namespace Dorvoza.Speakeasy
 			int num = checked(StringFunctions.strcspn(pszSourceCurrent + 1, pszRuleSpecialChars) + 2);
 			if (num - 2 > 100)
 			{
-				uint lineNumber = GetLineNumber();
-				char* str = pszSourceCurrent;
-				throw new GrammarParsingException(CreateParsingFileError.RuleTooLong, lineNumber, GetPosition(str), StringFunctions.strncpy(pszSourceCurrent, 80));
+				throw new GrammarParsingException(CreateParsingFileError.RuleTooLong, GetLineNumber(), GetPosition(pszSourceCurrent), StringFunctions.strncpy(pszSourceCurrent, 80));
 			}
 			if (pszSourceCurrent[num - 1] != '>')
 			{
-				uint lineNumber2 = GetLineNumber();
-				char* str2 = pszSourceCurrent;
-				throw new GrammarParsingException(CreateParsingFileError.RuleBadChar, lineNumber2, GetPosition(str2), StringFunctions.strncpy(pszSourceCurrent, 80));
+				throw new GrammarParsingException(CreateParsingFileError.RuleBadChar, GetLineNumber(), GetPosition(pszSourceCurrent), StringFunctions.strncpy(pszSourceCurrent, 80));
 			}
 			if (num == 2)
 			{
-				uint lineNumber3 = GetLineNumber();
-				char* str3 = pszSourceCurrent;
-				throw new GrammarParsingException(CreateParsingFileError.RuleNameEmpty, lineNumber3, GetPosition(str3), StringFunctions.strncpy(pszSourceCurrent, 80));
+				throw new GrammarParsingException(CreateParsingFileError.RuleNameEmpty, GetLineNumber(), GetPosition(pszSourceCurrent), StringFunctions.strncpy(pszSourceCurrent, 80));
 			}
 			string strRuleName = StringFunctions.strncpy(pszSourceCurrent + 1, num - 2);
 			GrammarRule grammarRule = new GrammarRule(GetLineNumber(), GetPosition(pszSourceCurrent), strRuleName, null);
@@ -904,9 +878,7 @@ namespace Dorvoza.Speakeasy
 			}
 			else
 			{
-				uint lineNumber4 = GetLineNumber();
-				char* str4 = pszSourceCurrent;
-				throw new GrammarParsingException(CreateParsingFileError.RuleTrailingColonMissing, lineNumber4, GetPosition(str4), StringFunctions.strncpy(pszSourceCurrent, 80));
+				throw new GrammarParsingException(CreateParsingFileError.RuleTrailingColonMissing, GetLineNumber(), GetPosition(pszSourceCurrent), StringFunctions.strncpy(pszSourceCurrent, 80));
 			}
 			ParseWhiteSpace(ref pszSourceCurrent);
 			GrammarNode grammarNode = ParseOrList(ref pszSourceCurrent);
@@ -947,21 +919,15 @@ namespace Dorvoza.Speakeasy
 			int num = checked(StringFunctions.strcspn(pszSourceCurrent + 1, pszRuleRefSpecialChars) + 2);
 			if (num - 2 > 100)
 			{
-				uint lineNumber = GetLineNumber();
-				char* str = pszSourceCurrent;
-				throw new GrammarParsingException(CreateParsingFileError.RuleTooLong, lineNumber, GetPosition(str), StringFunctions.strncpy(pszSourceCurrent, 80));
+				throw new GrammarParsingException(CreateParsingFileError.RuleTooLong, GetLineNumber(), GetPosition(pszSourceCurrent), StringFunctions.strncpy(pszSourceCurrent, 80));
 			}
 			if (pszSourceCurrent[num - 1] != '>')
 			{
-				uint lineNumber2 = GetLineNumber();
-				char* str2 = pszSourceCurrent;
-				throw new GrammarParsingException(CreateParsingFileError.RuleBadChar, lineNumber2, GetPosition(str2), StringFunctions.strncpy(pszSourceCurrent, 80));
+				throw new GrammarParsingException(CreateParsingFileError.RuleBadChar, GetLineNumber(), GetPosition(pszSourceCurrent), StringFunctions.strncpy(pszSourceCurrent, 80));
 			}
 			if (num == 2)
 			{
-				uint lineNumber3 = GetLineNumber();
-				char* str3 = pszSourceCurrent;
-				throw new GrammarParsingException(CreateParsingFileError.RuleNameEmpty, lineNumber3, GetPosition(str3), StringFunctions.strncpy(pszSourceCurrent, 80));
+				throw new GrammarParsingException(CreateParsingFileError.RuleNameEmpty, GetLineNumber(), GetPosition(pszSourceCurrent), StringFunctions.strncpy(pszSourceCurrent, 80));
 			}
 			string strRuleName = StringFunctions.strncpy(pszSourceCurrent + 1, num - 2);
 			GrammarItem_RuleRef grammarItem_RuleRef = new GrammarItem_RuleRef(GetLineNumber(), GetPosition(pszSourceCurrent), strRuleName);
