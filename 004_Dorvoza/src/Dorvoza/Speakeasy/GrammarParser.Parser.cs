@@ -109,7 +109,7 @@ namespace Dorvoza.Speakeasy
 		{
 			if (*pszSourceCurrent == '/' && pszSourceCurrent[1] == '/')
 			{
-				char* str = pszSourceCurrent;
+				char* commentStart = pszSourceCurrent;
 				while (*pszSourceCurrent != 0 && *pszSourceCurrent != '\n')
 				{
 					pszSourceCurrent++;
@@ -122,11 +122,11 @@ namespace Dorvoza.Speakeasy
 				{
 					pszSourceCurrent--;
 				}
-				return new GrammarItem_Comment(StringFunctions.strncpy(str, (int)checked((nuint)(pszSourceCurrent - str))), GetLineNumber(), GetPosition(pszSourceCurrent));
+				return new GrammarItem_Comment(StringFunctions.strncpy(commentStart, (int)checked((nuint)(pszSourceCurrent - commentStart))), GetLineNumber(), GetPosition(pszSourceCurrent));
 			}
 			if (*pszSourceCurrent == '/' && pszSourceCurrent[1] == '*')
 			{
-				char* str2 = pszSourceCurrent;
+				char* commentStart = pszSourceCurrent;
 				pszSourceCurrent++;
 				pszSourceCurrent++;
 				// An unterminated block comment runs to the end of the text and is returned
@@ -146,7 +146,7 @@ namespace Dorvoza.Speakeasy
 					pszSourceCurrent++;
 					pszSourceCurrent++;
 				}
-				return new GrammarItem_Comment(StringFunctions.strncpy(str2, (int)checked((nuint)(pszSourceCurrent - str2))), GetLineNumber(), GetPosition(pszSourceCurrent));
+				return new GrammarItem_Comment(StringFunctions.strncpy(commentStart, (int)checked((nuint)(pszSourceCurrent - commentStart))), GetLineNumber(), GetPosition(pszSourceCurrent));
 			}
 			return null;
 		}
