@@ -42,34 +42,34 @@ namespace Dorvoza.Speakeasy
 			// Pinning the string lets the parser walk it with a raw pointer. Every loop here stops
 			// on the null char that .NET keeps after a string's last character, so pointers must
 			// never be moved past it.
-			fixed (char* ptr = grammar)
+			fixed (char* pszSource = grammar)
 			{
-				char* ptr2 = ptr;
+				char* pszSourceCurrent = pszSource;
 				// The line counter starts at 0, so this first call makes the first line 1 and sets
 				// the column origin to the start of the text.
-				NextLine(ptr2);
+				NextLine(pszSourceCurrent);
 				GrammarDocument grammarDocument = new GrammarDocument();
-				grammarDocument.Declaration = ParseDecl(ref ptr2);
+				grammarDocument.Declaration = ParseDecl(ref pszSourceCurrent);
 				// Each pass tries a comment, then a statement, then whitespace. Input that none of
 				// these consumes is reported as an error, so any new construct needs its own parse
 				// step here.
-				while (*ptr2 != 0)
+				while (*pszSourceCurrent != 0)
 				{
-					char* ptrPassStart = ptr2;
-					GrammarNode grammarNode = ParseComment(ref ptr2);
+					char* ptrPassStart = pszSourceCurrent;
+					GrammarNode grammarNode = ParseComment(ref pszSourceCurrent);
 					if (grammarNode != null)
 					{
 						grammarDocument.AddChild(grammarNode);
 					}
-					GrammarNode grammarNode2 = ParseStatement(ref ptr2);
+					GrammarNode grammarNode2 = ParseStatement(ref pszSourceCurrent);
 					if (grammarNode2 != null)
 					{
 						grammarDocument.AddChild(grammarNode2);
 					}
-					ParseWhiteSpace(ref ptr2);
-					if (ptr2 == ptrPassStart)
+					ParseWhiteSpace(ref pszSourceCurrent);
+					if (pszSourceCurrent == ptrPassStart)
 					{
-						throw new GrammarParsingException(CreateParsingFileError.RuleBadChar, GetLineNumber(), GetPosition(ptr2), StringFunctions.strncpy(ptr2, 80));
+						throw new GrammarParsingException(CreateParsingFileError.RuleBadChar, GetLineNumber(), GetPosition(pszSourceCurrent), StringFunctions.strncpy(pszSourceCurrent, 80));
 					}
 				}
 				return grammarDocument;
@@ -83,22 +83,22 @@ namespace Dorvoza.Speakeasy
 		/// </summary>
 		public unsafe GrammarNode ParseRule(string grammarRule)
 		{
-			fixed (char* ptr = grammarRule)
+			fixed (char* pszSource = grammarRule)
 			{
-				char* ptr2 = ptr;
+				char* pszSourceCurrent = pszSource;
 				GrammarNode result = null;
-				while (*ptr2 != 0)
+				while (*pszSourceCurrent != 0)
 				{
-					char* ptrPassStart = ptr2;
-					GrammarNode grammarNode = ParseStatement(ref ptr2);
+					char* ptrPassStart = pszSourceCurrent;
+					GrammarNode grammarNode = ParseStatement(ref pszSourceCurrent);
 					if (grammarNode != null)
 					{
 						result = grammarNode;
 					}
-					ParseWhiteSpace(ref ptr2);
-					if (ptr2 == ptrPassStart)
+					ParseWhiteSpace(ref pszSourceCurrent);
+					if (pszSourceCurrent == ptrPassStart)
 					{
-						throw new GrammarParsingException(CreateParsingFileError.RuleBadChar, GetLineNumber(), GetPosition(ptr2), StringFunctions.strncpy(ptr2, 80));
+						throw new GrammarParsingException(CreateParsingFileError.RuleBadChar, GetLineNumber(), GetPosition(pszSourceCurrent), StringFunctions.strncpy(pszSourceCurrent, 80));
 					}
 				}
 				return result;
@@ -709,42 +709,42 @@ namespace Dorvoza.Speakeasy
 				}
 				// The content is trimmed of whitespace, then one trailing ';', then whitespace
 				// again. So "{ @x = 1 ; }" keeps "@x = 1".
-				char* ptr = pszSourceCurrent + 1;
-				char* ptr2 = pszSourceCurrent + num - 1;
-				while (ptr2 > ptr && char.IsWhiteSpace(*ptr))
+				char* resultStart = pszSourceCurrent + 1;
+				char* resultEnd = pszSourceCurrent + num - 1;
+				while (resultEnd > resultStart && char.IsWhiteSpace(*resultStart))
 				{
-					ptr++;
+					resultStart++;
 				}
-				while (ptr2 > ptr && char.IsWhiteSpace(*(ptr2 - 1)))
+				while (resultEnd > resultStart && char.IsWhiteSpace(*(resultEnd - 1)))
 				{
-					ptr2--;
+					resultEnd--;
 				}
-				if (ptr2 > ptr && *(ptr2 - 1) == ';')
+				if (resultEnd > resultStart && *(resultEnd - 1) == ';')
 				{
-					ptr2--;
+					resultEnd--;
 				}
-				while (ptr2 > ptr && char.IsWhiteSpace(*(ptr2 - 1)))
+				while (resultEnd > resultStart && char.IsWhiteSpace(*(resultEnd - 1)))
 				{
-					ptr2--;
+					resultEnd--;
 				}
-				if (ptr2 <= ptr || (*ptr != '@' && !StringFunctions.strnicmp(ptr, "result", 6)))
+				if (resultEnd <= resultStart || (*resultStart != '@' && !StringFunctions.strnicmp(resultStart, "result", 6)))
 				{
 					throw new GrammarParsingException(CreateParsingFileError.ResultBadStart, GetLineNumber(), GetPosition(pszSourceCurrent), StringFunctions.strncpy(pszSourceCurrent, 80));
 				}
 				// Skips the '@' (1 char) or "result" (6 chars), then any spaces, before the
 				// required '='.
-				char* ptr3 = ptr + ((*ptr != '@') ? 6 : 1);
-				while (ptr2 > ptr3 && char.IsWhiteSpace(*ptr3))
+				char* equalsSign = resultStart + ((*resultStart != '@') ? 6 : 1);
+				while (resultEnd > equalsSign && char.IsWhiteSpace(*equalsSign))
 				{
-					ptr3++;
+					equalsSign++;
 				}
-				if (ptr2 <= ptr3 || *ptr3 != '=')
+				if (resultEnd <= equalsSign || *equalsSign != '=')
 				{
 					throw new GrammarParsingException(CreateParsingFileError.ResultNoEqual, GetLineNumber(), GetPosition(pszSourceCurrent), StringFunctions.strncpy(pszSourceCurrent, 80));
 				}
 				GrammarItem_Attribute grammarItem_Attribute = new GrammarItem_Attribute(GetLineNumber(), GetPosition(pszSourceCurrent));
 				// The stored result still includes the leading '@' or "result".
-				grammarItem_Attribute.Result = StringFunctions.strncpy(ptr, (int)checked((nuint)(ptr2 - ptr)));
+				grammarItem_Attribute.Result = StringFunctions.strncpy(resultStart, (int)checked((nuint)(resultEnd - resultStart)));
 				pszSourceCurrent += num;
 				return grammarItem_Attribute;
 			}
