@@ -129,10 +129,10 @@ namespace Dorvoza.TE.ApplicationContext
       lock (_streamLock)
       {
         // A bundle counts as encrypted only when it holds an encrypt.bin entry at its root.
-        var secredEntry = FindEntry(BundleEncrypt);
-        if (secredEntry != null)
+        var encryptEntry = FindEntry(BundleEncrypt);
+        if (encryptEntry != null)
         {
-          using (var bundleStream = secredEntry.Open())
+          using (var bundleStream = encryptEntry.Open())
           {
             var secureBundle = new SecureBundle();
             secureBundle.Load(bundleStream);
