@@ -1329,7 +1329,7 @@ namespace Dorvoza.Velocity.Session
 		{
 			String ext = null;
 			String directory = null;
-			bool mutliDirSearch = false;
+			bool multiDirSearch = false;
 			String[] files = null;
 			try
 			{
@@ -1347,21 +1347,21 @@ namespace Dorvoza.Velocity.Session
 							}
 							else
 							{
-								mutliDirSearch = true;
+								multiDirSearch = true;
 								directory = FileSystem.GetDirectoryForFileType(StudioFileSystem.ZIP_EXT_INDEX);
 							}
 						}
 					}
 					else
 					{
-						mutliDirSearch = true;
+						multiDirSearch = true;
 						directory = FileSystem.GetDirectoryForFileType(StudioFileSystem.ZIP_EXT_INDEX);
 					}
-					files = StudioFileSystem.GetFiles(directory, fileName, mutliDirSearch);
+					files = StudioFileSystem.GetFiles(directory, fileName, multiDirSearch);
 				}
 				else
 				{
-					files = StudioFileSystem.GetFiles(fileName, null, mutliDirSearch);
+					files = StudioFileSystem.GetFiles(fileName, null, multiDirSearch);
 				}
 			}
 			catch (Exception e)
