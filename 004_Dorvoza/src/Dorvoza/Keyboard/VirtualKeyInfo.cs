@@ -31,7 +31,7 @@ namespace Dorvoza.Keyboard
 		{
 			this._keyDef = keyDef;
 
-			var content = (string)keyDef.Content;
+			var content = keyDef.Content;
 			if (content != null && content.StartsWith("{",StringComparison.Ordinal) && content.Length > 1)
 			{
 				//{image:app/com_dorvoza_te_telnet/drawable-hdpi/delete2.png::app/com_dorvoza_te_telnet/drawable-hdpi/deletepinned.png}
@@ -50,7 +50,7 @@ namespace Dorvoza.Keyboard
 				_contentPressed = content;
 			}
 
-			var value = (string) keyDef.Value;
+			var value = keyDef.Value;
 			if (!string.IsNullOrEmpty(value) && value.StartsWith("{") && value.EndsWith("}"))
 			{
 				//{special:CRLF}
@@ -66,12 +66,12 @@ namespace Dorvoza.Keyboard
 				}
 				else
 				{
-					this._value = (string)keyDef.Value;
+					this._value = keyDef.Value;
 				}
 			}
 			else
 			{
-				this._value = (string)keyDef.Value;
+				this._value = keyDef.Value;
 			}
 		}
 
