@@ -75,8 +75,7 @@ namespace ClientLibrary.Forms
                 return null;
             }
 
-            var connection = FormsConnectionFactory.CreateConnection(settings);
-            return connection;
+            return FormsConnectionFactory.CreateConnection(settings);
         }
 
         protected virtual void Dispose(bool disposing)

@@ -267,8 +267,7 @@ namespace Dorvoza.TE.Util
 		{
 			// Reads pairs from even offsets; an odd-length string makes the last Substring throw,
 			// and non-hex digits throw FormatException.
-			var values = Enumerable.Range(0, hex.Length).Where(x => x % 2 == 0).Select(x => Convert.ToByte(hex.Substring(x, 2), 16)).ToArray();
-			return values;
+			return Enumerable.Range(0, hex.Length).Where(x => x % 2 == 0).Select(x => Convert.ToByte(hex.Substring(x, 2), 16)).ToArray();
 		}
 	} // End class
 } // End namespace
