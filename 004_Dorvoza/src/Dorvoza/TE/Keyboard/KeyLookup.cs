@@ -20,16 +20,16 @@ namespace Dorvoza.TE.Keyboard
   	{
 	    // Indexed by keycode, or by scancode when the keycode is null; a descriptor with neither
 	    // throws.
-	    int hash = keydesc.Keycode ?? keydesc.Scancode!.Value;
-	    if(_keycodeLookup.ContainsKey(hash))
+	    int lookupKey = keydesc.Keycode ?? keydesc.Scancode!.Value;
+	    if(_keycodeLookup.ContainsKey(lookupKey))
 	    {
 		    // Inserting at the front means the most recently added descriptor wins among those
 		    // that match.
-		    _keycodeLookup[hash].Insert(0, keydesc);
+		    _keycodeLookup[lookupKey].Insert(0, keydesc);
 	    }
 	    else
 	    {
-		    _keycodeLookup.Add(hash, new List<KeyDesc>() {keydesc});
+		    _keycodeLookup.Add(lookupKey, new List<KeyDesc>() {keydesc});
 	    }
 	}
 
