@@ -150,7 +150,7 @@ namespace Dorvoza.Speakeasy
         private async void SubmitSamples()
         {
             ++NumAttempts;
-            VoiceLogger.dbg_logMsg(3, "Attempt Number: " + NumAttempts.ToString());
+            VoiceLogger.dbg_logMsg(VoiceLogger.LOG_DIAG, "Attempt Number: " + NumAttempts.ToString());
             if (SubmitSamplesToCalibration(SpeechSampleStartIndex, SpeechSampleEndIndex))
             {
                 SpeechToText.Instance.STTEvents.SendCalibrationResults(true, Dorvoza.Velocity.Session.ServiceMessageType.CalibrateVoiceResult);
@@ -169,16 +169,16 @@ namespace Dorvoza.Speakeasy
         /// </summary>
         public void PrintSpeechSamplesEnergy()
         {
-            VoiceLogger.dbg_logMsg(3, "/*****************************Starting Microphone Calibration Calculations *******************************/");
+            VoiceLogger.dbg_logMsg(VoiceLogger.LOG_DIAG, "/*****************************Starting Microphone Calibration Calculations *******************************/");
             int i = SpeechSampleStartIndex;
             // Reads through the indices in order without wrapping, so a span that wrapped past the
             // buffer end prints nothing.
             while (i <= SpeechSampleEndIndex)
             {
-                VoiceLogger.dbg_logMsg(3, "Energy Level: " + Microphone.SampleSignalLevels.s_nSignalLevels[i].energy.ToString());
+                VoiceLogger.dbg_logMsg(VoiceLogger.LOG_DIAG, "Energy Level: " + Microphone.SampleSignalLevels.s_nSignalLevels[i].energy.ToString());
                 ++i;
             }
-            VoiceLogger.dbg_logMsg(3, "/************************************************************/");
+            VoiceLogger.dbg_logMsg(VoiceLogger.LOG_DIAG, "/************************************************************/");
         }
 
         /// <summary>
@@ -186,14 +186,14 @@ namespace Dorvoza.Speakeasy
         /// </summary>
         public void PrintNoiseSampleEnergy()
         {
-            VoiceLogger.dbg_logMsg(3, "/*****************************Starting Recognition Threshold Calculations *******************************/");
+            VoiceLogger.dbg_logMsg(VoiceLogger.LOG_DIAG, "/*****************************Starting Recognition Threshold Calculations *******************************/");
             int i = NoiseSampleStartIndex;
             while (i <= NoiseSampleEndIndex)
             {
-                VoiceLogger.dbg_logMsg(3, "Energy Level: " + Microphone.SampleSignalLevels.s_nSignalLevels[i].energy.ToString());
+                VoiceLogger.dbg_logMsg(VoiceLogger.LOG_DIAG, "Energy Level: " + Microphone.SampleSignalLevels.s_nSignalLevels[i].energy.ToString());
                 ++i;
             }
-            VoiceLogger.dbg_logMsg(3, "/************************************************************/");
+            VoiceLogger.dbg_logMsg(VoiceLogger.LOG_DIAG, "/************************************************************/");
         }
 
         /// <summary>
@@ -202,7 +202,7 @@ namespace Dorvoza.Speakeasy
         private void MarkSampleIndex(ref int index, string msg, int offset = 0)
         {
             index = signals.CurrentSignalIndex + offset;
-            VoiceLogger.dbg_logMsg(3, msg + index.ToString());
+            VoiceLogger.dbg_logMsg(VoiceLogger.LOG_DIAG, msg + index.ToString());
         }
 
         public void ResetSampleIndices()

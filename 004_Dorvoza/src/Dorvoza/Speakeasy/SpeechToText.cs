@@ -136,9 +136,9 @@ namespace Dorvoza.Speakeasy
         /// </summary>
         public void LoadData(AcousticModel acMod, AcousticModel clc, AcousticModel asrConfig)
         {
-            VoiceLogger.dbg_logMsg(3, "Loading AcMod " + acMod.Name);
-            VoiceLogger.dbg_logMsg(3, "Loading CLC " + clc.Name);
-            VoiceLogger.dbg_logMsg(3, "Loading ASR Config " + asrConfig.Name);
+            VoiceLogger.dbg_logMsg(VoiceLogger.LOG_DIAG, "Loading AcMod " + acMod.Name);
+            VoiceLogger.dbg_logMsg(VoiceLogger.LOG_DIAG, "Loading CLC " + clc.Name);
+            VoiceLogger.dbg_logMsg(VoiceLogger.LOG_DIAG, "Loading ASR Config " + asrConfig.Name);
 
             // The acoustic model, CLC and ASR config are loaded in this order, and the first three
             // log lines dereference each argument, so none of them may be null.
@@ -157,7 +157,7 @@ namespace Dorvoza.Speakeasy
         {
             try
             {
-                VoiceLogger.dbg_logMsg(3, "STT SpeechToText.Init Executing");
+                VoiceLogger.dbg_logMsg(VoiceLogger.LOG_DIAG, "STT SpeechToText.Init Executing");
 
                 // The Vocon wrappers are replaced on every call, even when voiceCapture is kept.
                 RecogObjects.VoconAsr = new VoconAsr();
@@ -179,7 +179,7 @@ namespace Dorvoza.Speakeasy
 
                     if (voiceCapture.InitObjects())                 // InitObjects creates the engine within ASR Object
                     {
-                        VoiceLogger.dbg_logMsg(3, "STT SpeechToText.Init Finished");
+                        VoiceLogger.dbg_logMsg(VoiceLogger.LOG_DIAG, "STT SpeechToText.Init Finished");
                         Available = true;
                         // Headset events are wired only after the engine starts. Shutdown removes
                         // exactly these four handlers, so both lists must stay in step.
@@ -190,14 +190,14 @@ namespace Dorvoza.Speakeasy
                     }
                     else
                     {
-                        VoiceLogger.dbg_logMsg(3, "StartRecognition() halted, InitObjects() failed to initialize engine");
+                        VoiceLogger.dbg_logMsg(VoiceLogger.LOG_DIAG, "StartRecognition() halted, InitObjects() failed to initialize engine");
                         voiceCapture = null;
                     }
                 }
             }
             catch (Exception e)
             {
-                VoiceLogger.dbg_logMsg(1, "Error occured in STT SpeechToText.Init " + e.ToString());
+                VoiceLogger.dbg_logMsg(VoiceLogger.LOG_ERROR, "Error occured in STT SpeechToText.Init " + e.ToString());
                 if (!Available)
                     voiceCapture = null;
                 // RecognitionStop returns at once unless Available is set, so a failure before
@@ -276,7 +276,7 @@ namespace Dorvoza.Speakeasy
             }
             catch (Exception e)
             {
-                VoiceLogger.dbg_logMsg(1, "Error occured in STT SpeechToText.RecognitionStart " + e.Message);
+                VoiceLogger.dbg_logMsg(VoiceLogger.LOG_ERROR, "Error occured in STT SpeechToText.RecognitionStart " + e.Message);
             }
 
             // This sits outside the try, so it runs even after StartRecognition has thrown.
@@ -292,9 +292,9 @@ namespace Dorvoza.Speakeasy
             if (!Available)
                 return;
 
-            VoiceLogger.dbg_logMsg(3, "STT SpeechToText.SpeechToTextRecognitionStop Executing");
+            VoiceLogger.dbg_logMsg(VoiceLogger.LOG_DIAG, "STT SpeechToText.SpeechToTextRecognitionStop Executing");
             voiceCapture.StopRecognition();
-            VoiceLogger.dbg_logMsg(3, "STT SpeechToText.SpeechToTextRecognitionStop Finished");
+            VoiceLogger.dbg_logMsg(VoiceLogger.LOG_DIAG, "STT SpeechToText.SpeechToTextRecognitionStop Finished");
         }
 
         public void EndUserWordsTraining(bool cancelVoice, string filename)
@@ -413,7 +413,7 @@ namespace Dorvoza.Speakeasy
                 long workingSetSize = proc.WorkingSet64;
                 long privateMemory = proc.PrivateMemorySize64;
                 long virtualMemory = proc.VirtualMemorySize64;
-                VoiceLogger.dbg_logMsg(4, "Working Memory: {0}, Private Memory {1}, Virtual Memory {2}", workingSetSize, privateMemory, virtualMemory);
+                VoiceLogger.dbg_logMsg(VoiceLogger.LOG_DEBUGEX, "Working Memory: {0}, Private Memory {1}, Virtual Memory {2}", workingSetSize, privateMemory, virtualMemory);
                 Thread.Sleep(5000);
             }
         }

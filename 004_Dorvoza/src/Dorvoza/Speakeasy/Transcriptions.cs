@@ -73,7 +73,7 @@ namespace Dorvoza.Speakeasy
             VOCON3200PRON* voconPron = (VOCON3200PRON*)hVoconPron.AddrOfPinnedObject().ToPointer();
 
             // Perform a lookup of the specified entry:
-            VoiceLogger.dbg_logMsg(3, "Fetch transcription(s) for \"{0}\":", szEntry);
+            VoiceLogger.dbg_logMsg(VoiceLogger.LOG_DIAG, "Fetch transcription(s) for \"{0}\":", szEntry);
 
             // A trailing NUL is appended before encoding, so the engine gets a C string in UTF-8.
             fixed (void* szEntry_ = &Encoding.UTF8.GetBytes(szEntry + '\0')[0])
@@ -96,12 +96,12 @@ namespace Dorvoza.Speakeasy
                     // read with PtrToString.
                     if (tempTranscriptions[i].type == LH_TRANSTYPE.LH_TRANSTYPE_USERWORD)
                     {
-                        VoiceLogger.dbg_logMsg(3, "Transcription from Vocon: {0} was overridden by a User Word", szEntry);
+                        VoiceLogger.dbg_logMsg(VoiceLogger.LOG_DIAG, "Transcription from Vocon: {0} was overridden by a User Word", szEntry);
                     }
                     else
                     {
                         szTransc = InteropHelpers.PtrToString(new IntPtr((void*)tempTranscriptions[i].pData));
-                        VoiceLogger.dbg_logMsg(3, "Transcription from Vocon: {0}", szTransc);
+                        VoiceLogger.dbg_logMsg(VoiceLogger.LOG_DIAG, "Transcription from Vocon: {0}", szTransc);
                     }
 
                     newTranscriptions[i].size = tempTranscriptions[i].size;
@@ -114,12 +114,12 @@ namespace Dorvoza.Speakeasy
 
                     if (tempTranscriptions[i].type == LH_TRANSTYPE.LH_TRANSTYPE_USERWORD)
                     {
-                        VoiceLogger.dbg_logMsg(3, "Transcription copied Vocon: {0} was overridden by a User Word", szEntry);
+                        VoiceLogger.dbg_logMsg(VoiceLogger.LOG_DIAG, "Transcription copied Vocon: {0} was overridden by a User Word", szEntry);
                     }
                     else
                     {
                         szTransc = InteropHelpers.PtrToString(new IntPtr((void*)newTranscriptions[i].pData));
-                        VoiceLogger.dbg_logMsg(3, "Transcription copied Vocon: {0}", szTransc);
+                        VoiceLogger.dbg_logMsg(VoiceLogger.LOG_DIAG, "Transcription copied Vocon: {0}", szTransc);
                     }
 
                 }
@@ -128,7 +128,7 @@ namespace Dorvoza.Speakeasy
             }
 
 
-            VoiceLogger.dbg_logMsg(3, "Return transcription(s)");
+            VoiceLogger.dbg_logMsg(VoiceLogger.LOG_DIAG, "Return transcription(s)");
 
             // The engine buffer is handed back after copying, so the copies stay valid after this
             // call.
@@ -143,7 +143,7 @@ namespace Dorvoza.Speakeasy
             if (LHS_FAIL(lhErr))
             {
                 string _szErrorDesc = string.Format("STT Continue [{0}] 0x{1}:\n{2}", functionName, lhErr, VoiceCapture.ErrGetString(lhErr));
-                VoiceLogger.dbg_logMsg(1, _szErrorDesc);
+                VoiceLogger.dbg_logMsg(VoiceLogger.LOG_ERROR, _szErrorDesc);
 
                 // Only the first error is kept. Later failures are logged but do not overwrite it.
                 if (SpeechToText.RecogObjects.szErrorDesc == null)

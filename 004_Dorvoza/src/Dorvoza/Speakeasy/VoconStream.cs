@@ -649,7 +649,7 @@ namespace Dorvoza.Speakeasy
                 ((byte*)buffer)[x] = tmp[x];
 
             if (InterestingFile(manager.FileName))
-                VoiceLogger.dbg_logMsg(3, "Reading {0} bytes from file entry: {1}", bytesRead, manager.FileName);
+                VoiceLogger.dbg_logMsg(VoiceLogger.LOG_DIAG, "Reading {0} bytes from file entry: {1}", bytesRead, manager.FileName);
 
             // Returns whole items, as fread does. For example, 10 bytes read with size 4 returns
             // 2, and the last 2 bytes are read but not counted.
@@ -677,7 +677,7 @@ namespace Dorvoza.Speakeasy
             if (!_fileManager.TryGetValue(key.ToInt32(), out var manager))
             {
                 // If this happens, returning 'count' as if we wrote the data, fixes the issue.  Engine bug?
-                VoiceLogger.dbg_logMsg(2, "engine trying to write to finished file, ingoring");
+                VoiceLogger.dbg_logMsg(VoiceLogger.LOG_WARN, "engine trying to write to finished file, ingoring");
                 return count;
             }
 
@@ -691,7 +691,7 @@ namespace Dorvoza.Speakeasy
             manager.DataStream!.Write(tmp, 0, bytesTotal);
             
             if (InterestingFile(manager.FileName))
-                VoiceLogger.dbg_logMsg(3, "Writing {0} bytes to file entry: {1}", bytesTotal, manager.FileName);
+                VoiceLogger.dbg_logMsg(VoiceLogger.LOG_DIAG, "Writing {0} bytes to file entry: {1}", bytesTotal, manager.FileName);
             
 
             return count;
@@ -736,14 +736,14 @@ namespace Dorvoza.Speakeasy
                 manager.DataStream.Seek(offset, origin);
 
                 if (InterestingFile(manager.FileName))
-                    VoiceLogger.dbg_logMsg(3, "File Seek from {0} for file entry: {1}", origin, manager.FileName);
+                    VoiceLogger.dbg_logMsg(VoiceLogger.LOG_DIAG, "File Seek from {0} for file entry: {1}", origin, manager.FileName);
                 
                 return 0;    
             }
             catch (Exception)
             {
                 if (InterestingFile(manager.FileName))
-                    VoiceLogger.dbg_logMsg(3, "File Seek ***FAILED*** for file entry: {0}", manager.FileName);
+                    VoiceLogger.dbg_logMsg(VoiceLogger.LOG_DIAG, "File Seek ***FAILED*** for file entry: {0}", manager.FileName);
                 
                 // A seek that throws reports 1. An unknown origin reports -1.
                 return 1;
@@ -768,7 +768,7 @@ namespace Dorvoza.Speakeasy
                 return 0;
 
             if (InterestingFile(manager.FileName))
-                VoiceLogger.dbg_logMsg(3, "File ***ERROR*** for file entry: {0}", manager.FileName);
+                VoiceLogger.dbg_logMsg(VoiceLogger.LOG_DIAG, "File ***ERROR*** for file entry: {0}", manager.FileName);
             
             return 1;
         }
@@ -787,7 +787,7 @@ namespace Dorvoza.Speakeasy
             if (!_fileManager.TryGetValue(key.ToInt32(), out var manager))
             {
                 // Returning 0 makes the voice engine operate just fine.  Might be an engine bug that is otherwise hedged.
-                VoiceLogger.dbg_logMsg(2, "engine trying to finish a file that was already finished, ingoring");
+                VoiceLogger.dbg_logMsg(VoiceLogger.LOG_WARN, "engine trying to finish a file that was already finished, ingoring");
                 return 0;
             }
 

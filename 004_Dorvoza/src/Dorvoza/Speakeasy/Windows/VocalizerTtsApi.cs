@@ -344,11 +344,11 @@ namespace Dorvoza.Speakeasy.Windows
             switch (pcbMessage->eMessage)
             {
                 case VE_MSG.VE_MSG_BEGINPROCESS:
-                    VoiceLogger.dbg_logMsg(3, "Text-to-speech process has started.");
+                    VoiceLogger.dbg_logMsg(VoiceLogger.LOG_DIAG, "Text-to-speech process has started.");
                     IsSpeaking = true;
                     break;
                 case VE_MSG.VE_MSG_ENDPROCESS:
-                    VoiceLogger.dbg_logMsg(3, "Text-to-speech process has ended.");
+                    VoiceLogger.dbg_logMsg(VoiceLogger.LOG_DIAG, "Text-to-speech process has ended.");
                     // Cleared before the end signal, so the consumer already sees IsSpeaking as
                     // false when it gets the null buffer.
                     IsSpeaking = false;
@@ -407,7 +407,7 @@ namespace Dorvoza.Speakeasy.Windows
             catch (Exception e)
             {
                 message = e.Message;
-                VoiceLogger.dbg_logMsg(1, "Failed to retrieve message from error code: " + message);
+                VoiceLogger.dbg_logMsg(VoiceLogger.LOG_ERROR, "Failed to retrieve message from error code: " + message);
             }
             return new VocalizerException(code, message);
         }
