@@ -638,15 +638,15 @@ namespace Dorvoza.Speakeasy
             // overflow.
             var totalBytes = size * count;
             // Create a managed buffer
-            var tmp = new byte[totalBytes];
+            var managedBuffer = new byte[totalBytes];
             
             // Read the data from the managed file stream!
-            var bytesRead = manager.DataStream.Read(tmp, 0, totalBytes);
+            var bytesRead = manager.DataStream.Read(managedBuffer, 0, totalBytes);
 
             // Only the bytes actually read are copied, so a short read leaves the rest of the
             // native buffer untouched.
             for (var x = 0; x < bytesRead; x++)
-                ((byte*)buffer)[x] = tmp[x];
+                ((byte*)buffer)[x] = managedBuffer[x];
 
             if (InterestingFile(manager.FileName))
                 VoiceLogger.dbg_logMsg(VoiceLogger.LOG_DIAG, "Reading {0} bytes from file entry: {1}", bytesRead, manager.FileName);
@@ -684,11 +684,11 @@ namespace Dorvoza.Speakeasy
             // For example, size 2 and count 8 copy 16 bytes out of native memory.
             var bytesTotal = size * count;
             // Create a managed buffer
-            var tmp = new byte[bytesTotal];
+            var managedBuffer = new byte[bytesTotal];
             // Copy the unmanaged data into the buffer.
-            StringFunctions.memcpy(tmp, buffer, bytesTotal);
+            StringFunctions.memcpy(managedBuffer, buffer, bytesTotal);
             // The whole block is written, and count is returned as though every item was stored.
-            manager.DataStream!.Write(tmp, 0, bytesTotal);
+            manager.DataStream!.Write(managedBuffer, 0, bytesTotal);
             
             if (InterestingFile(manager.FileName))
                 VoiceLogger.dbg_logMsg(VoiceLogger.LOG_DIAG, "Writing {0} bytes to file entry: {1}", bytesTotal, manager.FileName);
