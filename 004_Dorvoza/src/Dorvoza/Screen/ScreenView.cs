@@ -1072,7 +1072,7 @@ namespace Dorvoza.Screen
                 if (this._session.EmulationType.IsWEB)
                 {
                     // On web emulation, status index 4 uses a different div.
-                    if (status.ScreenIndex == 4)
+                    if (status.ScreenIndex == (int)ScreenIndexes.STATUS_CONNECTION_TIMEOUT)
                     {
                         id = "STATUS_CONNECTION_TIMEOUT_RETRY";
                     }
@@ -1093,9 +1093,9 @@ namespace Dorvoza.Screen
 
                 var bgColor = "#333333";
                 var cmd2 = string.Format("setElementBackgroundColor('{0}', '{1}')", "body", "#333333");
-                if (status.ScreenIndex != 0)
+                if (status.ScreenIndex != (int)ScreenIndexes.DHTMLDOM)
                 {
-                    this._lastStateWasConnecting = status.ScreenIndex == 1;
+                    this._lastStateWasConnecting = status.ScreenIndex == (int)ScreenIndexes.STATUS_CONNECTING;
                     this._sessionContext.SessionEventManager.InvokeEvent("keyboard.hide", true);
                     this._sessionContext.SessionEventManager.InvokeEvent("dialog.hide", true);
                     this._sessionContext.SessionEventManager.InvokeEvent("nativemode.hide", true);
@@ -1144,7 +1144,7 @@ namespace Dorvoza.Screen
             {
                 // Prompts are shown only when enough parameters arrived. Parameters itself is
                 // assumed to be non-null here.
-                if (status.ScreenIndex == 100)
+                if (status.ScreenIndex == (int)ScreenIndexes.STATUS_USER_PROMPT)
                 {
                     if (status.Parameters.Length >= 4)
                     {
@@ -1152,7 +1152,7 @@ namespace Dorvoza.Screen
                         display?.Invoke(status.Parameters[0], status.Parameters[1], status.Parameters[2], status.Parameters[3], status.StatusActionResult);
                     }
                 }
-                else if(status.ScreenIndex == 101)
+                else if(status.ScreenIndex == (int)ScreenIndexes.STATUS_USER_PROMPT_OPTIONS)
                 {
                     if (status.Parameters.Length >= 3)
                     {
@@ -1195,16 +1195,16 @@ namespace Dorvoza.Screen
                 else
                 {
                     this._logger.Debug("TerminalEmulation", "Showing busy screen");
-                    this._session.StatusScreen.ChangeStatusScreen(14);
+                    this._session.StatusScreen.ChangeStatusScreen((int)ScreenIndexes.STATUS_WAITING);
                     this._activeContainer = null;
                     this.currentField = null;
                 }
             }
             else
             {
-                if (this._session.StatusScreen.ScreenIndex == 14)
+                if (this._session.StatusScreen.ScreenIndex == (int)ScreenIndexes.STATUS_WAITING)
                 {
-                    this._session.StatusScreen.ClearStatusScreen(14);
+                    this._session.StatusScreen.ClearStatusScreen((int)ScreenIndexes.STATUS_WAITING);
                 }
             }
         }

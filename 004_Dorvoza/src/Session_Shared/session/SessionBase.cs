@@ -629,7 +629,7 @@ namespace Session_Shared.session
                         }
                         else
                         {
-                            StatusScreen.ChangeStatusScreen(3, new[] { "preconnect failed" });
+                            StatusScreen.ChangeStatusScreen((int)ScreenIndexes.STATUS_CONNECTION_ERROR, new[] { "preconnect failed" });
                         }
                     }
                 };

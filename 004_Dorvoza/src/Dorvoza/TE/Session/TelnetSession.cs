@@ -126,7 +126,7 @@ namespace Dorvoza.TE.Session
             _socketFactoryDelegate = socketFactoryDelegate;
             InitConnection();
 
-            StatusScreen.ChangeStatusScreen(1, new string[] { HostProfile.Name, }, false);
+            StatusScreen.ChangeStatusScreen((int)ScreenIndexes.STATUS_CONNECTING, new string[] { HostProfile.Name, }, false);
 
             Logger.Debug(LogTag, "Constructor - OUT");
         }
@@ -232,7 +232,7 @@ namespace Dorvoza.TE.Session
 
             if (reconnect)
             {
-                StatusScreen.ChangeStatusScreen(8, null, false);
+                StatusScreen.ChangeStatusScreen((int)ScreenIndexes.STATUS_RECONNECTING, null, false);
             }
 
             // Any existing or pending connection is torn down first. Disconnect nulls
@@ -1076,7 +1076,7 @@ namespace Dorvoza.TE.Session
                     Active = true;
                     // Screen 0 with clear=true removes the reconnecting status screen shown by
                     // ConnectToHost(reconnect: true).
-                    StatusScreen.ChangeStatusScreen(0, null, true);	// if we have to reconnect, clear the reconnecting screen
+                    StatusScreen.ChangeStatusScreen((int)ScreenIndexes.DHTMLDOM, null, true);	// if we have to reconnect, clear the reconnecting screen
 
                     try
                     {
@@ -1104,8 +1104,8 @@ namespace Dorvoza.TE.Session
         {
             Logger.Info(LogTag, "socket has connected");
             AddToTraceLogger("Socket connected.", null);
-            StatusScreen.ClearStatusScreen(1);
-            StatusScreen.ClearStatusScreen(8);
+            StatusScreen.ClearStatusScreen((int)ScreenIndexes.STATUS_CONNECTING);
+            StatusScreen.ClearStatusScreen((int)ScreenIndexes.STATUS_RECONNECTING);
 
             if (HostProfile.VTAnswerBack != null &&
                 (HostProfile.EmulationType == "VT100" || HostProfile.EmulationType == "VT220" || HostProfile.EmulationType == "XTERM"))
@@ -1126,7 +1126,7 @@ namespace Dorvoza.TE.Session
             //ignore connection errors, if we are already connected
             if (connectionStatus == ConnectionStatus.CONNECT_PENDING)
             {
-                StatusScreen.ChangeStatusScreen(3, new string[] { reason }, true);
+                StatusScreen.ChangeStatusScreen((int)ScreenIndexes.STATUS_CONNECTION_ERROR, new string[] { reason }, true);
             }
 
             if (HostProfile.AutoRestartEnabled)
@@ -1150,7 +1150,7 @@ namespace Dorvoza.TE.Session
             }
             else
             {
-                StatusScreen.ChangeStatusScreen(4, new string[] { strHost }, true);
+                StatusScreen.ChangeStatusScreen((int)ScreenIndexes.STATUS_CONNECTION_TIMEOUT, new string[] { strHost }, true);
             }
 
             if (HostProfile.AutoRestartEnabled)
@@ -1171,7 +1171,7 @@ namespace Dorvoza.TE.Session
             }
             else
             {
-                StatusScreen.ChangeStatusScreen(2, new string[] { reason }, true);
+                StatusScreen.ChangeStatusScreen((int)ScreenIndexes.STATUS_CONNECTION_LOST, new string[] { reason }, true);
             }
 
             if (HostProfile.AutoRestartEnabled)
@@ -1249,7 +1249,7 @@ namespace Dorvoza.TE.Session
             // The event is reset before the prompt is shown, so a Set left over from an earlier
             // prompt cannot release this wait early.
             StatusScreen.ActionEvent.Reset();
-            StatusScreen.ChangeStatusScreen(6, new string[] { platformAsset.GetString("unknown_server_main_message"), platformAsset.GetString("type") + ": " + keyType.ToUpper(), platformAsset.GetString("fingerprint") + ": " + fingerprint }, false);
+            StatusScreen.ChangeStatusScreen((int)ScreenIndexes.STATUS_UNKNOWN_SERVER, new string[] { platformAsset.GetString("unknown_server_main_message"), platformAsset.GetString("type") + ": " + keyType.ToUpper(), platformAsset.GetString("fingerprint") + ": " + fingerprint }, false);
             StatusScreen.ActionEvent.WaitOne();
 
             // Only TrueText accepts. A non-empty other answer disconnects the session, while a
@@ -1260,7 +1260,7 @@ namespace Dorvoza.TE.Session
                 // An accepted key is published as "keyType base64(publicKey)" through the
                 // "SSH.known.host" event.
                 AcceptAuthenticationServer(keyType,publicKey);
-                StatusScreen.ClearStatusScreen(6);
+                StatusScreen.ClearStatusScreen((int)ScreenIndexes.STATUS_UNKNOWN_SERVER);
                 
                 return ret;
             }
@@ -1290,13 +1290,13 @@ namespace Dorvoza.TE.Session
             IPlatformAsset platformAsset = (IPlatformAsset)platformContext;
 
             StatusScreen.ActionEvent.Reset();
-            StatusScreen.ChangeStatusScreen(7, new string[] { platformAsset.GetString("unknown_ssl_certificate_main_message"), platformAsset.GetString("subject") + ": " + certificate.Subject, platformAsset.GetString("issuer") + ": " + certificate.Issuer }, false);
+            StatusScreen.ChangeStatusScreen((int)ScreenIndexes.STATUS_UNKNOWN_SSL_CERTIFICATE, new string[] { platformAsset.GetString("unknown_ssl_certificate_main_message"), platformAsset.GetString("subject") + ": " + certificate.Subject, platformAsset.GetString("issuer") + ": " + certificate.Issuer }, false);
             StatusScreen.ActionEvent.WaitOne();
 
             bool ret = StatusScreen.ActionString == TrueText;
             if (ret)
             {
-                StatusScreen.ClearStatusScreen(7);
+                StatusScreen.ClearStatusScreen((int)ScreenIndexes.STATUS_UNKNOWN_SSL_CERTIFICATE);
                 return ret;
             }
             else
@@ -1314,9 +1314,9 @@ namespace Dorvoza.TE.Session
         {
             // Shows screen 8 only if it is not already showing, so repeated reconnect reasons do
             // not re-raise it.
-            if (StatusScreen.ScreenIndex != 8)
+            if (StatusScreen.ScreenIndex != (int)ScreenIndexes.STATUS_RECONNECTING)
             {
-                StatusScreen.ChangeStatusScreen(8, new string[] { reason }, false);
+                StatusScreen.ChangeStatusScreen((int)ScreenIndexes.STATUS_RECONNECTING, new string[] { reason }, false);
             }
         }
 

@@ -162,7 +162,7 @@ namespace Dorvoza.Velocity.Screen
             else
             {
                 StatusScreen sessionStatusScreen = _session.StatusScreen;
-                if (sessionStatusScreen.ScreenIndex == 100)
+                if (sessionStatusScreen.ScreenIndex == (int)ScreenIndexes.STATUS_USER_PROMPT)
                 {
                     if (sessionStatusScreen.Parameters.Length >= 4)
                     {
@@ -171,7 +171,7 @@ namespace Dorvoza.Velocity.Screen
                             sessionStatusScreen.Parameters[3], sessionStatusScreen.StatusActionResult);
                     }
                 }
-                else if (sessionStatusScreen.ScreenIndex == 101)
+                else if (sessionStatusScreen.ScreenIndex == (int)ScreenIndexes.STATUS_USER_PROMPT_OPTIONS)
                 {
                     if (sessionStatusScreen.Parameters.Length >= 3)
                     {
