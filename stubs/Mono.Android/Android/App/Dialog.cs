@@ -201,7 +201,7 @@ namespace Android.App
             readonly List<(int Which, string Text, Action<IDialogInterface, int> Handler)> buttons = new List<(int, string, Action<IDialogInterface, int>)>();
             string[] items; Action<IDialogInterface, int> itemHandler; int checkedItem = -1; bool[] checkedItems; Action<IDialogInterface, int, bool> multiHandler;
             IDialogInterfaceOnDismissListener dismiss; IDialogInterfaceOnCancelListener cancel; IDialogInterfaceOnKeyListener key;
-            EventHandler dismissEvent, cancelEvent;
+            EventHandler dismissEvent;
 
             public Builder(Context context) { this.context = context; }
             public Builder(Context context, int themeResId) : this(context) { }

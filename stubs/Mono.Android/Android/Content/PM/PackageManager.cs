@@ -107,7 +107,6 @@ namespace Android.Content.PM
         ApplicationInfo AppInfo(string packageName)
         {
             bool own = packageName == AndroidHost.PackageName;
-            var dbg = typeof(Application);
             return new ApplicationInfo
             {
                 PackageName = packageName, Name = packageName, ProcessName = packageName,
