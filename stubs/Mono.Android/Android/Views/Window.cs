@@ -406,8 +406,7 @@ namespace Android.Views
             if (ctor != null) return (View)Invoke(ctor, new object[] { Context, attrs });
             ctor = t.GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(Context) }, null)
                 ?? throw new InflateException("Binary XML file: Error inflating class " + name + " (no constructor taking a Context)");
-            var v = (View)Invoke(ctor, new object[] { Context });
-            return v;
+            return (View)Invoke(ctor, new object[] { Context });
         }
 
         static object Invoke(ConstructorInfo c, object[] args)
