@@ -50,7 +50,7 @@ namespace Android.Views
         public virtual ViewStates Visibility
         {
             get => visibility;
-            set { if (visibility == value) return; var old = visibility; visibility = value; OnVisibilityChanged(this, value); }
+            set { if (visibility == value) return; visibility = value; OnVisibilityChanged(this, value); }
         }
         public virtual bool Enabled { get => enabled; set { enabled = value; RefreshDrawableState(); } }
         public bool Focusable { get; set; }

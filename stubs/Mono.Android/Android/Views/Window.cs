@@ -323,7 +323,7 @@ namespace Android.Views
                     var slash = layout?.IndexOf('/') ?? -1;
                     var id = slash < 0 ? 0 : ResourceTable.GetId("layout", layout.Substring(slash + 1));
                     var before = parent.ChildCount;
-                    var inc = Inflate(id, parent, true);
+                    Inflate(id, parent, true);
                     if (parent.ChildCount > before)
                     {
                         var added = parent.GetChildAt(parent.ChildCount - 1);

@@ -204,7 +204,6 @@ namespace Odysseus.EL.Tree.Impl
                     if (Is(":"))
                     {
                         // "ns:fn(" is a prefixed function; otherwise the colon belongs to "?:".
-                        int afterColon = _pos;
                         Next();
                         if (_isIdentifier)
                         {
