@@ -32,7 +32,7 @@ namespace Android.App
         public bool IsHidden { get; internal set; }
         public bool RetainInstance { get; set; }
         public bool UserVisibleHint { get; set; } = true;
-        public Android.Content.Res.Resources Resources => (Activity ?? (Context)Application.Context).Resources;
+        public Android.Content.Res.Resources Resources => (Activity ?? Application.Context).Resources;
         public LayoutInflater LayoutInflater => LayoutInflater.From(Activity);
         public Fragment TargetFragment { get; private set; }
         public int TargetRequestCode { get; private set; }

@@ -35,7 +35,7 @@ namespace Android.Content
             DevicePolicyService = "device_policy", CameraService = "camera", PrintService = "print", TelecomService = "telecom",
             FingerprintService = "fingerprint", VibratorManagerService = "vibrator_manager", UserService = "user";
 
-        public virtual Context ApplicationContext => (Context)Application.Context ?? this;
+        public virtual Context ApplicationContext => Application.Context ?? this;
         public virtual string PackageName => AndroidHost.PackageName;
         public virtual PackageManager PackageManager => PackageManager.Instance;
         public virtual Resources Resources => Resources.System;

@@ -205,8 +205,8 @@ namespace Android.Views
     public class Display : Java.Lang.Object
     {
         public int DisplayId => 0;
-        public int Width => (int)(Resources.System.DisplayMetrics.WidthPixels);
-        public int Height => (int)(Resources.System.DisplayMetrics.HeightPixels);
+        public int Width => Resources.System.DisplayMetrics.WidthPixels;
+        public int Height => Resources.System.DisplayMetrics.HeightPixels;
         public SurfaceOrientation Rotation { get; set; }
         public SurfaceOrientation Orientation => Rotation;
         public float RefreshRate => 60f;
