@@ -25,7 +25,7 @@ namespace Client.Tests
             for (int i = 0; i < 400 && !screen.Contains(text); i++)
             {
                 Android.App.AndroidHost.RunFor(TimeSpan.FromMilliseconds(25));
-                char[] buffer = session.GetScreenBuffer(out int rows, out int cols);
+                char[] buffer = session.GetScreenBuffer(out _, out _);
                 screen = buffer == null ? "" : new string(buffer);
             }
             return screen;

@@ -19,7 +19,7 @@ namespace Client.Tests
     {
         static string ScreenText(StudioSession session)
         {
-            char[] screen = session.StudioScreen.GetScreenBuffer(out int rows, out int cols);
+            char[] screen = session.StudioScreen.GetScreenBuffer(out _, out _);
             return screen == null ? "" : new string(screen);
         }
 
