@@ -476,12 +476,12 @@ namespace Speakeasy
             int beginEnergy = SpeechToText.VoiceConfig.GetSetting(VoiceConfig.BEGIN_ENERGY_OPTION);
             // with no grammar at the recogniser, a phrase is heard as it hears one: above the absolute threshold
             if (contexts.Count > 0 ? results == null : Energy(said) <= beginEnergy) return "no speech detected (beginEnergy " + beginEnergy + ")";
-            var rr = results?.FirstOrDefault();
-            var listGrammar = rr == null ? Enumerable.Reverse(active).FirstOrDefault(g => g.Phrases != null && g.Phrases.Contains(said)) : null;
-            if (listGrammar != null) results = new[] { rr = new RecognitionResult { Result = said, SpeechResult = said, Grammar = listGrammar.Name, StartRule = "", IsDynamic = true, ResultConfidence = 7000 } };
-            if (rr != null)
+            var first = results?.FirstOrDefault();
+            var listGrammar = first == null ? Enumerable.Reverse(active).FirstOrDefault(g => g.Phrases != null && g.Phrases.Contains(said)) : null;
+            if (listGrammar != null) results = new[] { first = new RecognitionResult { Result = said, SpeechResult = said, Grammar = listGrammar.Name, StartRule = "", IsDynamic = true, ResultConfidence = 7000 } };
+            if (first != null)
             {
-                var name = rr.IsDynamic ? listGrammar?.Name ?? "" : rr.Grammar;
+                var name = first.IsDynamic ? listGrammar?.Name ?? "" : first.Grammar;
                 // confidence: higher for the words the active voice profile has been trained on; speech diagnostics
                 // lists every result, the session gets those at or above minConfidence
                 var trained = activeProfile != null ? profiles[activeProfile] : null;
@@ -494,8 +494,8 @@ namespace Speakeasy
                 if (sent.Length > 0)
                     Reply(sttClient, diagnostics ? ServiceMessageType.SPKS_EVENT_RESULTS : ServiceMessageType.SpeechResults,
                         D("GrammarName", name), D("SpeechResults", sent.Select(RecognitionResult.SerializeToXML).ToArray()));
-                return "grammar " + name + " holds it: result \"" + rr.Result + "\", confidence " + rr.ResultConfidence
-                    + (rr.ResultConfidence >= minConfidence ? "" : ", below minConfidence " + minConfidence + (diagnostics ? "" : ": refused"));
+                return "grammar " + name + " holds it: result \"" + first.Result + "\", confidence " + first.ResultConfidence
+                    + (first.ResultConfidence >= minConfidence ? "" : ", below minConfidence " + minConfidence + (diagnostics ? "" : ": refused"));
             }
             return "no grammar loaded (" + string.Join(", ", active.Select(g => g.Name)) + ") holds it";
         }

@@ -427,15 +427,15 @@ namespace Java.Interop
 				return null;
 			javaClass = javaClass.Replace ('.', '/');
 			RegisterLoadedPackages ();
-			(string, Converter<string, Type>)[] pk;
+			(string, Converter<string, Type>)[] lookups;
 			lock (types) {
 				if (types.TryGetValue (javaClass, out var t))
 					return t;
-				pk = packages.ToArray ();
+				lookups = packages.ToArray ();
 			}
 			int slash = javaClass.LastIndexOf ('/');
 			var package = slash < 0 ? "" : javaClass.Substring (0, slash);
-			foreach (var (prefix, lookup) in pk) {
+			foreach (var (prefix, lookup) in lookups) {
 				if (prefix != package)
 					continue;
 				var t = lookup (javaClass);
