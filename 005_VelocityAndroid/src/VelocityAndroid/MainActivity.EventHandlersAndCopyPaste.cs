@@ -145,7 +145,7 @@ namespace VelocityAndroid
                 Regex.Match(_session.HostProfile.Address, @"http(s)?:\/\/(localhost|127\.0\.0\.1).*").Success);
         }
 
-        // VIS-405
+        // Network monitoring is on when the host profile asks to detect going out of range.
         private bool ShouldMonitorNetwork()
         {
             return _session != null &&
@@ -253,7 +253,7 @@ namespace VelocityAndroid
                 // to their default text.
                 if (_session?.KeyTestModeEnabled ?? false)
                 {
-                    // VIS-859 reset content per requirement
+                    // reset content to the defaults
                     diagnosticKeyTestContent.Text = Resources.GetString(Resource.String.key_test_mode_diagnostics_content) ?? "";
                     metaStateContent.Text = Resources.GetString(Resource.String.key_test_mode_all_clear_label) ?? "";
                 }

@@ -543,7 +543,7 @@ namespace VelocityAndroid
 
 		private void InitKeyboardWidget()
 			{
-            // BTS-18032 Workaround - if keyboard view inflated after screen view is inflated, screen sizing is off
+            // Workaround - if keyboard view inflated after screen view is inflated, screen sizing is off
             if (_session == null) return;
 			
             // A null Resources or Configuration makes the comparison false, so the default is

@@ -530,7 +530,7 @@ namespace VelocityAndroid
             {
                 _activeWebView.SetLayerType(_activeWebView.DefaultLayerType, null);
                 smartTerminalLayout.SetLayerType(LayerType.None, null);
-                // To fix bug #82358, we compute overlay and smartTerminalLayout's width and set it manually.
+                // We compute overlay and smartTerminalLayout's width and set it manually.
                 // This way their width won't be set to 0 after they move to the left.
                 var lp = new RelativeLayout.LayoutParams(RelativeLayout.LayoutParams.MatchParent, RelativeLayout.LayoutParams.MatchParent);
                 // The terminal and overlay keep their full width but shift left by 80%. For a
@@ -746,7 +746,7 @@ namespace VelocityAndroid
                 _activeWebView.SetLayerType(_activeWebView.DefaultLayerType, null);
                 smartTerminalLayout.SetLayerType(LayerType.None, null);
                 tabsViewLayout.SetLayerType(LayerType.None, null);
-                // To fix bug #82358, we compute overlay and smartTerminalLayout's width and set it manually.
+                // We compute overlay and smartTerminalLayout's width and set it manually.
                 // This way their width won't be set to 0 after they move to the right.
                 var lp = new RelativeLayout.LayoutParams(RelativeLayout.LayoutParams.MatchParent, RelativeLayout.LayoutParams.MatchParent);
                 // The tabs panel opens from the left, so the terminal shifts right. For a width of

@@ -16,7 +16,7 @@ public class OutOfRangeAlertKeyListener : Java.Lang.Object, IDialogInterfaceOnKe
     public OnKeyDownDelegate OnKeyDownHandler;
 
     /// <summary>
-    /// Only listens for key down events at the moment. - STA-30562
+    /// Only listens for key down events at the moment.
     /// 
     /// Called on a key up or key down event -
     /// This method is only called when the KeyEvent is not handled to be an
@@ -40,7 +40,7 @@ public class OutOfRangeAlertKeyListener : Java.Lang.Object, IDialogInterfaceOnKe
     #region Delegates
 
     /// <summary>
-    /// Only has single parameters at the moment - STA-30562
+    /// Only has single parameters at the moment
     /// </summary>
     /// <param name="keyCode"></param>
     /// <param name="e"></param>

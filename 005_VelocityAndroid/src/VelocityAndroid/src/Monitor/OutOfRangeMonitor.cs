@@ -9,7 +9,7 @@ namespace VelocityAndroid.src.Monitor;
 /// <summary>
 /// Monitors WiFi connectivity to determine if the user is starting to go out of range
 /// and displays an alert dialog to leave the user feedback.  When the user does go out of
-/// range some features will be disabled see STA-31873 for more details.
+/// range some features will be disabled.
 /// </summary>
 public class OutOfRangeMonitor
 {
@@ -58,7 +58,7 @@ public class OutOfRangeMonitor
     public DisableFeaturesDelegate DisableFeatures;
 
     /// <summary>
-    /// Stores the state of whether the scanner was disabled or not. - STA-30562
+    /// Stores the state of whether the scanner was disabled or not.
     /// </summary>
     public bool OriginalScannerDisabled { get; private set; }
 
@@ -73,7 +73,7 @@ public class OutOfRangeMonitor
     /// <param name="elapsedEventArgs">Not needed</param>
     private void OutOfRangeTimerOnElapsed(object sender, System.Timers.ElapsedEventArgs elapsedEventArgs)
     {
-        // if not connected then show out of range alert dialog. - STA-30562
+        // if not connected then show out of range alert dialog.
         if (!IsConnected())
         {
             // An alert that is already showing means features are already disabled. Returning here
@@ -100,7 +100,7 @@ public class OutOfRangeMonitor
 
     /// <summary>
     /// Simple method to save a state for certain Velocity features
-    /// so that they can be restored after connectivity returns. - STA-30562
+    /// so that they can be restored after connectivity returns.
     /// </summary>
     private void SaveOriginalState()
     {
@@ -115,7 +115,7 @@ public class OutOfRangeMonitor
     /// </summary>
     public void Start()
     {
-        // initial check - STA-30562
+        // initial check
         bool isWiFiConnectionOnly = _connectivityManager.ActiveNetworkInfo == null ||
                                     _connectivityManager.ActiveNetworkInfo != null &&
                                     _connectivityManager.ActiveNetworkInfo.Type == ConnectivityType.Wifi;
@@ -123,7 +123,7 @@ public class OutOfRangeMonitor
         // The Enabled check keeps a second Start from starting the timer again.
         // isWiFiConnectionOnly is true with no active network or with Wi-Fi, so mobile data skips
         // monitoring.
-        if (!_outOfRangeTimer.Enabled && IsWebEmulation() && isWiFiConnectionOnly && !IsLocalAddress() && IsEnabledInConfig()) // this is the box mode operating websocket. - STA-30527
+        if (!_outOfRangeTimer.Enabled && IsWebEmulation() && isWiFiConnectionOnly && !IsLocalAddress() && IsEnabledInConfig()) // this is the box mode operating websocket.
         {
             _outOfRangeTimer.Start();
             Log.Debug(TAG, "Starting Out Of Range Monitor timer");
