@@ -464,7 +464,7 @@ namespace Dorvoza.TE.AndroidPlatform
         {
             const int intA = 65;
             const int inta = 97;
-            const int inZ = 90;
+            const int intZ = 90;
             const int intz = 122;
             const int diff1 = 68;
             const int diff2 = 36;
@@ -474,7 +474,7 @@ namespace Dorvoza.TE.AndroidPlatform
                 // 'a' (97) - 68 = 29 and 'A' (65) - 36 = 29, so both cases give the same keycode.
                 keyValue = character - diff1;
             }
-            else if ((intA <= character) && (character <= inZ))
+            else if ((intA <= character) && (character <= intZ))
             {
                 keyValue = character - diff2;
             }
