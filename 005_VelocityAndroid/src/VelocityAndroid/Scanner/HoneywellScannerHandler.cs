@@ -333,8 +333,8 @@ namespace VelocityAndroid.Scanner
             // This one variable is reused for several converted enum strings in turn. Each value
             // is added to the dictionary before the variable is reused, so later assignments do
             // not affect earlier keys.
-            var q1ZoneString = ConvertQuietZone(settings.SymbologySettings.Code128.ShortQuietZone);
-            scannerProps.Add("DEC_C128_SHORT_MARGIN", q1ZoneString);
+            var convertedValue = ConvertQuietZone(settings.SymbologySettings.Code128.ShortQuietZone);
+            scannerProps.Add("DEC_C128_SHORT_MARGIN", convertedValue);
 
             scannerProps.Add("DEC_GS1_128_ENABLED", settings.SymbologySettings.GS1128.Enabled);
             scannerProps.Add("DEC_GS1_128_MIN_LENGTH", settings.SymbologySettings.GS1128.MinLength);
@@ -343,8 +343,8 @@ namespace VelocityAndroid.Scanner
             scannerProps.Add("DEC_CODE39_ENABLED", settings.SymbologySettings.Code39.Enabled);
             scannerProps.Add("DEC_CODE39_MIN_LENGTH", settings.SymbologySettings.Code39.MinLength);
             scannerProps.Add("DEC_CODE39_MAX_LENGTH", settings.SymbologySettings.Code39.MaxLength);
-            q1ZoneString = ConvertCode39CheckDigitMode(settings.SymbologySettings.Code39.CheckDigitMode);
-            scannerProps.Add("DEC_CODE39_CHECK_DIGIT_MODE", q1ZoneString);
+            convertedValue = ConvertCode39CheckDigitMode(settings.SymbologySettings.Code39.CheckDigitMode);
+            scannerProps.Add("DEC_CODE39_CHECK_DIGIT_MODE", convertedValue);
             scannerProps.Add("DEC_CODE39_FULL_ASCII_ENABLED", settings.SymbologySettings.Code39.FullASCIIConversionEnabled);
             scannerProps.Add("DEC_CODE39_START_STOP_TRANSMIT", settings.SymbologySettings.Code39.StartStopTransmitEnabled);
             scannerProps.Add("DEC_CODE39_BASE32_ENABLED", settings.SymbologySettings.Code39.Base32ConversionEnabled);
@@ -404,8 +404,8 @@ namespace VelocityAndroid.Scanner
             scannerProps.Add("DEC_CODABAR_MIN_LENGTH", settings.SymbologySettings.Codabar.MinLength);
             scannerProps.Add("DEC_CODABAR_MAX_LENGTH", settings.SymbologySettings.Codabar.MaxLength);
             scannerProps.Add("DEC_CODABAR_START_STOP_TRANSMIT", settings.SymbologySettings.Codabar.StartStopTransmitEnabled);
-            q1ZoneString = ConvertCodabarCheckDigitMode(settings.SymbologySettings.Codabar.CheckDigitMode);
-            scannerProps.Add("DEC_CODABAR_CHECK_DIGIT_MODE", q1ZoneString);
+            convertedValue = ConvertCodabarCheckDigitMode(settings.SymbologySettings.Codabar.CheckDigitMode);
+            scannerProps.Add("DEC_CODABAR_CHECK_DIGIT_MODE", convertedValue);
             scannerProps.Add("DEC_CODABAR_CONCAT_ENABLED", settings.SymbologySettings.Codabar.ConcatEnabled);
 
             scannerProps.Add("DEC_CODABLOCK_A_ENABLED", settings.SymbologySettings.CodablockA.Enabled);
@@ -419,8 +419,8 @@ namespace VelocityAndroid.Scanner
             scannerProps.Add("DEC_CODE11_ENABLED", settings.SymbologySettings.Code11.Enabled);
             scannerProps.Add("DEC_CODE11_MIN_LENGTH", settings.SymbologySettings.Code11.MinLength);
             scannerProps.Add("DEC_CODE11_MAX_LENGTH", settings.SymbologySettings.Code11.MaxLength);
-            q1ZoneString = ConvertCode11CheckDigitMode(settings.SymbologySettings.Code11.CheckDigitMode);
-            scannerProps.Add("DEC_CODE11_CHECK_DIGIT_MODE", q1ZoneString);
+            convertedValue = ConvertCode11CheckDigitMode(settings.SymbologySettings.Code11.CheckDigitMode);
+            scannerProps.Add("DEC_CODE11_CHECK_DIGIT_MODE", convertedValue);
 
             scannerProps.Add("DEC_CODE93_ENABLED", settings.SymbologySettings.Code93.Enabled);
             scannerProps.Add("DEC_CODE93_MIN_LENGTH", settings.SymbologySettings.Code93.MinLength);
@@ -454,8 +454,8 @@ namespace VelocityAndroid.Scanner
             scannerProps.Add("DEC_I25_ENABLED", settings.SymbologySettings.Interleaved25.Enabled);
             scannerProps.Add("DEC_I25_MIN_LENGTH", settings.SymbologySettings.Interleaved25.MinLength);
             scannerProps.Add("DEC_I25_MAX_LENGTH", settings.SymbologySettings.Interleaved25.MaxLength);
-            q1ZoneString = ConvertInt25CheckDigitMode(settings.SymbologySettings.Interleaved25.CheckDigitMode);
-            scannerProps.Add("DEC_I25_CHECK_DIGIT_MODE", q1ZoneString);
+            convertedValue = ConvertInt25CheckDigitMode(settings.SymbologySettings.Interleaved25.CheckDigitMode);
+            scannerProps.Add("DEC_I25_CHECK_DIGIT_MODE", convertedValue);
 
 
             scannerProps.Add("DEC_KOREA_POST_ENABLED", settings.SymbologySettings.KoreanPost.Enabled);
@@ -477,8 +477,8 @@ namespace VelocityAndroid.Scanner
             scannerProps.Add("DEC_MSI_ENABLED", settings.SymbologySettings.MSI.Enabled);
             scannerProps.Add("DEC_MSI_MIN_LENGTH", settings.SymbologySettings.MSI.MinLength);
             scannerProps.Add("DEC_MSI_MAX_LENGTH", settings.SymbologySettings.MSI.MaxLength);
-            q1ZoneString = ConvertMSICheckDigitMode(settings.SymbologySettings.MSI.CheckDigitMode);
-            scannerProps.Add("DEC_MSI_CHECK_DIGIT_MODE", q1ZoneString);
+            convertedValue = ConvertMSICheckDigitMode(settings.SymbologySettings.MSI.CheckDigitMode);
+            scannerProps.Add("DEC_MSI_CHECK_DIGIT_MODE", convertedValue);
             scannerProps.Add("DEC_MSIP_SHORT_MARGIN", settings.SymbologySettings.MSI.ShortMargin);
             scannerProps.Add("DEC_PROP_MSIP_OUT_OF_SPEC_SYMBOL", settings.SymbologySettings.MSI.OutOfSpecCodes);
 
