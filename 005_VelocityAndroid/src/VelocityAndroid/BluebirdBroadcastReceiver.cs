@@ -130,31 +130,31 @@ public class BluebirdBroadcastReceiver : BroadcastReceiver
         }
         else if (action.Equals(Constants.ACTION_BARCODE_CALLBACK_REQUEST_FAILED))
         {
-            int intExtra6 = intent.GetIntExtra(Constants.EXTRA_INT_DATA2, 0);
-            string text3 = getSeqNameByID(resultSeq);
-            if (intExtra6 == Constants.ERROR_BARCODE_DECODING_TIMEOUT)
+            int errorCode = intent.GetIntExtra(Constants.EXTRA_INT_DATA2, 0);
+            string seqName = getSeqNameByID(resultSeq);
+            if (errorCode == Constants.ERROR_BARCODE_DECODING_TIMEOUT)
             {
                 BluebirdScanner.isTriggerOn = false;
 
-                logger.Info(LOG_TAG, $"Failed result : Decode Timeout,{text3}");
+                logger.Info(LOG_TAG, $"Failed result : Decode Timeout,{seqName}");
 
 
             }
-            else if (intExtra6 == Constants.ERROR_NOT_SUPPORTED)
+            else if (errorCode == Constants.ERROR_NOT_SUPPORTED)
             {
-                logger.Info(LOG_TAG, $"Failed result : Not Supoorted,{text3}");
+                logger.Info(LOG_TAG, $"Failed result : Not Supoorted,{seqName}");
 
 
             }
-            else if (intExtra6 == Constants.ERROR_BARCODE_ERROR_USE_TIMEOUT)
+            else if (errorCode == Constants.ERROR_BARCODE_ERROR_USE_TIMEOUT)
             {
-                logger.Info(LOG_TAG, $"Failed result : Use Timeout,{text3}");
+                logger.Info(LOG_TAG, $"Failed result : Use Timeout,{seqName}");
 
 
             }
             else
             {
-                logger.Info(LOG_TAG, $"Failed result error id: {intExtra6},{text3}");
+                logger.Info(LOG_TAG, $"Failed result error id: {errorCode},{seqName}");
 
             }
         }
