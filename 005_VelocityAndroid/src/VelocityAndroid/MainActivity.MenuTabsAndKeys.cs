@@ -816,8 +816,8 @@ namespace VelocityAndroid
                     string hexKeyCode = ((int)e.KeyCode).ToString("X4");
                     diagnosticKeyTestContent.Text = this.Resources.GetString(Resource.String.key_code) + " " + hexKeyCode;
 
-                    string metaKeystrignForashed = GetMetaStateFlags(e.MetaState);
-                    metaStateContent.Text = this.Resources.GetString(Resource.String.meta_state) + " " + metaKeystrignForashed;
+                    string metaStateFlags = GetMetaStateFlags(e.MetaState);
+                    metaStateContent.Text = this.Resources.GetString(Resource.String.meta_state) + " " + metaStateFlags;
                 }
                 return this.OnKeyDown(e.KeyCode, e);
             }
