@@ -481,12 +481,12 @@ namespace Velocity.Scripting
             {
                 if (webReqArgs.StatusCodesCallbacks != null)
                 {
-                    var statuCode = ((int)resp.StatusCode).ToString();
-                    if (webReqArgs.StatusCodesCallbacks.HasProperty(statuCode))
+                    var statusCode = ((int)resp.StatusCode).ToString();
+                    if (webReqArgs.StatusCodesCallbacks.HasProperty(statusCode))
                     {
                         // A statusCode handler runs in addition to, and before, the success or
                         // error callback.
-                        CallCallbackOnUiThread(webReqArgs.StatusCodesCallbacks?.GetPropertyValue(statuCode) as FunctionInstance, response);
+                        CallCallbackOnUiThread(webReqArgs.StatusCodesCallbacks?.GetPropertyValue(statusCode) as FunctionInstance, response);
                     }
                 }
 
