@@ -300,11 +300,11 @@ namespace VelocityAndroid
                 {
                     if (_session?.KeyTestModeEnabled ?? false)
                     {
-                        object tkc = args[0];
+                        object testedKeyCode = args[0];
                         // The label resource is placed into the format string first, and its {0}
                         // is then filled with the tested key code.
                         keyTestContent.Text = string.Format($"{Resources.GetString(Resource.String.lb_tested_key_code)} {{0}}",
-                            tkc);
+                            testedKeyCode);
                     }
                 });
 
