@@ -271,8 +271,8 @@ namespace VelocityAndroid
                     var target = this.CreateShortcutItem(item.Label, item.Key, item.Enabled);
 
                     // Each row is 40 units high with a 5-unit gap above it.
-                    var lp = new LinearLayout.LayoutParams(LinearLayout.LayoutParams.MatchParent, Utility.ConvertPixelsToDP(40));
-                    lp.SetMargins(Utility.ConvertPixelsToDP(0), Utility.ConvertPixelsToDP(5), Utility.ConvertPixelsToDP(0), Utility.ConvertPixelsToDP(0));
+                    var lp = new LinearLayout.LayoutParams(LinearLayout.LayoutParams.MatchParent, Utility.ConvertDpToPixels(40));
+                    lp.SetMargins(Utility.ConvertDpToPixels(0), Utility.ConvertDpToPixels(5), Utility.ConvertDpToPixels(0), Utility.ConvertDpToPixels(0));
 
                     contextMenuContent.AddView(target, lp);
                 }
@@ -283,8 +283,8 @@ namespace VelocityAndroid
         private void AddForms(ContextMenuEntity.Menu forms, LinearLayout contextMenuContent)
         {
             // One LayoutParams object is shared by every view added in this method.
-            var lp = new LinearLayout.LayoutParams(LinearLayout.LayoutParams.MatchParent, Utility.ConvertPixelsToDP(40));
-            lp.SetMargins(Utility.ConvertPixelsToDP(0), Utility.ConvertPixelsToDP(5), Utility.ConvertPixelsToDP(0), Utility.ConvertPixelsToDP(0));
+            var lp = new LinearLayout.LayoutParams(LinearLayout.LayoutParams.MatchParent, Utility.ConvertDpToPixels(40));
+            lp.SetMargins(Utility.ConvertDpToPixels(0), Utility.ConvertDpToPixels(5), Utility.ConvertDpToPixels(0), Utility.ConvertDpToPixels(0));
 
             var formsTitle = this.Resources.GetString(Resource.String.formsTitle);
             var target2 = this.CreateMenuTitle(formsTitle);
@@ -344,8 +344,8 @@ namespace VelocityAndroid
                 Gravity = Android.Views.GravityFlags.Right | Android.Views.GravityFlags.CenterVertical
             };
             menuItem.SetWidth(LinearLayout.LayoutParams.MatchParent);
-            menuItem.SetHeight(Utility.ConvertPixelsToDP(40));
-            menuItem.SetPadding(Utility.ConvertPixelsToDP(2), Utility.ConvertPixelsToDP(2), Utility.ConvertPixelsToDP(5), Utility.ConvertPixelsToDP(2));
+            menuItem.SetHeight(Utility.ConvertDpToPixels(40));
+            menuItem.SetPadding(Utility.ConvertDpToPixels(2), Utility.ConvertDpToPixels(2), Utility.ConvertDpToPixels(5), Utility.ConvertDpToPixels(2));
             return menuItem;
         }
 
@@ -360,8 +360,8 @@ namespace VelocityAndroid
 
             menuItem.SetBackgroundColor(Color.Rgb(39, 98, 125));
             menuItem.SetWidth(LinearLayout.LayoutParams.MatchParent);
-            menuItem.SetHeight(Utility.ConvertPixelsToDP(40));
-            menuItem.SetPadding(Utility.ConvertPixelsToDP(2), Utility.ConvertPixelsToDP(2), Utility.ConvertPixelsToDP(5), Utility.ConvertPixelsToDP(2));
+            menuItem.SetHeight(Utility.ConvertDpToPixels(40));
+            menuItem.SetPadding(Utility.ConvertDpToPixels(2), Utility.ConvertDpToPixels(2), Utility.ConvertDpToPixels(5), Utility.ConvertDpToPixels(2));
             menuItem.Click += ShortcutItem_Click;
             // The shortcut key travels in the Tag as a Java string, and ShortcutItem_Click reads
             // it from there. A null key is passed to the Java string as is.
@@ -380,8 +380,8 @@ namespace VelocityAndroid
 
             menuItem.SetBackgroundColor(Color.Rgb(39, 98, 125));
             menuItem.SetWidth(LinearLayout.LayoutParams.MatchParent);
-            menuItem.SetHeight(Utility.ConvertPixelsToDP(40));
-            menuItem.SetPadding(Utility.ConvertPixelsToDP(2), Utility.ConvertPixelsToDP(2), Utility.ConvertPixelsToDP(5), Utility.ConvertPixelsToDP(2));
+            menuItem.SetHeight(Utility.ConvertDpToPixels(40));
+            menuItem.SetPadding(Utility.ConvertDpToPixels(2), Utility.ConvertDpToPixels(2), Utility.ConvertDpToPixels(5), Utility.ConvertDpToPixels(2));
             // Forms rows use a separate click handler. Their tag may be a form key or the marker
             // "error" or "retrieving"; those rows are disabled.
             menuItem.Click += FormsShortcutItem_Click;

@@ -682,7 +682,7 @@ function(insertFunction, matchContent){
 
   	  LinearLayout ll = new LinearLayout(view.Context);
   	  ll.Orientation = Android.Widget.Orientation.Vertical;
-  	  ll.SetPadding(Utility.ConvertPixelsToDP(15f), Utility.ConvertPixelsToDP(15f), Utility.ConvertPixelsToDP(15f), Utility.ConvertPixelsToDP(15f));
+  	  ll.SetPadding(Utility.ConvertDpToPixels(15f), Utility.ConvertDpToPixels(15f), Utility.ConvertDpToPixels(15f), Utility.ConvertDpToPixels(15f));
   	  ll.AddView(new TextView(view.Context) { Text = strUsername });
   	  ll.AddView(userEdit);
   	  ll.AddView(new TextView(view.Context) { Text = strPassword });
