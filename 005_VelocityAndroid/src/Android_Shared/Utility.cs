@@ -9,8 +9,7 @@ namespace Android_Shared
         {
             // Multiplies by the display density and truncates; at density 1.5 an input of 10.5
             // gives 15.
-            var dp = (int)TypedValue.ApplyDimension(ComplexUnitType.Dip, dpValue, Application.Context.Resources.DisplayMetrics);
-            return dp;
+            return (int)TypedValue.ApplyDimension(ComplexUnitType.Dip, dpValue, Application.Context.Resources.DisplayMetrics);
         }
     }
 }

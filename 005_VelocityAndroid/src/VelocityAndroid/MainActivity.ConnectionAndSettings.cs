@@ -67,8 +67,7 @@ namespace VelocityAndroid
                 await Task.Delay(100);
             }
             var hostProfile = _client.HostProfileManager.HostProfileList[profileIndex];
-            var result = await ConnectToProfile(hostProfile);
-            return result;
+            return await ConnectToProfile(hostProfile);
         }
         /// <summary>
         /// Returns true only when the session service created a session and it became the current

@@ -643,8 +643,7 @@ namespace VelocityAndroid
                         Drawable highResolutionDrawable = null;
                         try
                         {
-                            string tmpPackage = GetPackageName(package);
-                            highResolutionDrawable = this.PackageManager.GetApplicationIcon(tmpPackage);
+                            highResolutionDrawable = this.PackageManager.GetApplicationIcon(GetPackageName(package));
                         }
                         catch (PackageManager.NameNotFoundException)
                         {

@@ -387,8 +387,7 @@ namespace Dorvoza.Keyboard
             if (textWidth > (bbox.Width() * FONT_RESERVE))
             {
                 float fRatio = (bbox.Width() * FONT_RESERVE) / textWidth;
-                float newTextSze = letterPaint.TextSize * fRatio;
-                letterPaint.TextSize = newTextSze;
+                letterPaint.TextSize = letterPaint.TextSize * fRatio;
                 textWidth = letterPaint.MeasureText(text);
             }
 

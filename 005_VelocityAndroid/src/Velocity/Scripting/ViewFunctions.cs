@@ -465,8 +465,7 @@ namespace Velocity.Scripting
         [JSFunction(Name = "isFormOpen")]
         public bool IsFormOpen()
         {
-            bool formIsOpen = _session.IsFormOpen;
-            return formIsOpen;
+            return _session.IsFormOpen;
         }
 
         #endregion

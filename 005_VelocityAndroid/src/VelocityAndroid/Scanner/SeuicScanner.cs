@@ -75,8 +75,7 @@ namespace VelocityAndroid.Scanner
 
 		protected override ScannerSetting? PickScannerSettings(List<ScannerSetting> settings)
 		{
-			var target = settings.FirstOrDefault(p => p.GetType() == typeof(SeuicScannerSettings));
-			return target;
+			return settings.FirstOrDefault(p => p.GetType() == typeof(SeuicScannerSettings));
 		}
 
 		protected override void ToggleScanner(bool? on)

@@ -316,9 +316,7 @@ internal class ZebraDatawedgeScannerHandler
         {
             // A true value for DisableAdaptiveScanning is sent as 1. The value maps directly to
             // the output with no inversion.
-            bool tempBool = PendingConfig.ReaderSettings.DisableAdaptiveScanning;
-
-            SetASingleProperty(paramList, "Adaptive_Scanning", tempBool ? 1 : 0);
+            SetASingleProperty(paramList, "Adaptive_Scanning", PendingConfig.ReaderSettings.DisableAdaptiveScanning ? 1 : 0);
         }
         catch (Exception ignored)
         {
