@@ -43,7 +43,7 @@ namespace DemoServerPlayer_AndroidEdition
                 // On this branch intent is read without a null check.
                 if (intent.HasExtra(BundleResourceParameter))
                 {
-                    isLoaded = Program.LoadFromBundle((string) intent.GetStringExtra(BundleResourceParameter));
+                    isLoaded = Program.LoadFromBundle(intent.GetStringExtra(BundleResourceParameter));
                 }
 
                 // Falls back to the file or asset when no bundle extra was given or loading from

@@ -875,7 +875,7 @@ namespace Dorvoza.Keyboard
                 // Each character overwrites the running keycode, so only the last character or the
                 // last brace expression in the macro decides the result. For example, "ab" gives
                 // 'b' (98) and "x{TAB}" gives 0x09. An empty or null macro gives -1.
-                keycode = (int)macro[x];
+                keycode = macro[x];
                 if (keycode == '{')
                 {
                     for (int y = x + 1; y < macro.Length; y++)

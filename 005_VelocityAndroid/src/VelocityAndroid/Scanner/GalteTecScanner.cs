@@ -459,7 +459,7 @@ namespace VelocityAndroid.Scanner
                 type = DecodeOcr2Line;
             else if (ocr.OcrDecodeLine == 2)
                 type = DecodeOcr3Line;
-            ConfigureSetting((int)Symbology_Shared.GalteTec.symbologies.ocr, type, (int)ocr.OcrDecodeLine);
+            ConfigureSetting((int)Symbology_Shared.GalteTec.symbologies.ocr, type, ocr.OcrDecodeLine);
             ConfigureSetting((int)Symbology_Shared.GalteTec.symbologies.ocr, OcrA, ocr.EnableOcrA ? 1 : 0);          
             ConfigureSetting((int)Symbology_Shared.GalteTec.symbologies.ocr, OcrB, ocr.EnableOcrB? 1:0);
         }
@@ -1104,12 +1104,12 @@ namespace VelocityAndroid.Scanner
         private void ConfigureOptions(Symbology_Shared.GalteTec.ScanOptions_Honeywell galteTecScanOptions)
         {
             Scanner.ADecodeSetCenterWindowEnable(galteTecScanOptions.EnableCenterWindow ? 1 : 0);
-            Scanner.ADecodeSetCenterWindowTolerance((int)galteTecScanOptions.CenterWindowTolerance);
+            Scanner.ADecodeSetCenterWindowTolerance(galteTecScanOptions.CenterWindowTolerance);
             Scanner.ADecodeSetDecodeMode((int)galteTecScanOptions.DecodeMode);
-            Scanner.ADecodeSetDecodeDelay((int)galteTecScanOptions.DelayBeforeDecoding);
+            Scanner.ADecodeSetDecodeDelay(galteTecScanOptions.DelayBeforeDecoding);
             Scanner.ADecodeSetInverse1DMode((int)galteTecScanOptions.Inverse1DMode);
             Scanner.ADecodeSetPowerSaveMode(galteTecScanOptions.PowerSaveMode ? 1 : 0);
-            Scanner.ADecodeSetPowerSaveTimeOut((int)galteTecScanOptions.PowerSaveTimeout);
+            Scanner.ADecodeSetPowerSaveTimeOut(galteTecScanOptions.PowerSaveTimeout);
 
             if (!galteTecScanOptions.EnableIllumination && !galteTecScanOptions.EnableAimer)
             {

@@ -143,7 +143,7 @@ namespace VelocityAndroid.Scanner
 
         public void OnScanned(string symbology, string data)
         {
-            Scanned?.Invoke(this, new ScannedEventArgs((string)symbology, (string)data));
+            Scanned?.Invoke(this, new ScannedEventArgs(symbology, data));
         }
 
         public virtual void ReadyForBufferedScan()
@@ -375,7 +375,7 @@ namespace VelocityAndroid.Scanner
 
         public void OnScanned(string symbology, string data)
         {
-            Scanned?.Invoke(this, new ScannedEventArgs((string)symbology, (string)data));
+            Scanned?.Invoke(this, new ScannedEventArgs(symbology, data));
         }
 
         public virtual void ReadyForBufferedScan()

@@ -466,18 +466,18 @@ namespace Dorvoza.TE.AndroidPlatform
             if (lookupFunc == null || lookup == null) return;
 
             // Each number here must match the scan code the device reports for that key.
-            lookup.Add(lookupFunc((int)183, WinKeyDef.KB_SHIFT_F3_KEY));
-            lookup.Add(lookupFunc((int)184, WinKeyDef.KB_SHIFT_F4_KEY));
-            lookup.Add(lookupFunc((int)185, WinKeyDef.KB_SHIFT_F5_KEY));
-            lookup.Add(lookupFunc((int)186, WinKeyDef.KB_SHIFT_F6_KEY));
-            lookup.Add(lookupFunc((int)187, WinKeyDef.KB_SHIFT_F7_KEY));
-            lookup.Add(lookupFunc((int)188, WinKeyDef.KB_SHIFT_F8_KEY));
-            lookup.Add(lookupFunc((int)189, WinKeyDef.KB_SHIFT_F9_KEY));
-            lookup.Add(lookupFunc((int)190, WinKeyDef.KB_SHIFT_F10_KEY));
-            lookup.Add(lookupFunc((int)191, WinKeyDef.KB_CTRL_F1_KEY));
-            lookup.Add(lookupFunc((int)192, WinKeyDef.KB_CTRL_F2_KEY));
-            lookup.Add(lookupFunc((int)193, WinKeyDef.KB_CTRL_F3_KEY));
-            lookup.Add(lookupFunc((int)194, WinKeyDef.KB_CTRL_F4_KEY));
+            lookup.Add(lookupFunc(183, WinKeyDef.KB_SHIFT_F3_KEY));
+            lookup.Add(lookupFunc(184, WinKeyDef.KB_SHIFT_F4_KEY));
+            lookup.Add(lookupFunc(185, WinKeyDef.KB_SHIFT_F5_KEY));
+            lookup.Add(lookupFunc(186, WinKeyDef.KB_SHIFT_F6_KEY));
+            lookup.Add(lookupFunc(187, WinKeyDef.KB_SHIFT_F7_KEY));
+            lookup.Add(lookupFunc(188, WinKeyDef.KB_SHIFT_F8_KEY));
+            lookup.Add(lookupFunc(189, WinKeyDef.KB_SHIFT_F9_KEY));
+            lookup.Add(lookupFunc(190, WinKeyDef.KB_SHIFT_F10_KEY));
+            lookup.Add(lookupFunc(191, WinKeyDef.KB_CTRL_F1_KEY));
+            lookup.Add(lookupFunc(192, WinKeyDef.KB_CTRL_F2_KEY));
+            lookup.Add(lookupFunc(193, WinKeyDef.KB_CTRL_F3_KEY));
+            lookup.Add(lookupFunc(194, WinKeyDef.KB_CTRL_F4_KEY));
         }
     }
 }
