@@ -111,7 +111,7 @@ namespace VelocityAndroid.src
             UpdateFetchConfigProgress += TapToShare_UpdateProgress;
             TapToShareUnAuthClbk += TapToShareUnAuthCallback;
             ManifestConfig = new ManifestConfig();
-            ManifestConfig.Manifest = "http://" + ipAddress + ":9696/Manifest.wlcfg";
+            ManifestConfig.Manifest = "http://" + ipAddress + ":" + EmbeddedWebServer.Port + "/" + EmbeddedWebServer.ManifestName;
             DoFetchConfig();
         }
 

@@ -495,7 +495,7 @@ namespace Dorvoza.TE.AndroidPlatform
         {
             // 65 and 71 are the keyboard types the summary above names; the device type is read
             // twice per call.
-            return galteTec && (DeviceHelper.GetGalteTecKeyboardType() == 65 || DeviceHelper.GetGalteTecKeyboardType() == 71);
+            return galteTec && (DeviceHelper.GetGalteTecKeyboardType() == DeviceHelper.PM451MultitapKeyboard || DeviceHelper.GetGalteTecKeyboardType() == DeviceHelper.PM351MultitapKeyboard);
         }
 
 
