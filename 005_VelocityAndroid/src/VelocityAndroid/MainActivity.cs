@@ -487,10 +487,10 @@ namespace VelocityAndroid
 
             bool canConvertForm         = _session.IsFormOpen;
             bool useVelocityKeyboard    = _session.HostProfile.UseVelocityKeyboard.GetValueOrDefault(true);
-            bool systemKeyboardDisabled = _session.HostProfile.SystemKeyboardEnabled.GetValueOrDefault();
+            bool systemKeyboardEnabled  = _session.HostProfile.SystemKeyboardEnabled.GetValueOrDefault();
             // The system keyboard is used only when the Velocity keyboard is turned off and
             // SystemKeyboardEnabled is true.
-            bool useSystemKeyboard      = !useVelocityKeyboard && systemKeyboardDisabled;
+            bool useSystemKeyboard      = !useVelocityKeyboard && systemKeyboardEnabled;
 
             var webView = new AndroidWebView(this, index == 0, canConvertForm, useSystemKeyboard);
             contextNoKeyboard.WebView = webView;
