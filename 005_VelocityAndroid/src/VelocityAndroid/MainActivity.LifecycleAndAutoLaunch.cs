@@ -43,8 +43,8 @@ namespace VelocityAndroid
             logger.Debug("Dorvoza.Velocity.LifeCycle", "MainActivity.OnStop");
             ReleaseSession(true);
             active = false;
-            _headsetReciever?.Dispose();
-            _headsetReciever = null;
+            _headsetWatcher?.Dispose();
+            _headsetWatcher = null;
             GlobalRegistry.Unsubscribe<Handlers.DisplayToastId>(DisplayToastId);
             GlobalRegistry.Unsubscribe<Handlers.DisplayToast>(DisplayToast);
 

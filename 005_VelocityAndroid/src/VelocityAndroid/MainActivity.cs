@@ -150,7 +150,7 @@ namespace VelocityAndroid
         private bool                     SpeakeasyPermissionsDone    = false;
         private bool                     scanningBluetooth           = false;
         private ScoBluetoothReceiver     _bluetoothStateBroadcastReceiver;
-        private HeadsetWatcher           _headsetReciever;
+        private HeadsetWatcher           _headsetWatcher;
         private IScanner                 Scanner;
         private Dialog                   _outOfRangeAlert = null;
 
@@ -698,7 +698,7 @@ namespace VelocityAndroid
 
             // The volume keys follow the active audio route: Bluetooth SCO first, then a wired
             // headset (voice call stream), then media.
-            _headsetReciever = new HeadsetWatcher(this, (wiredConnected, bluetoothConnected) =>
+            _headsetWatcher = new HeadsetWatcher(this, (wiredConnected, bluetoothConnected) =>
             {
                 if (bluetoothConnected)
                 {

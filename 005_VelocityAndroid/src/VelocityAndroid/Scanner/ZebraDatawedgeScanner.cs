@@ -27,9 +27,9 @@ namespace VelocityAndroid.Scanner
         private const string TAG = nameof(ZebraDatawedgeScanner);
         private readonly ZebraBroadcastReceiver _scanReceiver;
 
-        private int _initizizationAttempts;
+        private int _initializationAttempts;
        
-        private bool _waitingForInitalization;
+        private bool _waitingForInitialization;
         private bool _isEnabled;
 
         public ZebraDatawedgeScanner() : base(true)
@@ -95,10 +95,10 @@ namespace VelocityAndroid.Scanner
 
         internal override void InitializeScanner()
         {
-            _initizizationAttempts = 0;
+            _initializationAttempts = 0;
             _scanReceiver.Register(AndroidContext!);
             RequestDatawedgeStatus();
-            _waitingForInitalization = true;
+            _waitingForInitialization = true;
             _isEnabled = false;
 
         }
@@ -116,9 +116,9 @@ namespace VelocityAndroid.Scanner
                 var status = intent.GetStringExtra(DataWedgeApiExtraResultStatus);
                 if(status != null && status.Equals(DataWedgeStatusEnabled, StringComparison.OrdinalIgnoreCase)) { 
                     _logger.Debug( TAG, "Datawedge is enabled");
-                    if(_waitingForInitalization){
+                    if(_waitingForInitialization){
                         ScannerInitialized(true);
-                        _waitingForInitalization = false;
+                        _waitingForInitialization = false;
                         RegisterForDatawedgeNotification();
                     }
 
@@ -126,14 +126,14 @@ namespace VelocityAndroid.Scanner
                 }
                 else
                 {
-                    if( _initizizationAttempts > 3 || AndroidContext == null)
+                    if( _initializationAttempts > 3 || AndroidContext == null)
                     {
                         _logger.Error(TAG, "Datawedge is not enabled, giving up");
                         ScannerInitialized(false);
                         return;
                     }
-                    _initizizationAttempts++;
-                    _logger.Warn(TAG, $"Datawedge is not enabled, trying again afer delay, attempt {_initizizationAttempts+1}");
+                    _initializationAttempts++;
+                    _logger.Warn(TAG, $"Datawedge is not enabled, trying again afer delay, attempt {_initializationAttempts+1}");
                     // Send a new request delayed, could just be busy
                     RequestDatawedgeStatusDelayed( 500);
                 }

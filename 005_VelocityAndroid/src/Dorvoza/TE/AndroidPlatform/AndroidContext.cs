@@ -343,7 +343,7 @@ namespace Dorvoza.TE.AndroidPlatform
                 var ipPrefixLen = ifaceAddr?.NetworkPrefixLength ?? (short)0;
                 if (bytes != null)
                 {
-                    _cachedWififAddress = $"{bytes[0]}.{bytes[1]}.{bytes[2]}.{bytes[3]}/{ipPrefixLen}";
+                    _cachedWifiAddress = $"{bytes[0]}.{bytes[1]}.{bytes[2]}.{bytes[3]}/{ipPrefixLen}";
 
                     int maskLen = ipPrefixLen;
                     for (int i = 0; i < 4; ++i)
@@ -353,11 +353,11 @@ namespace Dorvoza.TE.AndroidPlatform
                     }
                     _cachedWifiNetwork = $"{bytes[0]}.{bytes[1]}.{bytes[2]}.{bytes[3]}/{ipPrefixLen}";
 
-                    return onlyNetworkAddress ? _cachedWifiNetwork : _cachedWififAddress;
+                    return onlyNetworkAddress ? _cachedWifiNetwork : _cachedWifiAddress;
                 }
             }
             catch (System.Exception) { }
-            return onlyNetworkAddress ? _cachedWifiNetwork : _cachedWififAddress;
+            return onlyNetworkAddress ? _cachedWifiNetwork : _cachedWifiAddress;
         }
         public string GetBssid()
         {
@@ -396,7 +396,7 @@ namespace Dorvoza.TE.AndroidPlatform
             return wifiManager?.ConnectionInfo;
         }
 
-        private string _cachedWififAddress;
+        private string _cachedWifiAddress;
         private string _cachedWifiNetwork;
 
         public System.IO.Stream OpenAsset(string filename)

@@ -17,7 +17,7 @@ namespace VelocityAndroid.src.VoiceTraining
         private RadioButton _radioCreateNew;
         private RadioButton _radioNone;
         private IVoiceTrainingViewModel _navigationListener;
-        private string _exisitingProfileName;
+        private string _existingProfileName;
         private bool _active;
 
         public override void OnAttach(Context context)
@@ -36,7 +36,7 @@ namespace VelocityAndroid.src.VoiceTraining
 
         public ExistingProfileFragment()
         {
-            _exisitingProfileName = String.Empty;
+            _existingProfileName = String.Empty;
         }
 
         /// <summary>
@@ -46,7 +46,7 @@ namespace VelocityAndroid.src.VoiceTraining
         /// </summary>
         public ExistingProfileFragment(string profileName,bool active)
         {
-            _exisitingProfileName = profileName;
+            _existingProfileName = profileName;
             _active = active;
         }
 
@@ -55,14 +55,14 @@ namespace VelocityAndroid.src.VoiceTraining
             base.OnSaveInstanceState(outState);
             // Only the name is saved. _active is not saved, so after a restore the default
             // selection can differ from the original one.
-            outState.PutString("existingProfileName", _exisitingProfileName);
+            outState.PutString("existingProfileName", _existingProfileName);
         }
 
         private void OnApplyButtonClicked(object sender, EventArgs e)
         {
             if (_radioExistingProfile.Checked)
             {
-                _navigationListener.OnApplyProfile(_exisitingProfileName);
+                _navigationListener.OnApplyProfile(_existingProfileName);
                 return;
             }
 
@@ -89,7 +89,7 @@ namespace VelocityAndroid.src.VoiceTraining
         {
             if (savedInstanceState != null)
             {
-                _exisitingProfileName = savedInstanceState.GetString("existingProfileName");
+                _existingProfileName = savedInstanceState.GetString("existingProfileName");
             }
 
             View view = inflater.Inflate(Resource.Layout.fragment_existing_voice_profile, container, false);
@@ -98,7 +98,7 @@ namespace VelocityAndroid.src.VoiceTraining
             _radioExistingProfile = view.FindViewById<RadioButton>(Resource.Id.radioExisting);
             string existingText = Resources.GetString(Resource.String.extsingProfile);
 
-            _radioExistingProfile.Text = existingText + " " + _exisitingProfileName;
+            _radioExistingProfile.Text = existingText + " " + _existingProfileName;
 
             _radioCreateNew = view.FindViewById<RadioButton>(Resource.Id.createNew);
             _radioNone = view.FindViewById<RadioButton>(Resource.Id.disable);
