@@ -757,7 +757,7 @@ namespace VelocityAndroid
                 {
                     _popupWindow.Dismiss();
                 }
-                _mousePopupWindow.ShowAtLocation(_ll, GravityFlags.NoGravity, xPosRelativeToWeb, yPosRelativeToWeb);
+                _mousePopupWindow.ShowAtLocation(_popupAnchor, GravityFlags.NoGravity, xPosRelativeToWeb, yPosRelativeToWeb);
             }
             else
             {
@@ -765,7 +765,7 @@ namespace VelocityAndroid
                 {
                     _mousePopupWindow.Dismiss();
                 }
-                _popupWindow.ShowAtLocation(_ll, GravityFlags.NoGravity, xPosRelativeToWeb, yPosRelativeToWeb);
+                _popupWindow.ShowAtLocation(_popupAnchor, GravityFlags.NoGravity, xPosRelativeToWeb, yPosRelativeToWeb);
             }
         }
 
@@ -890,7 +890,7 @@ namespace VelocityAndroid
 
         private void SetupPastePopup()
         {
-            _ll = new LinearLayout(this);
+            _popupAnchor = new LinearLayout(this);
             TextView pasteView = CreatePasteView();
             _popupWindow = new PopupWindow(pasteView, pasteView.MeasuredWidth, pasteView.MeasuredHeight)
             {
@@ -901,7 +901,7 @@ namespace VelocityAndroid
         private void SetUpTabPopup()
         {
            // Replaces any anchor layout made by the other popup setup.
-           _ll = new LinearLayout(this);
+           _popupAnchor = new LinearLayout(this);
             TextView openInTabMenuItem = CreateOpenInTabMenuItem();
 
             // Centers openInTabMenuItem in a linear layout

@@ -171,7 +171,7 @@ namespace VelocityAndroid
         private System.Drawing.Point _downPoint;
         private PopupWindow _popupWindow;
         private PopupWindow _mousePopupWindow;
-        private LinearLayout _ll;
+        private LinearLayout _popupAnchor;
         private Task<bool> connectTask = null;
         private bool _hostProfileActivityCancel = false;
         private bool _keyDownPressed = false;
