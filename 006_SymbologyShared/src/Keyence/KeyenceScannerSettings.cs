@@ -1,846 +1,458 @@
-using Newtonsoft.Json;
-using System;
-using System.ComponentModel;
-using System.Xml.Serialization;
-
 namespace Symbology_Shared.Keyence
 {
-    /// <summary>
-    /// Settings for Industrial 2 of 5 symbols; every member starts at its factory default so a
-    /// freshly constructed object is already a complete profile section.
-    /// </summary>
-    [Serializable]
-    [ExtendXmlType(typeof(Industrial2of5))]
-    public class Industrial2of5
-    {
-        public int MinLength { get; set; }
-
-        public int MaxLength { get; set; }
-
-        public bool VerifyCheckDigits { get; set; }
-
-        public bool ReportCheckDigits { get; set; }
-
-        public MarginCheckEnum MarginCheck { get; set; }
-
-        public int DecodeMatchCount { get; set; }
-
-        public Industrial2of5()
-        {
-            // Length limits bound the decoded data; MinLength must not exceed MaxLength or no
-            // symbol can pass both checks.
-            MinLength = 4;
-            MaxLength = 50;
-            VerifyCheckDigits = false;
-            ReportCheckDigits = false;
-            // Strict is the tightest margin check, so the quiet zone around this symbology is
-            // checked harder than the Normal used by ITF and UPC.
-            MarginCheck = MarginCheckEnum.Strict;
-            // A symbol must decode the same way this many times before it is accepted; raising it
-            // cuts misreads but slows each scan.
-            DecodeMatchCount = 3;
-        }
-    }
+    using Newtonsoft.Json;
+    using System;
+    using System.Text;
+    using System.Xml;
+    using System.Xml.Serialization;
 
     /// <summary>
-    /// Settings for ITF symbols, with the same shape as Industrial2of5 except that the check digit
-    /// flags are singular.
+    /// Root of the full Keyence profile; every section is created in the constructor so a new
+    /// object holds all the factory defaults.
     /// </summary>
-    [Serializable]
-    [ExtendXmlType(typeof(ITF))]
-    public class ITF
-    {
-        public int MinLength { get; set; }
-
-        public int MaxLength { get; set; }
-
-        public bool VerifyCheckDigit { get; set; }
-
-        public bool ReportCheckDigit { get; set; }
-
-        public MarginCheckEnum MarginCheck { get; set; }
-
-        public int DecodeMatchCount { get; set; }
-
-        public ITF()
-        {
-            // The ITF minimum of 6 is higher than the Industrial 2 of 5 minimum of 4, so short ITF
-            // reads are rejected by default.
-            MinLength = 6;
-            MaxLength = 50;
-            VerifyCheckDigit = false;
-            ReportCheckDigit = false;
-            MarginCheck = MarginCheckEnum.Normal;
-            DecodeMatchCount = 3;
-        }
-    }
-
-    /// <summary>
-    /// MaxiCode has only length limits here; 138 is the default upper bound.
-    /// </summary>
-    [Serializable]
-    [ExtendXmlType(typeof(MaxiCode))]
-    public class MaxiCode
-    {
-        public int MinLength { get; set; }
-
-        public int MaxLength { get; set; }
-
-        public MaxiCode()
-        {
-            MinLength = 1;
-            MaxLength = 138;
-        }
-    }
-
-    /// <summary>
-    /// Root of the OCR settings; the constructor fills every section so callers can reach nested
-    /// members without null checks on a new object.
-    /// </summary>
-    [Serializable]
-    [ExtendXmlType(typeof(OCR))]
-    public class OCR
-    {
-        public OCRTarget Target { get; set; }
-
-        public OCRDateInput DateInput { get; set; }
-
-        public OCRDateOutput DateOutput { get; set; }
-
-        public OCRDetection Detection { get; set; }
-
-        public OCRStringFormat StringFormat { get; set; }
-
-        public OCRStringOutput StringOutput { get; set; }
-
-        public OCRMultiTarget MultiTarget { get; set; }
-
-        public OCR()
-        {
-            Target = new OCRTarget();
-            DateInput = new OCRDateInput();
-            DateOutput = new OCRDateOutput();
-            Detection = new OCRDetection();
-            StringFormat = new OCRStringFormat();
-            StringOutput = new OCRStringOutput();
-            MultiTarget = new OCRMultiTarget();
-        }
-    }
-
-    /// <summary>
-    /// Rules for reading printed dates: accepted range, field order, separators and the formats of
-    /// each field.
-    /// </summary>
-    [Serializable]
-    [ExtendXmlType(typeof(OCRDateInput))]
-    public class OCRDateInput
-    {
-        public string DateFrom { get; set; }
-
-        public string DateTo { get; set; }
-
-        public OCRYearMonthDateInputOrder YearMonthDateInputOrder { get; set; }
-
-        public OCRDateInputSeparator Separator { get; set; }
-
-        public OCROneDigitMonthDate OneDigitMonthDate { get; set; }
-
-        public OCRDateInputYear Year { get; set; }
-
-        public OCRDateInputMonth Month { get; set; }
-
-        public OCRDateInputDate Date { get; set; }
-
-        public OCRDateInput()
-        {
-            // Both range ends are plain strings in year/month/day form with slashes; nothing here
-            // parses them, so a bad value is kept as it stands.
-            DateFrom = "2017/01/01";
-            DateTo = "2029/12/31";
-            YearMonthDateInputOrder = OCRYearMonthDateInputOrder.YearMonthDate;
-            // Every separator flag defaults to true, so any of the listed separators is accepted
-            // on input.
-            Separator = new OCRDateInputSeparator();
-            OneDigitMonthDate = OCROneDigitMonthDate.Enable;
-            Year = new OCRDateInputYear();
-            Month = new OCRDateInputMonth();
-            Date = new OCRDateInputDate();
-        }
-    }
-
-    /// <summary>
-    /// Format rules for the day field of a date.
-    /// </summary>
-    [Serializable]
-    [ExtendXmlType(typeof(OCRDateInputDate))]
-    public class OCRDateInputDate
-    {
-        public OCRDateFormat Format { get; set; }
+    [System.Serializable()]
+    public class KeyenceScannerSettings : ScannerSetting {
 
         /// <summary>
-        /// Jo, Chu and Ge each hold a day number that ends a period of the month: 10, 20 and 31
-        /// split it into days 1-10, 11-20 and 21-31. Each value should be greater than the one
-        /// before, and GeDate should be 31 so the last period reaches the end of any month.
+        /// 벤더
         /// </summary>
-        [Serializable]
-        [ExtendXmlType(typeof(OCRJochuge))]
-        public class OCRJochuge
-        {
-            public bool Enable { get; set; }
+        public override string Vendor { get { return "Keyence"; } }
 
-            public int JoDate { get; set; }
+        public ScanParameterSettings ScanParameterSettings { get; set; }
 
-            public int ChuDate { get; set; }
+        public DataFormatSettings DataFormatSettings { get; set; }
 
-            public int GeDate { get; set; }
+        public DataOutputSettings DataOutputSettings { get; set; }
 
-            public OCRJochuge()
-            {
-                // Off by default, so the three boundaries take effect only after Enable is set.
-                Enable = false;
-                JoDate = 10;
-                ChuDate = 20;
-                GeDate = 31;
-            }
-        }
+        public UserFeedbackSettings UserFeedbackSettings { get; set; }
 
-        public OCRDateInputDate.OCRJochuge Jochuge { get; set; }
+        public CodeTypeSettings CodeTypeSettings { get; set; }
 
-        public OCRDateInputDate()
-        {
-            Format = OCRDateFormat.DateOnOff;
-            Jochuge = new OCRDateInputDate.OCRJochuge();
+        public KeyenceScannerSettings() {
+            this.ScanParameterSettings = new ScanParameterSettings();
+            this.DataFormatSettings = new DataFormatSettings();
+            this.DataOutputSettings = new DataOutputSettings();
+            this.UserFeedbackSettings = new UserFeedbackSettings();
+            this.CodeTypeSettings = new CodeTypeSettings();
         }
     }
 
-    [Serializable]
-    [ExtendXmlType(typeof(OCRDateInputMonth))]
-    public class OCRDateInputMonth
-    {
-        public OCRMonthInEnglish MonthInEnglish { get; set; }
-
-        public OCRDateInputMonth()
-        {
-            MonthInEnglish = OCRMonthInEnglish.CapitalAndSmall;
-        }
-    }
-
-    /// <summary>
-    /// Flags for each date separator allowed on input; several may be true at once.
-    /// </summary>
-    [Serializable]
-    [ExtendXmlType(typeof(OCRDateInputSeparator))]
-    public class OCRDateInputSeparator
-    {
-        public bool Slash { get; set; }
-
-        public bool Period { get; set; }
-
-        public bool Hyphen { get; set; }
-
-        public bool Space { get; set; }
-
-        public bool NoSeparator { get; set; }
-
-        public bool NenGetsu { get; set; }
-
-        public OCRDateInputSeparator()
-        {
-            Slash = true;
-            Period = true;
-            Hyphen = true;
-            Space = true;
-            NoSeparator = true;
-            NenGetsu = true;
-        }
-    }
-
-    /// <summary>
-    /// Format rules for the year field, including mapping two-digit years onto a Japanese era.
-    /// </summary>
-    [Serializable]
-    [ExtendXmlType(typeof(OCRDateInputYear))]
-    public class OCRDateInputYear
-    {
-        public OCRYearFormat YearFormat { get; set; }
-
-        public OCRYearJPNCalendar TreatYYAsJPNCalendar { get; set; }
+    [System.Serializable()]
+    [ExtendXmlType(typeof(Aimer))]
+    public class Aimer {
 
         /// <summary>
-        /// Maps a two-digit era year within RangeFrom..RangeTo to a Gregorian year as StartYear +
-        /// year - 1. Example: year 30 with StartYear 1989 gives 2018.
+        /// EnableWhenPreAimer, the default, reads the center point only while the pre-aimer is in
+        /// use.
         /// </summary>
-        [Serializable]
-        [ExtendXmlType(typeof(OCRJPNCalendar))]
-        public class OCRJPNCalendar
-        {
-            public int RangeFrom { get; set; }
-
-            public int RangeTo { get; set; }
-
-            public int StartYear { get; set; }
-        }
-
-        /// <summary>
-        /// The two ranges should not overlap, or one two-digit year would map to two Gregorian
-        /// years.
-        /// </summary>
-        public OCRDateInputYear.OCRJPNCalendar JPNCalendar1 { get; set; }
-
-        public OCRDateInputYear.OCRJPNCalendar JPNCalendar2 { get; set; }
-
-        public OCRDateInputYear()
-        {
-            YearFormat = OCRYearFormat.YYYYorYY;
-            TreatYYAsJPNCalendar = OCRYearJPNCalendar.Disable;
-            // The nested class has no constructor defaults, so each range must be created and
-            // filled here or its values stay at zero.
-            this.JPNCalendar1 = new OCRDateInputYear.OCRJPNCalendar();
-            // Years 29-30 map from StartYear 1989, so 29 gives 2017 and 30 gives 2018.
-            JPNCalendar1.RangeFrom = 29;
-            JPNCalendar1.RangeTo = 30;
-            JPNCalendar1.StartYear = 1989;
-            this.JPNCalendar2 = new OCRDateInputYear.OCRJPNCalendar();
-            // Years 1-5 map from StartYear 2019, so 1 gives 2019 and 5 gives 2023.
-            JPNCalendar2.RangeFrom = 1;
-            JPNCalendar2.RangeTo = 5;
-            JPNCalendar2.StartYear = 2019;
-        }
-    }
-
-    /// <summary>
-    /// How a parsed date is written out; the default is YYYYMMDD with no separator, so one date is
-    /// output as eight digits.
-    /// </summary>
-    [Serializable]
-    [ExtendXmlType(typeof(OCRDateOutput))]
-    public class OCRDateOutput
-    {
-        public OCRYearMonthDateOutputOrder YearMonthDateOutputOrder { get; set; }
-
-        public OCRDateOutputSeparator Separator { get; set; }
-
-        public OCRDateOutput()
-        {
-            YearMonthDateOutputOrder = OCRYearMonthDateOutputOrder.YYYYMMDD;
-            Separator = OCRDateOutputSeparator.None;
-        }
-    }
-
-    /// <summary>
-    /// Rules for finding text in the image.
-    /// </summary>
-    [Serializable]
-    [ExtendXmlType(typeof(OCRDetection))]
-    public class OCRDetection
-    {
-        /// <summary>
-        /// ColorInversion is not set in the constructor, so it keeps its enum's first value.
-        /// </summary>
-        public OCRColorInversion ColorInversion { get; set; }
-
-        public OCRStringRotation StringRotation { get; set; }
-
-        public bool HeightVariation { get; set; }
-
-        public OCRBackgroundIrregularLevel BackgroundIrregularLevel { get; set; }
-
-        public bool NoMarginAtTopOrBottom { get; set; }
-
-        public bool CharactersCrossingOverLines { get; set; }
-
-        public bool HorizontallyContactingCharacters { get; set; }
-
-        public bool VerticallyContactingCharacters { get; set; }
-
-        public string ValidCamera { get; set; }
-
-        public OCRDetectionConvidenceLevel ConfidenceLevel { get; set; }
-
-        public OCRDetection()
-        {
-            StringRotation = OCRStringRotation.ZeroDegrees;
-            HeightVariation = false;
-            BackgroundIrregularLevel = OCRBackgroundIrregularLevel.None;
-            NoMarginAtTopOrBottom = true;
-            CharactersCrossingOverLines = false;
-            HorizontallyContactingCharacters = true;
-            VerticallyContactingCharacters = false;
-            // Each digit names one camera that may be used; the default lists 1 through 4.
-            ValidCamera = "1234";
-            ConfidenceLevel = new OCRDetectionConvidenceLevel();
-        }
-    }
-
-    /// <summary>
-    /// Confidence limits used to raise the success and failure alerts.
-    /// </summary>
-    [Serializable]
-    [ExtendXmlType(typeof(OCRDetectionConvidenceLevel))]
-    public class OCRDetectionConvidenceLevel
-    {
-        public int AlertSuccessBoundary { get; set; }
-
-        public int AlertFailureBoundary { get; set; }
-
-        public OCRDetectionConvidenceLevel()
-        {
-            // The success boundary of 1 sits just above the failure boundary of 0; keep the
-            // success value above the failure value.
-            AlertSuccessBoundary = 1;
-            AlertFailureBoundary = 0;
-        }
-    }
-
-    /// <summary>
-    /// How several OCR substrings are arranged and joined in the output.
-    /// </summary>
-    [Serializable]
-    [ExtendXmlType(typeof(OCRMultiTarget))]
-    public class OCRMultiTarget
-    {
-        public OCRSubstringArrangement SubstringArrangement { get; set; }
-
-        public bool SeparatorEnable { get; set; }
-
-        /// <summary>
-        /// Stored as a character code; 32 is the space character. It is used only when
-        /// SeparatorEnable is true.
-        /// </summary>
-        public int Separator { get; set; }
-
-        public OCRMultiTarget()
-        {
-            SubstringArrangement = OCRSubstringArrangement.Auto;
-            SeparatorEnable = false;
-            Separator = 32;
-        }
-    }
-
-    /// <summary>
-    /// An empty Format sets no format limits on the recognized string.
-    /// </summary>
-    [Serializable]
-    [ExtendXmlType(typeof(OCRStringFormat))]
-    public class OCRStringFormat
-    {
-        public string Format { get; set; }
-
-        public OCRStringFormat()
-        {
-            Format = "";
-        }
-    }
-
-    [Serializable]
-    [ExtendXmlType(typeof(OCRStringOutput))]
-    public class OCRStringOutput
-    {
-        public bool RemoveSpace { get; set; }
-
-        public bool RemoveMarks { get; set; }
-
-        /// <summary>
-        /// An empty list means there are no words to trim.
-        /// </summary>
-        public string TrimmingWordLists { get; set; }
-
-        public OCRStringOutput()
-        {
-            RemoveSpace = false;
-            RemoveMarks = true;
-            TrimmingWordLists = "";
-        }
-    }
-
-    /// <summary>
-    /// SubstringCounts says how many of the four type slots are used; the default of 1 uses only
-    /// Substring1Type, and a count above 4 has no slot for its type.
-    /// </summary>
-    [Serializable]
-    [ExtendXmlType(typeof(OCRTarget))]
-    public class OCRTarget
-    {
-        public int SubstringCounts { get; set; }
-
-        public OCRSubstringType Substring1Type { get; set; }
-
-        public OCRSubstringType Substring2Type { get; set; }
-
-        public OCRSubstringType Substring3Type { get; set; }
-
-        public OCRSubstringType Substring4Type { get; set; }
-
-        public OCRTarget()
-        {
-            SubstringCounts = 1;
-        }
-    }
-
-    /// <summary>
-    /// PDF417 settings; Both decodes standard PDF417 and MicroPDF.
-    /// </summary>
-    [Serializable]
-    [ExtendXmlType(typeof(PDF417))]
-    public class PDF417
-    {
-        public int MinLength { get; set; }
-
-        public int MaxLength { get; set; }
-
-        [Serializable]
-        [ExtendXmlType(typeof(DecodeTypeEnum))]
-        public enum DecodeTypeEnum
-        {
-            PDF417,
-            MicroPDF,
-            Both
-        }
-
-        public PDF417.DecodeTypeEnum DecodeType { get; set; }
-
-        public PDF417()
-        {
-            MinLength = 1;
-            // The upper bound of 2710 allows long PDF417 payloads.
-            MaxLength = 2710;
-            DecodeType = PDF417.DecodeTypeEnum.Both;
-        }
-    }
-
-    [Serializable]
-    [ExtendXmlType(typeof(Postal))]
-    public class Postal
-    {
-        public int MinLength { get; set; }
-
-        public int MaxLength { get; set; }
-
-        public bool IntelligentMailBarcodes { get; set; }
-
-        public bool JapanPostCodes { get; set; }
-
-        public Postal()
-        {
-            MinLength = 1;
-            MaxLength = 31;
-            IntelligentMailBarcodes = true;
-            JapanPostCodes = true;
-        }
-    }
-
-    [Serializable]
-    [ExtendXmlType(typeof(QRCode))]
-    public class QRCode
-    {
-        public int MinLength { get; set; }
-
-        public int MaxLength { get; set; }
-
-        public bool MicroQR { get; set; }
-
-        public bool ECI { get; set; }
-
-        public QRCode()
-        {
-            MinLength = 1;
-            // The upper bound of 7089 allows long QR payloads.
-            MaxLength = 7089;
-            MicroQR = true;
-            ECI = false;
-        }
-    }
-
-    /// <summary>
-    /// UPC/EAN/JAN settings, covering which variants are enabled, their supplements and their
-    /// conversions.
-    /// </summary>
-    [Serializable]
-    [ExtendXmlType(typeof(UpcEanJan))]
-    public class UpcEanJan
-    {
-        public bool EanJan13Support { get; set; }
-
-        public bool EanJan8Support { get; set; }
-
-        public bool UpcE0Support { get; set; }
-
-        public bool UpcE1Support { get; set; }
-
-        public bool AddNumberSystemToUpcE { get; set; }
-
-        public bool Supplemental2 { get; set; }
-
-        public bool Supplemental5 { get; set; }
-
-        /// <summary>
-        /// Only has an effect when a supplement (Supplemental2 or Supplemental5) is enabled.
-        /// </summary>
-        public bool IgnoreUpcWithoutSupplemental { get; set; }
-
-        public bool Gtin14DigitsOutput { get; set; }
-
-        public bool ConvertUpcAToEan13 { get; set; }
-
-        public bool ConvertUpcEToUpcA { get; set; }
-
-        public bool ConvertEan8ToEan13 { get; set; }
-
-        public MarginCheckEnum MarginCheck { get; set; }
-
-        public int DecodeMatchCount { get; set; }
-
-        public UpcEanJan()
-        {
-            EanJan13Support = true;
-            EanJan8Support = true;
-            UpcE0Support = true;
-            UpcE1Support = false;
-            AddNumberSystemToUpcE = true;
-            Supplemental2 = false;
-            Supplemental5 = false;
-            IgnoreUpcWithoutSupplemental = false;
-            Gtin14DigitsOutput = false;
-            // UPC-A becomes EAN-13 on output by default; the other conversions are off, so UPC-E
-            // and EAN-8 are sent as read.
-            ConvertUpcAToEan13 = true;
-            ConvertUpcEToUpcA = false;
-            ConvertEan8ToEan13 = false;
-            MarginCheck = MarginCheckEnum.Normal;
-            // Two matching decodes are needed here, fewer than the three used for the 2 of 5
-            // family.
-            DecodeMatchCount = 2;
-        }
-    }
-
-    /// <summary>
-    /// Changes applied to decoded data before output: trimming, hex conversion, AIM ID and the
-    /// prefix and suffix text.
-    /// </summary>
-    [Serializable]
-    [ExtendXmlType(typeof(DataFormatSettings))]
-    public class DataFormatSettings
-    {
-        public Trim Trim { get; set; }
-
-        public bool HexConversion { get; set; }
-
-        public bool PrefixAimId { get; set; }
-
-        public string Prefix { get; set; }
-
-        public string Suffix { get; set; }
-
-        [Serializable]
-        [ExtendXmlType(typeof(CharacterSetEncodingEnum))]
-        public enum CharacterSetEncodingEnum
-        {
-            ISO88591,
-            ShiftJIS,
-            GB18030,
-            UTF8
-        }
-
-        public DataFormatSettings.CharacterSetEncodingEnum CharacterSetEncoding { get; set; }
-
-        public DataFormatSettings()
-        {
-            Trim = new Trim();
-            HexConversion = false;
-            PrefixAimId = false;
-            Prefix = "";
-            Suffix = "";
-            // The character set used to turn code bytes into text; ISO-8859-1 by default.
-            CharacterSetEncoding = DataFormatSettings.CharacterSetEncodingEnum.ISO88591;
-        }
-    }
-
-    /// <summary>
-    /// Cuts a part out of the data. StartPosition counts from 1, and Length 7089 matches the QR
-    /// upper bound, so a trim by default keeps everything from the first character.
-    /// </summary>
-    [Serializable]
-    [ExtendXmlType(typeof(Trim))]
-    public class Trim
-    {
-        [Serializable]
-        [ExtendXmlType(typeof(TrimModeEnum))]
-        public enum TrimModeEnum
-        {
+        [System.Serializable()]
+        [ExtendXmlType(typeof(CenterPointReadingEnum))]
+        public enum CenterPointReadingEnum {
             Disable,
-            Forward,
-            Backward
+            AlwaysEnable,
+            EnableWhenPreAimer,
         }
 
-        public Trim.TrimModeEnum TrimMode { get; set; }
+        public CenterPointReadingEnum CenterPointReading { get; set; }
 
-        public int StartPosition { get; set; }
+        public string ScanningFormat { get; set; }
 
-        public int Length { get; set; }
+        public int AimerTimeout { get; set; }
 
-        public Trim()
-        {
-            TrimMode = Trim.TrimModeEnum.Disable;
-            StartPosition = 1;
-            Length = 7089;
-        }
-    }
-
-    /// <summary>
-    /// Output layout when several codes are gathered together.
-    /// </summary>
-    [Serializable]
-    [ExtendXmlType(typeof(DataOutputCollection))]
-    public class DataOutputCollection
-    {
-        [Serializable]
-        [ExtendXmlType(typeof(CodeSeparatorEnum))]
-        public enum CodeSeparatorEnum
-        {
-            None,
-            Tab,
-            Enter,
-            CtrlEnter,
-            Editor,
-            AnyCharacter
-        }
-
-        public string Order { get; set; }
-
-        public string SubOrder { get; set; }
-
-        public DataOutputCollection.CodeSeparatorEnum CodeSeparator { get; set; }
-
-        public string AnyCharacter { get; set; }
-
-        public int InterDelay { get; set; }
-
-        public DataOutputCollection()
-        {
-            Order = "";
-            // An ordering string made of digits; the default lists 0 through 3 in sequence.
-            SubOrder = "0123";
-            CodeSeparator = DataOutputCollection.CodeSeparatorEnum.None;
-            InterDelay = 0;
-            // AnyCharacter is used only when CodeSeparator is AnyCharacter.
-            AnyCharacter = "";
-        }
-    }
-
-    [Serializable]
-    [ExtendXmlType(typeof(DataOutputSettings))]
-    public class DataOutputSettings
-    {
-        public KeyStrokeOutput KeystrokeOutput { get; set; }
-
-        public IntentOutput IntentOutput { get; set; }
-
-        public DataOutputCollection Collection { get; set; }
-
-        public DataOutputSettings()
-        {
-            KeystrokeOutput = new KeyStrokeOutput();
-            IntentOutput = new IntentOutput();
-            Collection = new DataOutputCollection();
+        public Aimer() {
+            this.CenterPointReading = CenterPointReadingEnum.EnableWhenPreAimer;
+            this.ScanningFormat = "";
+            this.AimerTimeout = 25;
         }
     }
 
     /// <summary>
-    /// Sends scan results to another app in an intent; it is off by default.
+    /// How codes are gathered for one scan.
     /// </summary>
-    [Serializable]
-    [ExtendXmlType(typeof(IntentOutput))]
-    public class IntentOutput
-    {
-        [Serializable]
-        [ExtendXmlType(typeof(IntentOutput.DeliveryTypeEnum))]
-        public enum DeliveryTypeEnum
-        {
-            Broadcast,
-            StartActivity
+    [System.Serializable()]
+    [ExtendXmlType(typeof(Collection))]
+    public class Collection {
+
+        [System.Serializable()]
+        [ExtendXmlType(typeof(CollectionMethodEnum))]
+        public enum CollectionMethodEnum {
+            Single,
+            Accumulate,
+            ReadAtOnce,
         }
 
-        public bool Enabled { get; set; }
+        public CollectionMethodEnum CollectionMethod { get; set; }
 
-        public string Action { get; set; }
-
-        public string Category { get; set; }
-
-        public string Component { get; set; }
-
-        public string ClassName { get; set; }
-
-        public string KeyCodeType { get; set; }
-
-        public string KeyRawData { get; set; }
-
-        public string KeyData { get; set; }
-
-        public IntentOutput.DeliveryTypeEnum DeliveryType { get; set; }
-
-        public IntentOutput()
-        {
-            Enabled = false;
-            Action = "";
-            Category = "";
-            Component = "";
-            ClassName = "";
-            // The extra keys under which code type, raw data and data are placed; a receiving app
-            // must read these exact names.
-            KeyCodeType = "com.keyence.autoid.scanmanagersdk.code_type";
-            KeyRawData = "com.keyence.autoid.scanmanagersdk.raw_data";
-            KeyData = "com.keyence.autoid.scanmanagersdk.data";
-            DeliveryType = IntentOutput.DeliveryTypeEnum.Broadcast;
-        }
-    }
-
-    /// <summary>
-    /// Delivers scan results as typed input; it is off by default.
-    /// </summary>
-    [Serializable]
-    [ExtendXmlType(typeof(KeyStrokeOutput))]
-    public class KeyStrokeOutput
-    {
-        [Serializable]
-        [ExtendXmlType(typeof(DeliveryTypeEnum))]
-        public enum DeliveryTypeEnum
-        {
-            InputConnection,
-            KeyEvent,
-            Clipboard
-        }
-
-        [Serializable]
-        [ExtendXmlType(typeof(TerminatorEnum))]
-        public enum TerminatorEnum
-        {
-            None,
-            Tab,
-            Enter,
-            CtrlEnter,
-            Editor
-        }
-
-        public bool Enabled { get; set; }
-
-        public KeyStrokeOutput.DeliveryTypeEnum DeliveryType { get; set; }
-
-        public KeyStrokeOutput.TerminatorEnum Terminator { get; set; }
+        public bool CodeCountLimitation { get; set; }
 
         /// <summary>
-        /// Delay between key events; 0 means none.
+        /// The counts used by Accumulate and ReadAtOnce are stored separately, so switching
+        /// CollectionMethod keeps each method's own value.
         /// </summary>
-        public int KeyEventDelay { get; set; }
+        public int CodeCountAccumulate { get; set; }
 
-        public string KeyEventConversion { get; set; }
+        public int CodeCountAccumulateAtOnce { get; set; }
 
-        public KeyStrokeOutput()
-        {
-            Enabled = false;
-            DeliveryType = KeyStrokeOutput.DeliveryTypeEnum.InputConnection;
-            Terminator = KeyStrokeOutput.TerminatorEnum.None;
-            KeyEventDelay = 0;
-            KeyEventConversion = "";
+        public int CodeCountReadAtOnce { get; set; }
+
+        public int SearchTimeout { get; set; }
+
+        /// <summary>
+        /// On by default, so a repeated code is not gathered twice in one collection.
+        /// </summary>
+        public bool RejectSameCode { get; set; }
+
+        public bool OutputEveryTime { get; set; }
+
+        public Collection() {
+            this.CollectionMethod = CollectionMethodEnum.Accumulate;
+            this.CodeCountLimitation = false;
+            this.CodeCountAccumulate = 1;
+            this.CodeCountAccumulateAtOnce = 50;
+            this.CodeCountReadAtOnce = 1;
+            this.SearchTimeout = 200;
+            this.RejectSameCode = true;
+            this.OutputEveryTime = false;
         }
+    }
+
+    /// <summary>
+    /// Continuous trigger options; RedundancyTimeout defaults to 2000.
+    /// </summary>
+    [System.Serializable()]
+    [ExtendXmlType(typeof(ContinuousMode))]
+    public class ContinuousMode {
+
+        public int RedundancyTimeout { get; set; }
+
+        public SuccessCodesCounter SuccessCodesCounter { get; set; }
+
+        public ContinuousMode() {
+            this.RedundancyTimeout = 2000;
+            this.SuccessCodesCounter = new SuccessCodesCounter();
+        }
+    }
+
+    /// <summary>
+    /// Camera, imaging and decoding options.
+    /// </summary>
+    [System.Serializable()]
+    [ExtendXmlType(typeof(Decoder))]
+    public class Decoder {
+
+        [System.Serializable()]
+        [ExtendXmlType(typeof(CameraTypeEnum))]
+        public enum CameraTypeEnum {
+            Scan,
+            ScanColor,
+            ColorNarrow,
+            ColorWide,
+            Tuned,
+        }
+
+        [System.Serializable()]
+        [ExtendXmlType(typeof(ColorInversionEnum))]
+        public enum ColorInversionEnum {
+            Auto,
+            Auto_QR_DM,
+            BlackOnWhite,
+            WhiteOnBlack,
+        }
+
+        [System.Serializable()]
+        [ExtendXmlType(typeof(MirrorInversionEnum))]
+        public enum MirrorInversionEnum {
+            Auto,
+            Auto_QR_DM,
+            Disable,
+            Inversion,
+        }
+
+        [System.Serializable()]
+        [ExtendXmlType(typeof(IlluminationLEDEnum))]
+        public enum IlluminationLEDEnum {
+            [System.Xml.Serialization.XmlEnumAttribute("All")]
+            Strong,
+            [System.Xml.Serialization.XmlEnumAttribute("Partial")]
+            Middle,
+            Weak,
+            Disable,
+        }
+
+        [System.Serializable()]
+        [ExtendXmlType(typeof(ScanningLevelEnum))]
+        public enum ScanningLevelEnum {
+            Normal,
+            Hard,
+        }
+
+        [System.Serializable()]
+        [ExtendXmlType(typeof(FilterSettingEnum))]
+        public enum FilterSettingEnum {
+            None,
+            ExpandWeak,
+            ShrinkWeak,
+            MeanWeak,
+            ExpandStrong,
+            ShrinkStrong,
+            MeanStrong,
+        }
+
+        public CameraTypeEnum CameraType { get; set; }
+
+        public ColorInversionEnum ColorInversion { get; set; }
+
+        public MirrorInversionEnum MirrorInversion { get; set; }
+
+        public IlluminationLEDEnum IlluminationLED { get; set; }
+
+        public ScanningLevelEnum ScanningLevel { get; set; }
+
+        public FilterSettingEnum FilterSetting { get; set; }
+
+        /// <summary>
+        /// The decode must succeed this many times; 1 accepts the first read.
+        /// </summary>
+        public int CheckCount { get; set; }
+
+        public Decoder() {
+            this.CameraType = CameraTypeEnum.Scan;
+            this.ColorInversion = ColorInversionEnum.BlackOnWhite;
+            this.MirrorInversion = MirrorInversionEnum.Disable;
+            this.IlluminationLED = IlluminationLEDEnum.Strong;
+            this.ScanningLevel = ScanningLevelEnum.Normal;
+            this.FilterSetting = FilterSettingEnum.None;
+            this.CheckCount = 1;
+        }
+    }
+
+    [System.Serializable()]
+    [ExtendXmlType(typeof(ScanParameterSettings))]
+    public class ScanParameterSettings {
+
+        public Trigger Trigger { get; set; }
+
+        public Target Target { get; set; }
+
+        public Aimer Aimer { get; set; }
+
+        public Decoder Decoder { get; set; }
+
+        public Collection Collection { get; set; }
+
+        public ScanParameterSettings() {
+            this.Trigger = new Trigger();
+            this.Target = new Target();
+            this.Aimer = new Aimer();
+            this.Decoder = new Decoder();
+            this.Collection = new Collection();
+        }
+    }
+
+    /// <summary>
+    /// Public fields instead of properties, with lowercase names; renaming them changes the
+    /// serialized member names and breaks saved profiles.
+    /// </summary>
+    [System.Serializable()]
+    [ExtendXmlType(typeof(SuccessCodesCounter))]
+    public class SuccessCodesCounter {
+
+        public bool enable;
+        public int count;
+        public SuccessCodesCounter() {
+            this.enable = false;
+            this.count = 2;
+        }
+    }
+
+    [System.Serializable()]
+    [ExtendXmlType(typeof(Target))]
+    public class Target {
+
+        [System.Serializable()]
+        [ExtendXmlType(typeof(AimerTargetEnum))]
+        public enum AimerTargetEnum {
+            Disable,
+            Center,
+            HorizontalLine,
+        }
+
+        [System.Serializable()]
+        [ExtendXmlType(typeof(DecodeAreaEnum))]
+        public enum DecodeAreaEnum {
+            Normal,
+            Narrow1D,
+            Narrow2D,
+        }
+
+        public string ScanningFormat { get; set; }
+
+        public AimerTargetEnum AimerTarget { get; set; }
+
+        public DecodeAreaEnum DecodeArea { get; set; }
+
+        public Target() {
+            this.ScanningFormat = "";
+            this.AimerTarget = AimerTargetEnum.Disable;
+            this.DecodeArea = DecodeAreaEnum.Normal;
+        }
+    }
+
+    /// <summary>
+    /// Trigger behavior; ContinuousMode applies when TriggerMode is Continuous.
+    /// </summary>
+    [System.Serializable()]
+    [ExtendXmlType(typeof(Trigger))]
+    public class Trigger {
+
+        [System.Serializable()]
+        [ExtendXmlType(typeof(TriggerModeEnum))]
+        public enum TriggerModeEnum {
+            Normal,
+            AutoOff,
+            Continuous,
+            TriggerAtRelease,
+            HandsFree,
+            DoubleClick,
+        }
+
+        public TriggerModeEnum TriggerMode { get; set; }
+
+        public ContinuousMode ContinuousMode { get; set; }
+
+        public int ScannerTimeout { get; set; }
+
+        public int ScannerRedundancyTimeout { get; set; }
+
+        public Trigger() {
+            this.TriggerMode = TriggerModeEnum.Normal;
+            this.ContinuousMode = new ContinuousMode();
+            // ScannerTimeout and ScannerRedundancyTimeout use their own units, unrelated to the
+            // 2000 in ContinuousMode.
+            this.ScannerTimeout = 25;
+            this.ScannerRedundancyTimeout = 3;
+        }
+    }
+
+    /// <summary>
+    /// Feedback given when data is sent; everything is off by default, and SoundTone is 18.
+    /// </summary>
+    [System.Serializable()]
+    [ExtendXmlType(typeof(DataSend))]
+    public class DataSend : FeedbackParams {
+
+        public DataSend() {
+            this.Sound = SoundTypeEnum.Disable;
+            this.SoundTone = 18;
+            this.Vibrator = false;
+            this.Led = LedEnum.Disable;
+        }
+    }
+
+    /// <summary>
+    /// Feedback given on error; besides the shared parameters it has an on/off pattern.
+    /// </summary>
+    [System.Serializable()]
+    [ExtendXmlType(typeof(Error))]
+    public class Error : FeedbackParams {
+
+        public FeedbackPattern Pattern { get; set; }
+
+        public Error() {
+            this.Sound = SoundTypeEnum.Disable;
+            this.SoundTone = 16;
+            this.Vibrator = false;
+            this.Led = LedEnum.Disable;
+            // FeedbackPattern has no defaults of its own, so it must be created and filled here.
+            // With these values it makes one 100-unit pulse and no pause.
+            this.Pattern = new FeedbackPattern();
+            this.Pattern.OnPeriod = 100;
+            this.Pattern.OffPeriod = 0;
+            this.Pattern.RepeatCount = 1;
+        }
+    }
+
+    /// <summary>
+    /// Base class holding the sound, vibration, LED and tone settings shared by all feedback
+    /// events.
+    /// </summary>
+    [System.Serializable()]
+    [ExtendXmlType(typeof(FeedbackParams))]
+    public class FeedbackParams {
+
+        [System.Serializable()]
+        [ExtendXmlType(typeof(SoundTypeEnum))]
+        public enum SoundTypeEnum {
+            Disable,
+            Buzzer,
+        }
+
+        [System.Serializable()]
+        [ExtendXmlType(typeof(LedEnum))]
+        public enum LedEnum {
+            Disable,
+            Green,
+            Red,
+            Yellow,
+            Cyan,
+            Magenta,
+            Blue,
+            White,
+            Orange,
+        }
+
+        public SoundTypeEnum Sound { get; set; }
+
+        public bool Vibrator { get; set; }
+
+        public LedEnum Led { get; set; }
+
+        public int SoundTone { get; set; }
+    }
+
+    [System.Serializable()]
+    public class FeedbackPattern {
+
+        public int OnPeriod { get; set; }
+
+        public int OffPeriod { get; set; }
+
+        public int RepeatCount { get; set; }
+    }
+
+    /// <summary>
+    /// ImageOutput has no constructor, so every member starts at its zero value: Near, Disable,
+    /// VGA, Quality 0 and no illumination.
+    /// </summary>
+    [System.Serializable()]
+    [ExtendXmlType(typeof(ImageOutput))]
+    public class ImageOutput {
+
+        public enum DistanceEnum {
+            Near = 0,
+            Middle,
+            Far
+        }
+
+        public enum SaveEnum {
+            Disable = 0,
+            SaveAfterScanSuccess,
+        }
+
+        public enum SaveSizeEnum {
+            VGA = 0,
+            MegaPix_1,
+            MegaPix_2,
+            MegaPix_5,
+            MegaPix_8,
+        }
+
+        public SaveEnum Save { get; set; }
+        public SaveSizeEnum SaveSize { get; set; }
+        public int Quality { get; set; }
+
+        public DistanceEnum Distance { get; set; }
+
+        public bool Illumination { get; set; }
     }
 }
