@@ -75,5 +75,13 @@ namespace Client.Tests
             var screen = text.Split("> screen").Last();
             Assert.True(!text.Contains("\n! ") && screen.Contains("EditText \"Shop\"") && screen.Contains("#hostprofile_proxy_server_port_field EditText \"3128\""), text);
         }
+
+        [Fact]
+        public void CloseBroadcastEndsTheAppWhileTheProfileListShows()
+        {
+            var text = RunHost("<GlobalPreferences><ConfigPassword>secret</ConfigPassword></GlobalPreferences>", string.Join("\n",
+                "wait Host profiles", "broadcast com.dorvoza.velocity.action.CLOSE_VELOCITY", "sleep 1000", "screen"));
+            Assert.True(text.Split("> screen").Last().Contains("(no activity)"), text);
+        }
     }
 }

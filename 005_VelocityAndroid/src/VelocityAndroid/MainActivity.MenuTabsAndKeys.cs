@@ -77,7 +77,7 @@ namespace VelocityAndroid
             // profile manager is still reachable; if any link is null it defaults to false.
             bool terminateProcess = _client?.HostProfileManager?.GlobalPreferences?.TerminateOnExit ?? false;
             // Stop Enhanced Logging
-            ClientLibrary.Logging.EnhancedLogUtils.StopEnhancedLogging(platformContext.DeviceUniqueID());
+            ClientLibrary.Logging.EnhancedLogUtils.StopEnhancedLogging(platformContext?.DeviceUniqueID());
             if (sessionContext != null)
             {
                 sessionContext.VoiceContext?.CloseFeature("voice.feature.Bluetooth");

@@ -177,7 +177,11 @@ namespace Android.App
             IsFinishing = true;
             AndroidHost.Host.FinishActivity(this);
         }
-        public void FinishAndRemoveTask() => Finish();
+        // The task is removed with every activity of the app in it (the host keeps the app's activities in one task).
+        public void FinishAndRemoveTask()
+        {
+            foreach (var a in (AndroidHost.Host as DefaultAndroidHost)?.Activities.Where(a => a.GetType().Assembly == GetType().Assembly) ?? new[] { this }) a.Finish();
+        }
         public void FinishAffinity() => Finish();
         public void FinishActivity(int requestCode) { }
         public bool MoveTaskToBack(bool nonRoot) { AndroidHost.Record("activity", "moveTaskToBack " + GetType().Name); return true; }
