@@ -64,6 +64,44 @@ namespace Client.Tests
             Assert.Equal(scanner, Picked(manufacturer, sdk, mxConnectInstalled));
         }
 
+        sealed class DataWedgeConfigReceiver : BroadcastReceiver
+        {
+            public readonly List<string> ConcatModes = new List<string>();
+            public override void OnReceive(Context context, Intent intent)
+            {
+                foreach (Bundle plugin in intent.GetBundleExtra("com.symbol.datawedge.api.SET_CONFIG")?.GetParcelableArrayList("PLUGIN_CONFIG") ?? new List<IParcelable>())
+                    if (plugin.GetString("PLUGIN_NAME") == "BARCODE")
+                        ConcatModes.Add(plugin.GetBundle("PARAM_LIST").GetString("decoder_code128_isbt128_concat_mode"));
+            }
+        }
+
+        [Fact]
+        public void TheDataWedgeProfileSetsTheIsbt128ConcatenationModeByDataWedgesNumbers()
+        {
+            var modes = OnDevice("Zebra Technologies", BuildVersionCodes.S, false, () =>
+            {
+                Devices.DataWedge.DataWedgeService.Instance.Install();
+                var context = new ContextWrapper();
+                var receiver = new DataWedgeConfigReceiver();
+                context.RegisterReceiver(receiver, new IntentFilter("com.symbol.datawedge.api.ACTION"));
+                var scanner = ScannerBuilder.CreateDefaultScanner(context);
+                scanner.Init(context);
+                foreach (var mode in new[] { Symbology_Shared.EMDK.ConcatenationMode.Never, Symbology_Shared.EMDK.ConcatenationMode.Always, Symbology_Shared.EMDK.ConcatenationMode.Auto })
+                {
+                    var settings = (Symbology_Shared.EMDK.SymbologySettings)scanner.GetDefaultSettings();
+                    settings.DecoderSettings.Code128.V63_EnableISBT128ConcatenationMode = mode;
+                    scanner.Config(new List<ScannerSetting> { settings });
+                    AndroidHost.RunPending();
+                }
+                scanner.UnInit();
+                AndroidHost.RunPending();
+                context.UnregisterReceiver(receiver);
+                return receiver.ConcatModes;
+            });
+            // DataWedge's decoder_code128_isbt128_concat_mode: 0 never, 1 always, 2 auto.
+            Assert.Equal(new[] { "0", "1", "2" }, modes);
+        }
+
         [Fact]
         public void TheScannerTakesTheSymbologiesItsSettingsSwitchOnAndRefusesTheOthers()
         {

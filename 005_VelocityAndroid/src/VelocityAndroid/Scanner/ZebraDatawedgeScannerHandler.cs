@@ -371,13 +371,13 @@ internal class ZebraDatawedgeScannerHandler
         SetASingleProperty(paramList, "code128_ignore_fnc4", PendingConfig.DecoderSettings.Code128.V63_EnableIgnoreFnc4);
         switch (PendingConfig.DecoderSettings.Code128.V63_EnableISBT128ConcatenationMode)
         {
-            // Auto maps to 1, Always to 2, and Never to 0. The enum order differs from the output
-            // numbers, so keep these values paired by name, not by position.
+            // DataWedge's values are Never 0, Always 1 and Auto 2; keep these values paired by name,
+            // not by position.
             case ConcatenationMode.Auto:
-                SetASingleProperty(paramList, "decoder_code128_isbt128_concat_mode", 1);
+                SetASingleProperty(paramList, "decoder_code128_isbt128_concat_mode", 2);
                 break;
             case ConcatenationMode.Always:
-                SetASingleProperty(paramList, "decoder_code128_isbt128_concat_mode", 2);
+                SetASingleProperty(paramList, "decoder_code128_isbt128_concat_mode", 1);
                 break;
             case ConcatenationMode.Never:
                 SetASingleProperty(paramList, "decoder_code128_isbt128_concat_mode", 0);
