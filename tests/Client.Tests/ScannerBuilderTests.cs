@@ -103,6 +103,32 @@ namespace Client.Tests
         }
 
         [Fact]
+        public void TheCameraScannerTurnedOffSeesNoBarcode()
+        {
+            var (on, off) = OnDevice("Acme Handhelds", BuildVersionCodes.UpsideDownCake, false, () =>
+            {
+                var activity = new Activity();
+                var scanner = ScannerBuilder.CreateDefaultScanner(activity);
+                scanner.Init(activity);
+                scanner.Config(new List<ScannerSetting> { scanner.GetDefaultSettings() });
+                scanner.Enable(true);
+                var pixels = new ZXing.BarcodeWriterPixelData { Format = ZXing.BarcodeFormat.QR_CODE, Options = new ZXing.Common.EncodingOptions { Width = 200, Height = 200 } }.Write("4711");
+                var picture = new List<byte>(System.Text.Encoding.ASCII.GetBytes("P5\n" + pixels.Width + " " + pixels.Height + "\n255\n"));
+                for (int i = 0; i < pixels.Pixels.Length; i += 4)
+                    picture.Add(pixels.Pixels[i]);
+                scanner.Toggle(true);
+                scanner.Toggle(false);
+                bool seenOff = ZXing.Mobile.MobileBarcodeScanner.OfferImage(picture.ToArray());
+                scanner.Toggle(true);
+                bool seenOn = ZXing.Mobile.MobileBarcodeScanner.OfferImage(picture.ToArray());
+                scanner.UnInit();
+                return (seenOn, seenOff);
+            });
+            Assert.True(on);
+            Assert.False(off);
+        }
+
+        [Fact]
         public void TheScannerTakesTheSymbologiesItsSettingsSwitchOnAndRefusesTheOthers()
         {
             var (taken, refused, got) = OnDevice("Honeywell", BuildVersionCodes.UpsideDownCake, false, () =>

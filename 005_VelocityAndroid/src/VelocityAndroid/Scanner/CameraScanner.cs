@@ -136,9 +136,14 @@ namespace VelocityAndroid.Scanner
                 return;
             }
 
-            // start the continuous scanner. The scanner will be off
-            // after getting a single result, so don't need to handle Off
-            // separately.
+            // toggle off cancels the scan; otherwise start the continuous
+            // scanner. The scanner will be off after getting a single result.
+            if (on == false)
+            {
+                _scanner.Cancel();
+                return;
+            }
+
             _scanner.ScanContinuously(_opt, HandleScanResult);
         }
 
