@@ -303,6 +303,16 @@ namespace Client.Tests
         }
 
         [Fact]
+        public void ARepeatInsideARepeatKeepsTheOuterRepeatsPreviousValue()
+        {
+            // Digits said one by one; "oh" is a repeat of its own inside the repeat of digits.
+            var grammar = new GrammarFromFile("digits", new MemoryStream(Encoding.UTF8.GetBytes(
+                "#BNF+EMV2.1;\n!grammar digits;\n!start <number>;\n<number>: !repeat(<digit>);\n" +
+                "<digit>: one {@ = previous.@ + 1} | two {@ = previous.@ + 2} | !repeat(oh) {@ = previous.@ + 0};\n")));
+            Assert.Equal("102", grammar.Eval("one", "oh", "two"));
+        }
+
+        [Fact]
         public void SpeakeasyGrammarWithoutDeclarationIsRejected()
         {
             Assert.Throws<GrammarParsingException>(() => new GrammarParser().Parse("<command>: go;"));

@@ -258,8 +258,10 @@ namespace Dorvoza.Speakeasy
 		bool EvalRepeat(GrammarNode startNode, SentenceContext context)
 		{
 			var matched = false;
-			// A shared flag, so one repeat nested inside another ends the flag for the outer one
+			// A repeat nested inside another gives the outer one back its flag and previous value
 			// when it returns.
+			var outerEvalRepeat = _evalRepeat;
+			var outerPrevious = _previous;
 			_evalRepeat = true; // So that we know to copy the context that we pass in the parent context.
 			if (startNode is GrammarItem_Repeat repeat)
 			{
@@ -295,8 +297,8 @@ namespace Dorvoza.Speakeasy
 				}
 			}
 
-			_previous = null;
-			_evalRepeat = false;
+			_previous = outerPrevious;
+			_evalRepeat = outerEvalRepeat;
 			return matched;
 		}
 
