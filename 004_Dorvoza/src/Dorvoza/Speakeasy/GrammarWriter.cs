@@ -171,10 +171,10 @@ namespace Dorvoza.Speakeasy
 
             _outputStream.Write(terminal.Text);
 
-            if (terminal.Quoted)
-                _outputStream.Write('"');
             if (terminal.Optional)
                 _outputStream.Write(']');
+            if (terminal.Quoted)
+                _outputStream.Write('"');
         }
 
         void WriteAttribute(GrammarNode node)
