@@ -149,9 +149,8 @@ namespace Dorvoza.Speakeasy
 
 
         /// <summary>
-        /// Every path returns false, including a successful init, so callers must read Available
-        /// instead of the return value. When voiceCapture already exists, only the engine wrappers
-        /// are recreated.
+        /// Returns Available, so a successful init returns true. When voiceCapture already exists,
+        /// only the engine wrappers are recreated.
         /// </summary>
         public bool Init(IAudioIn audioin, IAudioOut audioout, BlockingCollection<Velocity.Session.ServiceMessage> messageQueue, Func<bool> exitFor, string externalStoragePath = "")
         {
@@ -205,7 +204,7 @@ namespace Dorvoza.Speakeasy
                 RecognitionStop();
             }
 
-            return false;
+            return Available;
         }
 
         public void Shutdown()
