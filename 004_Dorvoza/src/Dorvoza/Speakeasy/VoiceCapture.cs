@@ -981,6 +981,8 @@ namespace Dorvoza.Speakeasy
             }
 
             SpeechToText.RecogObjects.nSampleData = ulToRead;
+            SpeechToText.RecogObjects.m_nPlaybackDataChunkRemaining -= ulToRead;
+            SpeechToText.RecogObjects.m_nPlaybackDataRemaining -= ulToRead;
 
             if (SpeechToText.RecogObjects.m_bPlaybackOnSpeakers)
             {
