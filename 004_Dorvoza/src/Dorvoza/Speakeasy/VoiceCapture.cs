@@ -2847,11 +2847,14 @@ namespace Dorvoza.Speakeasy
             LH_OSTREAM_INTERFACE sinfo;
             void* hSInst = null;
             LH_OSTREAM_PARAMS sparams = new LH_OSTREAM_PARAMS();
-            LH_HEAP_INTERFACE pTempHeapInterface = voConHandles.g_HeapInterface;
+            #region VoconHandles
+            var pVocon = (VoconHandles*)hVocon.AddrOfPinnedObject().ToPointer();
+            #endregion
+            LH_HEAP_INTERFACE pTempHeapInterface = pVocon->g_HeapInterface;
 
             // First pass: a writer with no buffer is used only to learn the archive size. The
             // second pass below writes into a buffer of that size.
-            StErr = VoconStream.st_CreateStreamWriterToMemory(&pTempHeapInterface, voConHandles.g_pHeapInst, null, &sBuf_size,
+            StErr = VoconStream.st_CreateStreamWriterToMemory(&pTempHeapInterface, pVocon->g_pHeapInst, null, &sBuf_size,
                 &sinfo, &hSInst);
 
             if (StErr != ST_ERROR.ST_OK)
@@ -2860,7 +2863,7 @@ namespace Dorvoza.Speakeasy
                 return false;
             }
 
-            nError = SpeechToText.RecogObjects.VoconAsr.EnvAdaptArchive(voConHandles.g_hFx, &sinfo, hSInst, &sparams);
+            nError = SpeechToText.RecogObjects.VoconAsr.EnvAdaptArchive(pVocon->g_hFx, &sinfo, hSInst, &sparams);
             LHS_CHECK_FUNC_IGNORE(nError, "ReadFxLastSessionData.EnvAdaptArchive");
 
 
@@ -2899,7 +2902,7 @@ namespace Dorvoza.Speakeasy
             SpeechToText.RecogObjects.m_nFxLatestSessionDataSize = SpeechToText.RecogObjects.m_nFxLatestSessionDataBufferSize;
 
 
-            StErr = VoconStream.st_CreateStreamWriterToMemory(&pTempHeapInterface, voConHandles.g_pHeapInst,
+            StErr = VoconStream.st_CreateStreamWriterToMemory(&pTempHeapInterface, pVocon->g_pHeapInst,
                 SpeechToText.RecogObjects.m_pFxLatestSessionData.ToPointer(), &sBuf_size, &sinfo, &hSInst);
             if (StErr != ST_ERROR.ST_OK)
             {
@@ -2907,7 +2910,7 @@ namespace Dorvoza.Speakeasy
                 return false;
             }
 
-            nError = SpeechToText.RecogObjects.VoconAsr.EnvAdaptArchive(voConHandles.g_hFx, &sinfo, hSInst, &sparams);
+            nError = SpeechToText.RecogObjects.VoconAsr.EnvAdaptArchive(pVocon->g_hFx, &sinfo, hSInst, &sparams);
             if (nError != LH_ERROR.LH_OK)
             {
                 VoiceLogger.dbg_logMsg(VoiceLogger.LOG_ERROR, "lh_EnvAdaptArchive() Fx Error (2) 0x{0} (\"{1}\")", nError, ErrGetString(nError));
@@ -2925,9 +2928,12 @@ namespace Dorvoza.Speakeasy
 
             void* hSInst = null;
             LH_OSTREAM_PARAMS sparams = new LH_OSTREAM_PARAMS();
-            LH_HEAP_INTERFACE pTempHeapInterface = voConHandles.g_HeapInterface;
+            #region VoconHandles
+            var pVocon = (VoconHandles*)hVocon.AddrOfPinnedObject().ToPointer();
+            #endregion
+            LH_HEAP_INTERFACE pTempHeapInterface = pVocon->g_HeapInterface;
 
-            StErr = VoconStream.st_CreateStreamWriterToMemory(&pTempHeapInterface, voConHandles.g_pHeapInst, null, &nAcModRetSize,
+            StErr = VoconStream.st_CreateStreamWriterToMemory(&pTempHeapInterface, pVocon->g_pHeapInst, null, &nAcModRetSize,
                     &sinfo, &hSInst);
 
             if (StErr != ST_ERROR.ST_OK)
@@ -2936,7 +2942,7 @@ namespace Dorvoza.Speakeasy
                 return false;
             }
 
-            nError = SpeechToText.RecogObjects.VoconAsr.EnvAdaptArchive(voConHandles.g_hAcMod, &sinfo, hSInst, &sparams);
+            nError = SpeechToText.RecogObjects.VoconAsr.EnvAdaptArchive(pVocon->g_hAcMod, &sinfo, hSInst, &sparams);
             if (nError != LH_ERROR.LH_OK)
             {
                 VoiceLogger.dbg_logMsg(VoiceLogger.LOG_ERROR, "lh_EnvAdaptArchive() AcMod Error (1) 0x{0} (\"{1}\")", nError, ErrGetString(nError));
@@ -2958,7 +2964,7 @@ namespace Dorvoza.Speakeasy
             SpeechToText.RecogObjects.m_nAcModLatestSessionDataSize = SpeechToText.RecogObjects.m_nAcModLatestSessionDataBufferSize;
 
 
-            StErr = VoconStream.st_CreateStreamWriterToMemory(&pTempHeapInterface, voConHandles.g_pHeapInst, SpeechToText.RecogObjects.m_pAcModLatestSessionData.ToPointer(),
+            StErr = VoconStream.st_CreateStreamWriterToMemory(&pTempHeapInterface, pVocon->g_pHeapInst, SpeechToText.RecogObjects.m_pAcModLatestSessionData.ToPointer(),
                 &nAcModRetSize, &sinfo, &hSInst);
 
             if (StErr != ST_ERROR.ST_OK)
@@ -2967,7 +2973,7 @@ namespace Dorvoza.Speakeasy
                 return false;
             }
 
-            nError = SpeechToText.RecogObjects.VoconAsr.EnvAdaptArchive(voConHandles.g_hAcMod, &sinfo, hSInst, &sparams);
+            nError = SpeechToText.RecogObjects.VoconAsr.EnvAdaptArchive(pVocon->g_hAcMod, &sinfo, hSInst, &sparams);
             if (nError != LH_ERROR.LH_OK)
             {
                 VoiceLogger.dbg_logMsg(VoiceLogger.LOG_ERROR, "lh_EnvAdaptArchive() AcMod Error (2) 0x{0} (\"{1}\")", nError, ErrGetString(nError));
