@@ -130,6 +130,37 @@ namespace Client.Tests
         }
 
         [Fact]
+        public async Task ArrowKeySentByTheKeypressProcessorReachesTheHostAsThatArrow()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            try
+            {
+                GlobalRegistry.Add<IPlatformContext>(DispatchProxy.Create<IPlatformContext, InlinePlatform>());
+                var profile = new HostProfile { Name = "demo", Address = IPAddress.Loopback.ToString(), Port = ((IPEndPoint)listener.LocalEndpoint).Port, EmulationType = "VT220" };
+                var session = new TelnetSession(7105, 1, native, profile, new SessionContext(null, null, new NoScripts(), false),
+                    callback => new ClientSocketTelnet(callback, 8192));
+                session.ConnectToHost(true);
+                using var host = await listener.AcceptTcpClientAsync().WaitAsync(TimeSpan.FromSeconds(10));
+                var processor = new Dorvoza.TE.AndroidPlatform.AndroidKeypressProcessor { Session = session };
+
+                foreach (var key in new[] { Dorvoza.TE.Platform.KeypressProcessorKey.Down, Dorvoza.TE.Platform.KeypressProcessorKey.Right, Dorvoza.TE.Platform.KeypressProcessorKey.Up })
+                    Assert.True(processor.SendKey(key));
+                var sentByKey = new byte[9];
+                int read = 0;
+                while (read < sentByKey.Length)
+                    read += await host.GetStream().ReadAsync(sentByKey, read, sentByKey.Length - read).WaitAsync(TimeSpan.FromSeconds(10));
+                Assert.Equal("\x1b[B\x1b[C\x1b[A", Encoding.ASCII.GetString(sentByKey));   // cursor down, right, up
+                session.Disconnect(false);
+            }
+            finally
+            {
+                listener.Stop();
+                GlobalRegistry.Remove<IPlatformContext>();
+            }
+        }
+
+        [Fact]
         public void DemoServerScreenReachesTheScreenMatrix()
         {
             int id = Open(7101);

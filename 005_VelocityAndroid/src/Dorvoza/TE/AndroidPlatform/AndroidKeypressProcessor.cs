@@ -597,16 +597,16 @@ namespace Dorvoza.TE.AndroidPlatform
             switch (key)
             {
                 case KeypressProcessorKey.Down:
-                    keyCodeSend = 0xE04D;
+                    keyCodeSend = 0xE050;
                     break;
                 case KeypressProcessorKey.Left:
                     keyCodeSend = 0xE04B;
                     break;
                 case KeypressProcessorKey.Right:
-                    keyCodeSend = 0xE048;
+                    keyCodeSend = 0xE04D;
                     break;
                 case KeypressProcessorKey.Up:
-                    keyCodeSend = 0xE050;
+                    keyCodeSend = 0xE048;
                     break;
                 case KeypressProcessorKey.Equals:
                     // Looks up '=' and '+' by indexing the maps directly, so a key map without an
