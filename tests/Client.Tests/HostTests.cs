@@ -62,6 +62,14 @@ namespace Client.Tests
         }
 
         [Fact]
+        public void TerminalProfileScreenWithNoProfileSelectedClosesOnBack()
+        {
+            var text = RunHost("<GlobalPreferences><ConfigPassword>secret</ConfigPassword></GlobalPreferences>", string.Join("\n",
+                "wait Host profiles", "start com.dorvoza.velocity/com.dorvoza.velocity.te.HostProfileConfigActivity", "back", "screen"));
+            Assert.True(!text.Contains("\n! ") && text.Split("> screen").Last().Contains("HostProfilesWebActivity"), text);
+        }
+
+        [Fact]
         public void EditedWebProfileKeepsItsProxyPortWhenTheProxyIsOff()
         {
             var text = RunHost("<GlobalPreferences><ConfigPassword>secret</ConfigPassword><RemoveDemoProfile>true</RemoveDemoProfile></GlobalPreferences>", string.Join("\n",

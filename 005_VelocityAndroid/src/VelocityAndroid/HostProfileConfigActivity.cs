@@ -459,6 +459,14 @@ namespace VelocityAndroid
 
         public override void OnBackPressed()
         {
+            // Without initial values (no profile was selected, or the session service has not
+            // delivered the client yet) there is nothing to compare or save, so the screen closes.
+            if (this.initialValuesHostProfile == null)
+            {
+                HostProfileConfigActivity.configuredHostProfile = null;
+                base.OnBackPressed();
+                return;
+            }
             bool errors = ValidateRequiredFields();
             // The profile is built from a clone of the initial values, so fields this screen never
             // shows keep their original values and the equality check below sees only what the

@@ -58,7 +58,7 @@ namespace VelocityAndroid
             }
 
             // The initial values arrive asynchronously in OnSessionServiceConnection; until then
-            // initialValuesHostProfile and _client are null and OnBackPressed would throw.
+            // initialValuesHostProfile and _client are null and OnBackPressed only closes the screen.
             BindService(new Intent(this, typeof(SessionService)), sessionServiceConnection, default(Bind));
 
             SetupUI();
@@ -206,6 +206,13 @@ namespace VelocityAndroid
 
         public override void OnBackPressed()
         {
+            // Without initial values there is nothing to compare or save, so the screen closes.
+            if (initialValuesHostProfile == null)
+            {
+                configuredHostProfile = null;
+                base.OnBackPressed();
+                return;
+            }
             bool errorHappened = ValidateRequiredFields();
 
             // Cloning keeps settings this screen does not show, such as HostID and the key
@@ -335,7 +342,7 @@ namespace VelocityAndroid
         private void SetupInitialValues(HostProfile profile, bool editmode)
         {
             // A null selected profile leaves the fields at their SetupUI defaults and
-            // initialValuesHostProfile null, so a later back press would throw.
+            // initialValuesHostProfile null, so a later back press closes the screen unsaved.
             if (profile == null)
             {
                 return;
