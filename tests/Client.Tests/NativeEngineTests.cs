@@ -130,7 +130,7 @@ namespace Client.Tests
         }
 
         [Fact]
-        public async Task ArrowKeySentByTheKeypressProcessorReachesTheHostAsThatArrow()
+        public async Task KeySentByTheKeypressProcessorReachesTheHostAsThatKey()
         {
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
@@ -144,13 +144,13 @@ namespace Client.Tests
                 using var host = await listener.AcceptTcpClientAsync().WaitAsync(TimeSpan.FromSeconds(10));
                 var processor = new Dorvoza.TE.AndroidPlatform.AndroidKeypressProcessor { Session = session };
 
-                foreach (var key in new[] { Dorvoza.TE.Platform.KeypressProcessorKey.Down, Dorvoza.TE.Platform.KeypressProcessorKey.Right, Dorvoza.TE.Platform.KeypressProcessorKey.Up })
+                foreach (var key in new[] { Dorvoza.TE.Platform.KeypressProcessorKey.Down, Dorvoza.TE.Platform.KeypressProcessorKey.Right, Dorvoza.TE.Platform.KeypressProcessorKey.Up, Dorvoza.TE.Platform.KeypressProcessorKey.Enter })
                     Assert.True(processor.SendKey(key));
-                var sentByKey = new byte[9];
+                var sentByKey = new byte[10];
                 int read = 0;
                 while (read < sentByKey.Length)
                     read += await host.GetStream().ReadAsync(sentByKey, read, sentByKey.Length - read).WaitAsync(TimeSpan.FromSeconds(10));
-                Assert.Equal("\x1b[B\x1b[C\x1b[A", Encoding.ASCII.GetString(sentByKey));   // cursor down, right, up
+                Assert.Equal("\x1b[B\x1b[C\x1b[A\r", Encoding.ASCII.GetString(sentByKey));   // cursor down, right, up, Enter
                 session.Disconnect(false);
             }
             finally

@@ -617,7 +617,7 @@ namespace Dorvoza.TE.AndroidPlatform
                     keyCodeSend = keyCodeMapShift[0x003D]; // '+'
                     break;
                 case KeypressProcessorKey.Enter:
-                    keyCodeSend = 0xE03D;
+                    keyCodeSend = WinKeyDef.KB_ENTER_KEY;
                     break;
 
             }
