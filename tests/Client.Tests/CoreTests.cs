@@ -127,6 +127,29 @@ namespace Client.Tests
             }
         }
 
+        [Fact]
+        public async Task SocketSendThatTheHostResetsFailsInsteadOfReportingTheLastCount()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            try
+            {
+                var socket = new SocketImpl(new SimpleHostParameters(IPAddress.Loopback.ToString(), ((IPEndPoint)listener.LocalEndpoint).Port,
+                    DispatchProxy.Create<IClientProtocol, InlinePlatform>()));
+                socket.Connect();
+                using var host = await listener.AcceptTcpClientAsync().WaitAsync(TimeSpan.FromSeconds(10));
+                Assert.Equal(3, socket.Send(new byte[] { 1, 2, 3 }, 0, 3));
+
+                // The host reads no more and resets the connection while a long send waits for room.
+                _ = Task.Delay(300).ContinueWith(_ => { host.Client.LingerState = new LingerOption(true, 0); host.Client.Close(); });
+                Assert.ThrowsAny<SocketException>(() => socket.Send(new byte[64 << 20], 0, 64 << 20));
+            }
+            finally
+            {
+                listener.Stop();
+            }
+        }
+
         /// <summary>
         /// Host end of a connection that has screen data ready on every receive, one byte at a
         /// time, and keeps what the client sends.

@@ -197,14 +197,14 @@ namespace Dorvoza.TE.Network
                     this.receiveDone.Reset();
                     _state.WorkSocket.BeginReceive(buffer, 0, buffer.Length, 0, new AsyncCallback(ReceiveCallback),
                         _state);
-                    // Checked before waiting, so a stored error from an earlier operation ends
-                    // this call.
+                    this.receiveDone.WaitOne();
+                    // Checked after waiting, so an error of this receive, or a stored error from an
+                    // earlier operation, ends this call.
                     if (connectionError != null)
                     {
                         throw connectionError;
                     }
 
-                    this.receiveDone.WaitOne();
                     // A readable socket returning 0 bytes means the peer closed, reported as -1.
                     if (_state.BytesRead == 0)
                     {
@@ -290,12 +290,12 @@ namespace Dorvoza.TE.Network
                     this.sendDone.Reset();
                     _state.WorkSocket.BeginSend(buffer, offset, length, 0, new AsyncCallback(SendCallback),
                         _state.WorkSocket);
+                    this.sendDone.WaitOne();
                     if (connectionError != null)
                     {
                         throw connectionError;
                     }
 
-                    this.sendDone.WaitOne();
                     return _state.BytesSent;
                 }
             }
