@@ -234,6 +234,17 @@ namespace Client.Tests
         }
 
         [Fact]
+        public void SequenceParserWithoutSequencesPassesOnlyTheGivenRange()
+        {
+            var passed = new StringBuilder();
+            byte[] data = Encoding.ASCII.GetBytes("old new\0\0\0");
+            new SequenceParser().ProcessData(data, 4, 3, (bytes, start, length, reference) => null,
+                (bytes, start, length) => passed.Append(Encoding.ASCII.GetString(bytes, start, length)));
+
+            Assert.Equal("new", passed.ToString());
+        }
+
+        [Fact]
         public void KeyboardLayoutXmlIsParsedIntoItsModel()
         {
             const string xml =

@@ -289,11 +289,10 @@ namespace Dorvoza.TE.Session
 			int defaultLen = 0;
 			int defaultStart = start;
 			bool foundNode;
-			// With no sequences registered, the whole array is passed through, ignoring start and
-			// length.
+			// With no sequences registered, the requested range is passed through as it is.
 			if (_searchRoot.ListNext.Count == 0)
 			{
-				defaultHandler(data, 0, data.Length);
+				defaultHandler(data, start, length);
 				return;
 			}
 
