@@ -93,8 +93,7 @@ namespace Dorvoza.Studio.Core
 			string path = null;
 			try
 			{
-				// path is never set from baseDir and fileName here, so this call always returns
-				// early.
+				path = Path.Combine(baseDir, fileName);
 				if (!File.Exists(path))
 				{
 					return;
