@@ -65,6 +65,21 @@ namespace Client.Tests
         }
 
         [Fact]
+        public void SavedStudioSettingsAreReadBack()
+        {
+            string dir = System.IO.Directory.CreateTempSubdirectory().FullName;
+            var settings = new Dorvoza.Studio.Core.StudioSettings(dir, "Studio.ini");
+            settings.SetValue("NumColumns", 40);
+            settings.SetValue("SilentMode", true);
+            settings.SaveSettings(dir, "Studio.ini");
+
+            var read = new Dorvoza.Studio.Core.StudioSettings(dir, "Studio.ini");
+
+            Assert.Equal(40, read.GetInt("NumColumns"));
+            Assert.True(read.GetBoolean("SilentMode"));
+        }
+
+        [Fact]
         public void LongPacketOfTheAnsiProtocolReachesTheOtherEndWhole()
         {
             var packet = new Dorvoza.Studio.Network.StudioPacket();

@@ -182,8 +182,7 @@ namespace Dorvoza.Studio.Core
 			string path = null;
 			try
 			{
-				// path is null here, so the StreamWriter constructor throws and the error is only
-				// logged.
+				path = Path.Combine(baseDir, fileName);
 				using (var outputFile = new StreamWriter(path))
 				{
 					outputFile.Write("[" + fileName + "]" + "\r\n");
