@@ -245,6 +245,14 @@ namespace Client.Tests
         }
 
         [Fact]
+        public void WebInsertWithoutAPartialUrlMatchesEveryPage()
+        {
+            var insert = new Dorvoza.Velocity.Session.WebInsertOperator(Dorvoza.Velocity.Session.WebInsertOperator.InsertTypeCSS, "extra.css", "head", "top");
+
+            Assert.True(insert.MatchURL("http://localhost/orders.html"));
+        }
+
+        [Fact]
         public void KeyboardLayoutXmlIsParsedIntoItsModel()
         {
             const string xml =

@@ -59,9 +59,8 @@ namespace Dorvoza.Velocity.Session
 
     public virtual bool MatchURL(string url)
     {
-      // An empty or null url counts as a match. PartialUrl must not be null when url is non-empty,
-      // or Contains throws.
-      return String.IsNullOrEmpty(url) || url.Contains(PartialUrl);
+      // An empty or null url counts as a match, and so does every url when no partial url is set.
+      return String.IsNullOrEmpty(url) || url.Contains(PartialUrl ?? "");
     }
 
     public virtual string InsertCSSLink
