@@ -2,6 +2,7 @@
 // apps, and the scanner it picks takes the scans its settings allow on that vendor's scanner and no others.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Android.App;
 using Android.Content;
 using Android.Content.PM;
@@ -66,17 +67,17 @@ namespace Client.Tests
 
         sealed class DataWedgeConfigReceiver : BroadcastReceiver
         {
-            public readonly List<string> ConcatModes = new List<string>();
+            public readonly List<string> Modes = new List<string>();
             public override void OnReceive(Context context, Intent intent)
             {
                 foreach (Bundle plugin in intent.GetBundleExtra("com.symbol.datawedge.api.SET_CONFIG")?.GetParcelableArrayList("PLUGIN_CONFIG") ?? new List<IParcelable>())
                     if (plugin.GetString("PLUGIN_NAME") == "BARCODE")
-                        ConcatModes.Add(plugin.GetBundle("PARAM_LIST").GetString("decoder_code128_isbt128_concat_mode"));
+                        Modes.Add(string.Concat(new[] { "decoder_code128_isbt128_concat_mode", "code_id_type", "upcean_coupon_report" }.Select(plugin.GetBundle("PARAM_LIST").GetString)));
             }
         }
 
         [Fact]
-        public void TheDataWedgeProfileSetsTheIsbt128ConcatenationModeByDataWedgesNumbers()
+        public void TheDataWedgeProfileSetsItsModesByDataWedgesNumbers()
         {
             var modes = OnDevice("Zebra Technologies", BuildVersionCodes.S, false, () =>
             {
@@ -86,20 +87,23 @@ namespace Client.Tests
                 context.RegisterReceiver(receiver, new IntentFilter("com.symbol.datawedge.api.ACTION"));
                 var scanner = ScannerBuilder.CreateDefaultScanner(context);
                 scanner.Init(context);
-                foreach (var mode in new[] { Symbology_Shared.EMDK.ConcatenationMode.Never, Symbology_Shared.EMDK.ConcatenationMode.Always, Symbology_Shared.EMDK.ConcatenationMode.Auto })
+                for (int mode = 0; mode < 3; mode++)
                 {
                     var settings = (Symbology_Shared.EMDK.SymbologySettings)scanner.GetDefaultSettings();
-                    settings.DecoderSettings.Code128.V63_EnableISBT128ConcatenationMode = mode;
+                    settings.DecoderSettings.Code128.V63_EnableISBT128ConcatenationMode = new[] { Symbology_Shared.EMDK.ConcatenationMode.Never, Symbology_Shared.EMDK.ConcatenationMode.Always, Symbology_Shared.EMDK.ConcatenationMode.Auto }[mode];
+                    settings.ScanSettings.CodeIDType = new[] { Symbology_Shared.EMDK.CodeIDType.None, Symbology_Shared.EMDK.CodeIDType.Aim, Symbology_Shared.EMDK.CodeIDType.Symbol }[mode];
+                    settings.UPCEANSettings.CouponReportMode = new[] { Symbology_Shared.EMDK.CouponReportMode.Old, Symbology_Shared.EMDK.CouponReportMode.New, Symbology_Shared.EMDK.CouponReportMode.Both }[mode];
                     scanner.Config(new List<ScannerSetting> { settings });
                     AndroidHost.RunPending();
                 }
                 scanner.UnInit();
                 AndroidHost.RunPending();
                 context.UnregisterReceiver(receiver);
-                return receiver.ConcatModes;
+                return receiver.Modes;
             });
-            // DataWedge's decoder_code128_isbt128_concat_mode: 0 never, 1 always, 2 auto.
-            Assert.Equal(new[] { "0", "1", "2" }, modes);
+            // DataWedge's ISBT 128 concatenation (never, always, auto), code ID type (none, AIM, symbol) and
+            // coupon report (old, new, autodiscriminate), each numbered 0, 1, 2.
+            Assert.Equal(new[] { "000", "111", "222" }, modes);
         }
 
         [Fact]

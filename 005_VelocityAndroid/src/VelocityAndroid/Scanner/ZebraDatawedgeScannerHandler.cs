@@ -542,13 +542,13 @@ internal class ZebraDatawedgeScannerHandler
         switch (PendingConfig.UPCEANSettings.CouponReportMode)
         {
             case CouponReportMode.Autodiscriminate:
-                SetASingleProperty(paramList, "upcean_coupon_report", 0);
+                SetASingleProperty(paramList, "upcean_coupon_report", 2);
                 break;
             case CouponReportMode.OldStyle:
-                SetASingleProperty(paramList, "upcean_coupon_report", 1);
+                SetASingleProperty(paramList, "upcean_coupon_report", 0);
                 break;
             case CouponReportMode.NewStyle:
-                SetASingleProperty(paramList, "upcean_coupon_report", 2);
+                SetASingleProperty(paramList, "upcean_coupon_report", 1);
                 break;
         }
         SetASingleProperty(paramList, "upcean_linear_decode", PendingConfig.UPCEANSettings.EnableLinearDecode);
@@ -606,10 +606,10 @@ internal class ZebraDatawedgeScannerHandler
                 SetASingleProperty(paramList, "code_id_type", 0);
                 break;
             case CodeIDType.Internal: 
-                SetASingleProperty(paramList, "code_id_type", 1);
+                SetASingleProperty(paramList, "code_id_type", 2);
                 break;
             case CodeIDType.AIM: 
-                SetASingleProperty(paramList, "code_id_type", 2);
+                SetASingleProperty(paramList, "code_id_type", 1);
                 break;
         }
 
