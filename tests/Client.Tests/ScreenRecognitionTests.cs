@@ -214,6 +214,21 @@ namespace Client.Tests
         }
 
         [Fact]
+        public void Template_SelfClosingWithAName_LeavesTheNextTemplateItsOwn()
+        {
+            const string xml = "<templates version=\"3\"><screen-group name=\"G\">" +
+                "<screen-template name=\"T1\" match=\"false\" />" +
+                "<screen-template name=\"T2\" match=\"true\"><header value=\"MAIN MENU\" /></screen-template>" +
+                "</screen-group></templates>";
+            Templates read;
+            using (var stream = new MemoryStream(System.Text.Encoding.UTF8.GetBytes(xml)))
+                read = TemplateReader.ReadTemplates(stream);
+
+            Assert.Null(read.FindScreenTemplate("T1").FindFirst<HeaderComponent>());
+            Assert.Equal("MAIN MENU", read.FindScreenTemplate("T2")?.FindFirst<HeaderComponent>().Value);
+        }
+
+        [Fact]
         public void TemplateButtonWithImage_KeepsItsImageWhenTheScreenIsRenderedAgain()
         {
             var template = new ScreenTemplate { Name = "T1" };

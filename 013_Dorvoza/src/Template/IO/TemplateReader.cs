@@ -383,6 +383,7 @@ namespace Dorvoza.Template.IO {
                 if (reader.MoveToAttribute(ATTR_ON_EXIT)) {
                     template.OnExit = reader.Value;
                 }
+                reader.MoveToElement();
             }
 
             if (reader.IsEmptyElement) {
