@@ -229,6 +229,20 @@ namespace Client.Tests
         }
 
         [Fact]
+        public void Template_TableWithoutAttributes_IsLeftOutAndTheRestIsRead()
+        {
+            const string xml = "<templates version=\"3\"><screen-group name=\"G\"><screen-template name=\"T1\" match=\"true\">" +
+                "<table><display-text value=\"A\"></display-text></table><header value=\"MAIN MENU\"></header>" +
+                "</screen-template></screen-group></templates>";
+            Templates read;
+            using (var stream = new MemoryStream(System.Text.Encoding.UTF8.GetBytes(xml)))
+                read = TemplateReader.ReadTemplates(stream);
+
+            Assert.Null(read.FindScreenTemplate("T1").FindFirst<TableComponent>());
+            Assert.Equal("MAIN MENU", read.FindScreenTemplate("T1").FindFirst<HeaderComponent>().Value);
+        }
+
+        [Fact]
         public void TemplateButtonWithImage_KeepsItsImageWhenTheScreenIsRenderedAgain()
         {
             var template = new ScreenTemplate { Name = "T1" };

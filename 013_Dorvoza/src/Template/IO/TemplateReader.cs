@@ -529,8 +529,8 @@ namespace Dorvoza.Template.IO {
 
         /// <summary>
         /// The table is created only when the element has attributes. Without attributes, table
-        /// stays null: the HTML attributes are skipped, every child is ignored by
-        /// ParseGridComponent, and null is returned to the caller.
+        /// stays null: the HTML attributes are skipped, every child is skipped, since the grid
+        /// has no cell, and null is returned to the caller.
         /// </summary>
         private static TableComponent ParseTable( XmlReader reader, IComponent parent ) {
             TableComponent table = null;
@@ -587,11 +587,11 @@ namespace Dorvoza.Template.IO {
                     break;
                 }
 
-                if ( reader.NodeType == XmlNodeType.Element ||
-                     index >= ( rows*columns ) ) {
+                if ( reader.NodeType == XmlNodeType.Element &&
+                     index < ( rows*columns ) ) {
                     // Children fill cells in row-major order. With 3 columns, the child at index 7
-                    // goes to row 2, column 1, since 7/3 = 2 and 7%3 = 1. A column count of 0
-                    // makes this division throw DivideByZeroException.
+                    // goes to row 2, column 1, since 7/3 = 2 and 7%3 = 1. Only elements take a
+                    // cell, and none once the grid is full, so a table of 0 columns reads none.
                     ParseGridComponent( reader, table, index/columns, index%columns );
                     index++;
                 }
