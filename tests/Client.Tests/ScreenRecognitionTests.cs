@@ -243,6 +243,21 @@ namespace Client.Tests
         }
 
         [Fact]
+        public void Template_EmptyLayoutSpanGroupAndTable_TakeNoneOfWhatFollows()
+        {
+            const string xml = "<templates version=\"3\"><screen-group name=\"G\"><screen-template name=\"T1\" match=\"true\">" +
+                "<layout-block html-class=\"row\" /><span-group html-class=\"s\" /><table column-count=\"1\" row-count=\"1\" />" +
+                "<header value=\"MAIN MENU\" /></screen-template><screen-template name=\"T2\" match=\"true\" /></screen-group></templates>";
+            Templates read;
+            using (var stream = new MemoryStream(System.Text.Encoding.UTF8.GetBytes(xml)))
+                read = TemplateReader.ReadTemplates(stream);
+
+            var t1 = read.FindScreenTemplate("T1");
+            Assert.Same(t1, t1.FindFirst<HeaderComponent>().Parent);
+            Assert.NotNull(read.FindScreenTemplate("T2"));
+        }
+
+        [Fact]
         public void TemplateButtonWithImage_KeepsItsImageWhenTheScreenIsRenderedAgain()
         {
             var template = new ScreenTemplate { Name = "T1" };

@@ -476,6 +476,11 @@ namespace Dorvoza.Template.IO {
             Layout layout = new Layout();
 
             ParseHtmlAttributes(reader, layout);
+            reader.MoveToElement();
+
+            if (reader.IsEmptyElement) {
+                return layout;
+            }
 
             while (reader.Read()) {
                 if (reader.NodeType == XmlNodeType.EndElement &&
@@ -514,6 +519,11 @@ namespace Dorvoza.Template.IO {
             SpanGroup spanGroup = new SpanGroup();
 
             ParseHtmlAttributes(reader, spanGroup);
+            reader.MoveToElement();
+
+            if (reader.IsEmptyElement) {
+                return spanGroup;
+            }
 
             while (reader.Read()) {
                 if (reader.NodeType == XmlNodeType.EndElement &&
@@ -580,6 +590,11 @@ namespace Dorvoza.Template.IO {
 
 
             ParseHtmlAttributes( reader, table );
+            reader.MoveToElement();
+
+            if ( reader.IsEmptyElement ) {
+                return table;
+            }
 
             while ( reader.Read() ) {
                 if ( reader.NodeType == XmlNodeType.EndElement &&
