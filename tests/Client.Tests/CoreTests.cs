@@ -386,6 +386,19 @@ namespace Client.Tests
         }
 
         [Fact]
+        public void CaptureTimeOfAnEarlierDayInTheMonthComparesEarlier()
+        {
+            // Saturday the 4th against Sunday the 5th: the weekday order is the other way round.
+            var saturday = new SystemTime();
+            saturday.FromDateTime(new DateTime(2024, 5, 4, 9, 0, 0));
+            var sunday = new SystemTime();
+            sunday.FromDateTime(new DateTime(2024, 5, 5, 9, 0, 0));
+
+            Assert.True(saturday.CompareTo(sunday) < 0);
+            Assert.True(sunday.CompareTo(saturday) > 0);
+        }
+
+        [Fact]
         public void ScreenCaptureIsWrittenAndReadBack()
         {
             const int rows = 2, cols = 4;

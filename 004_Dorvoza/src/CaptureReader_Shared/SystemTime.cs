@@ -17,8 +17,8 @@ namespace CaptureReader_Shared
         public ushort wMilliseconds;
 
         /// <summary>
-        /// Compares field by field from year down. Day of week is compared before day, which does
-        /// not change equality. Returns -1 for null or a non-SystemTime object.
+        /// Compares field by field from year down. Day of week is compared after day, so the day
+        /// decides the order. Returns -1 for null or a non-SystemTime object.
         /// </summary>
         public int CompareTo(object obj)
         {
@@ -33,13 +33,13 @@ namespace CaptureReader_Shared
                 {
                     return wMonth - other.wMonth;
                 }
-                if (wDayOfWeek != other.wDayOfWeek)
-                {
-                    return wDayOfWeek - other.wDayOfWeek;
-                }
                 if (wDay != other.wDay)
                 {
                     return wDay - other.wDay;
+                }
+                if (wDayOfWeek != other.wDayOfWeek)
+                {
+                    return wDayOfWeek - other.wDayOfWeek;
                 }
                 if (wHour != other.wHour)
                 {
