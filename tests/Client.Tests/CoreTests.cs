@@ -399,6 +399,22 @@ namespace Client.Tests
         }
 
         [Fact]
+        public void ScreenCaptureReadBackWithAnEmptyHostProfileAndTagIsWrittenAgain()
+        {
+            var screen = new CurrentScreen(new ScreenMatrix(1, 4, "MENU".ToCharArray(), new int[4], new char[8]), 0, 0);
+            var capture = new ScreenCapture(screen, "", 0, 1, 0, 0, ScreenCapture.EmulationType.EMULATION_TYPE_VTHP);
+            capture.Tags.Add("");
+            var file = new MemoryStream();
+            CaptureWriter.WriteScreenData(new List<IScreenData> { new ImportedScreen(capture) }, file);
+            file.Position = 0;
+            List<IScreenData> screens = CaptureReader.ReadScreenData(file, out var error);
+
+            var again = new MemoryStream();
+            Assert.True(CaptureWriter.WriteScreenData(screens, again));
+            Assert.Equal(file.ToArray(), again.ToArray());
+        }
+
+        [Fact]
         public void ScreenCaptureIsWrittenAndReadBack()
         {
             const int rows = 2, cols = 4;

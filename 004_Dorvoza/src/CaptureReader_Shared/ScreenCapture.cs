@@ -1006,7 +1006,7 @@ namespace CaptureReader_Shared
             hFile.Write((UInt16)Tags.Count);
             foreach (var tagName in Tags)
             {
-                WriteString(hFile, tagName);
+                WriteString(hFile, tagName ?? "");
             }
 
             //  normal information
@@ -1024,7 +1024,7 @@ namespace CaptureReader_Shared
             hFile.Write(codePage);
             hFile.Write(conversionType);
 
-            WriteString(hFile, hostProfile);
+            WriteString(hFile, hostProfile ?? "");
             WriteString(hFile, font ?? "");
 
             hFile.Write(NumFields);
