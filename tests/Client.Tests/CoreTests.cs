@@ -415,6 +415,20 @@ namespace Client.Tests
         }
 
         [Fact]
+        public void ScreenCaptureWithAFieldAgainstOneWithoutIsANewScreen()
+        {
+            var form = new CurrentScreen(new ScreenMatrix(1, 4, "MENU".ToCharArray(), new int[4], new char[8]), 0, 0)
+            {
+                ScreenFields = new[] { ScreenField.GetInstance(1, 1, 4, ScreenField.FieldTypes.Any) }
+            };
+            var text = new CurrentScreen(new ScreenMatrix(1, 4, "MENU".ToCharArray(), new int[4], new char[8]), 0, 0);
+            var last = new ScreenCapture(form, "loopback", 0, 1, 0, 0, ScreenCapture.EmulationType.EMULATION_TYPE_5250);
+            var current = new ScreenCapture(text, "loopback", 1, 1, 0, 0, ScreenCapture.EmulationType.EMULATION_TYPE_5250);
+
+            Assert.True(ScreenCapture.IsNewScreen(last, current));
+        }
+
+        [Fact]
         public void ScreenCaptureIsWrittenAndReadBack()
         {
             const int rows = 2, cols = 4;

@@ -312,9 +312,9 @@ namespace CaptureReader_Shared
                 return true;
             }
 
-            // Field counts are compared only when both arrays exist; the loop below indexes both
-            // by lhs.NumFields, so it expects rhs to have at least that many fields.
-            if (lhs.Fields != null && rhs.Fields != null && lhs.Fields.Length != rhs.Fields.Length)
+            // A capture with fields against one without, or with another field count, is a new
+            // screen; the loop below indexes both by lhs.NumFields, so rhs has that many fields.
+            if (lhs.Fields != null && (rhs.Fields == null || lhs.Fields.Length != rhs.Fields.Length))
             {
                 return true;
             }
