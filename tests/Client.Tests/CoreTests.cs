@@ -412,6 +412,9 @@ namespace Client.Tests
             var again = new MemoryStream();
             Assert.True(CaptureWriter.WriteScreenData(screens, again));
             Assert.Equal(file.ToArray(), again.ToArray());
+            again.Position = 0;
+            var twice = (ImportedScreen)CaptureReader.ReadScreenData(again, out error).Single();
+            Assert.True(ScreenCapture.IsSame(((ImportedScreen)screens[0]).Capture, twice.Capture, true));
         }
 
         [Fact]

@@ -446,7 +446,7 @@ namespace CaptureReader_Shared
                 }
                 for (int i = 0; i < lhs.Tags.Count; i++)
                 {
-                    if (!lhs.Tags[i].Equals(rhs.Tags[i]))
+                    if (String.CompareOrdinal(lhs.Tags[i], rhs.Tags[i]) != 0)
                     {
                         return false;
                     }
