@@ -229,6 +229,19 @@ namespace Client.Tests
         }
 
         [Fact]
+        public void Template_WithoutANameInAFileWithoutVersion_IsReadAndNamed()
+        {
+            const string xml = "<templates><screen-group name=\"G\">" +
+                "<screen-template match=\"true\"><header value=\"MAIN MENU\"></header></screen-template>" +
+                "</screen-group></templates>";
+            Templates read;
+            using (var stream = new MemoryStream(System.Text.Encoding.UTF8.GetBytes(xml)))
+                read = TemplateReader.ReadTemplates(stream);
+
+            Assert.Equal("MAIN MENU", read.FindScreenTemplate(read.Cast<ScreenGroup>().Single().Cast<ScreenTemplate>().Single().Name)?.FindFirst<HeaderComponent>().Value);
+        }
+
+        [Fact]
         public void Template_TableWithoutAttributes_IsLeftOutAndTheRestIsRead()
         {
             const string xml = "<templates version=\"3\"><screen-group name=\"G\"><screen-template name=\"T1\" match=\"true\">" +

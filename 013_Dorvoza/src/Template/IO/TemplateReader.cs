@@ -303,9 +303,9 @@ namespace Dorvoza.Template.IO {
             templates.NextAutoNumber = 1;
             foreach (ScreenGroup group in templates) {
                 foreach (ScreenTemplate screenTemplate in group) {
-                    // Name must be non-null here. The comparison is case-sensitive, so "Global" is
-                    // renamed like any other template.
-                    if (screenTemplate.Name.Equals("global")) {
+                    // A template without a name is renamed too. The comparison is case-sensitive,
+                    // so "Global" is renamed like any other template.
+                    if ("global".Equals(screenTemplate.Name)) {
                         // The "global" template keeps its name, and its Match is set to the string
                         // "false".
                         screenTemplate.Match = "false";
