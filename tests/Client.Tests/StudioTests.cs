@@ -69,12 +69,14 @@ namespace Client.Tests
         {
             string dir = System.IO.Directory.CreateTempSubdirectory().FullName;
             var settings = new Dorvoza.Studio.Core.StudioSettings(dir, "Studio.ini");
+            settings.SetValue("BarcodeOverride", "5");
             settings.SetValue("NumColumns", 40);
             settings.SetValue("SilentMode", true);
             settings.SaveSettings(dir, "Studio.ini");
 
             var read = new Dorvoza.Studio.Core.StudioSettings(dir, "Studio.ini");
 
+            Assert.Equal("5", read.GetString("BarcodeOverride"));
             Assert.Equal(40, read.GetInt("NumColumns"));
             Assert.True(read.GetBoolean("SilentMode"));
         }

@@ -107,8 +107,8 @@ namespace Dorvoza.Studio.Core
 						var arr = line.Split(new[] { "=" }, StringSplitOptions.RemoveEmptyEntries);
 						if (arr.Length == 2 && _map.TryGetValue(arr[0], out var val)) // val is the default value
 						{
-							// try to parse
-							if (Utils.TryParseInt(arr[1], -1) != -1)
+							// try to parse; a key whose default is a string keeps its text
+							if (Utils.TryParseInt(arr[1], -1) != -1 && val.GetType() != typeof(string))
 							{
 								// we parsed as an int, so convert to a bool if required
 								if (val.GetType() == typeof(bool)) //we are a boolean value
