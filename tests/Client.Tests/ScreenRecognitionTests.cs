@@ -171,6 +171,12 @@ namespace Client.Tests
             }
         }
 
+        private static Templates Read(string xml)
+        {
+            using (var stream = new MemoryStream(System.Text.Encoding.UTF8.GetBytes(xml)))
+                return TemplateReader.ReadTemplates(stream);
+        }
+
         [Fact]
         public void Template_WrittenAndReadBack_IsTheSame()
         {
@@ -199,9 +205,7 @@ namespace Client.Tests
             templates.Add(group);
 
             string written = Write(templates);
-            Templates read;
-            using (var stream = new MemoryStream(System.Text.Encoding.UTF8.GetBytes(written)))
-                read = TemplateReader.ReadTemplates(stream);
+            Templates read = Read(written);
 
             Assert.Equal(written, Write(read));
             var back = read.FindScreenTemplate("T1");
@@ -220,9 +224,7 @@ namespace Client.Tests
                 "<screen-template name=\"T1\" match=\"false\" />" +
                 "<screen-template name=\"T2\" match=\"true\"><header value=\"MAIN MENU\" /></screen-template>" +
                 "</screen-group></templates>";
-            Templates read;
-            using (var stream = new MemoryStream(System.Text.Encoding.UTF8.GetBytes(xml)))
-                read = TemplateReader.ReadTemplates(stream);
+            Templates read = Read(xml);
 
             Assert.Null(read.FindScreenTemplate("T1").FindFirst<HeaderComponent>());
             Assert.Equal("MAIN MENU", read.FindScreenTemplate("T2")?.FindFirst<HeaderComponent>().Value);
@@ -234,9 +236,7 @@ namespace Client.Tests
             const string xml = "<templates><screen-group name=\"G\">" +
                 "<screen-template match=\"true\"><header value=\"MAIN MENU\"></header></screen-template>" +
                 "</screen-group></templates>";
-            Templates read;
-            using (var stream = new MemoryStream(System.Text.Encoding.UTF8.GetBytes(xml)))
-                read = TemplateReader.ReadTemplates(stream);
+            Templates read = Read(xml);
 
             Assert.Equal("MAIN MENU", read.FindScreenTemplate(read.Cast<ScreenGroup>().Single().Cast<ScreenTemplate>().Single().Name)?.FindFirst<HeaderComponent>().Value);
         }
@@ -247,9 +247,7 @@ namespace Client.Tests
             const string xml = "<templates version=\"3\"><screen-group name=\"G\"><screen-template name=\"T1\" match=\"true\">" +
                 "<table><display-text value=\"A\"></display-text></table><header value=\"MAIN MENU\"></header>" +
                 "</screen-template></screen-group></templates>";
-            Templates read;
-            using (var stream = new MemoryStream(System.Text.Encoding.UTF8.GetBytes(xml)))
-                read = TemplateReader.ReadTemplates(stream);
+            Templates read = Read(xml);
 
             Assert.Null(read.FindScreenTemplate("T1").FindFirst<TableComponent>());
             Assert.Equal("MAIN MENU", read.FindScreenTemplate("T1").FindFirst<HeaderComponent>().Value);
@@ -261,9 +259,7 @@ namespace Client.Tests
             const string xml = "<templates version=\"3\"><screen-group name=\"G\"><screen-template name=\"T1\" match=\"true\">" +
                 "<layout-block html-class=\"row\" /><span-group html-class=\"s\" /><table column-count=\"1\" row-count=\"1\" />" +
                 "<header value=\"MAIN MENU\" /></screen-template><screen-template name=\"T2\" match=\"true\" /></screen-group></templates>";
-            Templates read;
-            using (var stream = new MemoryStream(System.Text.Encoding.UTF8.GetBytes(xml)))
-                read = TemplateReader.ReadTemplates(stream);
+            Templates read = Read(xml);
 
             var t1 = read.FindScreenTemplate("T1");
             Assert.Same(t1, t1.FindFirst<HeaderComponent>().Parent);
