@@ -80,6 +80,22 @@ namespace Client.Tests
 
         static string Row(ScreenMatrix m, int row) => new string(m.Characters, row * m.Columns, m.Columns).TrimEnd();
 
+        // A VT220 telnet session of the app connected to a host listening on loopback, and the host's end of it.
+        async Task<(TelnetSession session, TcpClient host)> ConnectVt220Session(TcpListener listener, int sessionId)
+        {
+            var profile = new HostProfile
+            {
+                Name = "demo",
+                Address = IPAddress.Loopback.ToString(),
+                Port = ((IPEndPoint)listener.LocalEndpoint).Port,
+                EmulationType = "VT220"
+            };
+            var session = new TelnetSession(sessionId, 1, native, profile, new SessionContext(null, null, new NoScripts(), false),
+                callback => new ClientSocketTelnet(callback, 8192));
+            session.ConnectToHost(true);
+            return (session, await listener.AcceptTcpClientAsync().WaitAsync(TimeSpan.FromSeconds(10)));
+        }
+
         [Fact]
         public async Task HostScreenAndKeysTravelThroughTheTelnetSession()
         {
@@ -88,17 +104,8 @@ namespace Client.Tests
             try
             {
                 GlobalRegistry.Add<IPlatformContext>(DispatchProxy.Create<IPlatformContext, InlinePlatform>());
-                var profile = new HostProfile
-                {
-                    Name = "demo",
-                    Address = IPAddress.Loopback.ToString(),
-                    Port = ((IPEndPoint)listener.LocalEndpoint).Port,
-                    EmulationType = "VT220"
-                };
-                var session = new TelnetSession(7104, 1, native, profile, new SessionContext(null, null, new NoScripts(), false),
-                    callback => new ClientSocketTelnet(callback, 8192));
-                session.ConnectToHost(true);
-                using var host = await listener.AcceptTcpClientAsync().WaitAsync(TimeSpan.FromSeconds(10));
+                var (session, host) = await ConnectVt220Session(listener, 7104);
+                using var hostClient = host;
                 var stream = host.GetStream();
                 await stream.WriteAsync(Encoding.UTF8.GetBytes("\x1b[H\x1b[2J\x1b[0;32;40mMain menu\x1b[4;1HChoice: "));
 
@@ -137,11 +144,8 @@ namespace Client.Tests
             try
             {
                 GlobalRegistry.Add<IPlatformContext>(DispatchProxy.Create<IPlatformContext, InlinePlatform>());
-                var profile = new HostProfile { Name = "demo", Address = IPAddress.Loopback.ToString(), Port = ((IPEndPoint)listener.LocalEndpoint).Port, EmulationType = "VT220" };
-                var session = new TelnetSession(7105, 1, native, profile, new SessionContext(null, null, new NoScripts(), false),
-                    callback => new ClientSocketTelnet(callback, 8192));
-                session.ConnectToHost(true);
-                using var host = await listener.AcceptTcpClientAsync().WaitAsync(TimeSpan.FromSeconds(10));
+                var (session, host) = await ConnectVt220Session(listener, 7105);
+                using var hostClient = host;
                 var processor = new Dorvoza.TE.AndroidPlatform.AndroidKeypressProcessor { Session = session };
 
                 foreach (var key in new[] { Dorvoza.TE.Platform.KeypressProcessorKey.Down, Dorvoza.TE.Platform.KeypressProcessorKey.Right, Dorvoza.TE.Platform.KeypressProcessorKey.Up, Dorvoza.TE.Platform.KeypressProcessorKey.Enter })

@@ -180,7 +180,7 @@ namespace Android.App
         // The task is removed with every activity of the app in it (the host keeps the app's activities in one task).
         public void FinishAndRemoveTask()
         {
-            foreach (var a in (AndroidHost.Host as DefaultAndroidHost)?.Activities.Where(a => a.GetType().Assembly == GetType().Assembly) ?? new[] { this }) a.Finish();
+            foreach (var a in (AndroidHost.Host as DefaultAndroidHost)?.Activities.Where(other => other.GetType().Assembly == GetType().Assembly) ?? new[] { this }) a.Finish();
         }
         public void FinishAffinity() => Finish();
         public void FinishActivity(int requestCode) { }
