@@ -476,9 +476,9 @@ namespace Dorvoza.Speakeasy
                 {
                     VoiceLogger.dbg_logMsg(VoiceLogger.LOG_DIAG, "audioin static values mismatch.");
                 }
-                lock (CAudioIn)
+                if (CAudioIn != null)
                 {
-                    if (CAudioIn != null)
+                    lock (CAudioIn)
                     {
                         if (CAudioIn.IsRecording)
                         {
@@ -600,8 +600,8 @@ namespace Dorvoza.Speakeasy
 
         /// <summary>
         /// Common exit for DoRecognition, taken on success and on every early failure. It breaks
-        /// the audio source only while the recognizer is in a running state and always stops and
-        /// closes the input channel. It assumes CAudioIn is set, because it locks on it.
+        /// the audio source only while the recognizer is in a running state and stops and closes
+        /// the input channel when there is one.
         /// </summary>
         private unsafe LH_ERROR FinishRecognition(LH_ERROR eError)
         {
@@ -621,10 +621,13 @@ namespace Dorvoza.Speakeasy
                 ReadRecState("After audio break");
             }
 
-            lock (CAudioIn)
+            if (CAudioIn != null)
             {
-                CAudioIn.Stop();
-                CAudioIn.Close();
+                lock (CAudioIn)
+                {
+                    CAudioIn.Stop();
+                    CAudioIn.Close();
+                }
             }
 
             VoiceLogger.dbg_logMsg(VoiceLogger.LOG_DIAG, "Finished DoRecognition {0}", Thread.CurrentThread.ManagedThreadId);
