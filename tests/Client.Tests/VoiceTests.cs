@@ -44,8 +44,9 @@ namespace Client.Tests
             }
         }
 
-        /// <summary>A data folder holding a bundle with a voice profile for the demo server on the port, and the session script if given.</summary>
-        static string DeployVoiceProfile(int port, string script)
+        /// <summary>A data folder holding a bundle with a voice profile for the demo server on the port, the session script if
+        /// given and the grammars.</summary>
+        static string DeployVoiceProfile(int port, string script, params (string Name, string Bnf)[] grammars)
         {
             var data = Path.Combine(Path.GetTempPath(), "voice-test-" + Guid.NewGuid().ToString("N"));
             var files = Directory.CreateDirectory(Path.Combine(data, "external", "Android", "data", "com.dorvoza.velocity", "files")).FullName;
@@ -56,6 +57,9 @@ namespace Client.Tests
             if (script != null)
                 using (var writer = new StreamWriter(zip.CreateEntry("scripts/session.js").Open()))
                     writer.Write(script);
+            foreach (var (name, bnf) in grammars)
+                using (var writer = new StreamWriter(zip.CreateEntry("grammars/" + name + ".bnf").Open()))
+                    writer.Write(bnf);
             return data;
         }
 
@@ -108,6 +112,30 @@ namespace Client.Tests
             Assert.True(rc == 0, text);
             Assert.Contains("grammar users holds it", text);
             Assert.Contains("User Name: admin", text.Split("> screen").Last());
+        }
+
+        [Fact]
+        public void AfterTheEngineRefusedAGrammarTheNextScreensGrammarIsHeard()
+        {
+            var port = AppTests.FreePort();
+            // The sign-on screen loads a grammar whose rule lacks its brackets before its own, so the engine refuses that
+            // start after the sign-on grammar was added; the menu clears both and loads its own.
+            var data = DeployVoiceProfile(port, "var t = ''; WLEvent.on('ScreenUpdated', function () { var s = Screen.getText(0, 0, 14);" +
+                " if (s == t) return; t = s; if (s.indexOf('DEMO WAREHOUSE') == 0) Voice.loadGrammars('broken', 'signon');" +
+                " else if (s.indexOf('MAIN MENU') == 0) { Voice.clearGrammars(); Voice.loadGrammars('menu'); } });",
+                ("broken", "#BNF+EM V2.1;\n!grammar broken;\n!start <word>;\nword: yes;\n"),
+                ("signon", "#BNF+EM V2.1;\n!grammar signon;\n!start <user>;\n<user>: admin | guest;\n"),
+                ("menu", "#BNF+EM V2.1;\n!grammar menu;\n!start <choice>;\n<choice>: receiving | sign off;\n"));
+
+            var output = new StringWriter();
+            var input = new StringReader("wait Voice\ntap Voice\ntap No thanks\nwait Sign On\nsleep 1000\nsay admin\nkeys admin\nkey Enter\n" +
+                "wait MAIN MENU\nsleep 1000\nsay receiving\n");
+            int rc = AndroidHostProgram.Program.Run(new[] { "--data", data, "--address", "localhost", "--demo-port", port.ToString(), "--installed", "com.dorvoza.speakeasy" }, input, output);
+
+            var text = output.ToString();
+            Assert.True(rc == 0, text);
+            Assert.Contains("heard \"admin\": no speech detected", text);
+            Assert.Contains("heard \"receiving\": grammar menu holds it", text);
         }
 
         [Fact]

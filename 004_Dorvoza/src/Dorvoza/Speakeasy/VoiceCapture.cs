@@ -1731,8 +1731,8 @@ namespace Dorvoza.Speakeasy
         #region STT HANDLING
         /// <summary>
         /// Builds the recognizer and its contexts, sets the parameters, and then blocks in
-        /// DoRecognition until recognition ends. The recognizer is then closed. Without contexts it
-        /// returns immediately, unless user training is running.
+        /// DoRecognition until recognition ends. The recognizer is then closed, also when a step
+        /// throws. Without contexts it returns immediately, unless user training is running.
         /// </summary>
         public unsafe void StartRecognition()
         {
@@ -1767,36 +1767,51 @@ namespace Dorvoza.Speakeasy
             // the check helpers only set szErrorDesc when it is null.
             SpeechToText.RecogObjects.szErrorDesc = null;
 
-            if (SpeechToText.RecogObjects.VoconBase.ObjIsNull(pVocon->g_hRec) == LH_BOOL.LH_TRUE)
+            try
             {
-                VoiceLogger.dbg_logMsg(VoiceLogger.LOG_DIAG, @"Recognizer does not exist and must be created");
-                LHS_CHECK_FUNC(CreateRecognizer(), "CreateRecognizer");
-            }
+                if (SpeechToText.RecogObjects.VoconBase.ObjIsNull(pVocon->g_hRec) == LH_BOOL.LH_TRUE)
+                {
+                    VoiceLogger.dbg_logMsg(VoiceLogger.LOG_DIAG, @"Recognizer does not exist and must be created");
+                    LHS_CHECK_FUNC(CreateRecognizer(), "CreateRecognizer");
+                }
 
-            if (SpeechToText.RecogObjects.m_bPerformingUserTraining)
+                if (SpeechToText.RecogObjects.m_bPerformingUserTraining)
+                {
+                    InitUserWordsDictionary();
+                }
+
+                ReadRecState("Adding new context(s)");
+                #region Phase 3
+                #region Initialize Contexts
+
+                foreach (ContextLanguageItem pContext in SpeechToText.RecogObjects.m_pContextsInUse)
+                {
+                    BuildContext(pContext);
+                }
+                #endregion Initialize Contexts
+
+                ReadRecState("After adding new context(s)");
+                #endregion Phase 3
+
+                LHS_CHECK_FUNC(SetParamsRecognizer(), "SetParamsRecognizer");
+
+                SpeechToText.RecogObjects.m_bPreserveState = false;
+
+                try
+                {
+                    DoRecognition();
+                }
+                catch
+                {
+                    // A throw skips DoRecognition's common exit, which each of its returns takes.
+                    FinishRecognition(LH_ERROR.LH_OK);
+                    throw;
+                }
+            }
+            finally
             {
-                InitUserWordsDictionary();
+                CloseRecognizer();
             }
-
-            ReadRecState("Adding new context(s)");
-            #region Phase 3
-            #region Initialize Contexts
-
-            foreach (ContextLanguageItem pContext in SpeechToText.RecogObjects.m_pContextsInUse)
-            {
-                BuildContext(pContext);
-            }
-            #endregion Initialize Contexts
-
-            ReadRecState("After adding new context(s)");
-            #endregion Phase 3
-
-            LHS_CHECK_FUNC(SetParamsRecognizer(), "SetParamsRecognizer");
-
-            SpeechToText.RecogObjects.m_bPreserveState = false;
-
-            DoRecognition();
-            CloseRecognizer();
 
             VoiceLogger.dbg_logMsg(VoiceLogger.LOG_DIAG, "VoiceCapture.StartRecognition() completed");
             VoiceLogger.dbg_logMsg(VoiceLogger.LOG_DIAG, @"Thread {0} Exiting StartRecognition", Thread.CurrentThread.ManagedThreadId);
