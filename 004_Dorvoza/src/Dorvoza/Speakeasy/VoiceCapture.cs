@@ -15,6 +15,9 @@ namespace Dorvoza.Speakeasy
     public partial class VoiceCapture
     {
         private static LH_ERROR_CALLBACK_FN errorDelegate;
+        private Gram2FetchTranscriptions fetchTranscriptionsDelegate;
+        private Gram2ReturnTranscriptions returnTranscriptionsDelegate;
+        private Gram2BorrowTranscriptionSpec borrowTranscriptionSpecDelegate;
 
         private const uint WAVE_MAPPER = 0xffffffff;
         private const int FRAMES_PER_CALL = 5;
@@ -3273,11 +3276,11 @@ namespace Dorvoza.Speakeasy
             LH_GRAM2_TRANSLOOKUP_INTERFACE* pTransLookupInterface, void** ppTransLookupInst)
         {
             PrintFormattedString("GetTranscriptionInterface()");
-            // The delegates are created inline and are not kept anywhere. Native code calls them
-            // through the raw pointers.
-            pTransLookupInterface->pfFetchTranscriptions = Marshal.GetFunctionPointerForDelegate(new Gram2FetchTranscriptions(this.FetchTranscriptions));
-            pTransLookupInterface->pfReturnTranscriptions = Marshal.GetFunctionPointerForDelegate(new Gram2ReturnTranscriptions(this.ReturnTranscriptions));            
-            pTransLookupInterface->pfBorrowTranscriptionSpec = Marshal.GetFunctionPointerForDelegate(new Gram2BorrowTranscriptionSpec(this.BorrowTranscriptionSpec));                        
+            // The delegates are made once and kept in fields for the object's life, so the function
+            // pointers native code calls stay valid.
+            pTransLookupInterface->pfFetchTranscriptions = Marshal.GetFunctionPointerForDelegate(fetchTranscriptionsDelegate ??= this.FetchTranscriptions);
+            pTransLookupInterface->pfReturnTranscriptions = Marshal.GetFunctionPointerForDelegate(returnTranscriptionsDelegate ??= this.ReturnTranscriptions);
+            pTransLookupInterface->pfBorrowTranscriptionSpec = Marshal.GetFunctionPointerForDelegate(borrowTranscriptionSpecDelegate ??= this.BorrowTranscriptionSpec);
             *ppTransLookupInst = pUserData;
 
             return 0;
