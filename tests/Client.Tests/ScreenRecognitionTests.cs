@@ -242,6 +242,18 @@ namespace Client.Tests
         }
 
         [Fact]
+        public void Template_InAFileWithoutVersionThatBreaksAfterTheFirstGroup_IsUpgraded()
+        {
+            const string xml = "<templates><screen-group name=\"G\">" +
+                "<screen-template name=\"menu\" match=\"true\"></screen-template>" +
+                "</screen-group><screen-group name=\"H\"></templates>";
+            Templates read = Read(xml);
+
+            Assert.Equal(Templates.Version_Current, read.Version);
+            Assert.Null(read.FindScreenTemplate("menu"));
+        }
+
+        [Fact]
         public void Template_TableWithoutAttributes_IsLeftOutAndTheRestIsRead()
         {
             const string xml = "<templates version=\"3\"><screen-group name=\"G\"><screen-template name=\"T1\" match=\"true\">" +

@@ -167,18 +167,16 @@ namespace Dorvoza.Template.IO {
                         }
                     }
                 }
-
-                // The upgrade runs inside the try block. If an XmlException stops the read
-                // part-way, the groups read so far are returned without being upgraded. A version
-                // above 3 also enters UpdateTemplateVersion, but every step there is guarded by
-                // "<", so nothing changes.
-                if (templates.Version != Templates.Version_Current) {
-                    UpdateTemplateVersion(templates);
-                }
             } catch (XmlException) {
                 //ignore
             }
 
+            // The upgrade runs after the try block, so when an XmlException stops the read
+            // part-way, the groups read so far are upgraded too. A version above 3 also enters
+            // UpdateTemplateVersion, but every step there is guarded by "<", so nothing changes.
+            if (templates.Version != Templates.Version_Current) {
+                UpdateTemplateVersion(templates);
+            }
 
             return templates;
         }
